@@ -1,0 +1,61 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// One repeating row group. Its four control attributes take slots 181 to 184 and its currency
+/// field takes node 185 in the form's shared tables.
+/// </summary>
+public class Endless__B1030PEXTRA__sid1__Endless26:Endless 
+{
+	public Endless__B1030PEXTRA__sid1__Endless26(Form formRoot,Section parent,string name,int nodeNo):this(formRoot, parent, (string[]) null, nodeNo) {this.name=new string[]{name};}
+
+	public Endless__B1030PEXTRA__sid1__Endless26(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot, parent, names, nodeNo)
+	{
+		// Order matters: buildRef and reEvalOneRow reach the control attributes by position 0 to
+		// 3.
+		subNode=new Section[5];
+			subNode[0]=new AttrRowCount(formRoot, this, "RowCount", 181, Type.typeInt, 1);
+			subNode[1]=new Attr(formRoot, this, "MinRows", 182, Type.typeInt, 1);
+			subNode[2]=new Attr(formRoot, this, "MaxRows", 183, Type.typeInt, Int32.MaxValue);
+			subNode[3]=new Attr(formRoot, this, "CurrRow", 184, Type.typeInt);
+			subNode[4] = new Field__StandardCurrency(formRoot, this, new string[3]{"F50", "", "35639"}, 185);
+	}	  
+
+	public override void buildRef()
+	{
+		Attr[] attr=formRoot.attr;
+		Section[] node=formRoot.node;
+		initSubNodeHash();
+		// The base links only once, even if buildRef runs again. The children still relink on
+		// every call.
+		if (! buildRef_hasBeenCalled) base.buildRef();		
+		for(int i=0;i<subNode.Length;i++) subNode[i].buildRef();
+
+
+	((Attr) subNode[0]).EndlessCtrl=true;
+	((Attr) subNode[1]).EndlessCtrl=true;
+	((Attr) subNode[2]).EndlessCtrl=true;
+	((Attr) subNode[3]).EndlessCtrl=true;
+	// RowCount and MinRows both default to 1, so a new group shows one row. MaxRows has no
+	// practical cap.
+	attr[181].setExpr(1);attr[181].EndlessParent=(Endless) formRoot.node[180];
+	attr[182].setExpr(1);attr[182].EndlessParent=(Endless) formRoot.node[180];
+	attr[183].setExpr(Int32.MaxValue);attr[183].EndlessParent=(Endless) formRoot.node[180];
+	attr[184].setExpr(ValueNothing.valueNothing);attr[184].EndlessParent=(Endless) formRoot.node[180];
+	// Decimals=0 keeps this amount whole, for example 1250 rather than 1250.00.
+	attr[186].setExpr(ValueNothing.valueNothing);attr[186].EndlessParent=(Endless) formRoot.node[180];attr[186].Decimals=0;
+	}
+
+
+/// <summary>
+/// Wakes whatever observes RowCount, so values that depend on the row count are recomputed.
+/// </summary>
+public void reEvalOneRow(Env env)
+{
+
+	((Attr) subNode[0]).wakeObservers(env);
+
+}
+
+}

@@ -1,0 +1,70 @@
+using System;
+
+using Cyvevia.Skatt.Cache;
+using Cyvevia.Helpers;
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Repeatable row group with one currency field; the control attributes sit at slots 251 to 254.
+/// </summary>
+public class Endless__B1030PEXTRA__sid1__Endless8 : Endless
+{
+    /// <summary>
+    /// Passes a null name array on so the other constructor runs, then wraps the single name once
+    /// that constructor has returned.
+    /// </summary>
+    public Endless__B1030PEXTRA__sid1__Endless8( Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
+    {
+      this.name = new string[]{name};
+    }
+    public Endless__B1030PEXTRA__sid1__Endless8( Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+    {
+      // Slots 0 to 3 must stay the control attributes, because buildRef casts exactly those four
+      // to Attr.
+      subNode = new Section[5];
+
+      subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 251, LandaRio.Delf.Base.Type.typeInt, 1);
+      subNode[1] = new Attr(formRoot, this, "MinRows", 252, LandaRio.Delf.Base.Type.typeInt, 1);
+      subNode[2] = new Attr(formRoot, this, "MaxRows", 253, LandaRio.Delf.Base.Type.typeInt, int.MaxValue);
+      subNode[3] = new Attr(formRoot, this, "CurrRow", 254, LandaRio.Delf.Base.Type.typeInt);
+      // Node 255 is the field; its value attribute is slot 256, configured in buildRef.
+      subNode[4] = new Field__StandardCurrency(formRoot, this, new string[]{"F15", "", "35620"}, 255);
+    }
+
+    public override void buildRef()
+    {
+      Attr[] attr = formRoot.attr;
+      Section[] node = formRoot.node;
+
+      initSubNodeHash();
+
+      // The flag keeps the base wiring from running twice if buildRef is called again.
+      if (!buildRef_hasBeenCalled) base.buildRef();
+
+      for (int i=0; i<subNode.Length; i++) subNode[i].buildRef();
+      ((Attr)subNode[0]).EndlessCtrl = true;
+      ((Attr)subNode[1]).EndlessCtrl = true;
+      ((Attr)subNode[2]).EndlessCtrl = true;
+      ((Attr)subNode[3]).EndlessCtrl = true;
+      // Row count and MinRows both start at 1; MaxRows of int.MaxValue leaves no practical upper
+      // limit.
+      attr[251].setExpr(1);
+      // Node 250 must be this group's own node number, one below slot 251.
+      attr[251].EndlessParent = (Endless)(formRoot.node[250]);
+      attr[252].setExpr(1);
+      attr[252].EndlessParent = (Endless)(formRoot.node[250]);
+      attr[253].setExpr(int.MaxValue);
+      attr[253].EndlessParent = (Endless)(formRoot.node[250]);
+      attr[254].setExpr(ValueNothing.valueNothing);
+      attr[254].EndlessParent = (Endless)(formRoot.node[250]);
+      attr[256].setExpr(ValueNothing.valueNothing);
+      attr[256].EndlessParent = (Endless)(formRoot.node[250]);
+      // Zero decimals means the amount is held in whole units.
+      attr[256].Decimals = 0;
+    }
+
+    public void reEvalOneRow(Env env)
+    {
+      ((Attr)subNode[0]).wakeObservers(env);
+    }
+}

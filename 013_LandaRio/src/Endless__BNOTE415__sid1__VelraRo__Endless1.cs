@@ -1,0 +1,63 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Repeating section with five children in fixed slots: row count, minimum rows, maximum rows,
+/// current row and the row listing field.
+/// </summary>
+public class Endless__BNOTE415__sid1__VelraRo__Endless1 : Endless {
+      /// <summary>
+      /// Forwards a null name array and wraps the single name afterwards, so this.name ends up as a
+      /// one-element array.
+      /// </summary>
+      public Endless__BNOTE415__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+            this.name = new string[] {name};
+      }
+      public Endless__BNOTE415__sid1__VelraRo__Endless1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+            subNode = new Section[5];
+      // Slot order matters: buildRef casts slots 0 to 3 to Attr by position, and reEvalOneRow
+      // relies on slot 0 being the row count.
+      subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 1398, Type.typeInt, 1);
+      subNode[1] = new Attr(formRoot, this, "MinRows", 1399, Type.typeInt, 1);
+      subNode[2] = new Attr(formRoot, this, "MaxRows", 1400, Type.typeInt, int.MaxValue);
+      subNode[3] = new Attr(formRoot, this, "CurrRow", 1401, Type.typeInt);
+      subNode[4] = new Field__StandardString(formRoot, this, new string[] {"F5","RowManagerLines",""} , 1402);
+      
+    }
+    public override void buildRef() {
+      Attr[] attr = formRoot.attr;
+      Section[] node = formRoot.node;
+      initSubNodeHash();
+      if (!buildRef_hasBeenCalled) {
+            base.buildRef();
+      }
+      for (int i = 0; i < subNode.Length; i++) {
+            subNode[i].buildRef();
+      }
+      ((Attr)subNode[0]).EndlessCtrl = true;
+      ((Attr)subNode[1]).EndlessCtrl = true;
+      ((Attr)subNode[2]).EndlessCtrl = true;
+      ((Attr)subNode[3]).EndlessCtrl = true;
+      // Indexes 1398 to 1401 repeat the numbers given to the children above, and node 1397 is
+      // taken as this section; changing one means changing both.
+      attr[1398].setExpr(1);
+      attr[1398].EndlessParent = (Endless)formRoot.node[1397];
+      attr[1399].setExpr(1);
+      attr[1399].EndlessParent = (Endless)formRoot.node[1397];
+      attr[1400].setExpr(int.MaxValue);
+      attr[1400].EndlessParent = (Endless)formRoot.node[1397];
+      attr[1401].setExpr(ValueNothing.valueNothing);
+      attr[1401].EndlessParent = (Endless)formRoot.node[1397];
+      // Index 1403 is one past the field's number 1402, so it is not one of the children built
+      // here.
+      attr[1403].setExpr(ValueNothing.valueNothing);
+      attr[1403].EndlessParent = (Endless)formRoot.node[1397];
+
+      
+    }
+/// <summary>
+/// Waking the row count's observers makes anything that depends on it work out the row count again.
+/// </summary>
+public void reEvalOneRow(Env env) {
+      ((Attr)subNode[0]).wakeObservers(env);
+    }
+}

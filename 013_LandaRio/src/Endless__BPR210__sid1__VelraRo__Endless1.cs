@@ -1,0 +1,75 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Row group with only the four row-control attributes and a single text field.
+/// </summary>
+public class Endless__BPR210__sid1__VelraRo__Endless1 : Endless {
+   public Endless__BPR210__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
+    : this(formRoot, parent, (string[]) null, nodeNo) { this.name = new string[] { name }; }
+
+  public Endless__BPR210__sid1__VelraRo__Endless1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)  {
+    // Five slots: the four control attributes plus the text field; buildRef visits each one.
+    subNode = new Section[5];
+
+    subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 91, Type.typeInt, 1);
+
+    subNode[1] = new Attr(formRoot, this, "MinRows", 92, Type.typeInt, 1);
+
+    subNode[2] = new Attr(formRoot, this, "MaxRows", 93, Type.typeInt, int.MaxValue);
+
+    subNode[3] = new Attr(formRoot, this, "CurrRow", 94, Type.typeInt);
+
+    subNode[4] = new Field__StandardString(formRoot, this, new string[] { "F5", "RowManagerLines", "" }, 95);
+
+  }
+
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    // The base setup runs only on the first call.
+    if (!buildRef_hasBeenCalled) base.buildRef();
+
+    for (int i = 0; i < subNode.Length; i++) 
+      subNode[i]
+        .buildRef();
+
+    ((Attr)subNode[0]).EndlessCtrl = true;
+
+    ((Attr)subNode[1]).EndlessCtrl = true;
+
+    ((Attr)subNode[2]).EndlessCtrl = true;
+
+    ((Attr)subNode[3]).EndlessCtrl = true;
+
+    // Node numbers 91 to 94 here must match the constructor, and node[90] is cast to Endless as
+    // the parent.
+    attr[91].setExpr(1);
+
+    attr[91].EndlessParent = ( Endless) formRoot.node[90];
+
+    attr[92].setExpr(1);
+
+    attr[92].EndlessParent = ( Endless) formRoot.node[90];
+
+    attr[93].setExpr(int.MaxValue);
+
+    attr[93].EndlessParent = ( Endless) formRoot.node[90];
+
+    attr[94].setExpr((Expr) ValueNothing.valueNothing);
+
+    attr[94].EndlessParent = ( Endless) formRoot.node[90];
+
+    attr[96].setExpr((Expr) ValueNothing.valueNothing);
+
+    attr[96].EndlessParent = ( Endless) formRoot.node[90];
+  }
+
+
+  /// <summary>
+  /// Wakes RowCount observers so dependent rows are evaluated again.
+  /// </summary>
+  public void reEvalOneRow(Env env) {
+    ((Attr)subNode[0]).wakeObservers(env);
+  }
+}

@@ -1,0 +1,85 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Repeating row group with row controls, a string field, two currency fields and a row-number
+/// field that feeds totals elsewhere on the form.
+/// </summary>
+public class Endless__BPR268__sid1__EndlessGruppe__Endless2 : Endless {
+    public Endless__BPR268__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+        this.name = new String[] { name };
+    }
+    
+    /// <summary>
+    /// Field nodes are spaced three apart (72, 75, 78, 81); the two slots after each field node are
+    /// its attributes and are wired by index in buildRef.
+    /// </summary>
+    public Endless__BPR268__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+        subNode = new Section[8];
+        subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 68, Type.typeInt, 1);
+        subNode[1] = new Attr(formRoot, this, "MinRows", 69, Type.typeInt, 1);
+        subNode[2] = new Attr(formRoot, this, "MaxRows", 70, Type.typeInt, Int32.MaxValue);
+        subNode[3] = new Attr(formRoot, this, "CurrRow", 71, Type.typeInt);
+        subNode[4] = new Field__StandardString(formRoot, this, Cache.c1.f146, 72, 0);
+        subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 75, 0);
+        subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 78, 0);
+        subNode[7] = new Field__StandardAmount(formRoot, this, new String[] { "F14", "EndlessRowCount", "" }, 81);
+    }
+
+    public override void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+        if (!buildRef_hasBeenCalled) { base.buildRef(); }
+        for (int i = 0; i < subNode.Length; i++) {
+            subNode[i].buildRef();
+        }
+
+        ((Attr)subNode[0]).EndlessCtrl = true;
+        ((Attr)subNode[1]).EndlessCtrl = true;
+        ((Attr)subNode[2]).EndlessCtrl = true;
+        ((Attr)subNode[3]).EndlessCtrl = true;
+        attr[68].setExpr(1);
+        // All wired attributes name node 67 as their parent group, so node 67 must be this group.
+        attr[68].EndlessParent = (Endless)formRoot.node[67];
+        attr[69].setExpr(1);
+        attr[69].EndlessParent = (Endless)formRoot.node[67];
+        attr[70].setExpr(Int32.MaxValue);
+        attr[70].EndlessParent = (Endless)formRoot.node[67];
+        attr[71].setExpr(ValueNothing.valueNothing);
+        attr[71].EndlessParent = (Endless)formRoot.node[67];
+        attr[73].setExpr(ValueNothing.valueNothing);
+        attr[73].EndlessParent = (Endless)formRoot.node[67];
+        attr[74].setExpr(1);
+        attr[74].EndlessParent = (Endless)formRoot.node[67];
+        attr[76].setExpr(ValueNothing.valueNothing);
+        attr[76].EndlessParent = (Endless)formRoot.node[67];
+        // Zero decimals makes amounts whole numbers.
+        attr[76].Decimals = 0;
+        // Changes to this amount are passed on to attr 117, and those to attr 79 go to attr 119;
+        // the totals recompute from these.
+        attr[76].setObserver(attr[117]);
+        attr[77].setExpr(1);
+        attr[77].EndlessParent = (Endless)formRoot.node[67];
+        attr[79].setExpr(ValueNothing.valueNothing);
+        attr[79].EndlessParent = (Endless)formRoot.node[67];
+        attr[79].Decimals = 0;
+        attr[79].setObserver(attr[119]);
+        attr[80].setExpr(1);
+        attr[80].EndlessParent = (Endless)formRoot.node[67];
+        // Row numbering: with a previous value v the result is v + 1, otherwise 1, so rows number
+        // 1, 2, 3 in order.
+        attr[82].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[82], true)), new ExprAddInt(new VariableAttr(attr[82], true), ValueInt.valueInt1), ValueInt.valueInt1));
+        attr[82].EndlessParent = (Endless)formRoot.node[67];
+        // EndlessInfo registers the row number with the group; the 3 is passed through unchanged.
+        attr[82].setObserver(new AttrRef[] { new EndlessInfo(attr[82], 3) });
+    }
+    
+    /// <summary>
+    /// Waking RowCount's observers re-evaluates one row's dependents.
+    /// </summary>
+    public void reEvalOneRow(Env env) {
+        ((Attr)subNode[0]).wakeObservers(env);
+    }
+}

@@ -1,0 +1,38 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Same layout as the account-row currency field; the only difference is that the balance sign flip
+/// is on by default.
+/// </summary>
+public class Field__CurrencyWithAccountRowListBytTegn : Field
+{
+	public Field__CurrencyWithAccountRowListBytTegn()
+	{
+	}
+
+	/// <summary>
+	/// The parameter i is not used here.
+	/// </summary>
+	public Field__CurrencyWithAccountRowListBytTegn(Form formRoot, Section parent, string[] names, int nodeNo, int i)
+		: base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[9];
+		subNode[0] = new Attr(formRoot, this, "value", nodeNo + 1, Type.typeCurrency);
+		subNode[1] = new AttrInt(formRoot, this, "enabled", nodeNo + 2, Type.typeBool, 1);
+		subNode[2] = new AttrInt(formRoot, this, "uppdateraKontoLista", nodeNo + 3, Type.typeBool, 0);
+		subNode[3] = new Attr(formRoot, this, "kontoLista", nodeNo + 4, Cache.c1.t6);
+		subNode[4] = new Attr(formRoot, this, "accountRowLista", nodeNo + 5, Cache.c1.t110);
+		subNode[5] = new Attr(formRoot, this, "kontoListaSaldo", nodeNo + 6, Type.typeCurrency);
+		subNode[6] = new Attr(formRoot, this, "old_kontoListaSaldo", nodeNo + 7, Type.typeCurrency);
+		// The default here is 1, so the balance is shown with its sign flipped unless it is set
+		// otherwise.
+		subNode[7] = new AttrInt(formRoot, this, "kontoListaSaldoBytTecken", nodeNo + 8, Type.typeBool, 1);
+		subNode[8] = new Attr(formRoot, this, "oldValue", nodeNo + 9, Type.typeCurrency);
+	}
+
+	public override void buildRef()
+	{
+		// Only the shortcut hash is built; no expressions or observers are attached.
+		base.initSubNodeHashShortCut();
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+/// <summary>
+/// Field with a single currency "value" stored at nodeNo+1.
+/// </summary>
+public  class Field__RadioAlltidPCodeCurrency : Field
+{
+	public Field__RadioAlltidPCodeCurrency() : base(){}
+	public Field__RadioAlltidPCodeCurrency(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[]
+		{
+			new Attr(formRoot, this, "value", nodeNo +1, Type.typeCurrency)
+		};
+	}
+		public override void buildRef()
+	{
+		base.initSubNodeHashShortCut();
+	}
+}

@@ -1,0 +1,28 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Radio field holding one percent value.
+/// </summary>
+public class Field__RadioPercentMerAn100Percent : Field
+{
+	public Field__RadioPercentMerAn100Percent()
+	{
+	}
+
+	public Field__RadioPercentMerAn100Percent(Form formRoot, Section parent, string[] names, int nodeNo)
+		: base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[1]
+		{
+			new Attr(formRoot, this, "value", nodeNo + 1, Type.typePercent)
+		};
+	}
+
+	/// <summary>
+	/// Indexes the single sub-value by name.
+	/// </summary>
+	public override void buildRef()
+	{
+		initSubNodeHashShortCut();
+	}
+}

@@ -1,0 +1,35 @@
+using LandaRio.Delf.Base;
+
+
+/// <summary>
+/// Date field with a single value attribute and no enabled flag.
+/// </summary>
+public class Field__RadioVillkoradDateUtanPResultat : Field
+{
+    public Field__RadioVillkoradDateUtanPResultat() : base()
+    {
+    }
+    
+    /// <summary>
+    /// The sole attribute takes number nodeNo+1.
+    /// </summary>
+    public Field__RadioVillkoradDateUtanPResultat(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+    {
+        // HINT: PROGRAM must have at least one attribute
+        // HINT: PROGRAM must have list for child elements even if there are none
+        Section[] tSubNode = new Section[] {
+            new Attr(formRoot, this, "value", nodeNo+1, Type.typeDate)
+        };
+        this.subNode = tSubNode;
+    }
+    
+    /// <summary>
+    /// Indexes the one attribute stored by the constructor.
+    /// </summary>
+    override public void buildRef()
+    {
+        this.initSubNodeHashShortCut();
+    }
+    
+    
+}

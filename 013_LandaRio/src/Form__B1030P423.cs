@@ -1,0 +1,111 @@
+using System;
+
+public class Form__B1030P423 : LandaRio.Delf.Base.Form
+{
+  /// <summary>
+  /// Chains with nodeNo 1, so the form itself takes slot 1 of its own node table.
+  /// </summary>
+  public Form__B1030P423() : this(null, null, null, 1) {}
+  /// <summary>
+  /// Builds no tables; it only logs that the class was loaded.
+  /// </summary>
+  public Form__B1030P423(int dummy)
+  {
+    Console.WriteLine("Loading Form__B1030P423");
+  }
+  /// <summary>
+  /// The chained constructor sets the fixed name first; this body then replaces it with the
+  /// caller's single name.
+  /// </summary>
+  public Form__B1030P423( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent
+                , string name, int nodeNo) :
+                this( formRoot, parent, (string[]) null, nodeNo) {
+    this.name = new string[1] { name };
+  }
+  public Form__B1030P423( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent
+                , string[] names, int nodeNo) :
+                base(formRoot, parent, names, nodeNo) {
+    // 40 slots, matching the highest attribute index 39 used in buildRef.
+    node = new LandaRio.Delf.Base.Section[40];
+    attr = new LandaRio.Delf.Base.Attr[40];
+    node[nodeNo] = this;
+  
+    initHeaderAttr();
+    // Unlike the B1030P418 forms, requires and excludes get no expression here, so this form
+    // declares no dependency on other forms.
+    name = new string[] {"B1030P423","",""};
+    // Minimum 0 and maximum 1: the form is optional and may occur at most once.
+    minInstances.setExpr( LandaRio.Delf.Base.ValueInt.New(0));
+    maxInstances.setExpr( LandaRio.Delf.Base.ValueInt.New(1));
+    // 16 entries: 4 header attributes, 11 form attributes (6–16) and the page (17). The casts
+    // below depend on this order.
+    subNode = new LandaRio.Delf.Base.Section[16];
+    subNode[0] = requires;
+    subNode[1] = excludes;
+    subNode[2] = minInstances;
+    subNode[3] = maxInstances;
+    subNode[4] = new LandaRio.Delf.Base.Attr(this, this, "_FormDep",6, LandaRio.Delf.Base.Type.typeInt , 0);
+    subNode[5] = new LandaRio.Delf.Base.Attr(this, this, "_FormDepNotUnusedConstants",7, LandaRio.Delf.Base.Type.typeInt , 0);
+    subNode[6] = new LandaRio.Delf.Base.Attr(this, this, "Enclosure",8, LandaRio.Delf.Base.Type.typeEnclNo , 0);
+    subNode[7] = new LandaRio.Delf.Base.Attr(this, this, "MultNo",9, LandaRio.Delf.Base.Type.typeInstanceNo , 0);
+    subNode[8] = new LandaRio.Delf.Base.Attr(this, this, "RootNo",10, LandaRio.Delf.Base.Type.typeInstanceNo , 0);
+    subNode[9] = new LandaRio.Delf.Base.Attr(this, this, "FormNote",11, LandaRio.Delf.Base.Type.typeString );
+    subNode[10] = new LandaRio.Delf.Base.Attr(this, this, "FormNoteLastYear",12, LandaRio.Delf.Base.Type.typeString );
+    subNode[11] = new LandaRio.Delf.Base.Attr(this, this, "FormNoteHistory",13, LandaRio.Delf.Base.Type.typeString );
+    subNode[12] = new LandaRio.Delf.Base.Attr(this, this, "ChildList",14, Cache.c1.t97 );
+    subNode[13] = new LandaRio.Delf.Base.Attr(this, this, "GfoSettings",15, LandaRio.Delf.Base.Type.typeInt );
+    subNode[14] = new LandaRio.Delf.Base.Attr(this, this, "TabCaption",16, Cache.c1.t97 );
+    subNode[15] = new Page__B1030P423__sid1(this, this, "sid1",17);
+
+    __FormDep             = (LandaRio.Delf.Base.Attr) subNode[4];
+    __FormDepNotUnusedConstants = (LandaRio.Delf.Base.Attr) subNode[5];
+    _Enclosure              = (LandaRio.Delf.Base.Attr) subNode[6];
+    _MultNo                 = (LandaRio.Delf.Base.Attr) subNode[7];
+    _RootNo                 = (LandaRio.Delf.Base.Attr) subNode[8];
+    _ChildList              = (LandaRio.Delf.Base.Attr) subNode[12];
+  }
+  //----------------------------------------------------------------
+  public override void buildRef() {
+    // These locals hide the fields and read the root form's shared tables.
+    LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+    LandaRio.Delf.Base.Section[] node   = formRoot.node;
+
+    initSubNodeHash();
+
+    // The flag keeps the base build from running a second time when buildRef is called again.
+    if(!buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+    initSharedExpr();
+
+  	// Children are built first, because the observer lists below reference slots beyond 16.
+  	for(int i = 0; i < subNode.Length; ++i) {
+  	  subNode[i].buildRef();
+  	}
+    //-- here the own expressions could be set
+    attr[6].setExpr( 0);
+    // This page's layout differs from B1030P418: the list names slots 32 and 30 where the other
+    // forms list 31 and 29.
+    attr[6].setObserver(new LandaRio.Delf.Base.AttrRef[] {attr[39], attr[37], attr[35], attr[33], attr[32],
+      attr[30], attr[28], attr[26], attr[24], attr[23], attr[22], attr[21], attr[20], attr[19], attr[18], attr[16],
+      attr[15], attr[14], attr[13], attr[12], attr[11], attr[10], attr[9], attr[8], attr[7]});
+    attr[7].setExpr( 0);
+    // Changes to attr[7] update a subset of the attr[6] list.
+    attr[7].setObserver(new LandaRio.Delf.Base.AttrRef[] {attr[39], attr[37], attr[35], attr[32], attr[30],
+      attr[28], attr[26], attr[24], attr[22], attr[21], attr[20], attr[16], attr[15], attr[14], attr[13], attr[12],
+      attr[11]});
+    attr[8].setExpr( 0);
+    attr[9].setExpr( 0);
+    attr[10].setExpr( 0);
+    // FormNote and its history fields start with no value.
+    attr[11].setExpr( LandaRio.Delf.Base.ValueNothing.valueNothing);
+    attr[12].setExpr( LandaRio.Delf.Base.ValueNothing.valueNothing);
+    attr[13].setExpr( LandaRio.Delf.Base.ValueNothing.valueNothing);
+    // ChildList starts empty, and TabCaption below defaults to a one-element list.
+    attr[14].setExpr( new LandaRio.Delf.Base.ExprList(new LandaRio.Delf.Base.Expr[0]));
+    attr[15].setExpr( LandaRio.Delf.Base.ValueNothing.valueNothing);
+    attr[16].setExpr( new LandaRio.Delf.Base.ExprList(new LandaRio.Delf.Base.Expr[] {Cache.c1.s232}));
+  }
+  private void initSharedExpr() {
+  }
+}

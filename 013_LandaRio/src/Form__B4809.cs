@@ -1,0 +1,116 @@
+using System;
+
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+///<summary>Base form id: B4809.
+///</summary>
+public class Form__B4809 : Form {
+/// <summary>
+/// Parameterless form acts as its own root, with no parent and node number 1.
+/// </summary>
+public Form__B4809() : this((Form)null, (Section)null, (string[])null, 1) {}
+/// <summary>
+/// Only writes a load message; node, attr and subNode stay unset, so buildRef cannot run on this
+/// instance.
+/// </summary>
+public Form__B4809(int dummy){
+	Console.WriteLine("Loading Form__B4809");
+	}
+/// <summary>
+/// The chained constructor first sets the name to the form id, and this body then replaces it with
+/// the single caller-supplied name.
+/// </summary>
+public Form__B4809(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
+	string[] b=new string[] {name};
+	this.name=b;
+	 }
+public Form__B4809(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo){
+	// Both tables are sized to hold every node number this form uses, from 0 up to 153.
+	node=new Section[154];
+	attr=new Attr[154];
+	node[nodeNo]=this;
+	initHeaderAttr();
+	string[] b=new string[] {"B4809", "", ""};
+	this.name=b;
+	minInstances.setExpr(ValueInt.New(0));
+	// With a minimum of 0 and a maximum of int.MaxValue, the form is optional and has no practical
+	// instance limit.
+	maxInstances.setExpr(ValueInt.New(2147483647));
+	subNode=new Section[23];
+	subNode[0]=requires;
+	subNode[1]=excludes;
+	subNode[2]=minInstances;
+	subNode[3]=maxInstances;
+	// Header attributes take node numbers 6 to 23 and the first page takes 24, in the same order
+	// as the subNode slots.
+	subNode[4]=new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+	subNode[5]=new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+	subNode[6]=new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+	subNode[7]=new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+	subNode[8]=new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+	subNode[9]=new Attr(this, this, "TransferOnWarnings", 11, Cache.c1.t37);
+	subNode[10]=new Attr(this, this, "OriginalMajorVersion", 12, Type.typeString);
+	subNode[11]=new Attr(this, this, "OriginalMinorVersion", 13, Type.typeAmount, 5);
+	subNode[12]=new Attr(this, this, "FormNote", 14, Type.typeString);
+	subNode[13]=new Attr(this, this, "FormNoteLastYear", 15, Type.typeString);
+	subNode[14]=new Attr(this, this, "FormNoteHistory", 16, Type.typeString);
+	subNode[15]=new Attr(this, this, "QADateTime", 17, Type.typeString);
+	subNode[16]=new Attr(this, this, "QASignature", 18, Type.typeString);
+	subNode[17]=new Attr(this, this, "FinishedDateTime", 19, Type.typeString);
+	subNode[18]=new Attr(this, this, "FinishedSignature", 20, Type.typeString);
+	subNode[19]=new Attr(this, this, "ChildList", 21, Cache.c1.t38);
+	subNode[20]=new Attr(this, this, "GfoSettings", 22, Type.typeInt);
+	subNode[21]=new Attr(this, this, "TabCaption", 23, Cache.c1.t38);
+	subNode[22]=new Page__B4809__sid1(this, this, "sid1", 24);
+	// These typed shortcuts depend on the slot positions above, so reordering subNode means
+	// updating them as well.
+	__FormDep=(Attr)subNode[4];
+	__FormDepNotUnusedConstants=(Attr)subNode[5];
+	_Enclosure=(Attr)subNode[6];
+	_MultNo=(Attr)subNode[7];
+	_RootNo=(Attr)subNode[8];
+	_ChildList=(Attr)subNode[19];
+	 }
+public override void buildRef(){
+	Attr[] b=formRoot.attr;
+	Section[] c=formRoot.node;
+	// The subnode hash is rebuilt on every call, but base.buildRef runs only on the first.
+	base.initSubNodeHash();
+	if(true != buildRef_hasBeenCalled) {
+		base.buildRef();
+	}
+	initSharedExpr();
+	// Children resolve their references before this form sets its own defaults and observers.
+	for(int m=0; m < subNode.Length; m++) {
+		subNode[m].buildRef();
+	}
+	b[6].setExpr(0);
+	// The attributes listed here are registered as observers of b[6], from the highest number down
+	// to the lowest.
+	b[6].setObserver(new AttrRef[] {b[153], b[151], b[149], b[147], b[145], b[143], b[141], b[139], b[137], b[135], b[133], b[131], b[129], b[127], b[125], b[123], b[121], b[119], b[117], b[115], b[113], b[111], b[109], b[107], b[105], b[103], b[101], b[99], b[97], b[95], b[93], b[91], b[89], b[87], b[85], b[83], b[81], b[79], b[77], b[75], b[73], b[71], b[69], b[67], b[65], b[63], b[61], b[59], b[57], b[55], b[53], b[51], b[49], b[47], b[45], b[43], b[41], b[39], b[37], b[35], b[33], b[31], b[30], b[29], b[28], b[27], b[26], b[25], b[23], b[22], b[21], b[20], b[19], b[18], b[17], b[16], b[15], b[14], b[13], b[12], b[11], b[10], b[9], b[8], b[7]});
+	b[7].setExpr(0);
+	b[7].setObserver(new AttrRef[] {b[151], b[149], b[147], b[145], b[143], b[141], b[139], b[137], b[135], b[133], b[131], b[129], b[127], b[125], b[123], b[121], b[119], b[117], b[115], b[113], b[111], b[109], b[107], b[105], b[103], b[99], b[87], b[85], b[83], b[81], b[79], b[77], b[75], b[73], b[71], b[69], b[67], b[65], b[63], b[61], b[59], b[57], b[55], b[53], b[51], b[49], b[47], b[45], b[43], b[41], b[39], b[37], b[33], b[31], b[29], b[28], b[27], b[23], b[22], b[21], b[20], b[19], b[18], b[17], b[16], b[15], b[14], b[12], b[11]});
+	b[8].setExpr(0);
+	b[9].setExpr(0);
+	b[10].setExpr(0);
+	b[11].setExpr(new ExprList(new Expr[0]));
+	b[12].setExpr(Cache.c1.s39);
+	// While b[12] is unlocked, changing it assigns 1 to b[12] and b[13]. It then sends
+	// evCreateForm when b[9] > 0 and runs the shared ea33 actions otherwise.
+	b[12].setRestriction(new Restriction(new ExprNot(new ExprIsLocked(new VariableAttr(b[12]))), new Expr[] {new ActionAssign(b[12], ValueInt.New(1), true), new ActionAssign(b[13], ValueInt.New(1), true), new ExprIf(new ExprGtInt(new VariableAttr(b[9]), ValueInt.valueInt0), new ActionList(new Expr[] {new ActionSend(b[12], "evCreateForm", new Expr[0])}), new ActionList(Cache.c1.ea33))}));
+	b[13].setExpr(5);
+	b[14].setExpr(ValueNothing.valueNothing);
+	b[15].setExpr(ValueNothing.valueNothing);
+	b[16].setExpr(ValueNothing.valueNothing);
+	b[17].setExpr(ValueNothing.valueNothing);
+	b[18].setExpr(ValueNothing.valueNothing);
+	b[19].setExpr(ValueNothing.valueNothing);
+	b[20].setExpr(ValueNothing.valueNothing);
+	b[21].setExpr(new ExprList(new Expr[0]));
+	b[22].setExpr(ValueNothing.valueNothing);
+	b[23].setExpr(new ExprList(new Expr[] {Cache.c1.s360}));
+	 }
+private void initSharedExpr(){
+	 }
+}

@@ -1,0 +1,7 @@
+using LandaRio.Delf.Base;
+
+public partial class Form__BEJENDOMMEINPUT : Form {
+
+  private void initSharedExpr() {
+  }
+}

@@ -1,0 +1,258 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Form__BNOTE130 : Form {
+public Form__BNOTE130() : this(null, null, (string[])null, 1) {}
+
+public Form__BNOTE130(int dummy) {
+  Console.WriteLine("Loading Form__BNOTE130");
+}
+
+public Form__BNOTE130(Form formRoot, Section parent, string name, int nodeNo)
+  : this(formRoot, parent, (string[])null, nodeNo)
+{
+    string[] names = {name};
+    this.name = names;
+}
+
+/// <summary>
+/// Attr slots 0-5 and 6-38 are filled by the constructors, and slots 39-77 belong to the page
+/// subtree; node and attr are sized 78 to hold them all.
+/// </summary>
+public Form__BNOTE130(Form formRoot, Section parent, String[] names, int nodeNo) 
+ : base(formRoot, parent, names, nodeNo) {
+  node = new Section[78];
+  attr = new Attr[78];
+  node[nodeNo] = this;
+  initHeaderAttr();
+  // This overwrites any name set earlier, so the constructor taking a single name assigns its own
+  // array only after this one returns.
+  String[] name = {"BNOTE130", "", ""};
+  this.name = name;
+  minInstances.setExpr(ValueInt.New(0));
+  maxInstances.setExpr(ValueInt.New(int.MaxValue));
+  // Slots 0-3 hold the shared header sections, 4-36 the form attributes, and 37 the page; each
+  // attribute's own number runs two above its slot.
+  subNode = new Section[38];
+  subNode[0] = requires;
+  subNode[1] = excludes;
+  subNode[2] = minInstances;
+  subNode[3] = maxInstances;
+  subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+  subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+  subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+  subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+  subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+  subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0);
+  subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0);
+  subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110);
+  subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt);
+  subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1);
+  subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1);
+  subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110);
+  subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943);
+  subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0);
+  subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0);
+  subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount);
+  subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0);
+  subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString);
+  subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0);
+  subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0);
+  subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0);
+  subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0);
+  subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt);
+  subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool);
+  subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1);
+  subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0);
+  subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0);
+  subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0);
+  subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool);
+  subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0);
+  subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool);
+  subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0);
+  subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110);
+  subNode[37] = new Page__BNOTE130__sid1(this, this, "sid1", 39);
+  // Only these five attributes get typed fields, and each cast relies on the slot order above.
+  __FormDep = (Attr)subNode[4];
+  __FormDepNotUnusedConstants = (Attr)subNode[5];
+  _Enclosure = (Attr)subNode[6];
+  _MultNo = (Attr)subNode[7];
+  _RootNo = (Attr)subNode[8];
+  _ChildList = (Attr)subNode[11];
+}
+
+public override void buildRef() {
+  Attr[]	 attr = formRoot.attr;
+  Section[]	 node = formRoot.node;
+  initSubNodeHash();
+  // The base reference setup runs once, but the sub-node hash and child references are rebuilt on
+  // every call.
+  if (!buildRef_hasBeenCalled) {
+    base.buildRef();
+  }
+  initSharedExpr();
+  int	 i = 0;
+  for (; i < subNode.Length; i++) {
+    subNode[i].buildRef();
+  }
+  attr[6].setExpr(0);
+  // Any change to _FormDep notifies every listed attribute, so a new attribute that depends on
+  // form state has to be added here to be recomputed.
+  attr[6].setObserver(new AttrRef[]
+    { attr[77]
+    , attr[76]
+    , attr[75]
+    , attr[74]
+    , attr[72]
+    , attr[70]
+    , attr[68]
+    , attr[67]
+    , attr[66]
+    , attr[64]
+    , attr[63]
+    , attr[62]
+    , attr[61]
+    , attr[59]
+    , attr[57]
+    , attr[55]
+    , attr[53]
+    , attr[52]
+    , attr[51]
+    , attr[50]
+    , attr[48]
+    , attr[45]
+    , attr[44]
+    , attr[43]
+    , attr[42]
+    , attr[41]
+    , attr[40]
+    , attr[38]
+    , attr[37]
+    , attr[36]
+    , attr[35]
+    , attr[34]
+    , attr[33]
+    , attr[32]
+    , attr[31]
+    , attr[30]
+    , attr[29]
+    , attr[28]
+    , attr[27]
+    , attr[26]
+    , attr[25]
+    , attr[24]
+    , attr[23]
+    , attr[22]
+    , attr[21]
+    , attr[20]
+    , attr[19]
+    , attr[18]
+    , attr[17]
+    , attr[16]
+    , attr[15]
+    , attr[14]
+    , attr[13]
+    , attr[12]
+    , attr[11]
+    , attr[10]
+    , attr[9]
+    , attr[8]
+    , attr[7]
+    }
+  );
+  attr[7].setExpr(0);
+  // This is a narrower list than the one for _FormDep, limited to attributes that depend on
+  // constants actually in use.
+  attr[7].setObserver(new AttrRef[]
+    { attr[77]
+    , attr[76]
+    , attr[75]
+    , attr[74]
+    , attr[72]
+    , attr[70]
+    , attr[68]
+    , attr[67]
+    , attr[66]
+    , attr[64]
+    , attr[63]
+    , attr[62]
+    , attr[61]
+    , attr[59]
+    , attr[57]
+    , attr[55]
+    , attr[53]
+    , attr[48]
+    , attr[44]
+    , attr[43]
+    , attr[42]
+    , attr[38]
+    , attr[36]
+    , attr[34]
+    , attr[29]
+    , attr[28]
+    , attr[23]
+    , attr[21]
+    , attr[18]
+    , attr[17]
+    , attr[14]
+    , attr[13]
+    }
+  );
+  attr[8].setExpr(0);
+  attr[9].setExpr(0);
+  attr[10].setExpr(0);
+  attr[11].setExpr(0);
+  attr[12].setExpr(0);
+  attr[13].setExpr(new ExprList(new Expr[0]));
+  attr[14].setExpr(ValueNothing.valueNothing);
+  attr[15].setExpr(1);
+  attr[16].setExpr(1);
+  attr[17].setExpr(ValueNothing.valueNothing);
+  // While evaluation is on, each change to the account rows also recomputes the note number from
+  // the row count and refills the row captions in the page column. For example, three rows give a
+  // note number of 3.
+  attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new Expr[] {
+    new ActionAssign((AttrRef)attr[50], (Expr)new ExprLength(new VariableAttr((AttrRef)attr[17])), false), 
+    new ActionAssignColumn((AttrRef)attr[55], (Expr)new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[] {new VariableAttr((AttrRef)attr[17])}, Cache.c3.ta1038), false), 
+    }));
+  // IsIncomeStatement is derived from the rows, so it has to be notified whenever they change.
+  attr[17].setObserver((AttrRef)attr[29]);
+  attr[18].setExpr(ValueNothing.valueNothing);
+  attr[19].setExpr(0);
+  attr[20].setExpr(0);
+  attr[21].setExpr(ValueNothing.valueNothing);
+  attr[21].setObserver((AttrRef)attr[59]);
+  attr[22].setExpr(0);
+  attr[23].setExpr(new VariableAttr((AttrRef)attr[61]));
+  // A locked value entered here is moved into the page attribute, and this field is then reset to
+  // 0. The reset sets its last flag, unlike the other assignments.
+  attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[23]))), new Expr[] {
+    new ActionAssign((AttrRef)attr[61], (Expr)new VariableAttr((AttrRef)attr[23]), false), 
+    new ActionAssign((AttrRef)attr[23], ValueInt.New(0), true)
+    }));
+  attr[24].setExpr(0);
+  attr[25].setExpr(0);
+  attr[26].setExpr(0);
+  attr[27].setExpr(0);
+  // -1 is the default here, while the other integer fields default to 0.
+  attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
+  attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[] {new VariableAttr((AttrRef)attr[17])}, Cache.c3.ta1038));
+  attr[30].setExpr(1);
+  attr[31].setExpr(0);
+  attr[32].setExpr(0);
+  attr[33].setExpr(0);
+  // This is read from the first element of attribute 55 in node 0. The same pattern below reads
+  // from node 2.
+  attr[34].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+  attr[35].setExpr(0);
+  attr[36].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));
+  attr[36].setObserver((AttrRef)attr[70]);
+  attr[37].setExpr(0);
+  attr[38].setExpr(new ExprList(new Expr[] {Cache.c4.s1944}));
+}
+
+void initSharedExpr() {
+}
+
+}

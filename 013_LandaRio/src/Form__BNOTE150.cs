@@ -1,0 +1,316 @@
+using LandaRio.Delf.Base;
+
+public class Form__BNOTE150 : Form {
+
+   /// <summary>
+   /// A root form with no parent or names, placed at node number 1.
+   /// </summary>
+   public Form__BNOTE150():this(null,null,(string[])null,1){
+   }
+
+   /// <summary>
+   /// This constructor only logs. It leaves node, attr and subNode null, so the instance cannot be
+   /// used as a form.
+   /// </summary>
+   public Form__BNOTE150(int dummy){
+      System.Console.WriteLine("Loading Form__BNOTE150");
+   }
+   /// <summary>
+   /// The single name is set after the chained constructor, so it replaces the name array assigned
+   /// there.
+   /// </summary>
+   public Form__BNOTE150(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
+     this.name = new string[] {name};
+   }
+   public Form__BNOTE150(Form formRoot,Section parent,string[] names,int nodeNo) : base(formRoot,parent,names,nodeNo) {
+     // Both arrays hold 76 entries because the expressions in buildRef reference attr indices up
+     // to 75. Growing the form means enlarging them.
+     node = new Section[76];
+     attr = new Attr[76];
+     // The form registers itself in its own node table at nodeNo, so it can be looked up there
+     // like any subnode.
+     node[nodeNo] = this;
+
+    initHeaderAttr();
+     name = new string[] {"BNOTE150","",""};
+    minInstances.setExpr(ValueInt.New(0));
+    maxInstances.setExpr(ValueInt.New(int.MaxValue));
+    subNode = new Section[38];
+    subNode[0] = requires;
+    subNode[1] = excludes;
+    subNode[2] = minInstances;
+    subNode[3] = maxInstances;
+    // Each attribute's number is its subNode slot plus 2 (slot 4 is attr 6), and buildRef
+    // addresses the attributes by these numbers.
+    subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+    subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+    subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+    subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+    subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+    subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0);
+    subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0);
+    subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110);
+    subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt);
+    subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1);
+    subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1);
+    subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110);
+    subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943);
+    subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0);
+    subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0);
+    subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount);
+    subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0);
+    subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString);
+    subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0);
+    subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0);
+    subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0);
+    subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0);
+    subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt);
+    subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool);
+    subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1);
+    subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0);
+    subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0);
+    subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0);
+    subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool);
+    subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0);
+    subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool);
+    subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0);
+    subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110);
+    subNode[37] = new Page__BNOTE150__sid1(this, this, "sid1", 39);
+    __FormDep = (Attr) subNode[4];
+    __FormDepNotUnusedConstants = (Attr) subNode[5];
+    _Enclosure = (Attr) subNode[6];
+    _MultNo = (Attr) subNode[7];
+    _RootNo = (Attr) subNode[8];
+    _ChildList = (Attr) subNode[11];
+  }
+
+   public override void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+
+        // The base setup runs only on the first call, so repeated buildRef calls do not repeat it.
+        if (!buildRef_hasBeenCalled){
+            base.buildRef();
+        }
+
+        initSharedExpr();
+
+
+        // Subnodes are resolved before the expressions below are attached, because those
+        // expressions reference their attr entries.
+        for (int i=0 ; i < subNode.Length; i++) {
+            subNode[i].buildRef();
+        }
+
+      // _FormDep starts at 0, and any change re-evaluates every dependent attribute in the list.
+      attr[6].setExpr(0);
+      attr[6].setObserver(new AttrRef[]{
+         attr[75],
+         attr[74],
+         attr[73],
+         attr[72],
+         attr[70],
+         attr[68],
+         attr[67],
+         attr[66],
+         attr[64],
+         attr[63],
+         attr[62],
+         attr[61],
+         attr[59],
+         attr[57],
+         attr[55],
+         attr[53],
+         attr[52],
+         attr[51],
+         attr[50],
+         attr[48],
+         attr[45],
+         attr[44],
+         attr[43],
+         attr[42],
+         attr[41],
+         attr[40],
+         attr[38],
+         attr[37],
+         attr[36],
+         attr[35],
+         attr[34],
+         attr[33],
+         attr[32],
+         attr[31],
+         attr[30],
+         attr[29],
+         attr[28],
+         attr[27],
+         attr[26],
+         attr[25],
+         attr[24],
+         attr[23],
+         attr[22],
+         attr[21],
+         attr[20],
+         attr[19],
+         attr[18],
+         attr[17],
+         attr[16],
+         attr[15],
+         attr[14],
+         attr[13],
+         attr[12],
+         attr[11],
+         attr[10],
+         attr[9],
+         attr[8],
+         attr[7]
+      });
+
+      attr[7].setExpr(0);
+      attr[7].setObserver(new AttrRef[]{
+         attr[75],
+         attr[74],
+         attr[73],
+         attr[72],
+         attr[70],
+         attr[68],
+         attr[67],
+         attr[66],
+         attr[64],
+         attr[63],
+         attr[62],
+         attr[61],
+         attr[59],
+         attr[57],
+         attr[55],
+         attr[53],
+         attr[48],
+         attr[44],
+         attr[43],
+         attr[42],
+         attr[38],
+         attr[36],
+         attr[34],
+         attr[29],
+         attr[28],
+         attr[23],
+         attr[21],
+         attr[18],
+         attr[17],
+         attr[14],
+         attr[13]
+      });
+
+      attr[8].setExpr(0);
+      attr[9].setExpr(0);
+      attr[10].setExpr(0);
+      attr[11].setExpr(0);
+      attr[12].setExpr(0);
+      // ChildList starts as an empty list.
+      attr[13].setExpr(new ExprList(                                     ));
+      attr[14].setExpr(ValueNothing.valueNothing);
+      // ConvertYear and ConvertPeriod both default to true.
+      attr[15].setExpr(1);
+      attr[16].setExpr(1);
+      attr[17].setExpr(ValueNothing.valueNothing);
+      // While evaluation is on, each change to the account rows stores their count in attr 50 and
+      // fills the column in attr 55 with their captions.
+      attr[17].setRestriction(new Restriction(
+            new ExprExtFun(
+            "IsEvalOn",
+            Type.typeBool,
+            new Expr[] {
+            ValueInt.New(1)
+      },
+      Cache.c1.ta14),
+      new Expr[] {
+      new ActionAssign( attr[50],
+      new ExprLength(
+      new VariableAttr(attr[17])), false, Cache.c1.ta19),
+      new ActionAssignColumn( attr[55],
+      new ExprExtFun(
+      "GetAccountRowManagerRowCaptions",
+      Cache.c1.t110,
+      new Expr[] {
+      new VariableAttr(attr[17])
+      },
+      Cache.c3.ta1038), false, Cache.c3.ta355)
+      }));
+      // IsIncomeStatement is derived from the account rows, so it must be recomputed whenever they
+      // change.
+      attr[17].setObserver(attr[29]);
+      attr[18].setExpr(ValueNothing.valueNothing);
+      attr[19].setExpr(0);
+      attr[20].setExpr(0);
+      attr[21].setExpr(ValueNothing.valueNothing);
+      // Changing the note number re-evaluates the referenced attributes in other forms (form 429,
+      // with a selection) and attr 59.
+      attr[21].setObserver(new AttrRef[]{
+         new AttrRefWithSelection(429, 280, 2, 7),
+         new AttrRefWithSelection(429, 246, 2, 7),
+         new AttrRefWithSelection(429, 178, 2, 7),
+         new AttrRefWithSelection(429, 212, 2, 7),
+         attr[59]
+      });
+      attr[22].setExpr(0);
+      // The caption defaults to the value kept in attr 61.
+      attr[23].setExpr(new VariableAttr(attr[61]                      ));
+      // When evaluation is on and the caption is locked, its value is copied into attr 61 and the
+      // caption is reset to 0. It then shows the stored value again through its default
+      // expression.
+      attr[23].setRestriction(
+      new Restriction(
+            new ExprAndBool(
+                  new ExprExtFun(
+                  "IsEvalOn",
+                  Type.typeBool,
+                  new Expr[] {
+                  ValueInt.New(1)
+            },
+            Cache.c1.ta14),
+            new ExprIsLocked(
+            new VariableAttr(attr[23]))),
+      new Expr[] {
+      new ActionAssign( attr[61],
+      new VariableAttr(attr[23]), false),
+      new ActionAssign( attr[23],
+      ValueInt.New(0), true)
+      }));
+      attr[24].setExpr(0);
+      attr[25].setExpr(0);
+      attr[26].setExpr(0);
+      attr[27].setExpr(0);
+      // NoteOtherInstance defaults to -1, unlike the 0 defaults around it.
+      attr[28].setExpr(new ExprUminusInt(
+            ValueInt.valueInt1));
+      attr[29].setExpr(
+      new ExprExtFun(
+      "GetAccountRowManagerIsIncomeStatement",
+      Type.typeBool,
+      new Expr[] {
+      new VariableAttr(attr[17])
+      },
+      Cache.c3.ta1038));
+      // ShowNoteInDGD defaults to true, so the note is shown unless it is turned off.
+      attr[30].setExpr(1);
+      attr[31].setExpr(0);
+      attr[32].setExpr(0);
+      attr[33].setExpr(0);
+      // EnglishLanguage is read from attr 55 of another form, at instance index 1.
+      attr[34].setExpr(
+      new VariableAttr(
+            new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+      attr[35].setExpr(0);
+      // IsFirstFinancialYear is read from attr 340 of another form, at index 1. Changes to it
+      // re-evaluate attr 70.
+      attr[36].setExpr(
+      new VariableAttr(
+            new AttrRefWithIndex(2,340,7,ValueInt.valueInt1)));
+      attr[36].setObserver(attr[70]);
+      attr[37].setExpr(0);
+      attr[38].setExpr(new ExprList(Cache.c4.s1944                                 ));
+   }
+
+   private void initSharedExpr(){
+   }
+}

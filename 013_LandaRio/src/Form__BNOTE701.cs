@@ -1,0 +1,197 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Declares one note form: its attributes, their default expressions, the observers notified when
+/// they change, and the restrictions that react when linked account rows or the note number change.
+/// </summary>
+public class Form__BNOTE701: Form {
+  /// <summary>
+  /// The parameterless constructor builds a root form with node number 1 and no parent.
+  /// </summary>
+  public Form__BNOTE701(): this(null, null, (string[])null, 1) {
+    }
+
+  public Form__BNOTE701(int dummy): base() {
+    Console.WriteLine("Loading Form__BNOTE701");
+    }
+
+  //form
+  public Form__BNOTE701(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
+    string[] names = { name };
+    this.name = names;
+   }
+
+  /// <summary>
+  /// Both arrays hold 183 slots because the attribute ids used in buildRef run up to 182, and
+  /// node[nodeNo] must fall inside node as well.
+  /// </summary>
+  public Form__BNOTE701(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
+    node = new Section[183];
+    attr = new Attr[183];
+
+    node[nodeNo] = this;
+    initHeaderAttr();
+
+    // The name passed in is replaced here, so every instance is named BNOTE701 whatever the caller
+    // supplied.
+    string[] names2 = { "BNOTE701", "", "" };
+    this.name = names2;
+
+    minInstances.setExpr(ValueInt.New(0)); // default 0
+    maxInstances.setExpr(ValueInt.New(System.Int32.MaxValue)); // default maxint
+
+    // subNode order matters: the casts below read slots 4 to 11 by position, and each Attr's
+    // number (6 to 38) is the index buildRef uses in attr[].
+    subNode = new Section[38];
+    subNode[0] = requires;
+    subNode[1] = excludes;
+    subNode[2] = minInstances;
+    subNode[3] = maxInstances;
+    subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+    subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+    subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+    subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+    subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+    subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0);
+    subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0);
+    subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110);
+    subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt);
+    subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1);
+    subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1);
+    subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110);
+    subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943);
+    subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0);
+    subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0);
+    subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount);
+    subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0);
+    subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString);
+    subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0);
+    subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0);
+    subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0);
+    subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0);
+    subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt);
+    subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool);
+    subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1);
+    subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0);
+    subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0);
+    subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0);
+    subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool);
+    subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0);
+    subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool);
+    subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0);
+    subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110);
+    subNode[37] = new Page__BNOTE701__sid1(this, this, "sid1", 39);
+
+    __FormDep = (Attr) subNode[4];
+    __FormDepNotUnusedConstants = (Attr) subNode[5];
+    _Enclosure = (Attr) subNode[6];
+    _MultNo = (Attr) subNode[7];
+    _RootNo = (Attr) subNode[8];
+    _ChildList = (Attr) subNode[11];
+
+  }
+
+
+  /// <summary>
+  /// attr and node are read from formRoot, so on a child form the ids below refer to slots in the
+  /// root's shared tables.
+  /// </summary>
+  public override void buildRef() {
+    // Copy local references so that the use of the "external variable formRoot" can be minimized.
+
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+
+    initSubNodeHash();
+
+    // Guarded so that the base references are built once even if buildRef runs again.
+    if (!buildRef_hasBeenCalled)
+      base.buildRef();
+
+    initSharedExpr();
+
+    // Children build their references before the expressions below are attached, because several
+    // observer lists point at attributes that children own, such as ids up to 182.
+    for (int i = 0; i < subNode.Length; i++)
+      subNode[i].buildRef();
+
+    //6 _FormDep
+    attr[6].setExpr(0);
+    // Every attribute listed is notified when _FormDep changes; the list in slot 7 is a narrower
+    // subset of this one.
+    attr[6].setObserver( new AttrRef[] { attr[182], attr[180], attr[178], attr[176], attr[175], attr[173], attr[171], attr[169], attr[168], attr[166], attr[165], attr[163], attr[162], attr[160], attr[159], attr[158], attr[157], attr[156], attr[155], attr[153], attr[151], attr[149], attr[148], attr[147], attr[145], attr[144], attr[142], attr[141], attr[139], attr[137], attr[135], attr[133], attr[131], attr[129], attr[128], attr[126], attr[124], attr[123], attr[121], attr[119], attr[118], attr[116], attr[114], attr[112], attr[110], attr[108], attr[106], attr[104], attr[102], attr[100], attr[99], attr[97], attr[95], attr[93], attr[92], attr[90], attr[88], attr[86], attr[84], attr[82], attr[81], attr[80], attr[79], attr[76], attr[75], attr[74], attr[73], attr[72], attr[71], attr[69], attr[67], attr[66], attr[64], attr[63], attr[61], attr[60], attr[58], attr[57], attr[55], attr[54], attr[53], attr[52], attr[50], attr[48], attr[47], attr[46], attr[45], attr[44], attr[43], attr[42], attr[41], attr[40], attr[38], attr[37], attr[36], attr[35], attr[34], attr[33], attr[32], attr[31], attr[30], attr[29], attr[28], attr[27], attr[26], attr[25], attr[24], attr[23], attr[22], attr[21], attr[20], attr[19], attr[18], attr[17], attr[16], attr[15], attr[14], attr[13], attr[12], attr[11], attr[10], attr[9], attr[8], attr[7] } );
+
+    //7 _FormDepNotUnusedConstants
+    attr[7].setExpr(0);
+    attr[7].setObserver( new AttrRef[] { attr[182], attr[180], attr[178], attr[176], attr[175], attr[173], attr[171], attr[169], attr[168], attr[166], attr[165], attr[163], attr[162], attr[160], attr[159], attr[158], attr[157], attr[156], attr[155], attr[153], attr[151], attr[149], attr[148], attr[147], attr[145], attr[144], attr[142], attr[141], attr[139], attr[137], attr[135], attr[133], attr[131], attr[129], attr[128], attr[124], attr[123], attr[121], attr[119], attr[118], attr[116], attr[114], attr[112], attr[110], attr[108], attr[106], attr[104], attr[102], attr[100], attr[99], attr[97], attr[95], attr[93], attr[92], attr[90], attr[88], attr[86], attr[84], attr[82], attr[76], attr[75], attr[74], attr[73], attr[72], attr[71], attr[69], attr[66], attr[63], attr[60], attr[57], attr[55], attr[50], attr[48], attr[47], attr[46], attr[44], attr[43], attr[42], attr[38], attr[36], attr[34], attr[29], attr[28], attr[26], attr[24], attr[23], attr[21], attr[18], attr[17], attr[14], attr[13] } );
+
+    attr[8].setExpr(0);
+    attr[9].setExpr(0);
+    attr[10].setExpr(0);
+    attr[11].setExpr(0);
+    attr[12].setExpr(0);
+    attr[13].setExpr(new ExprList());
+    attr[14].setExpr(ValueNothing.valueNothing);
+    attr[15].setExpr(1);
+    attr[16].setExpr(1);
+    attr[17].setExpr(ValueNothing.valueNothing);
+    // When account rows are assigned and evaluation is on, the row count goes to attr[79] and the
+    // row captions to the attr[84] column.
+    attr[17].setRestriction(
+      new Restriction(
+        new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta14),  // default_accepted_by
+        new Expr[] { new ActionAssign(attr[79], new ExprLength(new VariableAttr(attr[17])), false)  // restrictions
+  , new ActionAssignColumn(attr[84], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[] { new VariableAttr(attr[17]) }, Cache.c3.ta1038), false) }  // restrictions
+  ) );
+    // The rows drive attr[29]; for example, income-statement detection is recomputed from the new
+    // rows.
+    attr[17].setObserver( new AttrRef[] { attr[165], attr[157], attr[29] } );
+
+    attr[18].setExpr(ValueNothing.valueNothing);
+    attr[19].setExpr(0);
+    attr[20].setExpr(0);
+    attr[21].setExpr(ValueNothing.valueNothing);
+    attr[21].setObserver(attr[135]);
+    attr[22].setExpr(0);
+    // The note number defaults to attr[141]. When a user locks a value and evaluation is on, that
+    // value is copied into attr[141] and attr[23] is reset to 0. The last action passes true,
+    // unlike the others.
+    attr[23].setExpr(new VariableAttr(attr[141]));
+    attr[23].setRestriction(
+      new Restriction(
+        new ExprAndBool(
+        new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta14)
+  , new ExprIsLocked(new VariableAttr(attr[23])) ),  // default_accepted_by
+        new Expr[] { new ActionAssign(attr[141], new VariableAttr(attr[23]), false)  // restrictions
+  , new ActionAssign(attr[23], ValueInt.New(0), true) }  // restrictions
+  ) );
+    attr[24].setExpr(0);
+    attr[24].setObserver(attr[159]);
+    attr[25].setExpr(0);
+    attr[26].setExpr(0);
+    attr[26].setObserver(attr[159]);
+    attr[27].setExpr(0);
+    // The default is -1 rather than 0, so an unset other-instance reference stays apart from a
+    // valid instance 0.
+    attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
+    attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[] { new VariableAttr(attr[17]) }, Cache.c3.ta1038));
+    attr[30].setExpr(1);
+    attr[31].setExpr(0);
+    attr[32].setExpr(0);
+    attr[33].setExpr(0);
+    // EnglishLanguage and IsFirstFinancialYear read the first element of attributes on other forms
+    // (ids 55 and 340), chosen by the first argument of AttrRefWithIndex.
+    attr[34].setExpr(new VariableAttr(new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+    attr[34].setObserver(new AttrRef[] { attr[175], attr[168], attr[99] });
+    attr[35].setExpr(0);
+    attr[36].setExpr(new VariableAttr(new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));
+    attr[36].setObserver(attr[182]);
+    attr[37].setExpr(0);
+    attr[38].setExpr(new ExprList(Cache.c4.s1944));
+  }
+
+  private void initSharedExpr() {
+  }
+}

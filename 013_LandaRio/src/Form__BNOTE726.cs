@@ -1,0 +1,187 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Form__BNOTE726 : Form {
+    public Form__BNOTE726() : this(null, null, (string[])null, 1) {}
+    public Form__BNOTE726(int dummy) {
+        System.Console.WriteLine("Loading Form__BNOTE726");
+    }
+    /// <summary>
+    /// A single name is wrapped in an array, and this happens after the chained constructor has
+    /// already assigned the default name array.
+    /// </summary>
+    public Form__BNOTE726(Form formRoot, Section parent, string   name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+        this.name = new string[] {name};
+    }
+    /// <summary>
+    /// The node and attr tables are sized 81 because the attribute indices used in buildRef run
+    /// from 6 up to 80.
+    /// </summary>
+    public Form__BNOTE726(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+        node = new Section[81];
+        attr = new Attr[81];
+        	node[nodeNo] = this;
+	    initHeaderAttr();
+	    name = new string[]{"BNOTE726", "", ""};
+	    minInstances.setExpr(ValueInt.New(0));
+	    maxInstances.setExpr(ValueInt.New(Int32.MaxValue));
+
+	    // The subNode order matters: slots 4 to 8 and 11 are cast back to typed fields at the end
+	    // of this constructor, so inserting an entry earlier shifts those casts.
+	    subNode = new Section[38];
+	
+	    subNode[0] = this.requires;
+	    subNode[1] = this.excludes;
+	    subNode[2] = this.minInstances;
+	    subNode[3] = this.maxInstances;
+	    subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0); 
+	    subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0); 
+	    subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0); 
+	    subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0); 
+	    subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0); 
+	    subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0); 
+	    subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0); 
+	    subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110); 
+	    subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt); 
+	    subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1); 
+	    subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1); 
+	    subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110); 
+	    subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943); 
+	    subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0); 
+	    subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0); 
+	    subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount); 
+	    subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0); 
+	    subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString); 
+	    subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0); 
+	    subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0); 
+	    subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0); 
+	    subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0); 
+	    subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt); 
+	    subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool); 
+	    subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1); 
+	    subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0); 
+	    subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0); 
+	    subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0); 
+	    subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool); 
+	    subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0); 
+	    subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool); 
+	    subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0); 
+	    subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110); 
+	    subNode[37] = new Page__BNOTE726__sid1(this, this, "sid1", 39); 
+
+	    __FormDep = (Attr)subNode[4];
+	    __FormDepNotUnusedConstants = (Attr)subNode[5];
+	    _Enclosure = (Attr)subNode[6];
+	    _MultNo = (Attr)subNode[7];
+	    _RootNo = (Attr)subNode[8];
+	    _ChildList = (Attr)subNode[11];
+    }
+
+	public override void buildRef() {
+	    var attr = formRoot.attr;
+	    var node = formRoot.node;
+	    initSubNodeHash();
+	    // base.buildRef runs at most once, even if buildRef itself is called more than once.
+	    if (!buildRef_hasBeenCalled) base.buildRef();
+        initSharedExpr();
+
+
+	    // Every subnode resolves its references before the expressions, restrictions and observers
+	    // below are attached.
+	    for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef();
+
+	    // Only these two slots call setObserver with long lists; a change in either marks every
+	    // listed attribute for re-evaluation, so a new attribute that depends on them must be
+	    // added to the matching list.
+	    attr[6].setExpr(0);
+        attr[6].setObserver(new AttrRef[] { attr[80], attr[79], attr[77], attr[76], attr[74], attr[72], attr[71], attr[70], attr[68], attr[67], attr[65], attr[63], attr[61], attr[60], attr[58], attr[57], attr[55], attr[53], attr[52], attr[51], attr[50], attr[48], attr[45], attr[44], attr[43], attr[42], attr[41], attr[40], attr[38], attr[37], attr[36], attr[35], attr[34], attr[33], attr[32], attr[31], attr[30], attr[29], attr[28], attr[27], attr[26], attr[25], attr[24], attr[23], attr[22], attr[21], attr[20], attr[19], attr[18], attr[17], attr[16], attr[15], attr[14], attr[13], attr[12], attr[11], attr[10], attr[9], attr[8], attr[7] });
+
+	    attr[7].setExpr(0);
+        attr[7].setObserver(new AttrRef[] { attr[80], attr[79], attr[77], attr[76], attr[74], attr[72], attr[71], attr[70], attr[68], attr[67], attr[65], attr[63], attr[61], attr[60], attr[58], attr[57], attr[55], attr[53], attr[48], attr[44], attr[43], attr[42], attr[38], attr[36], attr[34], attr[29], attr[28], attr[23], attr[21], attr[18], attr[17], attr[14], attr[13] });
+
+	    attr[8].setExpr(0);
+
+	    attr[9].setExpr(0);
+
+	    attr[10].setExpr(0);
+
+	    attr[11].setExpr(0);
+
+	    attr[12].setExpr(0);
+
+	    attr[13].setExpr(new ExprList(new Expr[] {}));
+
+	    attr[14].setExpr(ValueNothing.valueNothing);
+
+	    attr[15].setExpr(1);
+
+	    attr[16].setExpr(1);
+
+	    attr[17].setExpr(ValueNothing.valueNothing);
+        // When evaluation is on, assigning AccountRowManagerRows also writes its length into
+        // attr[50] and its row captions into column attr[55]; both follow from the rows rather
+        // than being set directly.
+        attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new Expr[] {new ActionAssign(attr[50], new ExprLength(new VariableAttr(attr[17])), false), new ActionAssignColumn(attr[55], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038), false)}));
+        // IsIncomeStatement (attr[29]) is computed from these rows, so it has to be notified when
+        // they change.
+        attr[17].setObserver(attr[29]);
+
+	    attr[18].setExpr(ValueNothing.valueNothing);
+
+	    attr[19].setExpr(0);
+
+	    attr[20].setExpr(0);
+
+	    attr[21].setExpr(ValueNothing.valueNothing);
+        attr[21].setObserver(attr[65]);
+
+	    attr[22].setExpr(0);
+
+	    // By default NoteNumber reads back the value kept in attr[67], so a number stored by the
+	    // restriction below is shown again.
+	    attr[23].setExpr(new VariableAttr(attr[67]));
+        // When evaluation is on and NoteNumber is locked, the entered number is copied into
+        // attr[67] and NoteNumber is then reset to 0. The copy must come before the reset, or
+        // attr[67] would receive the 0.
+        attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[23]))), new Expr[] {new ActionAssign(attr[67], new VariableAttr(attr[23]), false), new ActionAssign(attr[23], ValueInt.New(0), true)}));
+
+	    attr[24].setExpr(0);
+
+	    attr[25].setExpr(0);
+
+	    attr[26].setExpr(0);
+
+	    attr[27].setExpr(0);
+
+	    // Defaults to -1, built as unary minus applied to 1.
+	    attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
+
+	    attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038));
+
+	    attr[30].setExpr(1);
+
+	    attr[31].setExpr(0);
+
+	    attr[32].setExpr(0);
+
+	    attr[33].setExpr(0);
+
+	    // Defaults to the value of slot 55 in form 0, indexed by the instance number, and notifies
+	    // attr[67] when that value changes.
+	    attr[34].setExpr(new VariableAttr(new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+        attr[34].setObserver(attr[67]);
+
+	    attr[35].setExpr(0);
+
+	    // Same pattern as above, reading slot 340 of form 2; attr[74] is told about changes.
+	    attr[36].setExpr(new VariableAttr(new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));
+        attr[36].setObserver(attr[74]);
+
+	    attr[37].setExpr(0);
+
+	    attr[38].setExpr(new ExprList(new Expr[] { Cache.c4.s1944 }));
+	}
+
+	void initSharedExpr() {}
+}

@@ -1,0 +1,163 @@
+using LandaRio.Delf.Base;
+public class Form__BNOTE850 : Form {
+  /// <summary>
+  /// The default constructor has no root or parent and uses node number 1.
+  /// </summary>
+  public Form__BNOTE850() : this((Form)null, (Section)null, (string[])null, 1) { }
+  /// <summary>
+  /// This constructor only writes a log line. It leaves node, attr and subNode unset, so the object
+  /// cannot be used for evaluation.
+  /// </summary>
+  public Form__BNOTE850(int dummy) {
+    System.Console.WriteLine("Loading Form__BNOTE850");
+  }
+  public Form__BNOTE850(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+    // This replaces the three-part name set in the main constructor with a single-element array.
+    this.name = new string[] { name };
+  }
+  public Form__BNOTE850(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+    // Both tables are sized 211 because the attribute indexes used in buildRef run up to 210. A
+    // new attribute past 210 needs a larger size here.
+    node = new Section[211];
+    attr = new Attr[211];
+    // The form registers itself in its own node table at nodeNo, so it acts as its own form root.
+    node[nodeNo] = this;
+    initHeaderAttr();
+    name = new System.String[]{"BNOTE850", "", ""};
+    // Zero instances are allowed, and the upper bound is int.MaxValue.
+    minInstances.setExpr(ValueInt.New(0));
+    maxInstances.setExpr(ValueInt.New(int.MaxValue));
+    subNode = new Section[38];
+    subNode[0] = requires;
+    subNode[1] = excludes;
+    subNode[2] = minInstances;
+    subNode[3] = maxInstances;
+    // The first four subnodes hold the requires, excludes and instance-count sections. The fourth
+    // argument of each Attr is its slot in the attr table, so the slots start at 6.
+    subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+    subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+    subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+    subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+    subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+    subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0);
+    subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0);
+    subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110);
+    subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt);
+    subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1);
+    subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1);
+    subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110);
+    subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943);
+    subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0);
+    subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0);
+    subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount);
+    subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0);
+    subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString);
+    subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0);
+    subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0);
+    subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0);
+    subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0);
+    subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt);
+    subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool);
+    subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1);
+    subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0);
+    subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0);
+    subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0);
+    subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool);
+    subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0);
+    subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool);
+    subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0);
+    subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110);
+    subNode[37] = new Page__BNOTE850__sid1(this, this, "sid1", 39);
+    // These cached fields depend on the subNode positions above. Reordering subNode means updating
+    // these casts too.
+    __FormDep = (Attr)subNode[4];
+    __FormDepNotUnusedConstants = (Attr)subNode[5];
+    _Enclosure = (Attr)subNode[6];
+    _MultNo = (Attr)subNode[7];
+    _RootNo = (Attr)subNode[8];
+    _ChildList = (Attr)subNode[11];
+  }
+
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    // The base references are built only once, even when buildRef runs again.
+    if (!buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+
+    initSharedExpr();
+    int i = 0;
+    // Every child builds its references here, before this form attaches its own expressions and
+    // observers below.
+    while (i < subNode.Length) {
+      subNode[i].buildRef();
+      i++;
+    }
+
+    attr[6].setExpr(0);
+    // Any change to attr[6] notifies every attribute listed here, which covers most of the range 7
+    // to 210. An attribute left out of this list will not refresh when attr[6] changes.
+    attr[6].setObserver(new AttrRef[]{attr[210], attr[209], attr[207], attr[205], attr[204], attr[203], attr[201], attr[200], attr[199], attr[198], attr[197], attr[195], attr[194], attr[193], attr[192], attr[190], attr[188], attr[186], attr[184], attr[182], attr[180], attr[178], attr[176], attr[174], attr[172], attr[170], attr[169], attr[167], attr[165], attr[163], attr[162], attr[160], attr[158], attr[157], attr[155], attr[153], attr[151], attr[149], attr[147], attr[145], attr[143], attr[142], attr[141], attr[140], attr[138], attr[136], attr[134], attr[133], attr[131], attr[130], attr[129], attr[128], attr[127], attr[125], attr[123], attr[121], attr[120], attr[118], attr[116], attr[115], attr[114], attr[113], attr[110], attr[108], attr[106], attr[104], attr[102], attr[101], attr[100], attr[98], attr[97], attr[96], attr[95], attr[93], attr[91], attr[90], attr[89], attr[88], attr[87], attr[86], attr[84], attr[82], attr[81], attr[79], attr[78], attr[76], attr[75], attr[74], attr[73], attr[71], attr[70], attr[69], attr[68], attr[66], attr[64], attr[63], attr[61], attr[60], attr[58], attr[57], attr[56], attr[55], attr[54], attr[53], attr[51], attr[48], attr[47], attr[46], attr[45], attr[44], attr[43], attr[42], attr[41], attr[40], attr[38], attr[37], attr[36], attr[35], attr[34], attr[33], attr[32], attr[31], attr[30], attr[29], attr[28], attr[27], attr[26], attr[25], attr[24], attr[23], attr[22], attr[21], attr[20], attr[19], attr[18], attr[17], attr[16], attr[15], attr[14], attr[13], attr[12], attr[11], attr[10], attr[9], attr[8], attr[7]});
+    attr[7].setExpr(0);
+    // This list is a subset of the attr[6] list, so not every dependent of attr[6] also depends on
+    // attr[7].
+    attr[7].setObserver(new AttrRef[]{attr[210], attr[209], attr[207], attr[205], attr[204], attr[203], attr[201], attr[200], attr[199], attr[198], attr[197], attr[195], attr[194], attr[193], attr[192], attr[190], attr[188], attr[186], attr[184], attr[182], attr[180], attr[176], attr[174], attr[172], attr[170], attr[169], attr[167], attr[165], attr[163], attr[162], attr[160], attr[158], attr[157], attr[155], attr[153], attr[151], attr[149], attr[147], attr[145], attr[143], attr[142], attr[141], attr[140], attr[138], attr[136], attr[134], attr[133], attr[131], attr[130], attr[129], attr[128], attr[127], attr[125], attr[123], attr[121], attr[120], attr[118], attr[116], attr[110], attr[108], attr[106], attr[104], attr[102], attr[101], attr[100], attr[98], attr[93], attr[91], attr[90], attr[89], attr[88], attr[87], attr[86], attr[84], attr[82], attr[81], attr[79], attr[78], attr[76], attr[75], attr[73], attr[71], attr[66], attr[64], attr[63], attr[61], attr[60], attr[58], attr[57], attr[56], attr[55], attr[54], attr[53], attr[51], attr[48], attr[47], attr[46], attr[44], attr[43], attr[42], attr[38], attr[36], attr[34], attr[29], attr[28], attr[26], attr[24], attr[23], attr[21], attr[18], attr[17], attr[14], attr[13]});
+    attr[8].setExpr(0);
+    attr[9].setExpr(0);
+    attr[10].setExpr(0);
+    attr[11].setExpr(0);
+    attr[12].setExpr(0);
+    attr[13].setExpr(new ExprList(new Expr[0]));
+    attr[14].setExpr(ValueNothing.valueNothing);
+    attr[15].setExpr(1);
+    attr[16].setExpr(1);
+    attr[17].setExpr(ValueNothing.valueNothing);
+    // When evaluation is on, a change to attr[17] stores its length in attr[113] and fills column
+    // attr[118] with the row captions. For example, three rows give attr[113] = 3.
+    attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new Expr[]{new ActionAssign(attr[113], new ExprLength(new VariableAttr(attr[17])), false),new ActionAssignColumn(attr[118], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[]{new VariableAttr(attr[17])}, Cache.c3.ta1038), false)}));
+    // These observers refresh when the row list in attr[17] changes. attr[29] is one of them
+    // because its value is computed from attr[17].
+    attr[17].setObserver(new AttrRef[]{attr[63], attr[55], attr[29]});
+    attr[18].setExpr(ValueNothing.valueNothing);
+    attr[19].setExpr(0);
+    attr[20].setExpr(0);
+    attr[21].setExpr(ValueNothing.valueNothing);
+    attr[21].setObserver(attr[172]);
+    attr[22].setExpr(0);
+    attr[23].setExpr(new VariableAttr(attr[192]));
+    // When evaluation is on and attr[23] is locked, its value is copied into attr[192] and
+    // attr[23] is set back to 0. Because attr[23]'s expression reads attr[192], the value still
+    // shows after the reset. Keep the two actions in this order, or the 0 would be copied instead.
+    attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[23]))), new Expr[]{new ActionAssign(attr[192], new VariableAttr(attr[23]), false),new ActionAssign(attr[23], ValueInt.New(0), true)}));
+    attr[24].setExpr(0);
+    // attr[24] and attr[26] notify the same ten attributes. When one of these lists changes, the
+    // other should be checked too.
+    attr[24].setObserver(new AttrRef[]{attr[210], attr[198], attr[158], attr[141], attr[134], attr[128], attr[121], attr[93], attr[90], attr[57]});
+    attr[25].setExpr(0);
+    attr[26].setExpr(0);
+    attr[26].setObserver(new AttrRef[]{attr[210], attr[198], attr[158], attr[141], attr[134], attr[128], attr[121], attr[93], attr[90], attr[57]});
+    attr[27].setExpr(0);
+    // This default is -1, written as the negation of the integer 1.
+    attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
+    attr[28].setObserver(new AttrRef[]{attr[93]});
+    attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[]{new VariableAttr(attr[17])}, Cache.c3.ta1038));
+    attr[30].setExpr(1);
+    attr[31].setExpr(0);
+    attr[32].setExpr(0);
+    attr[33].setExpr(0);
+    // The value is read through an indexed reference with index 1, not from a local attribute.
+    attr[34].setExpr(new VariableAttr(new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+    attr[34].setObserver(new AttrRef[]{attr[169], attr[162]});
+    attr[35].setExpr(0);
+    attr[36].setExpr(new VariableAttr(new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));
+    attr[36].setObserver(attr[209]);
+    attr[37].setExpr(0);
+    // The default is a one-element list.
+    attr[38].setExpr(new ExprList(new Expr[]{Cache.c4.s1944}));
+  }
+
+  private void initSharedExpr() {
+  }
+}

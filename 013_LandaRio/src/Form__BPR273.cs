@@ -1,0 +1,155 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Form__BPR273 : Form {
+	/// <summary>
+	/// Delegates with nodeNo 1 and no root or parent, so the base constructor receives nulls.
+	/// </summary>
+	public Form__BPR273() : this(null, null, (string[]) null, 1) { }
+	/// <summary>
+	/// Skips all initialization; the arrays and subnodes stay unset.
+	/// </summary>
+	public Form__BPR273(int dummy) { Console.WriteLine("Loading Form__BPR273"); }
+	public Form__BPR273(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+		// Replaces the name array after the chained constructor has assigned its default one.
+		this.name = new string[] {name};
+	}
+	public Form__BPR273(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+		// Both arrays are indexed by the attr numbers passed to the Attr constructors below, so
+		// they need a slot up to the highest index used in buildRef (170).
+		node = new Section[171];
+		attr = new Attr[171];
+		// The form registers itself at its own node number so that index lookups through formRoot
+		// reach it.
+		node[nodeNo] = this;
+		initHeaderAttr();
+		name = new String[] {"BPR273", "", ""};
+		minInstances.setExpr(ValueInt.New(0));
+		maxInstances.setExpr(ValueInt.New(Int32.MaxValue));
+		// Slots 0-3 hold the base-class instance attributes; the numbered attributes follow from
+		// slot 4, and the order must match the casts at the end of this constructor.
+		subNode = new Section[39];
+		subNode[0] = requires;
+		subNode[1] = excludes;
+		subNode[2] = minInstances;
+		subNode[3] = maxInstances;
+		subNode[4] = new Attr(this, this, "_FormDep",  6, Type.typeInt, 0);
+		subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants",  7, Type.typeInt, 0);
+		subNode[6] = new Attr(this, this, "Enclosure",  8, Type.typeEnclNo, 0);
+		subNode[7] = new Attr(this, this, "MultNo",  9, Type.typeInstanceNo, 0);
+		subNode[8] = new Attr(this, this, "RootNo",  10, Type.typeInstanceNo, 0);
+		subNode[9] = new Attr(this, this, "Bilageklarmarkering",  11, Type.typeBool, 0);
+		subNode[10] = new Attr(this, this, "ConnectionState",  12, Type.typeInt, 0);
+		subNode[11] = new Attr(this, this, "ChildList",  13, Cache.c1.t110);
+		subNode[12] = new Attr(this, this, "GfoSettings",  14, Type.typeInt);
+		subNode[13] = new Attr(this, this, "ConvertYear",  15, Type.typeBool, 1);
+		subNode[14] = new Attr(this, this, "ConvertPeriod",  16, Type.typeBool, 1);
+		subNode[15] = new Attr(this, this, "AccountRowManagerRows",  17, Cache.c1.t110);
+		subNode[16] = new Attr(this, this, "DGDInstanceId",  18, Cache.c4.t1943);
+		subNode[17] = new Attr(this, this, "NoteUsed",  19, Type.typeBool, 0);
+		subNode[18] = new Attr(this, this, "NoteUsedSet",  20, Type.typeBool, 0);
+		subNode[19] = new Attr(this, this, "NoteNumber",  21, Type.typeAmount);
+		subNode[20] = new Attr(this, this, "NoteFinished",  22, Type.typeBool, 0);
+		subNode[21] = new Attr(this, this, "NoteCaption",  23, Type.typeString);
+		subNode[22] = new Attr(this, this, "NoteIsConsolidated",  24, Type.typeBool, 0);
+		subNode[23] = new Attr(this, this, "NoteUseImportedDGD",  25, Type.typeBool, 0);
+		subNode[24] = new Attr(this, this, "NoteIsParent",  26, Type.typeBool, 0);
+		subNode[25] = new Attr(this, this, "NoteIsDuplicate",  27, Type.typeBool, 0);
+		subNode[26] = new Attr(this, this, "NoteOtherInstance",  28, Type.typeInt);
+		subNode[27] = new Attr(this, this, "IsIncomeStatement",  29, Type.typeBool);
+		subNode[28] = new Attr(this, this, "ShowNoteInDGD",  30, Type.typeBool, 1);
+		subNode[29] = new Attr(this, this, "NoteIsCreated",  31, Type.typeBool, 0);
+		subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber",  32, Type.typeBool, 0);
+		subNode[31] = new Attr(this, this, "PutNotConnectedLast",  33, Type.typeBool, 0);
+		subNode[32] = new Attr(this, this, "EnglishLanguage",  34, Type.typeBool);
+		subNode[33] = new Attr(this, this, "NoteKind",  35, Type.typeInt, 0);
+		subNode[34] = new Attr(this, this, "IsFirstFinancialYear",  36, Type.typeBool);
+		subNode[35] = new Attr(this, this, "NoteNumberLocked",  37, Type.typeBool, 0);
+		subNode[36] = new Attr(this, this, "UpdateNoteName",  38, Type.typeBool);
+		subNode[37] = new Attr(this, this, "TabCaption",  39, Cache.c1.t110);
+		subNode[38] = new Page__BPR273__sid1(this, this, "sid1",  40);
+		// These casts depend on the fixed slot positions above; reordering subNode breaks them.
+		__FormDep = (Attr) subNode[4];
+		__FormDepNotUnusedConstants = (Attr) subNode[5];
+		_Enclosure = (Attr) subNode[6];
+		_MultNo = (Attr) subNode[7];
+		_RootNo = (Attr) subNode[8];
+		_ChildList = (Attr) subNode[11];
+	}
+
+	public override void buildRef() {
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		// The base wiring must run only once, even though buildRef may be called again.
+		if (!buildRef_hasBeenCalled) { base.buildRef(); } /* call once */
+		initSharedExpr();
+		// Subnodes resolve their own references before this form sets expressions that point into
+		// them.
+		for (int q=0; q<subNode.Length; q++) { subNode[q].buildRef(); }
+		attr[6].setExpr(0);    // _FormDep
+		// Every attr index listed here is recalculated when _FormDep changes, so a new dependent
+		// field must be added to this list or it will keep a stale value.
+		attr[6].setObserver(new AttrRef[] {attr[170],attr[168],attr[166],attr[165],attr[164],attr[162],attr[161],attr[159],attr[158],attr[156],attr[154],attr[152],attr[150],attr[149],attr[147],attr[145],attr[143],attr[141],attr[140],attr[138],attr[136],attr[134],attr[133],attr[131],attr[129],attr[127],attr[125],attr[123],attr[121],attr[119],attr[117],attr[115],attr[114],attr[112],attr[110],attr[108],attr[106],attr[105],attr[103],attr[101],attr[99],attr[97],attr[95],attr[94],attr[93],attr[92],attr[89],attr[88],attr[87],attr[86],attr[85],attr[84],attr[82],attr[80],attr[79],attr[77],attr[76],attr[74],attr[73],attr[71],attr[70],attr[69],attr[68],attr[66],attr[64],attr[63],attr[61],attr[60],attr[58],attr[57],attr[56],attr[55],attr[54],attr[53],attr[51],attr[48],attr[47],attr[46],attr[45],attr[44],attr[43],attr[42],attr[41],attr[39],attr[38],attr[37],attr[36],attr[35],attr[34],attr[33],attr[32],attr[31],attr[30],attr[29],attr[28],attr[27],attr[26],attr[25],attr[24],attr[23],attr[22],attr[21],attr[20],attr[19],attr[18],attr[17],attr[16],attr[15],attr[14],attr[13],attr[12],attr[11],attr[10],attr[9],attr[8],attr[7]});
+		attr[7].setExpr(0);    // _FormDepNotUnusedConstants
+		// A narrower observer set than _FormDep; fields left out of it do not recalculate when
+		// this value changes.
+		attr[7].setObserver(new AttrRef[] {attr[170],attr[168],attr[166],attr[165],attr[164],attr[162],attr[161],attr[159],attr[158],attr[156],attr[154],attr[152],attr[150],attr[149],attr[147],attr[145],attr[143],attr[141],attr[140],attr[138],attr[136],attr[134],attr[133],attr[131],attr[129],attr[127],attr[125],attr[123],attr[121],attr[119],attr[117],attr[115],attr[114],attr[112],attr[110],attr[108],attr[106],attr[105],attr[103],attr[101],attr[99],attr[97],attr[95],attr[89],attr[88],attr[87],attr[86],attr[85],attr[84],attr[82],attr[79],attr[76],attr[73],attr[71],attr[66],attr[64],attr[63],attr[61],attr[60],attr[58],attr[57],attr[56],attr[55],attr[54],attr[53],attr[51],attr[48],attr[47],attr[45],attr[44],attr[43],attr[39],attr[38],attr[36],attr[34],attr[29],attr[28],attr[23],attr[21],attr[18],attr[17],attr[14],attr[13]});
+		attr[8].setExpr(0);    // Enclosure
+		attr[9].setExpr(0);    // MultNo
+		attr[10].setExpr(0);    // RootNo
+		attr[11].setExpr(0);    // Bilageklarmarkering
+		attr[12].setExpr(0);    // ConnectionState
+		attr[13].setExpr(new ExprList(new Expr[0]));    // ChildList
+		attr[14].setExpr(ValueNothing.valueNothing);    // GfoSettings
+		attr[15].setExpr(1);    // ConvertYear
+		attr[16].setExpr(1);    // ConvertPeriod
+		attr[17].setExpr(ValueNothing.valueNothing);    // AccountRowManagerRows
+		// Whenever evaluation is on, attr[92] receives the number of linked account rows and
+		// column attr[97] their captions; both follow every change to this list.
+		attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn",  Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new Expr[] {new ActionAssign(attr[92],  new ExprLength(new VariableAttr(attr[17])),  false), new ActionAssignColumn(attr[97],  new ExprExtFun("GetAccountRowManagerRowCaptions",  Cache.c1.t110, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038),  false)}));
+		attr[17].setObserver(new AttrRef[] {attr[63],attr[55],attr[29]});
+		attr[18].setExpr(ValueNothing.valueNothing);    // DGDInstanceId
+		attr[19].setExpr(0);    // NoteUsed
+		attr[20].setExpr(0);    // NoteUsedSet
+		attr[21].setExpr(ValueNothing.valueNothing);    // NoteNumber
+		// A change to the note number triggers a recalculation of attr[143].
+		attr[21].setObserver(attr[143]);
+		attr[22].setExpr(0);    // NoteFinished
+		attr[23].setExpr(new VariableAttr(attr[152]));    // NoteCaption
+		// When the caption is locked while evaluation is on, its value is copied into attr[152]
+		// and the caption is then reset to 0 with the assign flag set, so the edited text moves to
+		// the field the default expression reads from.
+		attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",  Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14),  new ExprIsLocked(new VariableAttr(attr[23]))),  new Expr[] {new ActionAssign(attr[152],  new VariableAttr(attr[23]),  false), new ActionAssign(attr[23],  ValueInt.New(0),  true)}));
+		attr[24].setExpr(0);    // NoteIsConsolidated
+		attr[25].setExpr(0);    // NoteUseImportedDGD
+		attr[26].setExpr(0);    // NoteIsParent
+		attr[27].setExpr(0);    // NoteIsDuplicate
+		// -1 is the default for the other-instance reference.
+		attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));    // NoteOtherInstance
+		attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement",  Type.typeBool, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038));    // IsIncomeStatement
+		attr[30].setExpr(1);    // ShowNoteInDGD
+		attr[31].setExpr(0);    // NoteIsCreated
+		attr[32].setExpr(0);    // NotConnectedHaveNoteNumber
+		attr[33].setExpr(0);    // PutNotConnectedLast
+		// Reads the value from another node through an indexed reference; the four observers below
+		// recalculate when the language changes.
+		attr[34].setExpr(new VariableAttr(new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));    // EnglishLanguage
+		attr[34].setObserver(new AttrRef[] {attr[158],attr[140],attr[133],attr[114]});
+		attr[35].setExpr(0);    // NoteKind
+		// Taken from node 2 at index 340; attr[170] is the only field recalculated from it.
+		attr[36].setExpr(new VariableAttr(new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));    // IsFirstFinancialYear
+		attr[36].setObserver(attr[170]);
+		attr[37].setExpr(0);    // NoteNumberLocked
+		// True exactly while attr[152] is locked, which arms the restriction below.
+		attr[38].setExpr(new ExprIsLocked(new VariableAttr(attr[152])));    // UpdateNoteName
+		// Fires only when attr[152] is locked and evaluation is on: attr[158] becomes attr[152]
+		// joined to a fixed string and attr[149], then attr[152] is reset to 0.
+		attr[38].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[38]),  new ExprExtFun("IsEvalOn",  Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14)),  new Expr[] {new ActionAssign(attr[158],  new ExprAddString(new ExprAddString(new VariableAttr(attr[152]),  Cache.c6.s2771),  new VariableAttr(attr[149])),  false), new ActionAssign(attr[152],  ValueInt.New(0),  true)}));
+		attr[39].setExpr(new ExprList(new Expr[] {Cache.c4.s1944}));
+	}
+
+	private void initSharedExpr() {
+	}
+}

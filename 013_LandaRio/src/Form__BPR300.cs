@@ -1,0 +1,163 @@
+using LandaRio.Delf.Base;
+
+public class Form__BPR300 : Form
+{
+    public Form__BPR300() : this(null, null, (string[]) null, 1) {}
+    public Form__BPR300(int dummy) {
+	System.Console.WriteLine("Loading Form__BPR300");
+    }
+    /// <summary>
+    /// The single name is stored after the full constructor runs, so it overwrites the names array
+    /// set there.
+    /// </summary>
+    public Form__BPR300(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[]) null, nodeNo) {
+        var names = new string[1];
+	names[0] = name;
+	this.name = names;
+    }
+
+    public Form__BPR300(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+
+	// Both tables hold 163 slots, shared by the form and all its sub-nodes; the attribute numbers
+	// used below must stay below 163.
+	node = new Section[163];
+	attr = new Attr[163];
+	// The form registers itself at its own node number so later lookups by index find it.
+	node[nodeNo] = this;
+	initHeaderAttr();
+
+	// This replaces whatever names the base constructor or the single-name constructor received;
+	// only the first entry carries the form code.
+	name = new string[3];
+	name[0] = "BPR300";
+	name[1] = "";
+	name[2] = "";
+	minInstances.setExpr(ValueInt.New(0));
+	// Zero to int.MaxValue instances means the note is optional and has no practical upper limit.
+	maxInstances.setExpr(ValueInt.New(int.MaxValue));
+	subNode = new Section[38];
+	subNode[0] = requires;
+	subNode[1] = excludes;
+	subNode[2] = minInstances;
+	subNode[3] = maxInstances;
+	subNode[4] = new Attr(this, this, "_FormDep", 6, Type.typeInt, 0);
+	subNode[5] = new Attr(this, this, "_FormDepNotUnusedConstants", 7, Type.typeInt, 0);
+	subNode[6] = new Attr(this, this, "Enclosure", 8, Type.typeEnclNo, 0);
+	subNode[7] = new Attr(this, this, "MultNo", 9, Type.typeInstanceNo, 0);
+	subNode[8] = new Attr(this, this, "RootNo", 10, Type.typeInstanceNo, 0);
+	subNode[9] = new Attr(this, this, "Bilageklarmarkering", 11, Type.typeBool, 0);
+	subNode[10] = new Attr(this, this, "ConnectionState", 12, Type.typeInt, 0);
+	subNode[11] = new Attr(this, this, "ChildList", 13, Cache.c1.t110);
+	subNode[12] = new Attr(this, this, "GfoSettings", 14, Type.typeInt);
+	subNode[13] = new Attr(this, this, "ConvertYear", 15, Type.typeBool, 1);
+	subNode[14] = new Attr(this, this, "ConvertPeriod", 16, Type.typeBool, 1);
+	subNode[15] = new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110);
+	subNode[16] = new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943);
+	subNode[17] = new Attr(this, this, "NoteUsed", 19, Type.typeBool, 0);
+	subNode[18] = new Attr(this, this, "NoteUsedSet", 20, Type.typeBool, 0);
+	subNode[19] = new Attr(this, this, "NoteNumber", 21, Type.typeAmount);
+	subNode[20] = new Attr(this, this, "NoteFinished", 22, Type.typeBool, 0);
+	subNode[21] = new Attr(this, this, "NoteCaption", 23, Type.typeString);
+	subNode[22] = new Attr(this, this, "NoteIsConsolidated", 24, Type.typeBool, 0);
+	subNode[23] = new Attr(this, this, "NoteUseImportedDGD", 25, Type.typeBool, 0);
+	subNode[24] = new Attr(this, this, "NoteIsParent", 26, Type.typeBool, 0);
+	subNode[25] = new Attr(this, this, "NoteIsDuplicate", 27, Type.typeBool, 0);
+	subNode[26] = new Attr(this, this, "NoteOtherInstance", 28, Type.typeInt);
+	subNode[27] = new Attr(this, this, "IsIncomeStatement", 29, Type.typeBool);
+	subNode[28] = new Attr(this, this, "ShowNoteInDGD", 30, Type.typeBool, 1);
+	subNode[29] = new Attr(this, this, "NoteIsCreated", 31, Type.typeBool, 0);
+	subNode[30] = new Attr(this, this, "NotConnectedHaveNoteNumber", 32, Type.typeBool, 0);
+	subNode[31] = new Attr(this, this, "PutNotConnectedLast", 33, Type.typeBool, 0);
+	subNode[32] = new Attr(this, this, "EnglishLanguage", 34, Type.typeBool);
+	subNode[33] = new Attr(this, this, "NoteKind", 35, Type.typeInt, 0);
+	subNode[34] = new Attr(this, this, "IsFirstFinancialYear", 36, Type.typeBool);
+	subNode[35] = new Attr(this, this, "NoteNumberLocked", 37, Type.typeBool, 0);
+	subNode[36] = new Attr(this, this, "TabCaption", 38, Cache.c1.t110);
+	subNode[37] = new Page__BPR300__sid1(this, this, "sid1", 39);
+	// These casts rely on the fixed positions assigned above; reordering subNode breaks them.
+	__FormDep = (Attr) subNode[4];
+	__FormDepNotUnusedConstants = (Attr) subNode[5];
+	_Enclosure = (Attr) subNode[6];
+	_MultNo = (Attr) subNode[7];
+	_RootNo = (Attr) subNode[8];
+	_ChildList = (Attr) subNode[11];
+    }
+
+    public override void buildRef() {
+	Attr[] attr = formRoot.attr;
+	Section[] node = formRoot.node;
+	initSubNodeHash();
+	// A Form is built once per root but buildRef can run again; the base wiring must not be
+	// repeated, while the local wiring below is rebuilt each time.
+	if (!buildRef_hasBeenCalled) {
+	    base.buildRef();
+	}
+
+	initSharedExpr();
+
+	// Children must resolve their references before this form assigns expressions and observers
+	// that point into them.
+	for (int i = 0; i < subNode.Length; i++) {
+	    subNode[i].buildRef();
+	}
+
+	attr[6].setExpr(0);
+	// Enclosure feeds nearly every attribute of the form, so any change to it triggers
+	// recalculation of all the listed dependents.
+	attr[6].setObserver(new AttrRef[] {attr[162], attr[160], attr[158], attr[157], attr[156], attr[154], attr[153], attr[151], attr[150], attr[148], attr[146], attr[144], attr[142], attr[140], attr[139], attr[137], attr[135], attr[133], attr[132], attr[130], attr[128], attr[126], attr[124], attr[122], attr[120], attr[118], attr[116], attr[114], attr[113], attr[111], attr[109], attr[107], attr[105], attr[104], attr[102], attr[100], attr[98], attr[96], attr[94], attr[93], attr[92], attr[91], attr[88], attr[87], attr[86], attr[85], attr[84], attr[83], attr[81], attr[79], attr[78], attr[76], attr[75], attr[73], attr[72], attr[70], attr[69], attr[68], attr[67], attr[65], attr[63], attr[62], attr[60], attr[59], attr[57], attr[56], attr[55], attr[54], attr[53], attr[52], attr[50], attr[47], attr[46], attr[45], attr[44], attr[43], attr[42], attr[41], attr[40], attr[38], attr[37], attr[36], attr[35], attr[34], attr[33], attr[32], attr[31], attr[30], attr[29], attr[28], attr[27], attr[26], attr[25], attr[24], attr[23], attr[22], attr[21], attr[20], attr[19], attr[18], attr[17], attr[16], attr[15], attr[14], attr[13], attr[12], attr[11], attr[10], attr[9], attr[8], attr[7]});
+	attr[7].setExpr(0);
+	attr[7].setObserver(new AttrRef[] {attr[162], attr[160], attr[158], attr[157], attr[156], attr[154], attr[153], attr[151], attr[150], attr[148], attr[146], attr[144], attr[142], attr[140], attr[139], attr[137], attr[135], attr[133], attr[132], attr[130], attr[128], attr[126], attr[124], attr[122], attr[120], attr[118], attr[116], attr[114], attr[113], attr[111], attr[109], attr[107], attr[105], attr[104], attr[102], attr[100], attr[98], attr[96], attr[94], attr[88], attr[87], attr[86], attr[85], attr[84], attr[83], attr[81], attr[78], attr[75], attr[72], attr[70], attr[65], attr[63], attr[62], attr[60], attr[59], attr[57], attr[56], attr[55], attr[54], attr[53], attr[52], attr[50], attr[47], attr[46], attr[44], attr[43], attr[42], attr[38], attr[36], attr[34], attr[29], attr[28], attr[23], attr[21], attr[18], attr[17], attr[14], attr[13]});
+	attr[8].setExpr(0);
+	attr[9].setExpr(0);
+	attr[10].setExpr(0);
+	attr[11].setExpr(0);
+	attr[12].setExpr(0);
+	attr[13].setExpr(new ExprList(new Expr[0]));
+	attr[14].setExpr(ValueNothing.valueNothing);
+	attr[15].setExpr(1);
+	attr[16].setExpr(1);
+	attr[17].setExpr(ValueNothing.valueNothing);
+	// When evaluation is on, setting the account rows also stores their count in attr[91] and
+	// their captions, one per row, in the column attr[96]; with zero rows the count is 0.
+	attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new Expr[] {new ActionAssign(attr[91], new ExprLength(new VariableAttr(attr[17])), false), new ActionAssignColumn(attr[96], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038), false)}));
+	attr[17].setObserver(new AttrRef[] {attr[62], attr[54], attr[29]});
+	attr[18].setExpr(ValueNothing.valueNothing);
+	attr[19].setExpr(0);
+	attr[20].setExpr(0);
+	attr[21].setExpr(ValueNothing.valueNothing);
+	attr[21].setObserver(attr[142]);
+	attr[22].setExpr(0);
+	// The caption defaults to attr[150], which the restriction below writes, so the value survives
+	// the reset to 0.
+	attr[23].setExpr(new VariableAttr(attr[150]));
+	// A locked caption is moved into attr[150] and this field is reset to 0, so the restriction
+	// fires only while evaluation is on and the field is locked.
+	attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[23]))), new Expr[] {new ActionAssign(attr[150], new VariableAttr(attr[23]), false), new ActionAssign(attr[23], ValueInt.New(0), true)}));
+	attr[24].setExpr(0);
+	attr[25].setExpr(0);
+	attr[26].setExpr(0);
+	attr[27].setExpr(0);
+	// Unary minus applied to one, so the default is -1.
+	attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
+	// Whether the note belongs to the income statement is derived from the linked account rows,
+	// which is why attr[17] lists attr[29] as an observer.
+	attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038));
+	attr[30].setExpr(1);
+	attr[31].setExpr(0);
+	attr[32].setExpr(0);
+	attr[33].setExpr(0);
+	// Reads field 55 at index 1 from the node at position 0, the form root; attr[34] then pushes
+	// changes to the four attributes listed below.
+	attr[34].setExpr(new VariableAttr(new AttrRefWithIndex(0, 55, 7, ValueInt.valueInt1)));
+	attr[34].setObserver(new AttrRef[] {attr[139], attr[132], attr[113], attr[150]});
+	attr[35].setExpr(0);
+	// Same lookup pattern against node 2, field 340; a change propagates only to attr[162].
+	attr[36].setExpr(new VariableAttr(new AttrRefWithIndex(2, 340, 7, ValueInt.valueInt1)));
+	attr[36].setObserver(attr[162]);
+	attr[37].setExpr(0);
+	attr[38].setExpr(new ExprList(new Expr[] {Cache.c4.s1944}));
+    }
+
+    void initSharedExpr() {
+    }
+}

@@ -1,0 +1,28 @@
+using LandaRio.Delf.Base;
+using System.Collections.Immutable;
+
+public partial class FunUserDef {
+  private class HelpFuncSort_515_class {
+    /// <summary>
+    /// Same shape as HelpFuncSort_514: nothing unless ExprAnythingIn holds for both, otherwise a
+    /// double less-than.
+    /// </summary>
+    public Expr m() {
+      return new ExprIf(
+        new ExprAndBool(
+          new ExprAnythingIn(
+            new VariableLocal(0)
+          ),
+          new ExprAnythingIn(
+            new VariableLocal(1)
+          )
+        ),
+        new ExprLtDouble(
+          new VariableLocal(0),
+          new VariableLocal(1)
+        ),
+        ValueNothing.valueNothing
+      );
+    }
+  }
+}

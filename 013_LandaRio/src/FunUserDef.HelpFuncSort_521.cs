@@ -1,0 +1,27 @@
+using LandaRio.Delf.Base;
+using System.Collections.Immutable;
+
+public partial class FunUserDef {
+  private class HelpFuncSort_521_class {
+    /// <summary>
+    /// Int less-than comparator, guarded by ExprAnythingIn on both arguments; otherwise nothing.
+    /// </summary>
+    public Expr m() {
+      return new ExprIf(
+        new ExprAndBool(
+          new ExprAnythingIn(
+            new VariableLocal(0)
+          ),
+          new ExprAnythingIn(
+            new VariableLocal(1)
+          )
+        ),
+        new ExprLtInt(
+          new VariableLocal(0),
+          new VariableLocal(1)
+        ),
+        ValueNothing.valueNothing
+      );
+    }
+  }
+}

@@ -1,0 +1,19 @@
+using LandaRio.Delf.Base;
+using System.Collections.Immutable;
+
+public partial class FunUserDef {
+  private class SortList_530_class {
+    /// <summary>
+    /// Sorts local 0 using HelpFuncSort_519.
+    /// </summary>
+    public Expr m() {
+      return new ExprSort(
+        new ExprFun(HelpFuncSort_519,
+          new VariableLocal(1),
+          new VariableLocal(2)
+        ),
+        new VariableLocal(0)
+      );
+    }
+  }
+}

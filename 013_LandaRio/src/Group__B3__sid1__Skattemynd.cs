@@ -1,0 +1,32 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Section with no child fields. buildRef only does the base wiring.
+/// </summary>
+public class Group__B3__sid1__Skattemynd : Group {
+	public Group__B3__sid1__Skattemynd() : base() {}
+
+
+	public Group__B3__sid1__Skattemynd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+		string[] names = { name };
+		this.name = names;
+	}
+
+
+	public Group__B3__sid1__Skattemynd(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+		// An empty array rather than null lets buildRef iterate it safely.
+		subNode = new Section[0] {  };
+	}
+
+
+	public override void buildRef() {
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled)
+			base.buildRef();
+		for (int n = 0; n < subNode.Length; n++)
+			subNode[n].buildRef();
+	}
+}

@@ -1,0 +1,43 @@
+using LandaRio.Delf.Base;
+using st = global::LandaRio.Delf.Base.Statement;
+
+/// <summary>
+/// Groups the page 8 button that jumps to the daily share-price list.
+/// </summary>
+public class Group__BAHJS__sid8__G_aTillDagskurser : Group {
+    public Group__BAHJS__sid8__G_aTillDagskurser() {}
+
+    public Group__BAHJS__sid8__G_aTillDagskurser(Form formRoot, Section parent, string name, int nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo) {
+        string[] array = new string[1];
+        array[0] = name;
+        this.name = array;
+    }
+
+    public Group__BAHJS__sid8__G_aTillDagskurser(Form formRoot, Section parent, string[] names, int nodeNo)
+        : base(formRoot, parent, names, nodeNo) {
+        subNode = new Section[1];
+        // Attribute base 745 ties this button to attr[746] and attr[747] below.
+        subNode[0] = new Field__StandardButton(formRoot, (Section)this, Cache.c1.f20, 745, 'a');
+    }
+
+    public override void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+        if (!buildRef_hasBeenCalled) {
+            base.buildRef();
+        }
+        int i = 0;
+        for (; i < subNode.Length; i++) {
+            subNode[i].buildRef();
+        }
+        EventHandler[] array = new EventHandler[1];
+        // Target number 6 is the same as on page 7, so both pages reach the same list.
+        array[0] = new EventHandler("Button", (Type[])null, 0, new Expr[]{new ExprExtFun("GotoPage", (Type)Type.typeBool, new Expr[]{Cache.c2.s729, new VariableAttr((AttrRef)attr[9]), ValueInt.valueInt6}, Cache.c2.ta770)});
+        eventHandler = array;
+        attr[746].setExpr((Expr)ValueNothing.valueNothing);
+        // Same visibility flag as the other navigation buttons.
+        attr[747].setExpr((Expr)new ExprNot((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(1, 26, 7, (Expr)ValueInt.valueInt1))));
+    }
+}

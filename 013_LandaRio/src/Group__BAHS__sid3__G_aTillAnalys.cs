@@ -1,0 +1,78 @@
+using System; // From mscorlib 
+using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Button group on page 3 that jumps to page 10, even though the name refers to the analysis page.
+/// </summary>
+public class Group__BAHS__sid3__G_aTillAnalys : Group
+{
+	public Group__BAHS__sid3__G_aTillAnalys()
+	{
+	}
+
+	public Group__BAHS__sid3__G_aTillAnalys(Form formRoot,
+		Section parent,
+		String name,
+		int nodeNo)
+
+		: this(formRoot, parent, null, nodeNo)
+	{
+		this.name = new string[]{name};
+	}
+
+	public Group__BAHS__sid3__G_aTillAnalys(Form formRoot,
+		Section parent,
+		String[] names,
+		int nodeNo)
+
+		: base(formRoot, parent, names, nodeNo)
+	{
+			 this.subNode = new Section[]
+		{
+		new Field__StandardButton
+		(formRoot,
+		 	this,
+			Cache.c1.f21,
+			446
+			, 'a')
+		};
+	}
+
+	public override void buildRef()
+	{
+		Attr[] I = formRoot.attr;
+		Section[] J = formRoot.node;
+		this.initSubNodeHash();
+		// Base setup runs only on the first call.
+		if ( ! buildRef_hasBeenCalled) { base.buildRef(); };
+		for(int L = 0; L < this.subNode.Length; L++)
+		{
+			this.subNode[L].buildRef();
+		};
+		EventHandler[] M = new EventHandler[]
+		{
+		new EventHandler("Button", null, 0,
+			new Expr[]
+			{
+			new ExprExtFun("GotoPage", Type.typeBool,
+				new Expr[]
+				{
+				Cache.c5.s2137,
+				new VariableAttr(I[9]),
+				ValueInt.valueInt10
+				}, Cache.c2.ta770)
+			})
+		};
+		this.eventHandler = M;		
+		// Attribute 447 is set to the same constant the other page buttons use.
+		I[447].setExpr(ValueNothing.valueNothing);
+		// Hidden unless the indexed attribute shared by the page buttons is true.
+		I[448].setExpr(new ExprNot( new VariableAttr(new AttrRefWithIndex(1, 26, 7, ValueInt.valueInt1))));
+
+	}	
+
+	    
+
+}

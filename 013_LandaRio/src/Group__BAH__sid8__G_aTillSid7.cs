@@ -1,0 +1,42 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Group holding one button that moves from page 8 back to page 7.
+/// </summary>
+public class Group__BAH__sid8__G_aTillSid7 : Group {
+
+public Group__BAH__sid8__G_aTillSid7() {}
+
+public Group__BAH__sid8__G_aTillSid7(Form formRoot, Section parent, string name, int nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
+{
+	this.name = new string[] {name};
+}
+
+public Group__BAH__sid8__G_aTillSid7(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+{
+	subNode = new Section[1];
+	subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f310, 857, 'a');
+}
+
+public override void buildRef()
+{
+	Attr[] attr = formRoot.attr;
+	Section[] node = formRoot.node;
+	
+	initSubNodeHash();
+	if (!buildRef_hasBeenCalled) {
+		base.buildRef();
+	}
+	for (int i=0; i<subNode.Length; i++)
+		subNode[i].buildRef();
+	eventHandler = new EventHandler[] {
+		new EventHandler("Button", null, 0, new Expr[] {
+			new ExprExtFun("GotoPage", Type.typeBool, new Expr[] {Cache.c5.s2138, new VariableAttr(attr[9]), ValueInt.valueInt7}, Cache.c2.ta770)
+		}),
+	};
+	attr[858].setExpr(ValueNothing.valueNothing);
+	// Negated lock flag, so the button disappears on a locked form.
+	attr[859].setExpr(new ExprNot(new VariableAttr(new AttrRefWithIndex(1, 26, 7, ValueInt.valueInt1))));
+}
+}

@@ -1,0 +1,61 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// This is the smallest group: two targeted options, pages valueInt8 and valueInt9, plus the
+/// fallback.
+/// </summary>
+public class Group__BFA2__sid1__Gr_ensbelopp2024 : Group {
+	public Group__BFA2__sid1__Gr_ensbelopp2024() { }
+
+	public Group__BFA2__sid1__Gr_ensbelopp2024(Form formRoot, Section parent, string name, int nodeNo) :
+		this(formRoot, parent, names: null, nodeNo) {
+		// The name array is set after chaining through the null-names constructor.
+		this.name = new string[]{name};
+	}
+
+	public Group__BFA2__sid1__Gr_ensbelopp2024(Form formRoot, Section parent, string[] names, int nodeNo) :
+		base(formRoot, parent, names, nodeNo)
+	{
+		this.subNode = new Section[1];
+		// The button field takes node 257, continuing the step of four per year.
+		this.subNode[0] = new Field__StandardBitBtn(formRoot, this, names: Cache.c1.f476, 257, 0);
+	}
+
+	override public void buildRef() {
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled)
+			base.buildRef();
+		for (int i = 0; i < subNode.Length; i++) {
+			subNode[i].buildRef();
+		}
+
+		this.eventHandler = new EventHandler[1]{
+new EventHandler("Button", null, 0, // När användaren klickar på knappen
+	new ExprIf(new ExprEqqInt(new ExprSelect(Cache.c1.i291, new VariableAttr(attr[380])), Cache.c1.i145), // Kolla vilket alternativ som är valt i listan
+		new ActionList( // Alternativ 1
+			new ExprExtFun("EnableUndo", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta130), // Registrera för ändringshantering
+			new ExprExtFun("GotoPage", Type.typeBool, new Expr[]{Cache.c4.s1919, new VariableAttr(attr[9]), ValueInt.valueInt8}, Cache.c2.ta775) // Gå till sida
+		),
+		new ActionList(
+			new ExprIf(new ExprEqqInt(new ExprSelect(Cache.c1.i291, new VariableAttr(attr[380])), Cache.c3.i1424), // Kolla vilket alternativ som är valt i listan
+				new ActionList( // Alternativ 2
+					new ExprExtFun("EnableUndo", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta130), // Registrera för ändringshantering
+					new ExprExtFun("GotoPage", Type.typeBool, new Expr[]{Cache.c4.s1919, new VariableAttr(attr[9]), ValueInt.valueInt9}, Cache.c2.ta775) // Gå till sida
+				),
+				new ActionList( // Alternativ 3
+					Cache.c1.ea33
+				)
+			)
+		)
+	)
+)
+		};
+
+		// Attribute 258 is fixed to nothing.
+		attr[258].setExpr(ValueNothing.valueNothing); // Listan innehåller nothing
+		// Attribute 259 is true when the current selection is among the listed options.
+		attr[259].setExpr(new ExprAnythingIn(new ExprSelect(Cache.c1.i291, new VariableAttr(attr[380])))); // Ligger aktuellt värde i listan
+	}
+}

@@ -1,0 +1,62 @@
+public class Group__BK6__sid2__HusBRUtl : LandaRio.Delf.Base.Group
+{
+  public Group__BK6__sid2__HusBRUtl() {}
+  public Group__BK6__sid2__HusBRUtl(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{name}; }
+  public Group__BK6__sid2__HusBRUtl(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+  {
+    // Field indices 292 and 295 are the nodes; each box's value attribute is the next index (293
+    // and 296) and the one after that (294 and 297) is a companion flag. Changing an index here
+    // means changing every attrs and nodes reference below as well.
+    subNode = new LandaRio.Delf.Base.Section[]
+    {
+      new Field__ConditionalBoolean(formRoot, this, new string[]{"F31", "Småhus", ""}, 292),
+      new Field__ConditionalBoolean(formRoot, this, new string[]{"F32", "Brf", ""}, 295)
+    };
+  }
+  public override void buildRef()
+  {
+    LandaRio.Delf.Base.Attr[] attrs = formRoot.attr;
+    LandaRio.Delf.Base.Section[] nodes = formRoot.node;
+    // The subnode hash is built before the base and children resolve their references.
+    initSubNodeHash();
+    // The base references are built only once, even when buildRef runs again; the child fields and
+    // handlers are still rebuilt on every call.
+    if(!buildRef_hasBeenCalled)
+      base.buildRef();
+    for(int i = 0; i < subNode.Length; i++)
+      subNode[i].buildRef();
+    // Handler "Set" takes one int argument (local 0) telling which box was ticked; a value equal
+    // to Cache.c1.i267 comes from the Småhus box and Cache.c1.i253 from the Brf box. If Småhus is
+    // on while Brf is also on, Brf is cleared and the Brf-side fields (385, 341, 335, 371, 338,
+    // 352, 347, 344) are reset to 0; if Småhus is off and locked with Brf also off, only the
+    // Småhus-side fields (407, 365, 377, 358, 410, 371) are reset. The Brf branches mirror this,
+    // and when nothing matches the shared Cache.c1.ea33 action list runs. Field 371 is reset on
+    // both sides, so it must stay in every reset list.
+    eventHandler = new LandaRio.Delf.Base.EventHandler[]{new LandaRio.Delf.Base.EventHandler("Set", new LandaRio.Delf.Base.Type[]{LandaRio.Delf.Base.Type.typeInt}, 1, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableLocal(0),Cache.c1.i267),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[293]),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[296]),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[296],LandaRio.Delf.Base.ValueInt.New(0),false),new LandaRio.Delf.Base.ActionAssign(attrs[385],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[341],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[335],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[371],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[338],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[352],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[347],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[344],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableLocal(0),Cache.c1.i267),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[293]),LandaRio.Delf.Base.ValueInt.New(0))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprIsLocked(new LandaRio.Delf.Base.VariableAttr(attrs[293])),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[296]),LandaRio.Delf.Base.ValueInt.New(0))),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[407],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[365],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[377],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[358],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[410],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[371],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableLocal(0),Cache.c1.i253),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[296]),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[293]),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[293],LandaRio.Delf.Base.ValueInt.New(0),false),new LandaRio.Delf.Base.ActionAssign(attrs[407],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[365],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[377],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[358],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[410],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[371],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableLocal(0),Cache.c1.i253),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[296]),LandaRio.Delf.Base.ValueInt.New(0))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprIsLocked(new LandaRio.Delf.Base.VariableAttr(attrs[296])),LandaRio.Delf.Base.ValueInt.New(1))),new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[293]),LandaRio.Delf.Base.ValueInt.New(0))),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[385],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[341],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[335],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[371],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[338],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[352],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[347],LandaRio.Delf.Base.ValueInt.New(0),true),new LandaRio.Delf.Base.ActionAssign(attrs[344],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}))}))}))})};
+    attrs[293].setExpr(0);
+    // Two restrictions on the Småhus box: at value 0 a message is shown and attribute 294 is
+    // cleared, and at value 1 "Set" is sent to node 292 with Cache.c1.i267, which runs the handler
+    // above to clear the Brf box. The nested ExprIf tests have constant conditions, so the
+    // branches taken are fixed by this construction.
+    attrs[293].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("Msg",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[]{Cache.c1.s60,LandaRio.Delf.Base.ValueString.valueString0,LandaRio.Delf.Base.ValueString.valueString0},Cache.c1.ta29),new LandaRio.Delf.Base.ActionAssign(attrs[294],LandaRio.Delf.Base.ValueInt.New(0),false)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea33)),new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[293],LandaRio.Delf.Base.ValueNothing.valueNothing,false)}),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[293],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}))}),new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionSend(nodes[292],"Set",new LandaRio.Delf.Base.Expr[]{Cache.c1.i267})}));
+    // These attributes are recomputed when the Småhus box changes; 323 and 324 are also observers
+    // of the Brf box, so they depend on both choices.
+    attrs[293].setObserver(new LandaRio.Delf.Base.AttrRef[]{attrs[411],attrs[408],attrs[379],attrs[367],attrs[359],attrs[329],attrs[325],attrs[324],attrs[323],attrs[321],attrs[361]});
+    attrs[294].setExpr(1);
+    // Attribute 294 starts at 1 and resets itself to 0 when it holds 1; the value-0 restriction on
+    // 293 also writes 0 here.
+    attrs[294].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[294],LandaRio.Delf.Base.ValueInt.New(0),true)}));
+    attrs[296].setExpr(0);
+    // Same pattern as the Småhus box: at value 0 a message is shown and 297 is cleared, and at
+    // value 1 "Set" is sent to node 295 with Cache.c1.i253 so the handler clears the Småhus box.
+    // The ids passed here must match those tested in the handler, or ticking one box will no
+    // longer clear the other.
+    attrs[296].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("Msg",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[]{Cache.c1.s60,LandaRio.Delf.Base.ValueString.valueString0,LandaRio.Delf.Base.ValueString.valueString0},Cache.c1.ta29),new LandaRio.Delf.Base.ActionAssign(attrs[297],LandaRio.Delf.Base.ValueInt.New(0),false)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea33)),new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[296],LandaRio.Delf.Base.ValueNothing.valueNothing,false)}),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[296],LandaRio.Delf.Base.ValueInt.New(0),true)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}))}),new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionSend(nodes[295],"Set",new LandaRio.Delf.Base.Expr[]{Cache.c1.i253})}));
+    // Observers of the Brf box; 111 is the only one outside the 3xx range used by the rest of this
+    // group.
+    attrs[296].setObserver(new LandaRio.Delf.Base.AttrRef[]{attrs[387],attrs[354],attrs[348],attrs[345],attrs[342],attrs[339],attrs[336],attrs[328],attrs[324],attrs[323],attrs[320],attrs[319],attrs[111],attrs[327]});
+    attrs[297].setExpr(1);
+    // Attribute 297 works like 294 but belongs to the Brf box.
+    attrs[297].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attrs[297],LandaRio.Delf.Base.ValueInt.New(0),true)}));
+  }
+}

@@ -1,0 +1,45 @@
+using LandaRio.Delf.Base;
+
+using Cache = Cache_Application_Standard_7_3_3_8__Source_CSC_W__AG_XAGBOK11__AGSIDLISTEOF_3;
+
+/// <summary>
+/// Single-button group that relinks attr[17] through the account-row manager.
+/// </summary>
+public class Group__BNODK33__sid1__KopplaRad : Group
+{
+    public Group__BNODK33__sid1__KopplaRad()
+    {
+    }
+
+    public Group__BNODK33__sid1__KopplaRad(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
+    {
+        this.name = new string[] {name};
+    }
+
+    public Group__BNODK33__sid1__KopplaRad(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+    {
+        this.subNode = new Section[1];
+        // Node 47 must agree with the attr[48] reset in buildRef.
+        this.subNode[0] = new Field__StandardButton(formRoot, (Section) this, Cache.c1.f148, 47);
+    }
+
+    public override void buildRef()
+    {
+        Attr[] attr = this.formRoot.attr;
+        Section[] node = this.formRoot.node;
+        this.initSubNodeHash();
+        // Base references are built once; the child is rebuilt on each call.
+        if (!this.buildRef_hasBeenCalled)
+        {
+            base.buildRef();
+        }
+        for (int i = 0; i < this.subNode.Length; i++)
+        {
+            this.subNode[i].buildRef();
+        }
+        // The call's result overwrites attr[17], the same value it receives.
+        this.eventHandler = new EventHandler[] {new EventHandler("Button", null, 0, new Expr[] {new ActionAssign(attr[17], new ExprExtFun("BKConnectToAccountRowManager", Cache.c1.t110, new Expr[] {new VariableAttr(attr[17])}, Cache.c3.ta1038), false)})};
+        // The button attribute starts with no expression.
+        attr[48].setExpr(ValueNothing.valueNothing);
+    }
+}

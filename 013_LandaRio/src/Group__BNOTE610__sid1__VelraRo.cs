@@ -1,0 +1,36 @@
+using LandaRio.Delf.Base;
+
+public class Group__BNOTE610__sid1__VelraRo : Group {
+
+  public Group__BNOTE610__sid1__VelraRo() {
+  }
+
+public Group__BNOTE610__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+	this.name = new string[]{ name };
+}
+  public Group__BNOTE610__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot,parent,names,nodeNo) {
+  subNode = new Section[]{
+    new Endless__BNOTE610__sid1__VelraRo__Endless1( formRoot, this, @"Endless1", 377),
+	new Field__StandardButton( formRoot, this, Cache.c1.f148, 384)
+  };
+  }
+  public override void buildRef() {
+  Attr[] attr = formRoot.attr;
+  Section[] node = formRoot.node;
+
+	initSubNodeHash();
+	if (! buildRef_hasBeenCalled) { base.buildRef(); }
+	for(int i=0; i<subNode.Length; i++) {
+		subNode[i].buildRef();
+	}
+	// The button passes attr 17 to BKConnectToAccountRowManager and writes the returned value back
+	// into the same attr. The result replaces 17 whatever it holds.
+	this.eventHandler = new EventHandler[]{ new EventHandler( @"Button",
+	     null, 0, new Expr[]{
+		new ActionAssign( attr[17],
+		    new ExprExtFun( @"BKConnectToAccountRowManager", Cache.c1.t110, new Expr[]{
+			new VariableAttr( attr[17])}, Cache.c3.ta1038 ), false) }) };
+	// 385 starts as nothing.
+	attr[385].setExpr( ValueNothing.valueNothing );
+}
+}

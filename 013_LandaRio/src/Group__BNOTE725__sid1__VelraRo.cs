@@ -1,0 +1,47 @@
+using LandaRio.Delf.Base;
+public class Group__BNOTE725__sid1__VelraRo : Group {
+public Group__BNOTE725__sid1__VelraRo() {}
+public Group__BNOTE725__sid1__VelraRo(Form formRoot,Section parent,string name,int nodeNo) :
+  this ( formRoot, parent, ( string[] ) null, nodeNo) 
+{
+  string[] names = new string[] { name };
+  this.name = names;
+}
+public Group__BNOTE725__sid1__VelraRo(Form formRoot,Section parent,string[] names,int nodeNo) :
+  base ( formRoot, parent, names, nodeNo) 
+{
+  subNode = new Section[2];
+  // Node numbers 99 and 106 are passed through to the subnodes unchanged.
+  subNode[0] = new Endless__BNOTE725__sid1__VelraRo__Endless1(formRoot, this, "Endless1" ,99);
+  subNode[1] = new Field__StandardButton(formRoot, this, Cache.c1.f148 ,106);
+}
+public override void buildRef() {
+  Attr[] a = formRoot.attr;
+  Section[] n = formRoot.node;
+  this.initSubNodeHash();
+  if (!buildRef_hasBeenCalled) {
+    base.buildRef();
+  }
+  for ( int i=0 ; i < subNode.Length ; i++) {
+    subNode[i].buildRef();
+  }
+  // The button passes a[17] to the row manager and stores whatever comes back in a[17], so the
+  // result replaces the existing connection.
+  eventHandler = new EventHandler[] {
+    new EventHandler(
+      /*eventName*/ "Button",
+      null,
+      0,
+      new Expr[] {
+        new ActionAssign(a[17],
+          new ExprExtFun("BKConnectToAccountRowManager",Cache.c1.t110,
+            new Expr[] {
+              new VariableAttr(a[17])
+             }, Cache.c3.ta1038)
+        
+        , false)
+    }),
+  };
+  a[107].setExpr(ValueNothing.valueNothing);
+}
+}

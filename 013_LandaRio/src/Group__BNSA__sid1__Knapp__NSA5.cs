@@ -1,0 +1,45 @@
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Same pattern as the NSA3 group, but tied to page name s10854 and to attributes 77 and 78.
+/// </summary>
+public class Group__BNSA__sid1__Knapp__NSA5 : Group
+{
+  public Group__BNSA__sid1__Knapp__NSA5()
+  {
+  }
+
+  public Group__BNSA__sid1__Knapp__NSA5(Form formRoot, Section parent, string name, int nodeNo)
+    : this(formRoot, parent, null, nodeNo)
+  {
+    this.name = new string[] {name};
+  }
+
+  public Group__BNSA__sid1__Knapp__NSA5(Form formRoot, Section parent, string[] names, int nodeNo)
+    : base(formRoot, parent, names, nodeNo)
+  {
+    subNode = new Section[1];
+    subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f47, 76, 'a');
+  }
+
+  public override void buildRef()
+  {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    if (!buildRef_hasBeenCalled)
+      base.buildRef();
+    for (int _k7 = 0; _k7 < subNode.Length; _k7++)
+      subNode[_k7].buildRef();
+    // Only the page constant differs between the three button groups, so a change to the click
+    // logic has to be made in all three.
+    eventHandler = new EventHandler[] {new EventHandler("Button", null, 0, new Expr[] {new ExprExtFun("EnableUndo", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta127), new ExprIf(new ExprAnythingIn(
+            new VariableAttr((AttrRef) attr[49])), new ActionList(new Expr[] {new ExprExtFun("GotoPage", Type.typeBool, new Expr[] {Cache.c22.s10854, new VariableAttr((AttrRef) attr[49]), ValueInt.valueInt1}, Cache.c2.ta770)}), new ActionList(new Expr[] {new ActionAssign((AttrRef) attr[53], new VariableAttr((AttrRef) attr[52]), false), new ExprExtFun("GotoPage", Type.typeBool, new Expr[] {Cache.c22.s10854, new VariableAttr(
+        (AttrRef) attr[52]), ValueInt.valueInt1}, Cache.c1.ta101)}))})};
+    // attr[77] starts with no value.
+    attr[77].setExpr(ValueNothing.valueNothing);
+    // attr[78] is true only when the entry of attr[101] at position attr[83] + 1 equals s10854.
+    attr[78].setExpr(new ExprEqqString(new ExprSelect(new ExprAddInt(new VariableAttr(
+      (AttrRef) attr[83]), ValueInt.valueInt1), new VariableAttr((AttrRef) attr[101])), Cache.c22.s10854));
+  }
+}

@@ -1,0 +1,100 @@
+public class Group__BOPLYSNINGSSEDDEL__sid1__naeste : LandaRio.Delf.Base.Group
+{
+    public Group__BOPLYSNINGSSEDDEL__sid1__naeste()
+    {
+    }
+    public Group__BOPLYSNINGSSEDDEL__sid1__naeste(
+            LandaRio.Delf.Base.Form formRoot,
+            LandaRio.Delf.Base.Section parent,
+            string name,
+            int nodeNo)
+            : this(formRoot, parent, null, nodeNo)
+    {
+            string[] tmpName = {name};
+            this.name = tmpName;
+    }
+    public Group__BOPLYSNINGSSEDDEL__sid1__naeste(
+            LandaRio.Delf.Base.Form formRoot,
+            LandaRio.Delf.Base.Section parent,
+            string[] names,
+            int nodeNo)
+            :
+        base(formRoot, parent, names, nodeNo)
+    {
+        subNode = new LandaRio.Delf.Base.Section[1];
+        subNode[0] = new Field__StandardButton(
+            formRoot,
+            this,
+            Cache.c1.f228,
+            31);
+    }
+    public override void buildRef()
+    {
+        LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+        LandaRio.Delf.Base.Section[] node = formRoot.node;
+
+        initSubNodeHash();
+
+        if (!buildRef_hasBeenCalled) {
+            base.buildRef();
+        }
+
+
+        for (int i = 0; (i < subNode.Length); i++) {
+            subNode[i].buildRef();
+        }
+
+
+        // Clicking steps one slip forward, mirroring the back button. Local 0 holds the largest
+        // slip index present and local 1 holds the current index plus one; the page is replaced
+        // only when local 1 is at most local 0. For example, with slips 2, 5 and 7 and the current
+        // index 5, local 1 is 6, which is at most 7, so the page for index 6 opens. At index 7,
+        // local 1 is 8, so the fallback runs.
+        this.eventHandler = new LandaRio.Delf.Base.EventHandler[] {
+        new LandaRio.Delf.Base.EventHandler(
+            "Button",
+            null,
+            0,
+            new LandaRio.Delf.Base.Expr[] {
+            new LandaRio.Delf.Base.ExprLocBind(
+                new LandaRio.Delf.Base.LocBind[] {
+                new LandaRio.Delf.Base.LocBind(
+                    0,
+                    new LandaRio.Delf.Base.ExprFun(
+                        FunUserDef.LargestIn_487,
+                        new LandaRio.Delf.Base.Expr[] {
+                        new LandaRio.Delf.Base.VariableAttr(
+                            new LandaRio.Delf.Base.AttrRefWithIndex(
+                                65,
+                                9,
+                                1))})),
+                new LandaRio.Delf.Base.LocBind(
+                    0,
+                    new LandaRio.Delf.Base.ExprAddInt(
+                        new LandaRio.Delf.Base.VariableAttr(
+                            attr[9]),
+                        LandaRio.Delf.Base.ValueInt.valueInt1))},
+                new LandaRio.Delf.Base.ActionList(
+                new LandaRio.Delf.Base.Expr[] {
+                new LandaRio.Delf.Base.ExprIf(
+                    new LandaRio.Delf.Base.ExprLeInt(
+                        new LandaRio.Delf.Base.VariableLocal(1),
+                        new LandaRio.Delf.Base.VariableLocal(0)),
+                    new LandaRio.Delf.Base.ActionList(
+                    new LandaRio.Delf.Base.Expr[] {
+                    new LandaRio.Delf.Base.ExprExtFun(
+                        "GotoPageReplace",
+                        LandaRio.Delf.Base.Type.typeBool,
+                        new LandaRio.Delf.Base.Expr[] {
+                        Cache.c10.s4989,
+                        new LandaRio.Delf.Base.VariableLocal(1),
+                        LandaRio.Delf.Base.ValueInt.valueInt1},
+                        Cache.c4.ta1730)}),
+                    new LandaRio.Delf.Base.ActionList(
+                        Cache.c2.ea576))}))})};
+
+        // Attribute 32 is cleared here, not 29, because this button's attributes sit at different
+        // positions.
+        attr[32].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+    }
+}

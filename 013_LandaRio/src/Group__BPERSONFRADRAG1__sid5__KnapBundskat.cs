@@ -1,0 +1,63 @@
+using System;
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Jump button on the personal allowance page leading to the bottom tax detail page.
+/// </summary>
+public class Group__BPERSONFRADRAG1__sid5__KnapBundskat : Group
+{
+    public Group__BPERSONFRADRAG1__sid5__KnapBundskat()
+    {
+    }
+
+    /// <summary>
+    /// Single-name form: chains with null names, then stores the given name as a one-item array.
+    /// </summary>
+    public Group__BPERSONFRADRAG1__sid5__KnapBundskat(Form formRoot, Section parent, string name, int nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
+    {
+        this.name = new string[] {name};
+    }
+
+    public Group__BPERSONFRADRAG1__sid5__KnapBundskat(Form formRoot, Section parent, string[] names, int nodeNo)
+        : base(formRoot, parent, names, nodeNo)
+    {
+        // Two bit buttons; nodes 505 and 507 pair with attr[506] and attr[508] set empty below.
+        subNode = new Section[2];
+        subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f127, 505);
+        subNode[1] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f172, 507);
+    }
+
+    public override void buildRef()
+    {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+
+        // Base wiring runs only on the first call; the children are rebuilt each time.
+        if (!buildRef_hasBeenCalled) base.buildRef();
+        for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef();
+
+        // "Button" moves focus to the bottom tax page; unlike its siblings the last argument comes
+        // from a cached constant rather than a literal.
+        eventHandler =
+            new EventHandler[]
+            {new EventHandler("Button", null, 0, new Expr[] {new ExprExtFun("GotoPageChangeCurrField",
+                                                                        Type.typeBool,
+                                                                        new Expr[]
+                                                                            {Cache.c11.s5269,
+                                                                             ValueInt.valueInt1,
+                                                                             ValueInt.valueInt2,
+                                                                             Cache.c1.i308
+                                                                            },
+                                                                        Cache.c1.ta14
+                                                                       )
+                                                            }
+                              )
+            };
+
+        // Button attributes carry no value; they only serve as event targets.
+        attr[506].setExpr(ValueNothing.valueNothing);
+        attr[508].setExpr(ValueNothing.valueNothing);
+    }
+}

@@ -1,0 +1,78 @@
+using LandaRio.Delf.Base;
+
+public class Group__BPR102__sid1__EndlessGruppe : Group {
+
+  public Group__BPR102__sid1__EndlessGruppe() {
+  }
+
+  public Group__BPR102__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) :
+    this(formRoot, parent, (string[])null, nodeNo) {
+    this.name = new string[]{name};
+  }
+
+  public Group__BPR102__sid1__EndlessGruppe(Form formRoot, Section parent, string[] names, int nodeNo)
+    : base(formRoot, parent, names, nodeNo) {
+
+    // Child order here sets the indices that buildRef walks; the array size must match the number
+    // of children.
+    subNode = new Section[3];
+    subNode[0] = new Attr(formRoot, this, "ValueRows", 66, Cache.c1.t173);
+    subNode[1] = new Endless__BPR102__sid1__EndlessGruppe__Endless2(formRoot, this, "Endless2", 67);
+
+    Field field = new Field__GetAccountsAndValueOnRowManager(formRoot, this, Cache.c1.f63, 83);
+    subNode[2] = field;
+  }
+
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+
+    initSubNodeHash();
+    // The base setup runs only on the first call, but the children are built again on every call.
+    if (!buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+
+    for (int i=0; i<subNode.Length; i++) {
+      subNode[i].buildRef();
+    }
+
+    // buildRef() EventHandler
+    eventHandler = new EventHandler[] {new EventHandler("Button", null, 0, new Expr[]{new ExprLocBind(new LocBind(3, new ExprExtFun("BKFieldConnectToRowManager", Cache.c1.t169, new Expr[]{new VariableAttr(attr[86]), new ExprAndBool(new VariableAttr(attr[24]), new ExprNot(new VariableAttr(attr[26])))}, Cache.c1.ta170)), new ActionList(new Expr[]{new ExprIf(new VariableLocal(0), new ActionList(new Expr[]{new ActionAssign(attr[86], new VariableLocal(1), false), new ActionAssign(attr[87], new VariableLocal(2), false)}), new ActionList(Cache.c1.ea18))}))})};
+
+    // buildRef() Assignment
+    attr[66].setExpr(
+    new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86])), ValueInt.valueInt0), new ExprForall(new ExprOrBool(new ExprNeqDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0), new ExprNeqDouble(new ExprThird(new VariableLocal(0)), ValueInt.valueInt0)), new ExprIf(new ExprAndBool(new ExprAnythingIn(new VariableAttr(new AttrRefWithIndex(2, 22, 7, ValueInt.valueInt1))), new ExprOrBool(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(445, 162, 7, ValueInt.valueInt1)), ValueInt.New(1)), new ExprEqqDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0)), new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(0, 356, 7, ValueInt.valueInt1)), ValueInt.New(1)), new ExprEqqDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0)))), new ExprIf(new ExprEqqDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0), ValueNothing.valueNothing, new VariableLocal(0)), new VariableLocal(0)), new VariableAttr(attr[88]), false), new ExprList(new Expr[0])));
+
+    // buildRef() Restriction
+    attr[66].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new Expr[]{new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86])), ValueInt.valueInt0), new ActionList(new Expr[]{new ActionAssign(attr[68],new ExprLength(new VariableAttr(attr[66])), false), new ActionAssignColumn(attr[73],new ExprMap(new ExprFirst(new VariableLocal(0)), new VariableAttr(attr[66])), false), new ActionAssignColumn(attr[74],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new ExprLength(new VariableAttr(attr[66])), ValueInt.New(0)}), false), new ActionAssignColumn(attr[76],new ExprMap(new ExprSecond(new VariableLocal(0)), new VariableAttr(attr[66])), false), new ActionAssignColumn(attr[77],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new ExprLength(new VariableAttr(attr[66])), ValueInt.New(0)}), false), new ActionAssignColumn(attr[79],new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr(attr[66])), false), new ActionAssignColumn(attr[80],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new ExprLength(new VariableAttr(attr[66])), ValueInt.New(0)}), false)}), new ActionList(new Expr[]{new ActionAssignColumn(attr[74],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new VariableAttr(attr[68]), ValueInt.New(1)}), false), new ActionAssignColumn(attr[77],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new VariableAttr(attr[68]), ValueInt.New(1)}), false), new ActionAssignColumn(attr[80],new ExprFun(FunUserDef.Makelist_406, new Expr[]{new VariableAttr(attr[68]), ValueInt.New(1)}), false)}))}));
+
+    attr[84].setExpr(ValueNothing.valueNothing);
+
+    // Starts at 0, so no fetch happens until attr[86] or attr[87] changes.
+    attr[85].setExpr(0);
+    attr[85].setObserver(new AttrRef[]{attr[88]});
+
+    attr[86].setExpr(new ExprList(new Expr[]{Cache.c10.s4665}));
+    // Changing the row manager list sets attr[85], which marks the rows for fetching again.
+    attr[86].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new Expr[]{new ActionAssign(attr[85], ValueInt.New(1), false)}));
+    attr[86].setObserver(new AttrRef[]{attr[88], attr[66], attr[48]});
+    attr[87].setExpr(1);
+    // A change to attr[87] also sets attr[85], so attr[88] fetches again.
+    attr[87].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new Expr[]{new ActionAssign(attr[85], ValueInt.New(1), false)}));
+    attr[87].setObserver(attr[88]);
+
+    // Rows are fetched again only while attr[85] is set and the indexed flag holds; otherwise the
+    // last fetched rows cached in attr[89] are reused.
+    attr[88].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[85]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new ExprExtFun("GetAccountsAndValueOnRowManager", Cache.c1.t173, new Expr[]{new VariableAttr(attr[86]), new VariableAttr(attr[87]), ValueInt.New(0), ValueInt.New(0)}, Cache.c1.ta174), new VariableAttr(attr[89])));
+    // Once a fetch runs, attr[85] is cleared and the result is copied into attr[89], so one change
+    // to attr[86] or attr[87] causes one fetch.
+    attr[88].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[85]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new Expr[]{new ActionAssign(attr[85],ValueInt.New(0), false), new ActionAssign(attr[89],new VariableAttr(attr[88]), false)}));
+    attr[88].setObserver(attr[66]);
+
+    attr[89].setExpr(ValueNothing.valueNothing);
+    attr[89].setObserver(attr[88]);
+
+  }  // buildRef()
+
+} // Group__BPR102__sid1__EndlessGruppe

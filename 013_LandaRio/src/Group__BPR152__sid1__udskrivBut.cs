@@ -1,0 +1,46 @@
+using LandaRio.Delf.Base;
+
+public class Group__BPR152__sid1__udskrivBut : Group {
+  public Group__BPR152__sid1__udskrivBut() {
+  }
+
+  public Group__BPR152__sid1__udskrivBut(Form formRoot, Section parent,
+                                              string name, int nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo) {
+    this.name = new string[] {name};
+  }
+
+  public Group__BPR152__sid1__udskrivBut(Form formRoot, Section parent,
+                                              string[] names, int nodeNo)
+      : base(formRoot, parent, names, nodeNo) {
+    subNode = new Section[2];
+    subNode[0] = new Attr(formRoot, this, "Test", 101, Type.typeBool);
+    subNode[1] = new Field__StandardButton(formRoot, this, Cache.c1.f149, 102);
+  }
+
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    if (!buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+
+    for (int i = 0; i < subNode.Length; i++) {
+      subNode[i].buildRef();
+    }
+
+    // The print call takes a fixed first argument and the current attr[9]; its boolean result
+    // lands in the Test attribute, and nothing in this group reads it.
+    eventHandler = new EventHandler[] {
+        new EventHandler("Button", null, 0, new Expr[] {
+            new ActionAssign(attr[101], new ExprExtFun("PrintNoteLines", Type.typeBool,
+                new Expr[] {Cache.c5.s2451,
+                    new VariableAttr(attr[9])}, Cache.c3.ta1041), false),}),
+    };
+
+    // The Test attribute starts empty until the button has been pressed at least once.
+    attr[101].setExpr(ValueNothing.valueNothing);
+    attr[103].setExpr(ValueNothing.valueNothing);
+  }
+}

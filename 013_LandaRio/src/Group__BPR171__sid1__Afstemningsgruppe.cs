@@ -1,0 +1,80 @@
+using LandaRio.Delf.Base;
+
+public class Group__BPR171__sid1__Afstemningsgruppe : Group {
+  public Group__BPR171__sid1__Afstemningsgruppe() {}
+  
+  public Group__BPR171__sid1__Afstemningsgruppe(Form formRoot, Section parent,string name, int nodeNo) :
+        this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{name}; }
+  
+  public Group__BPR171__sid1__Afstemningsgruppe(Form formRoot, Section parent,string[] names, int nodeNo) :
+        base(formRoot, parent,names, nodeNo)
+  {
+    subNode = new Section[]{
+	 new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50),
+	 new Field__GetAccountsAndValueOnRowManager(formRoot, this, Cache.c1.f150, 52),
+	 new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59    ,0),
+	 new Field__StandardString(formRoot, this, Cache.c1.f40, 62    ,0),};
+  }
+
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    if (!buildRef_hasBeenCalled) base.buildRef();
+    for (int i = 0; i < subNode.Length; subNode[i++].buildRef()){}
+    // The button binds three locals from BKFieldConnectToRowManager; attr[55] and attr[56] are
+    // updated only when the first local is true, otherwise the fallback actions run.
+    eventHandler = new EventHandler[]{ new EventHandler("Button",null,0,new Expr[]{new ExprLocBind(new LocBind(3, new ExprExtFun("BKFieldConnectToRowManager",Cache.c1.t169, 
+	new Expr[]{new VariableAttr(attr[55]), new ExprAndBool(new VariableAttr(attr[24]), new ExprNot(new VariableAttr(attr[26])))},Cache.c1.ta170)), new ActionList(new Expr[]{ new ExprIf(new VariableLocal(0),new ActionList(new Expr[]{ new ActionAssign(attr[55] , new VariableLocal(1),false ),
+ new ActionAssign(attr[56] , new VariableLocal(2),false )}),new ActionList(Cache.c1.ea18))}))})};
+    // Sums the third element of each attr[57] entry; ExprMakeDefined keeps an empty list from
+    // yielding an undefined sum before negation and rounding to whole units.
+    attr[51].setExpr(new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr(attr[57]))))));
+    attr[51].Decimals = 0;
+    attr[51].setObserver(attr[147]);
+    attr[53].setExpr(ValueNothing.valueNothing);
+    attr[54].setExpr(0);
+    attr[54].setObserver(new AttrRef[]{attr[57]});
+    attr[55].setExpr(new VariableAttr(attr[17]));
+    // Editing attr[55] while IsEvalOn(1) holds sets attr[54] to 1, marking the cache stale so
+    // attr[57] refetches.
+    attr[55].setRestriction(new Restriction(
+ new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)},Cache.c1.ta14),
+ new Expr[]{new ActionAssign(attr[54] , ValueInt.New(1),false )}));
+    attr[55].setObserver(new AttrRef[]{attr[63], attr[57]});
+    attr[56].setExpr(1);
+    attr[56].setRestriction(new Restriction(
+ new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)},Cache.c1.ta14),
+ new Expr[]{new ActionAssign(attr[54] , ValueInt.New(1),false )}));
+    attr[56].setObserver(attr[57]);
+    // attr[57] calls GetAccountsAndValueOnRowManager only while the attr[54] flag is set and the
+    // indexed attribute is true; otherwise it returns the cached attr[58], so the external call is
+    // not repeated on every recompute.
+    attr[57].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[54]), new VariableAttr(new AttrRefWithIndex(2, 38,7,ValueInt.valueInt1))), new ExprExtFun("GetAccountsAndValueOnRowManager",Cache.c1.t173, 
+	new Expr[]{new VariableAttr(attr[55]), new VariableAttr(attr[56]), ValueInt.New(0), ValueInt.New(0)},Cache.c1.ta174), new VariableAttr(attr[58])));
+    // Once a fresh value is computed, the restriction clears attr[54] and copies the result into
+    // attr[58], making later evaluations return the cache until attr[55] or attr[56] change again.
+    attr[57].setRestriction(new Restriction(
+ new ExprAndBool(new VariableAttr(attr[54]), new VariableAttr(new AttrRefWithIndex(2, 38,7,ValueInt.valueInt1))),
+ new Expr[]{new ActionAssign(attr[54] , ValueInt.New(0),false ),
+ new ActionAssign(attr[58] , new VariableAttr(attr[57]),false )}));
+    attr[57].setObserver(new AttrRef[]{attr[61], attr[60], attr[51]});
+    attr[58].setExpr(ValueNothing.valueNothing);
+    attr[58].setObserver(attr[57]);
+    // Same shape as attr[51] but sums the second element of each attr[57] entry, negated and
+    // rounded to 0 decimals.
+    attr[60].setExpr(new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprSecond(new VariableLocal(0)), new VariableAttr(attr[57]))))));
+    attr[60].Decimals = 0;
+    attr[60].setObserver(attr[145]);
+    attr[61].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[57]))));
+    // A row name is looked up only when both attr[17] and attr[55] hold exactly one element; the
+    // bound label then gets a suffix appended.
+    attr[63].setExpr(new ExprLocBind(new LocBind(0, new ExprIf(new ExprEqqInt(new ExprLength(new VariableAttr(attr[17])), ValueInt.valueInt1), new ExprIf(new ExprEqqInt(new ExprLength(new VariableAttr(attr[55])), ValueInt.valueInt1), new ExprExtFun("GetRowName",Type.typeString, 
+	new Expr[]{new ExprMakeDefined(new ExprHead(new VariableAttr(attr[55])))},Cache.c1.ta30), ValueNothing.valueNothing), Cache.c5.s2278)), new ExprAddString(new VariableLocal(0), Cache.c5.s2279)));
+    attr[63].setObserver(attr[64]);
+    // attr[64] is false only when attr[170] is false and the label attr[63] is non-empty.
+    attr[64].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[170])), new ExprNotEmpty(new VariableAttr(attr[63])))));
+
+  }
+
+}

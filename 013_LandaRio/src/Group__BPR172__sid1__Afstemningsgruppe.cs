@@ -1,0 +1,157 @@
+using LandaRio.Delf.Base;
+public class Group__BPR172__sid1__Afstemningsgruppe : Group {
+  public Group__BPR172__sid1__Afstemningsgruppe() {}
+  /// <summary>
+  /// This overload wraps the single name in a one-element array.
+  /// </summary>
+  public Group__BPR172__sid1__Afstemningsgruppe(
+    Form formRoot, Section parent, string name, int nodeNo
+  ):this(formRoot, parent, (string[])null, nodeNo) {
+    this.name=new string[]{name};
+  }
+  public Group__BPR172__sid1__Afstemningsgruppe(
+      Form formRoot,
+      Section parent,
+      string[] names,
+      int nodeNo
+  ):base(formRoot, parent, names, nodeNo) {
+    subNode = new Section[4];
+    subNode[0]=new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50);
+    subNode[1]=new Field__GetAccountsAndValueOnRowManager(formRoot, this, Cache.c1.f150, 52);
+    subNode[2]=new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0);
+    subNode[3]=new Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0);
+  }
+  public override void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    if(!buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+    for(int i=0;  i<subNode.Length; i++) {
+      subNode[i].buildRef();
+    }
+    // The button binds the connect result to local 0 onward. When local 0 holds, locals 1 and 2
+    // become attr[55] and attr[56]. Otherwise the shared action list runs and neither is assigned.
+    this.eventHandler=new EventHandler[]{
+      new EventHandler("Button", (Type[])null, 0, new Expr[]{
+        new ExprLocBind(
+          new LocBind(3, new ExprExtFun(
+            "BKFieldConnectToRowManager",  Cache.c1.t169, new Expr[]{
+              new VariableAttr(attr[55]),
+              new ExprAndBool(new VariableAttr(attr[24]), new ExprNot(new VariableAttr(attr[26])))
+            }, Cache.c1.ta170
+          )),
+          new ActionList(
+            new ExprIf(new VariableLocal(0),
+              new ActionList(
+                new ActionAssign(attr[55], new VariableLocal(1), false),
+                new ActionAssign(attr[56], new VariableLocal(2), false)
+              ),
+              new ActionList(Cache.c1.ea18)
+            )
+          )
+        )}
+      )};
+    // This sums the third element of each row in attr[57], with an empty sum made defined, and
+    // then negates it. Two rows with third values 100 and 50 give -150.
+    attr[51].setExpr(
+      new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr(attr[57]))))));
+    // attr[57] is written only when attr[54] and the indexed flag are both set. The restriction
+    // then clears attr[54] and copies the fetched result into attr[58], so the next evaluation
+    // reads the cached attr[58] instead of calling the lookup again.
+    attr[51].Decimals=0;
+    attr[51].setObserver(attr[147]);
+    attr[53].setExpr(ValueNothing.valueNothing);
+    attr[54].setExpr(0);
+    attr[54].setObserver(new AttrRef[]{attr[57]});
+    attr[55].setExpr(new VariableAttr(attr[17]));
+    // A change to attr[55] sets attr[54] to 1, which marks the account data as stale and makes
+    // attr[57] fetch again.
+    attr[55].setRestriction(new Restriction(
+      new ExprExtFun(
+        "IsEvalOn", 
+        Type.typeBool, 
+        new Expr[]{ValueInt.New(1)},
+        Cache.c1.ta14
+      ), 
+      new ActionAssign(attr[54], ValueInt.New(1), false)));
+    attr[55].setObserver(new AttrRef[]{attr[63], attr[57]});
+    attr[56].setExpr(1);
+    // A change to attr[56] also sets attr[54], so the fetch runs again.
+    attr[56].setRestriction(new Restriction(
+      new ExprExtFun(
+        "IsEvalOn", 
+        Type.typeBool, 
+        new Expr[]{ValueInt.New(1)},
+        Cache.c1.ta14
+      ), 
+      new ActionAssign(attr[54], ValueInt.New(1), false)));
+    attr[56].setObserver(attr[57]);
+    // Without the flag pair this yields attr[58], the last cached result, which starts as nothing
+    // before the first fetch.
+    attr[57].setExpr(new ExprIf(
+      new ExprAndBool(new VariableAttr(attr[54]),
+      new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))),
+      new ExprExtFun(
+          "GetAccountsAndValueOnRowManager", 
+          Cache.c1.t173, 
+          new Expr[]{new VariableAttr(attr[55]), new VariableAttr(attr[56]), ValueInt.New(0), ValueInt.New(0)},
+          Cache.c1.ta174
+      ),
+      new VariableAttr(attr[58])
+    ));
+    attr[57].setRestriction(new Restriction(
+      new ExprAndBool(new VariableAttr(attr[54]),
+      new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))),
+      new ActionAssign(attr[54], ValueInt.New(0), false),
+      new ActionAssign(attr[58], new VariableAttr(attr[57]), false))
+   );
+    attr[57].setObserver(new AttrRef[]{attr[61], attr[60], attr[51]});
+    attr[58].setExpr(ValueNothing.valueNothing);
+    attr[58].setObserver(attr[57]);
+    // This works the same way as attr[51] but uses the second element of each row.
+    attr[60].setExpr(
+      new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprSecond(new VariableLocal(0)), new VariableAttr(attr[57]))))));
+    attr[60].Decimals=0;
+    attr[60].setObserver(attr[145]);
+    // attr[61] is true when attr[57] is empty.
+    attr[61].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[57]))));
+    // The row name is looked up only when attr[17] and attr[55] each hold exactly one entry. Both
+    // constant strings stay as they are.
+    attr[63].setExpr(
+         new ExprLocBind(
+      new LocBind(0, 
+       new ExprIf(
+       new ExprEqqInt(new ExprLength(new VariableAttr(attr[17])), ValueInt.valueInt1),
+       new ExprIf(
+       new ExprEqqInt(new ExprLength(new VariableAttr(attr[55])), ValueInt.valueInt1),
+       new ExprExtFun(
+         "GetRowName", 
+         Type.typeString, 
+         new Expr[]{new ExprMakeDefined(new ExprHead(new VariableAttr(attr[55])))},
+         Cache.c1.ta30
+        ),
+        ValueNothing.valueNothing
+      ),Cache.c5.s2278
+     )
+      ),
+
+new ExprAddString(new VariableLocal(0), Cache.c5.s2279)
+   )
+     );
+    attr[63].setObserver(attr[64]);
+    // attr[64] is false only when attr[170] is false and attr[63] is non-empty.
+    attr[64].setExpr(
+      new ExprNot(
+        new ExprAndBool(
+          new ExprNot(
+            new VariableAttr(attr[170])
+        ),new ExprNotEmpty(
+            new VariableAttr(
+              attr[63]
+        )
+      )
+    )));
+  }
+}

@@ -1,0 +1,94 @@
+using LandaRio.Delf.Base;
+
+public class Group__BPR220__sid1__Afstemningsgruppe : Group {
+
+    public Group__BPR220__sid1__Afstemningsgruppe() {
+    }
+
+    public Group__BPR220__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo)
+        : this(formRoot, parent, (string[]) null, nodeNo) {
+        string[] names = {name};
+        this.name = names;
+    }
+
+    public Group__BPR220__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo)
+        : base(formRoot, parent, names, nodeNo) {
+        subNode = new Section[4];
+        subNode[0] = new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 49);
+        subNode[1] = new Field__GetAccountsAndValueOnRowManager(formRoot, this, Cache.c1.f150, 51);
+        subNode[2] = new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 58, 0);
+        subNode[3] = new Field__StandardString(formRoot, this, Cache.c1.f40, 61, 0);
+    }
+
+    public override void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+        if (!buildRef_hasBeenCalled) base.buildRef();
+        for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef();
+        // The button handler writes the returned values into attr[54] and attr[55] only when the
+        // first bound result is true. Otherwise it runs the fallback action list.
+        eventHandler = new EventHandler[] {
+            new EventHandler("Button", (Type[]) null, 0, new Expr[] {
+                new ExprLocBind(new LocBind(3, new ExprExtFun("BKFieldConnectToRowManager", Cache.c1.t169, new Expr[] {
+                    new VariableAttr(attr[54]), new ExprAndBool(new VariableAttr(attr[24]), new ExprNot(new VariableAttr(attr[26])))
+                }, Cache.c1.ta170)), new ActionList(new Expr[] {
+                    new ExprIf(new VariableLocal(0), new ActionList(new Expr[] {
+                        new ActionAssign(attr[54], new VariableLocal(1), false), new ActionAssign(attr[55], new VariableLocal(2), false)
+                    }), new ActionList(Cache.c1.ea18))
+                }))
+            })
+        };
+        // Sums the third element of each tuple in attr[56] and negates it, so a total of 1200
+        // shows as -1200. ExprMakeDefined keeps the sum defined when attr[56] yields nothing.
+        attr[50].setExpr(new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr(attr[56]))))));
+        attr[50].Decimals = 0;
+        attr[50].setObserver(attr[146]);
+        attr[52].setExpr(ValueNothing.valueNothing);
+        attr[53].setExpr(0);
+        attr[53].setObserver(attr[56]);
+        attr[54].setExpr(new VariableAttr(attr[17]));
+        // Any change to attr[54] while evaluation is on sets attr[53] to 1, which forces a fresh
+        // lookup in attr[56].
+        attr[54].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {
+            ValueInt.New(1)
+        }, Cache.c1.ta14), new Expr[] {
+            new ActionAssign(attr[53], ValueInt.New(1), false)
+        }));
+        attr[54].setObserver(attr[62], attr[56]);
+        attr[55].setExpr(1);
+        attr[55].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {
+            ValueInt.New(1)
+        }, Cache.c1.ta14), new Expr[] {
+            new ActionAssign(attr[53], ValueInt.New(1), false)
+        }));
+        attr[55].setObserver(attr[56]);
+        // The row manager is queried only while attr[53] is set and the indexed flag holds.
+        // Otherwise the last stored result in attr[57] is reused.
+        attr[56].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[53]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new ExprExtFun("GetAccountsAndValueOnRowManager", Cache.c1.t173, new Expr[] {
+            new VariableAttr(attr[54]), new VariableAttr(attr[55]), ValueInt.New(0), ValueInt.New(0)
+        }, Cache.c1.ta174), new VariableAttr(attr[57])));
+        // After a lookup, attr[53] is cleared and the result is copied to attr[57], so the query
+        // runs once per change to attr[54] or attr[55].
+        attr[56].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[53]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new Expr[] {
+            new ActionAssign(attr[53], ValueInt.New(0), false), new ActionAssign(attr[57], new VariableAttr(attr[56]), false)
+        }));
+        attr[56].setObserver(attr[60], attr[59], attr[50]);
+        attr[57].setExpr(ValueNothing.valueNothing);
+        attr[57].setObserver(attr[56]);
+        // Same rule as attr[50] but over the second tuple element, so the two totals come from
+        // different columns of the same lookup result.
+        attr[59].setExpr(new ExprUminusDouble(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprSecond(new VariableLocal(0)), new VariableAttr(attr[56]))))));
+        attr[59].Decimals = 0;
+        attr[59].setObserver(attr[144]);
+        attr[60].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[56]))));
+        // A row name is looked up only when attr[17] and attr[54] each hold exactly one element.
+        // The result then has a suffix appended.
+        attr[62].setExpr(new ExprLocBind(new LocBind(0, new ExprIf(new ExprEqqInt(new ExprLength(new VariableAttr(attr[17])), ValueInt.valueInt1), new ExprIf(new ExprEqqInt(new ExprLength(new VariableAttr(attr[54])), ValueInt.valueInt1), new ExprExtFun("GetRowName", Type.typeString, new Expr[] {
+                new ExprMakeDefined(new ExprHead(new VariableAttr(attr[54])))
+            }, Cache.c1.ta30), ValueNothing.valueNothing), Cache.c5.s2278)), new ExprAddString(new VariableLocal(0), Cache.c5.s2279)));
+        attr[62].setObserver(attr[63]);
+        // The row name stays visible only when attr[162] is false and attr[62] is not empty.
+        attr[63].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[162])), new ExprNotEmpty(new VariableAttr(attr[62])))));
+    }
+}

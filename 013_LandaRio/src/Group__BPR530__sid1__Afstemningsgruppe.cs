@@ -1,0 +1,188 @@
+using System;
+using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Reconciliation group: links chosen accounts to row definitions, fetches account values, totals
+/// two value columns and derives a label and visibility flag.
+/// </summary>
+public class Group__BPR530__sid1__Afstemningsgruppe: Group {
+
+	public Group__BPR530__sid1__Afstemningsgruppe() {
+	}
+
+	public Group__BPR530__sid1__Afstemningsgruppe( Form formRoot, Section parent, String name, int nodeNo ): this( formRoot, parent, (String[])null, nodeNo ) {
+		String[] a;
+		a = new String[1];
+		a[0] = name;
+		this.name = a;
+	}
+
+	public Group__BPR530__sid1__Afstemningsgruppe( Form formRoot, Section parent, String[] names, int nodeNo ): base( formRoot, parent, names, nodeNo ) {
+		subNode = new Section[4];
+		subNode[0] = new Field__StandardCurrency( formRoot, this, Cache.c1.f49, 49 );
+		subNode[1] = new Field__GetAccountsAndValueOnRowManager( formRoot, this, Cache.c1.f150, 51 );
+		subNode[2] = new Field__StandardCurrency( formRoot, this, Cache.c1.f42, 58, 0 );
+		subNode[3] = new Field__StandardString( formRoot, this, Cache.c1.f40, 61, 0 );
+	}
+
+	public override void buildRef() {
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled) {
+			base.buildRef();
+		}
+		int i;
+		for (i = 0; i < subNode.Length; i++) {
+			subNode[i].buildRef();
+		}
+		// The external call returns a tuple bound to locals 0..2; local 0 gates whether locals 1
+		// and 2 are written back to attr[54] and attr[55].
+		eventHandler = new EventHandler[] {
+			new EventHandler( "Button", null, 0, new Expr[] {
+				new ExprLocBind( new LocBind(
+					3, new ExprExtFun(
+						"BKFieldConnectToRowManager",
+						Cache.c1.t169,
+						new Expr[] {
+							new VariableAttr( attr[54] ),
+							new ExprAndBool(
+								new VariableAttr( attr[24] ),
+								new ExprNot(
+									new VariableAttr( attr[26] )
+								)
+							)
+						},
+						Cache.c1.ta170
+					)
+				),
+					new ActionList(new Expr[] {
+						new ExprIf( new VariableLocal( 0 ),
+							new ActionList(new Expr[] {
+								new ActionAssign( attr[54], new VariableLocal( 1 ), false ),
+								new ActionAssign( attr[55], new VariableLocal( 2 ), false )
+							} ),
+							new ActionList( Cache.c1.ea18 )
+						)
+					} )
+				)
+			} )
+		};
+		// Sums the third element of each fetched entry; MakeDefined turns an undefined sum, such
+		// as over an empty list, into a defined value.
+		attr[50].setExpr( new ExprMakeDefined( new ExprSum( new ExprMap( new ExprThird( new VariableLocal( 0 ) ), new VariableAttr( attr[56] ) ) ) ) );
+		attr[50].Decimals = 0;
+		attr[50].setObserver( attr[146] );
+		attr[52].setExpr( ValueNothing.valueNothing );
+		// attr[53] is a refetch flag: edits to attr[54] or attr[55] set it to 1 through their
+		// restrictions.
+		attr[53].setExpr( 0 );
+		attr[53].setObserver( new AttrRef[] { attr[56] } );
+		attr[54].setExpr( new VariableAttr( attr[17] ) );
+		attr[54].setRestriction(
+			new Restriction(
+				new ExprExtFun(
+					"IsEvalOn",
+					Type.typeBool,
+					new Expr[] {
+						ValueInt.New(1)
+					},
+					Cache.c1.ta14
+				),
+				new Expr[] {
+					new ActionAssign( attr[53], ValueInt.New(1), false )
+				}
+			)
+		);
+		attr[54].setObserver( new AttrRef[] { attr[62], attr[56] } );
+		attr[55].setExpr( 0 );
+		attr[55].setRestriction(
+			new Restriction(
+				new ExprExtFun(
+					"IsEvalOn",
+					Type.typeBool,
+					new Expr[] {
+						ValueInt.New(1)
+					},
+					Cache.c1.ta14
+				),
+				new Expr[] {
+					new ActionAssign( attr[53], ValueInt.New(1), false )
+				}
+			)
+		);
+		attr[55].setObserver( attr[56] );
+		// Fetches fresh values only while attr[53] is set and the indexed attribute holds;
+		// otherwise it reuses the cached copy in attr[57].
+		attr[56].setExpr(
+			new ExprIf( new ExprAndBool(
+				new VariableAttr( attr[53] ),
+				new VariableAttr( new AttrRefWithIndex( 2, 38, 7, ValueInt.valueInt1 ) )
+			),
+				new ExprExtFun(
+					"GetAccountsAndValueOnRowManager",
+					Cache.c1.t173,
+					new Expr[] {
+						new VariableAttr( attr[54] ),
+						new VariableAttr( attr[55] ),
+						ValueInt.New(0),
+						ValueInt.New(0)
+					},
+					Cache.c1.ta174
+				),
+				new VariableAttr( attr[57] )
+			)
+		);
+		// After a fetch the flag is cleared and the result cached in attr[57], so later
+		// evaluations skip the call until the accounts change again.
+		attr[56].setRestriction(
+			new Restriction(
+				new ExprAndBool(
+					new VariableAttr( attr[53] ),
+					new VariableAttr( new AttrRefWithIndex( 2, 38, 7, ValueInt.valueInt1 ) )
+				),
+				new Expr[] {
+					new ActionAssign( attr[53], ValueInt.New(0), false ),
+					new ActionAssign( attr[57], new VariableAttr( attr[56] ), false )
+				}
+			)
+		);
+		attr[56].setObserver( new AttrRef[] { attr[60], attr[59], attr[50] } );
+		attr[57].setExpr( ValueNothing.valueNothing );
+		attr[57].setObserver( attr[56] );
+		// Same as attr[50] but totals the second element of each entry.
+		attr[59].setExpr( new ExprMakeDefined( new ExprSum( new ExprMap( new ExprSecond( new VariableLocal( 0 ) ), new VariableAttr( attr[56] ) ) ) ) );
+		attr[59].Decimals = 0;
+		attr[59].setObserver( attr[144] );
+		// True when no account values were fetched.
+		attr[60].setExpr( new ExprNot( new ExprNotEmpty( new VariableAttr( attr[56] ) ) ) );
+		// The row name is used only when attr[17] and attr[54] each hold exactly one entry;
+		// otherwise a fixed string is used. A suffix is always appended.
+		attr[62].setExpr( new ExprLocBind( new LocBind(
+			0, new ExprIf( new ExprEqqInt( new ExprLength( new VariableAttr( attr[17] ) ), ValueInt.valueInt1 ),
+				new ExprIf( new ExprEqqInt( new ExprLength( new VariableAttr( attr[54] ) ), ValueInt.valueInt1 ),
+					new ExprExtFun(
+						"GetRowName",
+						Type.typeString,
+						new Expr[] {
+							new ExprMakeDefined( new ExprHead( new VariableAttr( attr[54] ) ) )
+						},
+						Cache.c1.ta30
+					)
+				,
+					ValueNothing.valueNothing
+				)
+			, Cache.c5.s2278 )
+		),
+			new ExprAddString( new VariableLocal( 0 ), Cache.c5.s2279 ) )
+		);
+		attr[62].setObserver( attr[63] );
+		// Hidden when attr[164] is true or the label is empty.
+		attr[63].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[164] ) ),
+			new ExprNotEmpty( new VariableAttr( attr[62] ) )
+		) ) );
+	}
+
+}

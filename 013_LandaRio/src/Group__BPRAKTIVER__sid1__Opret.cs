@@ -1,0 +1,35 @@
+using System;
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Page group that holds the create button, built as a single standard button field.
+/// </summary>
+public class Group__BPRAKTIVER__sid1__Opret : Group {
+
+  public Group__BPRAKTIVER__sid1__Opret () : base() { }
+  public Group__BPRAKTIVER__sid1__Opret(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  null, nodeNo)
+     { this.name =  new String[] { name }; }
+  public Group__BPRAKTIVER__sid1__Opret(Form formRoot, Section parent,  String[] names, int nodeNo) : base(formRoot, parent,  names, nodeNo)
+  {
+    subNode = new Section[1];
+    subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f154, 161);
+  }
+  
+  public override void buildRef() {
+
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    initSubNodeHash();
+    
+    if (! buildRef_hasBeenCalled) {
+      base.buildRef();
+    }
+
+    for (int i=0; i<subNode.Length; i++) {
+      subNode[i].buildRef();
+    }
+    // The button's attribute gets no computed value, so it stays whatever is entered or set
+    // elsewhere.
+    attr[162].setExpr(ValueNothing.valueNothing);
+  }
+}

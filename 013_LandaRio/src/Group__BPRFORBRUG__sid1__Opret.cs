@@ -1,0 +1,35 @@
+	using LandaRio.Delf.Base;
+
+	/// <summary>
+	/// Screen section holding a single standard button with no click handler of its own.
+	/// </summary>
+	public class Group__BPRFORBRUG__sid1__Opret: Group {
+		public Group__BPRFORBRUG__sid1__Opret() {
+		}
+		public Group__BPRFORBRUG__sid1__Opret(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
+			this.name = new string[] { name };
+		}
+		public Group__BPRFORBRUG__sid1__Opret(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot,parent,names,nodeNo) {
+			subNode=new Section[1];
+			// Node number 49; its settings follow at attr 50.
+			subNode[0]=new Field__StandardButton(formRoot,this,Cache.c1.f164,49);
+		}
+		public override void buildRef() {
+			Attr[]			attr		=formRoot.attr;
+			Section[]		node		=formRoot.node;
+
+			initSubNodeHash();
+
+			// Base setup runs once even when buildRef is called again.
+			if(!buildRef_hasBeenCalled) {
+				base.buildRef();
+			}
+
+			for(int i=0;i<subNode.Length;i++) {
+				subNode[i].buildRef();
+			}
+
+			// Attr 50 is set to nothing, so no condition restricts the button.
+			attr[50].setExpr(ValueNothing.valueNothing);
+		}
+	}

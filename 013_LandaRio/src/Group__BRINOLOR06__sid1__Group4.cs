@@ -1,0 +1,679 @@
+using LandaRio.Delf.Base;
+public class Group__BRINOLOR06__sid1__Group4 : Group
+{
+	
+	public Group__BRINOLOR06__sid1__Group4() : base()
+	{
+	}
+
+	public Group__BRINOLOR06__sid1__Group4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
+	{
+		this.name = new string[] { name };
+	}
+
+	public Group__BRINOLOR06__sid1__Group4(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[3];
+		subNode[0] = new Field__CurrencyWithAccountList(formRoot, this, Cache.c1.f143, 91, 0);
+		subNode[1] = new Field__CurrencyWithAccountList(formRoot, this, Cache.c1.f127, 100, 0);
+		subNode[2] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f128, 109);
+	}
+
+	public override void buildRef()
+	{
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled)
+		{
+			base.buildRef();
+		}
+		for (int subNodeCounter = 0; subNodeCounter < subNode.Length; subNodeCounter++)
+		{
+			subNode[subNodeCounter].buildRef();
+		}
+		eventHandler = new EventHandler[] { 
+			new EventHandler(
+				"Button",
+				null,
+				0,
+				new Expr[]{
+					new ExprLocBind(
+						new LocBind(
+							3,
+							new ExprExtFun(
+								"GetSaldobalansList",
+								Cache.c5.t2280,
+								new Expr[]{
+									new VariableAttr(
+										attr[95]
+									),
+									ValueInt.New(1),
+									ValueInt.New(1),
+									ValueInt.New(1)
+								},
+								Cache.c5.ta2281
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ExprIf(
+									new VariableLocal(0),
+									new ActionList(
+										new Expr[]{
+											new ActionAssign(
+												attr[95],
+												new VariableLocal(1),
+												false
+											),
+											new ActionAssign(
+												attr[92],
+												ValueInt.New(0),
+												true
+											),
+											new ActionAssign(
+												attr[98],
+												new VariableLocal(2),
+												false
+											),
+											new ActionAssign(
+												attr[104],
+												new VariableLocal(1),
+												false
+											),
+											new ActionAssign(
+												attr[101],
+												ValueInt.New(0),
+												true
+											),
+											new ActionAssign(
+												attr[107],
+												new VariableLocal(2),
+												false
+											),
+											new ExprIf(
+												new ExprEqqInt(
+													new ExprLength(
+														new VariableLocal(1)
+													),
+													ValueInt.valueInt1
+												),
+												new ActionList(
+													new Expr[]{
+														new ExprLocBind(
+															new LocBind(
+																4,
+																new ExprExtFun(
+																	"GetSaldobalans",
+																	Cache.c1.t12,
+																	new Expr[]{
+																		new ExprHead(
+																			new VariableLocal(1)
+																		),
+																		ValueString.valueString0,
+																		ValueInt.New(1),
+																		ValueInt.New(1)
+																	},
+																	Cache.c5.ta2283
+																)
+															),
+															new ActionList(
+																new Expr[]{
+																	new ExprIf(
+																		new VariableLocal(3),
+																		new ActionList(
+																			new Expr[]{
+																				new ActionAssign(
+																					attr[176],
+																					new VariableLocal(4),
+																					false
+																				)
+																			}
+																		),
+																		new ActionList(
+																			Cache.c1.ea18
+																		)
+																	)
+																}
+															)
+														)
+													}
+												),
+												new ActionList(
+													Cache.c1.ea18
+												)
+											)
+										}
+									),
+									new ActionList(
+										Cache.c1.ea18
+									)
+								)
+							}
+						)
+					)
+				})
+		};
+		attr[92].setExpr(
+			new ExprIf(
+				new VariableAttr(
+					attr[93]
+				),
+				new VariableAttr(
+					attr[99]
+				),
+				new ExprIf(
+					new ExprOrBool(
+						ValueInt.New(0),
+						new ExprEmpty(
+							new VariableAttr(
+								attr[95]
+							)
+						)
+					),
+					ValueNothing.valueNothing,
+					new ExprIf(
+						new VariableAttr(
+							attr[98]
+						),
+						new ExprUminusDouble(
+							new VariableAttr(
+								attr[96]
+							)
+						),
+						new VariableAttr(
+							attr[96]
+						)
+					)
+				)
+			)
+		);
+		attr[92].Decimals = 0;
+		attr[92].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ExprIf(
+						new ExprIsLocked(
+							new VariableAttr(
+								attr[92]
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[95],
+									new ExprList(
+										new Expr[0]
+									),
+									false
+								),
+								new ActionAssign(
+									attr[97],
+									ValueInt.New(0),
+									true
+								),
+								new ActionAssign(
+									attr[98],
+									ValueInt.New(0),
+									true
+								)
+							}
+						),
+						new ActionList(
+							Cache.c1.ea18
+						)
+					),
+					new ExprIf(
+						new ExprOrBool(
+							new VariableAttr(
+								attr[93]
+							),
+							new ExprOrBool(
+								ValueInt.New(0),
+								new ExprEmpty(
+									new VariableAttr(
+										attr[95]
+									)
+								)
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[99],
+									new VariableAttr(
+										attr[92]
+									),
+									false
+								)
+							}
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[99],
+									ValueNothing.valueNothing,
+									false
+								)
+							}
+						)
+					)
+				}
+			)
+		);
+		attr[92].setObserver(
+			attr[189]
+		);
+		attr[93].setExpr(
+			new ExprNot(
+				new ExprNotEmpty(
+					new VariableAttr(
+						attr[95]
+					)
+				)
+			)
+		);
+		attr[93].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ExprIf(
+						new ExprNot(
+							new VariableAttr(
+								attr[93]
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[92],
+									ValueInt.New(0),
+									true
+								)
+							}
+						),
+						new ActionList(
+							Cache.c1.ea18
+						)
+					)
+				}
+			)
+		);
+		attr[93].setObserver(
+			attr[92]
+		);
+		attr[94].setExpr(0);
+		attr[94].setObserver(
+			new AttrRef[]{
+				attr[96]
+			}
+		);
+		attr[95].setExpr(
+			new ExprList(
+				new Expr[0]
+			)
+		);
+		attr[95].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ActionAssign(
+						attr[94],
+						ValueInt.New(1),
+						false
+					)
+				}
+			)
+		);
+		attr[95].setObserver(
+			new AttrRef[]{
+				attr[96],
+				attr[93],
+				attr[92]
+			}
+		);
+		attr[96].setExpr(
+			new ExprIf(
+				new ExprAndBool(
+					new VariableAttr(
+						attr[94]
+					),
+					new VariableAttr(
+						new AttrRefWithIndex(2,39,7,ValueInt.valueInt1)
+					)
+				),
+				new ExprExtFun(
+					"GetSaldoFromKontoList",
+					Type.typeCurrency,
+					new Expr[]{
+						new VariableAttr(
+							attr[95]
+						),
+						ValueInt.valueInt0
+					},
+					Cache.c5.ta2282
+				),
+				new VariableAttr(
+					attr[97]
+				)
+			)
+		);
+		attr[96].setRestriction(
+			new Restriction(
+				new ExprAndBool(
+					new VariableAttr(
+						attr[94]
+					),
+					new VariableAttr(
+						new AttrRefWithIndex(2,39,7,ValueInt.valueInt1)
+					)
+				),
+				new Expr[]{
+					new ActionAssign(
+						attr[94],
+						ValueInt.New(0),
+						false
+					),
+					new ActionAssign(
+						attr[97],
+						new VariableAttr(
+							attr[96]
+						),
+						false
+					)
+				}
+			)
+		);
+		attr[96].setObserver(
+			new AttrRef[]{
+				attr[92]
+			}
+		);
+		attr[97].setExpr(
+			ValueNothing.valueNothing
+		);
+		attr[97].setObserver(
+			attr[96]
+		);
+		attr[98].setExpr(0);
+		attr[98].setObserver(
+			attr[92]
+		);
+		attr[99].setExpr(
+			ValueNothing.valueNothing
+		);
+		attr[99].setObserver(
+			attr[92]
+		);
+		attr[101].setExpr(
+			new ExprIf(
+				new VariableAttr(
+					attr[102]
+				),
+				new VariableAttr(
+					attr[108]
+				),
+				new ExprIf(
+					new ExprOrBool(
+						ValueInt.New(0),
+						new ExprEmpty(
+							new VariableAttr(
+								attr[104]
+							)
+						)
+					),
+					ValueNothing.valueNothing,
+					new ExprIf(
+						new VariableAttr(
+							attr[107]
+						),
+						new ExprUminusDouble(
+							new VariableAttr(
+								attr[105]
+							)
+						),
+						new VariableAttr(
+							attr[105]
+						)
+					)
+				)
+			)
+		);
+		attr[101].Decimals = 0;
+		attr[101].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ExprIf(
+						new ExprIsLocked(
+							new VariableAttr(
+								attr[101]
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[104],
+									new ExprList(
+										new Expr[0]
+									),
+									false
+								),
+								new ActionAssign(
+									attr[106],
+									ValueInt.New(0),
+									true
+								),
+								new ActionAssign(
+									attr[107],
+									ValueInt.New(0),
+									true
+								)
+							}
+						),
+						new ActionList(
+							Cache.c1.ea18
+						)
+					),
+					new ExprIf(
+						new ExprOrBool(
+							new VariableAttr(
+								attr[102]
+							),
+							new ExprOrBool(
+								ValueInt.New(0),
+								new ExprEmpty(
+									new VariableAttr(
+										attr[104]
+									)
+								)
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[108],
+									new VariableAttr(
+										attr[101]
+									),
+									false
+								)
+							}
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[108],
+									ValueNothing.valueNothing,
+									false
+								)
+							}
+						)
+					)
+				}
+			)
+		);
+		attr[101].setObserver(
+			attr[191]
+		);
+		attr[102].setExpr(
+			new ExprNot(
+				new ExprNotEmpty(
+					new VariableAttr(
+						attr[104]
+					)
+				)
+			)
+		);
+		attr[102].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ExprIf(
+						new ExprNot(
+							new VariableAttr(
+								attr[102]
+							)
+						),
+						new ActionList(
+							new Expr[]{
+								new ActionAssign(
+									attr[101],
+									ValueInt.New(0),
+									true
+								)
+							}
+						),
+						new ActionList(
+							Cache.c1.ea18
+						)
+					)
+				}
+			)
+		);
+		attr[102].setObserver(
+			attr[101]
+		);
+		attr[103].setExpr(0);
+		attr[103].setObserver(
+			new AttrRef[]{
+				attr[105]
+			}
+		);
+		attr[104].setExpr(
+			new ExprList(
+				new Expr[0]
+			)
+		);
+		attr[104].setRestriction(
+			new Restriction(
+				ValueInt.New(
+					1
+				),
+				new Expr[]{
+					new ActionAssign(
+						attr[103],
+						ValueInt.New(1),
+						false
+					)
+				}
+			)
+		);
+		attr[104].setObserver(
+			new AttrRef[]{
+				attr[105],
+				attr[102],
+				attr[101]
+			}
+		);
+		attr[105].setExpr(
+			new ExprIf(
+				new ExprAndBool(
+					new VariableAttr(
+						attr[103]
+					),
+					new VariableAttr(
+						new AttrRefWithIndex(2,39,7,ValueInt.valueInt1)
+					)
+				),
+				new ExprExtFun(
+					"GetSaldoFromKontoList",
+					Type.typeCurrency,
+					new Expr[]{
+						new VariableAttr(
+							attr[104]
+						),
+						new ExprUminusInt(
+							ValueInt.valueInt1
+						)
+					},
+					Cache.c5.ta2282
+				),
+				new VariableAttr(
+					attr[106]
+				)
+			)
+		);
+		attr[105].setRestriction(
+			new Restriction(
+				new ExprAndBool(
+					new VariableAttr(
+						attr[103]
+					),
+					new VariableAttr(
+						new AttrRefWithIndex(2,39,7,ValueInt.valueInt1)
+					)
+				),
+				new Expr[]{
+					new ActionAssign(
+						attr[103],
+						ValueInt.New(0),
+						false
+					),
+					new ActionAssign(
+						attr[106],
+						new VariableAttr(
+							attr[105]
+						),
+						false
+					)
+				}
+			)
+		);
+		attr[105].setObserver(
+			new AttrRef[]{
+				attr[101]
+			}
+		);
+		attr[106].setExpr(
+			ValueNothing.valueNothing
+		);
+		attr[106].setObserver(
+			attr[105]
+		);
+		attr[107].setExpr(0);
+		attr[107].setObserver(
+			attr[101]
+		);
+		attr[108].setExpr(
+			ValueNothing.valueNothing
+		);
+		attr[108].setObserver(
+			attr[101]
+		);
+		attr[110].setExpr(
+			ValueNothing.valueNothing
+		);
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1:
+/// Comment: Gruppe 
+/// Parent: BSKATTEPLIGTIGINDK.sid10.PaGe10.
+/// </summary>
+public class Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1: Group {
+
+  /// <summary>
+  /// Default Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1 Constructor.
+  /// Comment: Gruppe 
+  /// Name: Group1
+  /// </summary>
+  public Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1() {
+  }
+
+  /// <summary>
+  /// User Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1 Constructor.
+  /// Comment: Gruppe 
+  /// Name: Group1
+  /// </summary>
+  public Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1(Form formRoot, Section parent, String name,
+      int nodeNo) : this(formRoot, parent, (String[]) null, nodeNo) {
+    // The chained constructor passes a null name array, so the single name is wrapped into a
+    // one-element array only afterwards.
+    this.name = new String[] {name};
+  }
+
+  /// <summary>
+  /// User Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1 Constructor.
+  /// Comment: Gruppe 
+  /// </summary>
+  public Group__BSKATTEPLIGTIGINDK__sid10__KnapUdlodning__1(Form formRoot, Section parent, String[] names,
+      int nodeNo) : base(formRoot, parent, names, nodeNo) {
+    // One button at attribute 5081; its companion 5082 is cleared in buildRef.
+    subNode = new Section[1];
+    subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f447, 5081);
+  }
+
+  override public void buildRef() {
+    Attr[] attr = formRoot.attr;
+    Section[] node = formRoot.node;
+    this.initSubNodeHash();
+    // The base step runs at most once, while children and handler are rebuilt on every call.
+    if (buildRef_hasBeenCalled == false) {
+      base.buildRef();
+    }
+    for (int i = 0; i<subNode.Length; i++){
+      subNode[i].buildRef();
+    }
+    // Opens the target at 1, 1 and then moves the cursor to the field given by the last two
+    // values, unlike plain GotoPage.
+    this.eventHandler = new EventHandler[]
+      {
+        new EventHandler("Button", null, 0, new Expr[]
+	  {
+	    new ExprExtFun("GotoPageChangeCurrField",Type.typeBool,new Expr[]
+	      {
+		Cache.c1.s67,
+		ValueInt.valueInt1,
+		ValueInt.valueInt1,
+		Cache.c15.i7148,
+		Cache.c14.i6883}
+	      ,Cache.c1.ta70)
+	  })
+      };
+    (attr[5082]).setExpr(ValueNothing.valueNothing);
+  }
+}

@@ -1,0 +1,69 @@
+using System;
+using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Database;
+using LandaRio.Delf.Internal.Analyze;
+using LandaRio.Delf.Internal.Build;
+using LandaRio.Delf.Internal.Build.Cs;
+using LandaRio.Delf.Internal.Build.XmlDoc;
+using LandaRio.Delf.Internal.Build.XmlHelp;
+using LandaRio.Delf.Internal.Build.XmlDelf;
+using LandaRio.Delf.Process;
+using Mep.System.Generic;
+using Mep.System.Text;
+
+/// <summary>
+/// Group holding the single button for this spot on the page; its only child is a standard bit
+/// button.
+/// </summary>
+public class Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__1 : LandaRio.Delf.Base.Group {
+    public Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__1() {
+    }
+    
+    /// <summary>
+    /// Wraps the single name in a one-element array after chaining, so the array constructor first
+    /// runs with a null name list.
+    /// </summary>
+    public Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : 
+            this(formRoot, parent, null, nodeNo) {
+        string[] tmp19079 = new string[] {
+                name};
+        this.name = tmp19079;
+    }
+    
+    public Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : 
+            base(formRoot, parent, names, nodeNo) {
+        this.subNode = new LandaRio.Delf.Base.Section[1];
+        // The button is node 1992, and its label attribute is 1993, one index higher.
+        this.subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f299, 1992);
+    }
+    
+    public override void  buildRef() {
+        LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+        LandaRio.Delf.Base.Section[] node = formRoot.node;
+        this.initSubNodeHash();
+        // DelfGroup
+        if ((this.buildRef_hasBeenCalled == false)) {
+            // The base pass runs only once per instance, but the children are still visited each
+            // time buildRef is called.
+            base.buildRef();
+        }
+        int i = 0;
+        for (; (i < this.subNode.Length); i = (i + 1)) {
+            this.subNode[i].buildRef();
+        }
+        LandaRio.Delf.Base.EventHandler[] tmp20581 = new LandaRio.Delf.Base.EventHandler[1];
+        // Same jump target page as the other sid2 buttons; only the fourth argument differs, while
+        // the last one is the same as in KnapFelt485__2.
+        tmp20581[0] = new LandaRio.Delf.Base.EventHandler(
+                            "Button", null, 0, new LandaRio.Delf.Base.Expr[] {
+                                new LandaRio.Delf.Base.ExprExtFun("GotoPageChangeCurrField", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[] {
+                                                Cache.c1.s67, 
+                                                LandaRio.Delf.Base.ValueInt.valueInt1, 
+                                                LandaRio.Delf.Base.ValueInt.valueInt1, 
+                                                Cache.c4.i1649, 
+                                                Cache.c14.i6973}, Cache.c1.ta70)});
+        this.eventHandler = tmp20581;
+        // Clears the button label, which is attribute 1993, one above node 1992.
+        attr[1993].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Database;
+using LandaRio.Delf.Internal.Analyze;
+using LandaRio.Delf.Internal.Build;
+using LandaRio.Delf.Internal.Build.Cs;
+using LandaRio.Delf.Internal.Build.XmlDoc;
+using LandaRio.Delf.Internal.Build.XmlHelp;
+using LandaRio.Delf.Internal.Build.XmlDelf;
+using LandaRio.Delf.Process;
+using Mep.System.Generic;
+using Mep.System.Text;
+
+/// <summary>
+/// Group holding the single button for this spot on the page; its only child is a standard bit
+/// button.
+/// </summary>
+public class Group__BSKATTEPLIGTIGINDK__sid3__KnapBefordr__2 : LandaRio.Delf.Base.Group {
+    public Group__BSKATTEPLIGTIGINDK__sid3__KnapBefordr__2() {
+    }
+    
+    /// <summary>
+    /// Wraps the single name in a one-element array after chaining, so the array constructor first
+    /// runs with a null name list.
+    /// </summary>
+    public Group__BSKATTEPLIGTIGINDK__sid3__KnapBefordr__2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : 
+            this(formRoot, parent, null, nodeNo) {
+        string[] tmp46058 = new string[] {
+                name};
+        this.name = tmp46058;
+    }
+    
+    public Group__BSKATTEPLIGTIGINDK__sid3__KnapBefordr__2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : 
+            base(formRoot, parent, names, nodeNo) {
+        this.subNode = new LandaRio.Delf.Base.Section[1];
+        // The button is node 2755, and its label attribute is 2756, one index higher.
+        this.subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c14.f6999, 2755);
+    }
+    
+    public override void  buildRef() {
+        LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+        LandaRio.Delf.Base.Section[] node = formRoot.node;
+        this.initSubNodeHash();
+        // DelfGroup
+        if ((this.buildRef_hasBeenCalled == false)) {
+            // The base pass runs only once per instance, but the children are still visited each
+            // time buildRef is called.
+            base.buildRef();
+        }
+        int i = 0;
+        for (; (i < this.subNode.Length); i = (i + 1)) {
+            this.subNode[i].buildRef();
+        }
+        LandaRio.Delf.Base.EventHandler[] tmp47571 = new LandaRio.Delf.Base.EventHandler[1];
+        // Same page and integer pair as KnapBefordr__1, but the last argument is the plain integer
+        // 8 rather than a cached value.
+        tmp47571[0] = new LandaRio.Delf.Base.EventHandler(
+                            "Button", null, 0, new LandaRio.Delf.Base.Expr[] {
+                                new LandaRio.Delf.Base.ExprExtFun("GotoPageChangeCurrField", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[] {
+                                                Cache.c1.s333, 
+                                                LandaRio.Delf.Base.ValueInt.valueInt1, 
+                                                LandaRio.Delf.Base.ValueInt.valueInt2, 
+                                                LandaRio.Delf.Base.ValueInt.valueInt8}, Cache.c1.ta14)});
+        this.eventHandler = tmp47571;
+        // Clears the button label, which is attribute 2756, one above node 2755.
+        attr[2756].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+    }
+}

@@ -1,0 +1,24 @@
+using LandaRio.Delf.Base;
+
+public class Group__BVPBESKATNING__sid1__InfoABL23:Group {
+	public Group__BVPBESKATNING__sid1__InfoABL23() {
+	}
+	public Group__BVPBESKATNING__sid1__InfoABL23(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) {
+		this.name=new string[] {name};
+	}
+	public Group__BVPBESKATNING__sid1__InfoABL23(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo) {
+		subNode=new Section[] {new Field__StandardButton(formRoot,this,Cache.c4.f1731,61)};
+	}
+	override public void buildRef() {
+		Attr[] attr=formRoot.attr;
+		Section[] node=formRoot.node;
+		initSubNodeHash();
+		// The base setup runs once; the child button is rebuilt on every call.
+		if (!buildRef_hasBeenCalled) base.buildRef();
+		for (int i=0;i<subNode.Length;i++) subNode[i].buildRef();
+		// Clicking shows a message built from a shared first argument and two strings that belong
+		// to this button.
+		eventHandler=new EventHandler[] {new EventHandler("Button",null,0,new Expr[] {new ExprExtFun("Msg",Type.typeBool,new Expr[] {Cache.c4.s1739,Cache.c19.s9135,Cache.c19.s9136},Cache.c1.ta236)})};
+		attr[62].setExpr(ValueNothing.valueNothing); //isArray
+	}
+}

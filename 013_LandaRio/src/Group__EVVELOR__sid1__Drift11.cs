@@ -1,0 +1,119 @@
+using LandaRio.Delf.Base;
+
+public class Group__EVVELOR__sid1__Drift11 : Group
+{
+	public Group__EVVELOR__sid1__Drift11()
+		: base()
+	{
+	}
+
+	//----------------------------------------------------------------------
+	// The object allocation contructor.
+	//----------------------------------------------------------------------
+
+	public Group__EVVELOR__sid1__Drift11(Form formRoot, Section parent, string name, int nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
+	{
+		// The chained constructor passes null names, so the single name is wrapped into an array
+		// only after the base constructor has run.
+		this.name = new string[] { name };
+	}
+
+	/// <summary>
+	/// Exactly one child slot is allocated, so subNode always holds a single button.
+	/// </summary>
+	public Group__EVVELOR__sid1__Drift11(Form formRoot, Section parent, string[] names, int nodeNo)
+		: base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[1];
+
+		// The one child is the bit button whose "Button" event fires the connect handler below.
+		subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c2.f507, 39);
+	}
+
+	//----------------------------------------------------------------------
+	// Build code expressions.
+	//----------------------------------------------------------------------
+
+	public override void buildRef()
+	{
+		// The attr indices point into the form-wide table and belong to the $3 lookup code and
+		// field of this group.
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+
+		// The sub-node hash is prepared before the sub-node builds its references.
+		initSubNodeHash();
+
+		// The flag keeps the base references from being built twice when this method runs again.
+		if (!buildRef_hasBeenCalled)
+			base.buildRef();
+
+		// The child builds its references before this group's handler is made.
+		for (int i = 0; i < subNode.Length; i++)
+			subNode[i].buildRef();
+
+		//--- Node: Group$EVVELOR$sid1$Drift11; ---
+
+		//- EventHandlers -
+
+		eventHandler = new EventHandler[] {
+			new EventHandler("Button",
+				null,
+				0,
+				new Expr[] {
+					new ExprLocBind(
+						new LocBind(3, new ExprExtFun("BKFieldConnectToRowManager2",
+							Cache.c1.t169,
+							new Expr[] {
+								new VariableAttr(attr[1640]), //Attr: lkFindSifra$3
+								new VariableAttr(attr[1643]), //Attr: baza$3
+								new VariableAttr(attr[28])
+							},
+							Cache.c5.ta2364
+						)),
+						new ActionList(new Expr[] {
+							new ExprIf(
+								new VariableLocal(0), //Local(number 1)
+								new ActionList(new Expr[] {
+									new ActionAssign(
+										attr[1640], //Attr: lkFindSifra$3
+										new VariableLocal(1),
+									false),
+									new ActionAssign(
+										attr[1635], //Attr: fldFMB
+										ValueInt.New(0),
+									true),
+									new ActionAssign(
+										attr[1643], //Attr: baza$3
+										new VariableLocal(2),
+									false),
+									new ActionAssign(
+										attr[1849], //Attr: bkLabel1
+										new VariableLocal(1),
+									false),
+									new ActionAssign(
+										attr[1844], //Attr: intVisible
+										ValueInt.New(0),
+									true),
+									new ActionAssign(
+										attr[1852], //Attr: bkLabel1.db$2
+										new VariableLocal(2),
+									false)
+								}),
+								new ActionList(Cache.c1.ea18)
+							) //If
+						})
+					) //LocBind
+				}
+			)
+		};
+
+		//- Attr: open -
+
+		attr[40].setExpr(
+			ValueNothing.valueNothing
+
+		);
+	}
+}

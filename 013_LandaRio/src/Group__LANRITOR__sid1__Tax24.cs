@@ -1,0 +1,70 @@
+using System;
+using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+
+/// <summary>
+/// Section pairing a button with a whole-number amount field whose value is a remainder clamped at
+/// zero.
+/// </summary>
+public class Group__LANRITOR__sid1__Tax24 : Group {
+	public Group__LANRITOR__sid1__Tax24()
+		: base() {
+	}
+
+	public Group__LANRITOR__sid1__Tax24(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
+			String name, int nodeNo)
+		: this(formRoot, parent, null, nodeNo) {
+		this.name = new String[] {name};
+	}
+
+	public Group__LANRITOR__sid1__Tax24(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
+			String[] names, int nodeNo)
+		: base(formRoot, parent, names, nodeNo) {
+		subNode = new Section[2];
+		subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c12.f5544, 402);
+		subNode[1] = new Field__StandardCurrency(formRoot, this, Cache.c12.f5547, 404);
+	}
+
+	public override void buildRef() {
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled)
+			base.buildRef();
+		for (int i = 0; i < subNode.Length; ++i)
+			subNode[i].buildRef();
+		// F8 writes zero into the amount field directly.
+		eventHandler = new EventHandler[] {
+			new EventHandler("PF8", null, 0,
+				new Expr[] {
+					new ActionAssign(attr[405], ValueInt.New(0), true)
+				}
+			)
+		};
+		// The button holds no value of its own.
+		attr[403].setExpr(ValueNothing.valueNothing);
+		// Amount is max((attr 613 - attr 611) - attr 609, 0), so 1000 - 300 - 900 gives 0, not
+		// -200.
+		attr[405].setExpr(
+			new ExprMaxDouble(
+				new ExprSubDouble(
+					new ExprSubDouble(
+						new VariableAttr(attr[613]),
+						new VariableAttr(attr[611])
+					),
+					new VariableAttr(attr[609])
+				),
+				ValueInt.valueInt0
+			)
+		);
+		// Shown as a whole number with no decimals.
+		attr[405].Decimals = 0;
+		// Recalculate when attr 607 or any of the three listed selections changes.
+		attr[405].setObserver(new AttrRef[] {
+			new AttrRefWithSelection(154, 1965, 2, 7),
+			new AttrRefWithSelection(154, 1238, 2, 7),
+			new AttrRefWithSelection(154, 1166, 2, 7),
+			attr[607]
+		});
+	}
+}

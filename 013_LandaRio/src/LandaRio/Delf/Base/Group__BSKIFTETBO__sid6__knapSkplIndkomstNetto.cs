@@ -1,0 +1,33 @@
+namespace LandaRio.Delf.Base
+{
+    /// <summary>
+    /// Button group with no child fields and no click handler; buildRef only runs the one-time base
+    /// pass.
+    /// </summary>
+    public class Group__BSKIFTETBO__sid6__knapSkplIndkomstNetto : LandaRio.Delf.Base.Group
+    {
+        public Group__BSKIFTETBO__sid6__knapSkplIndkomstNetto() {}
+        public Group__BSKIFTETBO__sid6__knapSkplIndkomstNetto(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this (formRoot, parent, new string[] { name }, nodeNo) { }
+        public Group__BSKIFTETBO__sid6__knapSkplIndkomstNetto(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo): base (formRoot, parent, names, nodeNo)
+        {
+
+            subNode = new LandaRio.Delf.Base.Section[] {};
+        }
+
+        public override void buildRef ()
+        {
+            LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+            LandaRio.Delf.Base.Section[] node = formRoot.node;
+            initSubNodeHash ();
+
+            // Base references are built only on the first call; later calls skip them.
+            if (!buildRef_hasBeenCalled) {
+                base.buildRef ();
+            }
+
+            for (int i = 0; i < subNode.Length; i++) {
+                subNode [i].buildRef ();
+            }
+        }
+    }
+}

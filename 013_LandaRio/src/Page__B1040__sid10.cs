@@ -1,0 +1,62 @@
+using System;
+using LandaRio.Delf.Base;
+
+public class Page__B1040__sid10 : Page {
+
+    /// <summary>
+    /// This parameterless constructor only logs loading and builds no sub-nodes.
+    /// </summary>
+    public Page__B1040__sid10()
+    {
+      Console.WriteLine("Loading Page__B1040__sid10");
+    }
+
+    /// <summary>
+    /// The single name is wrapped into a one-element array after delegating, because the delegated
+    /// call passes null for names.
+    /// </summary>
+    public Page__B1040__sid10(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+    {
+      String[] names = new String[1];
+      names[0] = name;
+      this.name=names;
+      this.firstAttrNo = 945; this.lastAttrNo = 952;
+    }
+    public Page__B1040__sid10(Form formRoot,Section parent,String[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
+    {
+      // These eight page-state fields occupy attribute numbers 945 to 952 in order. The number
+      // passed to each one must match its index in formRoot.attr.
+      this.subNode=new Section[8];
+    this.subNode[0]=new Attr(formRoot,this,"FirstAttrNo", 945, LandaRio.Delf.Base.Type.typeInt, 1);
+    this.subNode[1]=new Attr(formRoot,this,"LastAttrNo", 946, LandaRio.Delf.Base.Type.typeInt, 2);
+    this.subNode[2]=new Attr(formRoot,this,"PageIsVisible", 947, LandaRio.Delf.Base.Type.typeBool);
+    this.subNode[3]=new Attr(formRoot,this,"PageIsFocused", 948, LandaRio.Delf.Base.Type.typeBool);
+    this.subNode[4]=new Attr(formRoot,this,"CurrField", 949, LandaRio.Delf.Base.Type.typeInt);
+    this.subNode[5]=new Attr(formRoot,this,"nr", 950, TypeUserDef.tPAGENO(), 10);
+    this.subNode[6]=new Attr(formRoot,this,"FieldNotes", 951, Cache.c1.t19);
+    this.subNode[7]=new Attr(formRoot,this,"ShowInPrintDlg", 952, LandaRio.Delf.Base.Type.typeBool);
+    }
+    public override void buildRef()
+    {
+      Attr[] attr = formRoot.attr;
+      Section[] node = formRoot.node;
+      // The sub-node hash is set up before the base and children resolve references. The guard
+      // makes sure the base buildRef runs at most once.
+      base.initSubNodeHash(); 
+      if (!buildRef_hasBeenCalled)
+        base.buildRef();
+      for(int i=0; i < subNode.Length; i++){subNode[i].buildRef();}
+      attr[945].setExpr(1);
+      attr[946].setExpr(2);
+      attr[947].setExpr(ValueNothing.valueNothing);
+      attr[948].setExpr(ValueNothing.valueNothing);
+      attr[949].setExpr(ValueNothing.valueNothing);
+      attr[950].setExpr(10);
+      // Field notes start as an empty list rather than nothing.
+      attr[951].setExpr(new ExprList(new Expr[0]));
+      // Inclusion in the print dialog follows attr[632].
+      attr[952].setExpr(new VariableAttr(attr[632]));
+      ((Attr)subNode[0]).setExpr(945);
+      ((Attr)subNode[1]).setExpr(952);
+    }
+}

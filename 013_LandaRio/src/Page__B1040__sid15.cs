@@ -1,0 +1,59 @@
+using System;
+using LandaRio.Delf.Base;
+
+public class Page__B1040__sid15 : Page {
+
+    public Page__B1040__sid15()
+    {
+      Console.WriteLine("Loading Page__B1040__sid15");
+    }
+
+    /// <summary>
+    /// The single name is wrapped into a one-element array after delegating, because the delegated
+    /// call passes null for names.
+    /// </summary>
+    public Page__B1040__sid15(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+    {
+      String[] names = new String[1];
+      names[0] = name;
+      this.name=names;
+      this.firstAttrNo = 990; this.lastAttrNo = 997;
+    }
+    public Page__B1040__sid15(Form formRoot,Section parent,String[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
+    {
+      // These eight page-state fields occupy attribute numbers 990 to 997 in order. The number
+      // passed to each one must match its index in formRoot.attr.
+      this.subNode=new Section[8];
+    this.subNode[0]=new Attr(formRoot,this,"FirstAttrNo", 990, LandaRio.Delf.Base.Type.typeInt, 1);
+    this.subNode[1]=new Attr(formRoot,this,"LastAttrNo", 991, LandaRio.Delf.Base.Type.typeInt, 2);
+    this.subNode[2]=new Attr(formRoot,this,"PageIsVisible", 992, LandaRio.Delf.Base.Type.typeBool);
+    this.subNode[3]=new Attr(formRoot,this,"PageIsFocused", 993, LandaRio.Delf.Base.Type.typeBool);
+    this.subNode[4]=new Attr(formRoot,this,"CurrField", 994, LandaRio.Delf.Base.Type.typeInt);
+    this.subNode[5]=new Attr(formRoot,this,"nr", 995, TypeUserDef.tPAGENO(), 15);
+    this.subNode[6]=new Attr(formRoot,this,"FieldNotes", 996, Cache.c1.t19);
+    this.subNode[7]=new Attr(formRoot,this,"ShowInPrintDlg", 997, LandaRio.Delf.Base.Type.typeBool);
+    }
+    public override void buildRef()
+    {
+      Attr[] attr = formRoot.attr;
+      Section[] node = formRoot.node;
+      // The sub-node hash is set up before the base and children resolve references. The guard
+      // makes sure the base buildRef runs at most once.
+      base.initSubNodeHash(); 
+      if (!buildRef_hasBeenCalled)
+        base.buildRef();
+      for(int i=0; i < subNode.Length; i++){subNode[i].buildRef();}
+      attr[990].setExpr(1);
+      attr[991].setExpr(2);
+      attr[992].setExpr(ValueNothing.valueNothing);
+      attr[993].setExpr(ValueNothing.valueNothing);
+      attr[994].setExpr(ValueNothing.valueNothing);
+      attr[995].setExpr(15);
+      // Field notes start as an empty list rather than nothing.
+      attr[996].setExpr(new ExprList(new Expr[0]));
+      // Inclusion in the print dialog follows attr[808].
+      attr[997].setExpr(new VariableAttr(attr[808]));
+      ((Attr)subNode[0]).setExpr(990);
+      ((Attr)subNode[1]).setExpr(997);
+    }
+}

@@ -1,0 +1,73 @@
+using LandaRio.Delf.Base;
+using System;
+using Type = LandaRio.Delf.Base.Type;
+/// <summary>
+/// Page holding ten global attribute slots, 734 to 743. Nine are registered as sub-nodes here; slot
+/// 743 gets only an expression in buildRef.
+/// </summary>
+public class Page__B1145__sid9 : Page
+{
+    public Page__B1145__sid9() {
+        Console.WriteLine("Loading Page__B1145__sid9");
+    }
+
+    /// <summary>
+    /// Single-name form. It passes null names to the other constructor, then wraps the name in a
+    /// one-element array and sets the slot bounds afterwards.
+    /// </summary>
+    public Page__B1145__sid9(Form formRoot, Section parent, string name, int nodeNo)
+        : this(formRoot, parent, null, nodeNo)
+    {
+        string[] a;
+        this.name = a = new string[1];
+        a[0] = name;
+        firstAttrNo = 734;
+        lastAttrNo  = 743;
+    }
+
+    public Page__B1145__sid9(Form formRoot, Section parent, string[] names, int nodeNo)
+        : base(formRoot, parent, names, nodeNo)
+    {
+        // The sub-node order is fixed. buildRef casts entries 0 and 1 to Attr, so those two must
+        // stay Attr instances.
+        subNode = new Section[9];
+        subNode[0] = new Attr(formRoot, this, "FirstAttrNo", 734, Type.typeInt, 1);
+        subNode[1] = new Attr(formRoot, this, "LastAttrNo", 735, Type.typeInt, 2);
+        subNode[2] = new Attr(formRoot, this, "PageIsVisible", 736, Type.typeBool);
+        subNode[3] = new Attr(formRoot, this, "PageIsFocused", 737, Type.typeBool);
+        subNode[4] = new Attr(formRoot, this, "CurrField", 738, Type.typeInt);
+        subNode[5] = new Attr(formRoot, this, "nr", 739, TypeUserDef.tPAGENO(), 9);
+        subNode[6] = new Attr(formRoot, this, "FieldNotes", 740, Cache.c1.t19);
+        subNode[7] = new Attr(formRoot, this, "ShowInPrintDlg", 741, Type.typeBool);
+        // The hidden scroll placeholder field takes slot 742, the only slot in the range that
+        // buildRef gives no expression.
+        subNode[8] = new Field__StandardString(formRoot, this, new string[] { "F57000", "_ScrollDummy_9", "" }, 742);
+    }
+
+    public override void buildRef() {
+        Attr[] a = formRoot.attr;
+        Section[] n = formRoot.node;
+
+        initSubNodeHash();
+
+        // The base wiring runs only on the first call, but the page's own sub-nodes are rebuilt on
+        // every call.
+        if (!buildRef_hasBeenCalled) base.buildRef();
+        for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef();
+
+        a[734].setExpr(1);
+        a[735].setExpr(2);
+        a[736].setExpr(ValueNothing.valueNothing);
+        a[737].setExpr(ValueNothing.valueNothing);
+        a[738].setExpr(ValueNothing.valueNothing);
+        a[739].setExpr(9);
+        a[740].setExpr(new ExprList());
+        // The print-dialog flag reads shared attribute 487, so the page follows that form-wide
+        // setting.
+        a[741].setExpr(new VariableAttr(a[487]));
+        a[743].setExpr(ValueNothing.valueNothing);
+
+        ((Attr)subNode[0]).setExpr(734);
+        ((Attr)subNode[1]).setExpr(743);
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Page__BEJENDOMMEINPUT__sid21 : Page {
+  public Page__BEJENDOMMEINPUT__sid21 () {
+    System.Console.WriteLine("Loading Page__BEJENDOMMEINPUT__sid21");
+   }
+  
+  /// <summary>
+  /// Chains with null names so the array constructor runs first; the single name and the page's
+  /// attribute range (1501 to 1509) are then set here.
+  /// </summary>
+  public Page__BEJENDOMMEINPUT__sid21 (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    this.name = new string[]{name};
+    firstAttrNo = 1501;
+    lastAttrNo = 1509;
+  }
+  public Page__BEJENDOMMEINPUT__sid21 (Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo) {
+    subNode = new Section[8];
+    subNode[0] = new Attr (formRoot, this, "FirstAttrNo", 1501, Type.typeInt, 1);
+    subNode[1] = new Attr (formRoot, this, "LastAttrNo", 1502, Type.typeInt, 2);
+    subNode[2] = new Attr (formRoot, this, "PageIsVisible", 1503, Type.typeBool);
+    subNode[3] = new Attr (formRoot, this, "PageIsFocused", 1504, Type.typeBool);
+    subNode[4] = new Attr (formRoot, this, "CurrField", 1505, Type.typeInt);
+    subNode[5] = new Attr (formRoot, this, "nr", 1506, TypeUserDef.tPAGENO(), 21);
+    subNode[6] = new Attr (formRoot, this, "FieldNotes", 1507, Cache.c1.t126);
+    // The scroll field takes 1508, the number just before lastAttrNo 1509.
+    subNode[7] = new Field__StandardString (formRoot, this, new string[]{"F57000", "_ScrollDummy_21", ""}, 1508);
+   }
+
+   public override void buildRef () {
+     Attr[] attr = formRoot.attr;
+     Section[] node = formRoot.node;
+    initSubNodeHash();
+    // The guard keeps the base references from being built a second time when buildRef runs again.
+    if (!buildRef_hasBeenCalled) base.buildRef();
+    // Child references are built before any default below is assigned, so every slot in
+    // formRoot.attr is set up by the time setExpr is called.
+    for (int i=0; i<subNode.Length; i++) subNode[i].buildRef();
+    attr[1501].setExpr(1);
+    attr[1502].setExpr(2);
+    attr[1503].setExpr(ValueNothing.valueNothing);
+    attr[1504].setExpr(ValueNothing.valueNothing);
+    attr[1505].setExpr(ValueNothing.valueNothing);
+    attr[1506].setExpr(21);
+    attr[1507].setExpr(new ExprList());
+    // 1509 has no Attr of its own in this page but lies inside its range, so it is given an empty
+    // default here too.
+    attr[1509].setExpr(ValueNothing.valueNothing);
+    ((Attr)subNode[0]).setExpr(1501);
+    ((Attr)subNode[1]).setExpr(1509);
+   }
+}

@@ -1,0 +1,65 @@
+/* ------------------------------------------------------------------------------
+* This code was auto-generated.
+*
+* Changes to this file may cause incorrect behavior and will be lost if
+* the code is regenerated.
+*
+* ------------------------------------------------------------------------------
+*/
+using LandaRio.Delf.Base;
+
+/// <summary>
+/// Page nineteen holds only a scroll placeholder field.
+/// </summary>
+public class Page__BINPUTDKINDKSLUT__sid19:Page {
+	public Page__BINPUTDKINDKSLUT__sid19():base() {
+		System.Console.WriteLine("Loading Page__BINPUTDKINDKSLUT__sid19");
+	}
+
+	/// <summary>
+	/// Range 6354 to 6362 must include the placeholder field's attributes at 6361 and 6362.
+	/// </summary>
+	public Page__BINPUTDKINDKSLUT__sid19(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) {
+		this.name=new string[]{name};
+		firstAttrNo=6354;
+		lastAttrNo=6362;
+	}
+
+	public Page__BINPUTDKINDKSLUT__sid19(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo) {
+		// Eight sub nodes: seven page attributes plus the placeholder field.
+		subNode=new Section[8];
+		subNode[0]=new Attr(formRoot,this,"FirstAttrNo",6354,Type.typeInt,1);
+		subNode[1]=new Attr(formRoot,this,"LastAttrNo",6355,Type.typeInt,2);
+		subNode[2]=new Attr(formRoot,this,"PageIsVisible",6356,Type.typeBool);
+		subNode[3]=new Attr(formRoot,this,"PageIsFocused",6357,Type.typeBool);
+		subNode[4]=new Attr(formRoot,this,"CurrField",6358,Type.typeInt);
+		subNode[5]=new Attr(formRoot,this,"nr",6359,LandaRio.Delf.Base.TypeUserDef.tPAGENO(),19);
+		subNode[6]=new Attr(formRoot,this,"FieldNotes",6360,LandaRio.Delf.Base.Cache.c1.t126);
+		subNode[7]=new Field__StandardString(formRoot,this,new string[]{"F57000","_ScrollDummy_",""},6361);
+	}
+
+	public override void buildRef() {
+		Attr[] attr=formRoot.attr; Section[] node=formRoot.node;
+		initSubNodeHash();
+		// Base setup is skipped on later calls, so rebuilding references does not repeat it.
+		if(!buildRef_hasBeenCalled) {
+			base.buildRef();
+		}
+		for(int i=0;i<this.subNode.Length;i++) {
+			this.subNode[i].buildRef();
+		}
+
+		attr[6354].setExpr(1);
+		attr[6355].setExpr(2);
+		attr[6356].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+		attr[6357].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+		attr[6358].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+		attr[6359].setExpr(19);
+		attr[6360].setExpr(new LandaRio.Delf.Base.ExprList(new LandaRio.Delf.Base.Expr[]{}));
+		// The placeholder field value stays empty, as this field only fills space for scrolling.
+		attr[6362].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
+
+		((Attr)subNode[0]).setExpr(6354);
+		((Attr)subNode[1]).setExpr(6362);
+	}
+}

@@ -1,0 +1,88 @@
+using LandaRio.Delf.Base;
+
+public partial class Page__BLEMPELSEUDLINDK__sid7 : Page {
+	/// <summary>
+	/// Wires the expressions, display precision and dependents for the calculated fields on this
+	/// page; every field set here shows 2 decimals.
+	/// </summary>
+	private void anothermethod5() {
+		Attr[] attr = formRoot.attr;
+		// Prorates attr[4344] as attr[4344] / attr[5315] × attr[4501]. Example: 200 / 1000 × 5000
+		// = 1000. The field stays empty until the divisor attr[5315] has a value. A divisor of
+		// zero that is not empty is not guarded here.
+		attr[5372].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[4344]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5372].Decimals = 2;
+		// Every prorated share notifies the same eight fields, including the total attr[5380] and
+		// the rounded total attr[5390]. A new share needs this same observer list.
+		attr[5372].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		attr[5374].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[4324]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5374].Decimals = 2;
+		attr[5374].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		attr[5376].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[4319]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5376].Decimals = 2;
+		attr[5376].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		attr[5378].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[4314]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5378].Decimals = 2;
+		attr[5378].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		// Plain sum of attr[5370] and the six prorated shares, with no rounding correction.
+		// Compare attr[5390].
+		attr[5380].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[5370]), new VariableAttr(attr[5372])), new VariableAttr(attr[5374])), new VariableAttr(attr[5376])), new VariableAttr(attr[5378])), new VariableAttr(attr[5386])), new VariableAttr(attr[5388])));
+		attr[5380].Decimals = 2;
+		// Copies attr[216] only when attr[4774] equals attr[4284] as a string. Otherwise the field
+		// is empty.
+		attr[5382].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[4774]), new VariableAttr(attr[4284])), new VariableAttr(attr[216]), ValueNothing.valueNothing));
+		attr[5382].Decimals = 2;
+		attr[5382].setObserver(new AttrRef[]{attr[5017], attr[5344]});
+		attr[5384].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[4774]), new VariableAttr(attr[4284])), new VariableAttr(attr[218]), ValueNothing.valueNothing));
+		attr[5384].Decimals = 2;
+		attr[5384].setObserver(new AttrRef[]{attr[4309]});
+		attr[5386].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[5344]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5386].Decimals = 2;
+		attr[5386].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		attr[5388].setExpr(new ExprIf(new ExprNotEmpty(new VariableAttr(attr[5315])), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[4309]), new VariableAttr(attr[5315])), new VariableAttr(attr[4501])), ValueNothing.valueNothing));
+		attr[5388].Decimals = 2;
+		attr[5388].setObserver(new AttrRef[]{attr[5380], attr[5348], attr[5330], attr[5332], attr[5342], attr[5368], attr[5354], attr[5390]});
+		// Takes attr[5370] and adds the correction from RoundingEffect_58 over the same seven
+		// shares that attr[5380] sums, using the same multiplier attr[4501]. The rounded parts
+		// then add up to a consistent total. If a share is added to attr[5380], add it to this
+		// list too, or the two results will drift apart.
+		attr[5390].setExpr(new ExprAddDouble(new VariableAttr(attr[5370]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[]{ValueInt.valueInt1, new ExprList(new Expr[]{new VariableAttr(attr[5370]), new VariableAttr(attr[5372]), new VariableAttr(attr[5374]), new VariableAttr(attr[5376]), new VariableAttr(attr[5378]), new VariableAttr(attr[5386]), new VariableAttr(attr[5388])}), new VariableAttr(attr[4501])})));
+		attr[5390].Decimals = 2;
+		// attr[5392] builds on this rounded total, so it has to be notified whenever the total
+		// changes.
+		attr[5390].setObserver(new AttrRef[]{attr[5392], attr[5297]});
+		attr[5392].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[5390]), new VariableAttr(attr[5368])), new VariableAttr(attr[5354])), new VariableAttr(attr[5342])), new VariableAttr(attr[5332])), new VariableAttr(attr[5348])), new VariableAttr(attr[5330])));
+		attr[5392].Decimals = 2;
+		// Caps the allowable amount by period and category. The value at (60, 710) indexed by
+		// attr[9] picks the period: 1 uses the cap at (15, 521) and 2 uses the cap at (15, 552).
+		// attr[144] picks the base: s984 uses attr[4737], and s271 uses attr[4768] − attr[4760].
+		// Each result is min(base, cap), floored at zero, so a base of 5000 against a cap of 4000
+		// gives 4000.
+		attr[5394].setExpr(new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new VariableAttr(attr[4737]), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1)))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1)))), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s587), new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new VariableAttr(attr[4741]), new VariableAttr(attr[4737])), new VariableAttr(attr[82]))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new VariableAttr(attr[4737]), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1)))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1)))), ValueNothing.valueNothing))))));
+		attr[5394].Decimals = 2;
+		attr[5394].setObserver(attr[4676]);
+		// attr[4949] picks between two rule families. When it is set, each cap case adds a share,
+		// (sum of two looked-up amounts) × base / cap, to the base before capping. When it is
+		// clear, that share is instead the base times the GetSats rate divided by the cap, and it
+		// is subtracted. Example with the set branch: a base of 1000, a cap of 4000 and amounts
+		// summing to 400 give 1000 + 400 × 1000 / 4000 = 1100, below the cap, so the result is
+		// 1100.
+		attr[5396].setExpr(new ExprIf(new VariableAttr(attr[4949]), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprAddDouble(new VariableAttr(attr[4737]), new ExprMulDouble(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(17, 288, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(17, 336, 7, ValueInt.valueInt1))), new ExprDivDouble(new VariableAttr(attr[4737]), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprAddDouble(new VariableAttr(attr[4737]), new ExprMulDouble(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(17, 276, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(17, 308, 7, ValueInt.valueInt1))), new ExprDivDouble(new VariableAttr(attr[4737]), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new ExprMulDouble(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(17, 288, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(17, 336, 7, ValueInt.valueInt1))), new ExprDivDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new ExprMulDouble(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(17, 276, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(17, 308, 7, ValueInt.valueInt1))), new ExprDivDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s587), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprSubDouble(new ExprMinDouble(new ExprAddDouble(new VariableAttr(attr[4741]), new VariableAttr(attr[4737])), new VariableAttr(attr[82])), new VariableAttr(attr[4410])))), ValueNothing.valueNothing))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprSubDouble(new VariableAttr(attr[4737]), new ExprDivDouble(new ExprMulDouble(new ExprExtFun("GetSats", Type.typeDouble, new Expr[]{new VariableAttr(new AttrRefWithIndex(1, 33, 7, ValueInt.valueInt1)), Cache.c10.s4633, new VariableAttr(new AttrRefWithIndex(1, 506, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(1, 504, 7, ValueInt.valueInt1))}, Cache.c1.ta273), new VariableAttr(attr[4737])), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1)))), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprSubDouble(new VariableAttr(attr[4737]), new ExprDivDouble(new ExprMulDouble(new ExprExtFun("GetSats", Type.typeDouble, new Expr[]{new VariableAttr(new AttrRefWithIndex(1, 33, 7, ValueInt.valueInt1)), Cache.c10.s4633, new VariableAttr(new AttrRefWithIndex(1, 506, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(1, 504, 7, ValueInt.valueInt1))}, Cache.c1.ta273), new VariableAttr(attr[4737])), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1)))), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprSubDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new ExprDivDouble(new ExprMulDouble(new ExprExtFun("GetSats", Type.typeDouble, new Expr[]{new VariableAttr(new AttrRefWithIndex(1, 33, 7, ValueInt.valueInt1)), Cache.c10.s4633, new VariableAttr(new AttrRefWithIndex(1, 506, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(1, 504, 7, ValueInt.valueInt1))}, Cache.c1.ta273), new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760]))), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1)))), new VariableAttr(new AttrRefWithIndex(15, 521, 7, ValueInt.valueInt1))))), new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271)), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprMinDouble(new ExprSubDouble(new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760])), new ExprDivDouble(new ExprMulDouble(new ExprExtFun("GetSats", Type.typeDouble, new Expr[]{new VariableAttr(new AttrRefWithIndex(1, 33, 7, ValueInt.valueInt1)), Cache.c10.s4633, new VariableAttr(new AttrRefWithIndex(1, 506, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(1, 504, 7, ValueInt.valueInt1))}, Cache.c1.ta273), new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760]))), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1)))), new VariableAttr(new AttrRefWithIndex(15, 552, 7, ValueInt.valueInt1))))), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s587), new ExprMaxDouble(ValueInt.valueInt0, new ExprMakeDefined(new ExprSubDouble(new ExprMinDouble(new ExprAddDouble(new VariableAttr(attr[4741]), new VariableAttr(attr[4737])), new VariableAttr(attr[82])), new VariableAttr(attr[4410])))), ValueNothing.valueNothing)))))));
+		attr[5396].Decimals = 2;
+		attr[5396].setObserver(attr[4716]);
+		// attr[4724] counts here only when it is negative, through min(attr[4724], 0). It can
+		// lower the s587 total but never raise it. Example: 300 + 200 + min(−600, 0) = −100, and
+		// the floor at zero turns that into 0.
+		attr[5398].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984), new ExprMaxDouble(ValueInt.valueInt0, new VariableAttr(attr[4737])), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271), new ExprMaxDouble(ValueInt.valueInt0, new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760]))), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s587), new ExprMaxDouble(ValueInt.valueInt0, new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[4741]), new VariableAttr(attr[4737])), new ExprMinDouble(new VariableAttr(attr[4724]), ValueInt.valueInt0))), ValueNothing.valueNothing))));
+		attr[5398].Decimals = 2;
+		attr[5398].setObserver(attr[4694]);
+		// Uses the same formula as attr[5398] but feeds a different observer. The two must be
+		// changed together.
+		attr[5400].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s984), new ExprMaxDouble(ValueInt.valueInt0, new VariableAttr(attr[4737])), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c1.s271), new ExprMaxDouble(ValueInt.valueInt0, new ExprSubDouble(new VariableAttr(attr[4768]), new VariableAttr(attr[4760]))), new ExprIf(new ExprEqqString(new VariableAttr(attr[144]), Cache.c2.s587), new ExprMaxDouble(ValueInt.valueInt0, new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[4741]), new VariableAttr(attr[4737])), new ExprMinDouble(new VariableAttr(attr[4724]), ValueInt.valueInt0))), ValueNothing.valueNothing))));
+		attr[5400].Decimals = 2;
+		attr[5400].setObserver(attr[4682]);
+		// The first sub-node points at field 4277, and the second points at attr[5400], set above.
+		subNode[0].setExpr(4277);
+		subNode[1].setExpr(5400);
+	}
+}

@@ -1,0 +1,514 @@
+using LandaRio.Delf.Base;
+
+public class Page__BNOTE270__sid1 : Page
+{
+	// Begin class members.
+	public Page__BNOTE270__sid1()
+	{
+		// Runs only when the page is created through the parameterless constructor.
+		System.Console.WriteLine("Loading Page__BNOTE270__sid1");
+	}
+	// End class members.
+	// Begin getNode methods.
+	public Page__BNOTE270__sid1(Form formRoot, Section parent, string name, int nodeNo)
+	  : this (formRoot, parent, (string[])null, nodeNo)
+	{
+		// The single-name constructor passes null names on and then replaces them, so base setup
+		// runs without a name.
+		this.name = new string[] {name};
+		// These bounds must match the setExpr calls at the end of buildRef, which give the
+		// FirstAttrNo and LastAttrNo nodes 40 and 287.
+		firstAttrNo = 40;
+		lastAttrNo = 287;
+	}
+
+	public Page__BNOTE270__sid1(Form formRoot, Section parent, string[] names, int nodeNo)
+	  : base (formRoot, parent, names, nodeNo)
+	{
+		// The array length must equal the number of entries assigned below. Each node's number
+		// must fall inside 40 to 287, and each group starts after the range of the group before
+		// it.
+		subNode = new Section[48];
+		subNode[0] = new Attr( formRoot, this, "FirstAttrNo", 40, Type.typeInt, 1);
+		subNode[1] = new Attr( formRoot, this, "LastAttrNo", 41, Type.typeInt, 2);
+		subNode[2] = new Attr( formRoot, this, "PageIsVisible", 42, Type.typeBool);
+		subNode[3] = new Attr( formRoot, this, "PageIsFocused", 43, Type.typeBool);
+		subNode[4] = new Attr( formRoot, this, "CurrField", 44, Type.typeInt);
+		subNode[5] = new Attr( formRoot, this, "nr", 45, TypeUserDef.tPAGENO(), 1);
+		subNode[6] = new Attr( formRoot, this, "KontoExists", 46, Type.typeBool);
+		subNode[7] = new Attr( formRoot, this, "KontoFields", 47, Cache.c1.t190);
+		subNode[8] = new Attr( formRoot, this, "ExcludedTemplateFields", 48, Cache.c1.t190);
+		subNode[9] = new Group__BNOTE270__sid1__Afstemningsgruppe( formRoot, this, "Afstemningsgruppe", 49);
+		subNode[10] = new Group__BNOTE270__sid1__EndlessGruppe( formRoot, this, "EndlessGruppe", 65);
+		subNode[11] = new Group__BNOTE270__sid1__Group24( formRoot, this, "Group24", 92);
+		subNode[12] = new Group__BNOTE270__sid1__Group50( formRoot, this, "Group50", 115);
+		subNode[13] = new Group__BNOTE270__sid1__Group65( formRoot, this, "Group65", 138);
+		subNode[14] = new Group__BNOTE270__sid1__Group72( formRoot, this, "Group72", 161);
+		subNode[15] = new Group__BNOTE270__sid1__VelraRo( formRoot, this, "VelraRo", 184);
+		subNode[16] = new Group__BNOTE270__sid1__udskrivBut( formRoot, this, "udskrivBut", 194);
+		subNode[17] = new Field__EngStandardMemo( formRoot, this, Cache.c1.f145, 198);
+		subNode[18] = new Field__StandardString( formRoot, this, Cache.c1.f233, 203);
+		subNode[19] = new Field__StandardBoolean( formRoot, this, Cache.c1.f237, 205);
+		subNode[20] = new Field__StandardString( formRoot, this, Cache.c1.f238, 207);
+		subNode[21] = new Field__StandardString( formRoot, this, Cache.c1.f239, 209);
+		subNode[22] = new Field__EngStandardString( formRoot, this, Cache.c1.f240, 211, 0);
+		subNode[23] = new Field__EngStandardString( formRoot, this, Cache.c1.f252, 216, 0);
+		subNode[24] = new Field__StandardCurrency( formRoot, this, Cache.c1.f253, 221);
+		subNode[25] = new Field__StandardCurrency( formRoot, this, Cache.c1.f254, 223);
+		subNode[26] = new Field__StandardString( formRoot, this, Cache.c1.f141, 225);
+		subNode[27] = new Field__StandardString( formRoot, this, Cache.c1.f142, 227);
+		subNode[28] = new Field__EngStandardString( formRoot, this, Cache.c1.f282, 229, 0);
+		subNode[29] = new Field__StandardString( formRoot, this, Cache.c1.f143, 234);
+		subNode[30] = new Field__StandardString( formRoot, this, Cache.c1.f127, 236);
+		subNode[31] = new Field__StandardBoolean( formRoot, this, Cache.c1.f128, 238);
+		subNode[32] = new Field__StandardBoolean( formRoot, this, Cache.c1.f62, 240);
+		subNode[33] = new Field__EngStandardString( formRoot, this, Cache.c1.f333, 242, 0);
+		subNode[34] = new Field__StandardString( formRoot, this, Cache.c1.f64, 247, 0);
+		subNode[35] = new Field__StandardCurrency( formRoot, this, Cache.c1.f55, 250);
+		subNode[36] = new Field__StandardCurrency( formRoot, this, Cache.c1.f33, 252);
+		subNode[37] = new Field__EngStandardString( formRoot, this, Cache.c1.f400, 254, 0);
+		subNode[38] = new Field__StandardString( formRoot, this, Cache.c1.f151, 259, 0);
+		subNode[39] = new Field__StandardAmount( formRoot, this, Cache.c1.f152, 262);
+		subNode[40] = new Field__StandardCurrency( formRoot, this, Cache.c1.f23, 264);
+		subNode[41] = new Field__StandardCurrency( formRoot, this, Cache.c1.f53, 266);
+		subNode[42] = new Field__StandardBoolean( formRoot, this, Cache.c1.f156, 268);
+		subNode[43] = new Field__EngStandardString( formRoot, this,
+				new string[3] {"F6", "NoteCaption", ""},
+				270, 0);
+		subNode[44] = new Field__EngStandardMemo( formRoot, this, Cache.c1.f84, 275);
+		subNode[45] = new Field__StandardMemo( formRoot, this, Cache.c1.f88, 280, 0);
+		subNode[46] = new Field__StandardBoolean( formRoot, this, Cache.c1.f162, 284);
+		subNode[47] = new Field__StandardBoolean( formRoot, this,
+				new string[3] {"F9", "EnableEdit", ""},
+				286);
+	} // End getNode methods.
+
+	public override void buildRef()
+	{
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		// Guarded so that base.buildRef is not run again when buildRef is called a second time;
+		// the subnodes are still rebuilt each time.
+		if (!buildRef_hasBeenCalled)
+		  { base.buildRef(); }
+		for( int i = 0; i < subNode.Length; i++ )
+			subNode[i].buildRef();
+   		// On evConvertYear each of four groups is handled the same way: if its flag attr (95, 118,
+   		// 164, 141) is set, the current amount moves into the matching other-year attr (104, 127,
+   		// 173, 150) and the source is cleared; otherwise the shared action list ea18 runs. The
+   		// copy must come before the clear, or the moved value would be empty.
+   		eventHandler = new EventHandler[1] {
+			new EventHandler( "evConvertYear", null, 0,
+				new Expr[4] {new ExprIf( new VariableAttr( attr[95] ),
+					new ActionList(new Expr[2] {
+						new ActionAssign( attr[104], new VariableAttr( attr[94] ), false ),
+						new ActionAssign( attr[94], ValueNothing.valueNothing, false )}),
+					new ActionList(Cache.c1.ea18)),
+					new ExprIf( new VariableAttr( attr[118] ),
+					new ActionList(new Expr[2] {
+						new ActionAssign( attr[127], new VariableAttr( attr[117] ), false ),
+						new ActionAssign( attr[117], ValueNothing.valueNothing, false )}),
+					new ActionList(Cache.c1.ea18)),
+					new ExprIf( new VariableAttr( attr[164] ),
+					new ActionList(new Expr[2] {
+						new ActionAssign( attr[173], new VariableAttr( attr[163] ), false ),
+						new ActionAssign( attr[163], ValueNothing.valueNothing, false )}),
+					new ActionList(Cache.c1.ea18)),
+					new ExprIf( new VariableAttr( attr[141] ),
+					new ActionList(new Expr[2] {
+						new ActionAssign( attr[150], new VariableAttr( attr[140] ), false ),
+						new ActionAssign( attr[140], ValueNothing.valueNothing, false )}),
+					new ActionList(Cache.c1.ea18))
+				}
+				)
+		};
+
+		attr[40].setExpr(1);
+		attr[41].setExpr(2);
+		attr[42].setExpr(ValueNothing.valueNothing);
+		attr[43].setExpr(ValueNothing.valueNothing);
+		attr[44].setExpr(ValueNothing.valueNothing);
+		attr[45].setExpr(1);
+		attr[46].setExpr(ValueNothing.valueNothing);
+		// Ordered list of cached entries for KontoFields; ValueInt.valueInt8 is one of the list
+		// members and is kept at its position.
+		attr[47].setExpr(new ExprList(new Expr[97] {
+				Cache.c6.i2563,
+				Cache.c3.i1474,
+				Cache.c4.i1549,
+				Cache.c4.i1593,
+				Cache.c3.i1435,
+				Cache.c4.i1561,
+				Cache.c5.i2359,
+				Cache.c3.i1301,
+				Cache.c3.i1312,
+				Cache.c6.i2820,
+				Cache.c6.i2613,
+				Cache.c5.i2440,
+				Cache.c3.i1476,
+				Cache.c4.i1513,
+				Cache.c4.i1551,
+				Cache.c3.i1483,
+				Cache.c3.i1437,
+				Cache.c6.i2608,
+				Cache.c4.i1509,
+				Cache.c3.i1295,
+				Cache.c3.i1302,
+				Cache.c3.i1410,
+				Cache.c6.i2612,
+				Cache.c5.i2321,
+				Cache.c5.i2312,
+				Cache.c5.i2173,
+				Cache.c5.i2179,
+				Cache.c6.i2821,
+				Cache.c3.i1477,
+				Cache.c3.i1343,
+				Cache.c6.i2619,
+				Cache.c5.i2356,
+				Cache.c4.i1515,
+				Cache.c3.i1314,
+				Cache.c6.i2822,
+				Cache.c4.i1553,
+				Cache.c4.i1521,
+				Cache.c3.i1439,
+				Cache.c6.i2606,
+				Cache.c3.i1471,
+				Cache.c4.i1670,
+				Cache.c6.i2823,
+				Cache.c3.i1378,
+				Cache.c6.i2611,
+				Cache.c5.i2322,
+				Cache.c3.i1291,
+				Cache.c3.i1338,
+				Cache.c5.i2181,
+				Cache.c4.i1588,
+				Cache.c3.i1478,
+				Cache.c3.i1408,
+				Cache.c5.i2354,
+				Cache.c6.i2616,
+				Cache.c4.i1516,
+				Cache.c4.i1595,
+				Cache.c3.i1303,
+				Cache.c4.i1555,
+				Cache.c4.i1524,
+				Cache.c3.i1441,
+				Cache.c6.i2603,
+				Cache.c3.i1296,
+				Cache.c6.i2605,
+				Cache.c6.i2824,
+				Cache.c5.i2445,
+				Cache.c3.i1313,
+				Cache.c5.i2323,
+				Cache.c3.i1292,
+				Cache.c3.i1369,
+				Cache.c6.i2561,
+				Cache.c3.i1306,
+				Cache.c3.i1479,
+				Cache.c5.i2368,
+				Cache.c6.i2621,
+				Cache.c5.i2371,
+				Cache.c4.i1519,
+				Cache.c5.i2319,
+				Cache.c6.i2825,
+				Cache.c4.i1557,
+				Cache.c4.i1585,
+				Cache.c6.i2602,
+				Cache.c5.i2389,
+				Cache.c6.i2826,
+				Cache.c6.i2827,
+				Cache.c5.i2385,
+				Cache.c3.i1294,
+				Cache.c3.i1370,
+				Cache.c3.i1280,
+				ValueInt.valueInt8,
+				Cache.c5.i2326,
+				Cache.c5.i2365,
+				Cache.c5.i2329,
+				Cache.c5.i2386,
+				Cache.c5.i2388,
+				Cache.c5.i2358,
+				Cache.c1.i46,
+				Cache.c5.i2149,
+				Cache.c5.i2453
+				}));
+		// When attr[88] has any length, three cached entries are excluded from the template;
+		// otherwise the list is empty.
+		attr[48].setExpr(new ExprIf(
+				new ExprGtInt( new ExprLength( new VariableAttr( attr[88] ) ),
+					      ValueInt.valueInt0 ),
+				new ExprList(new Expr[3] {
+					Cache.c1.i46,
+					Cache.c1.i47,
+					Cache.c1.i132
+					}),
+				new ExprList(new Expr[0])
+				));
+		// When the flag at AttrRefWithIndex(2,41,7,1) is set this text shows attr[201], otherwise
+		// attr[200]; the same flag picks the target in the restriction below, so both must stay in
+		// step.
+		attr[199].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[201]), 
+									new VariableAttr(attr[200])
+		));
+		// Only while IsEvalOn(1) holds and the field is locked, the value now shown is written
+		// back to whichever of attr[200] or attr[201] the flag selects, then the field is reset
+		// with the final true argument. The write-back comes first, because the reset would
+		// otherwise clear the text before it is saved.
+		attr[199].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[199]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[201], new VariableAttr(attr[199]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[200], new VariableAttr(attr[199]), false) })
+						),
+						new ActionAssign( attr[199], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[199].setObserver(new AttrRef[2] {attr[269], attr[202]});
+		attr[200].setExpr(ValueNothing.valueNothing);
+		attr[200].setObserver(attr[199]);
+		attr[201].setExpr(ValueNothing.valueNothing);
+		attr[201].setObserver(attr[199]);
+		attr[202].setExpr(new ExprAddInt( new ExprStringLength( new VariableAttr( attr[199] ) ), ValueInt.valueInt1 ));
+		// A message is built only when attr[94] minus attr[224] is non-zero; for 100 and 100 it is
+		// Nothing. It joins three cached text pieces around attr[235] and attr[237].
+		attr[204].setExpr(new ExprIf( new ExprNeqDouble( new ExprSubDouble( new VariableAttr( attr[94] ), new VariableAttr( attr[224] ) ), ValueInt.valueInt0 ), new ExprAddString( new ExprAddString( new ExprAddString( new ExprAddString( Cache.c7.s3322, new VariableAttr( attr[235] ) ), Cache.c7.s3323 ), new VariableAttr( attr[237] ) ), Cache.c7.s3324 ), ValueNothing.valueNothing ));
+		attr[206].setExpr(0);
+		attr[206].setObserver(new AttrRef[2] {attr[210], attr[208]});
+		attr[208].setExpr(new ExprIf( new VariableAttr(attr[206]), 
+									new VariableAttr(new AttrRefWithIndex(0,191,7,ValueInt.valueInt1)),
+									ValueNothing.valueNothing )
+		);
+		attr[210].setExpr(new ExprIf( new ExprEqqInt( new VariableAttr(attr[206]), ValueInt.New(1)), 
+									new VariableAttr(new AttrRefWithIndex(0,200,7,ValueInt.valueInt1)),
+									ValueNothing.valueNothing )
+		);
+		attr[212].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[215]), 
+									new VariableAttr(attr[214])
+		));
+		attr[212].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[212]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[215], new VariableAttr(attr[212]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[214], new VariableAttr(attr[212]), false) })
+						),
+						new ActionAssign( attr[212], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[212].setObserver(attr[213]);
+		// Mirrors attr[36]; each field below whose lock flag uses this value is listed as an
+		// observer so its flag is recomputed when it changes.
+		attr[213].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[212]) ) ) ));
+		attr[214].setExpr(Cache.c4.s1689);
+		attr[214].setObserver(attr[212]);
+		attr[215].setExpr(Cache.c4.s1690);
+		attr[215].setObserver(attr[212]);
+		attr[217].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[220]), 
+									new VariableAttr(attr[219])
+		));
+		attr[217].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[217]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[220], new VariableAttr(attr[217]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[219], new VariableAttr(attr[217]), false) })
+						),
+						new ActionAssign( attr[217], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[217].setObserver(attr[218]);
+		attr[218].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[217]) ) ) ));
+		attr[219].setExpr(Cache.c4.s1930);
+		attr[219].setObserver(attr[217]);
+		attr[220].setExpr(Cache.c4.s1931);
+		attr[220].setObserver(attr[217]);
+		// Sum of the four group amounts plus every entry of attr[78]; with 100, 20, 0, 5 and
+		// entries 3 and 2 this gives 130. Decimals is set to 0 for display rounding.
+		attr[222].setExpr(new ExprAddDouble( new ExprAddDouble( new ExprAddDouble( new ExprAddDouble( new VariableAttr(attr[94]), new VariableAttr(attr[117]) ), new VariableAttr(attr[163]) ), new VariableAttr(attr[140]) ), new ExprSum(new VariableAttr(attr[78])) ));
+		attr[222].Decimals = 0;
+		attr[222].setObserver(new AttrRef[2] {attr[285], attr[251]});
+		// The same sum taken over the other-year amounts and the list attr[81]; attr[204] compares
+		// it against attr[94].
+		attr[224].setExpr(new ExprAddDouble( new ExprAddDouble( new ExprAddDouble( new ExprAddDouble( new VariableAttr(attr[104]), new VariableAttr(attr[127]) ), new VariableAttr(attr[173]) ), new VariableAttr(attr[150]) ), new ExprSum(new VariableAttr(attr[81])) ));
+		attr[224].Decimals = 0;
+		attr[224].setObserver(new AttrRef[3] {attr[285], attr[253], attr[204]});
+		attr[226].setExpr(new ExprIf( new VariableAttr(attr[239]), 
+									new VariableAttr(new AttrRefWithIndex(0,191,7,ValueInt.valueInt1)),
+									ValueNothing.valueNothing )
+		);
+		attr[228].setExpr(new ExprIf( new ExprEqqInt( new VariableAttr(attr[239]), ValueInt.New(1)), 
+									new VariableAttr(new AttrRefWithIndex(0,200,7,ValueInt.valueInt1)),
+									ValueNothing.valueNothing )
+		);
+		attr[230].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[233]), 
+									new VariableAttr(attr[232])
+		));
+		attr[230].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[230]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[233], new VariableAttr(attr[230]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[232], new VariableAttr(attr[230]), false) })
+						),
+						new ActionAssign( attr[230], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[230].setObserver(attr[231]);
+		attr[231].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[230]) ) ) ));
+		attr[232].setExpr(Cache.c4.s1924);
+		attr[232].setObserver(attr[230]);
+		attr[233].setExpr(Cache.c7.s3325);
+		attr[233].setObserver(attr[230]);
+		attr[235].setExpr(new VariableAttr(new AttrRefWithIndex(0,191,7,ValueInt.valueInt1)));
+		attr[235].setObserver(attr[204]);
+		attr[237].setExpr(new VariableAttr(new AttrRefWithIndex(0,200,7,ValueInt.valueInt1)));
+		attr[237].setObserver(attr[204]);
+		attr[239].setExpr(0);
+		attr[239].setObserver(new AttrRef[2] {attr[228], attr[226]});
+		attr[241].setExpr(new ExprNeqString( new VariableAttr( attr[276] ), ValueString.valueString0 ));
+		attr[243].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[246]), 
+									new VariableAttr(attr[245])
+		));
+		attr[243].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[243]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[246], new VariableAttr(attr[243]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[245], new VariableAttr(attr[243]), false) })
+						),
+						new ActionAssign( attr[243], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[243].setObserver(attr[244]);
+		attr[244].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[243]) ) ) ));
+		attr[245].setExpr(Cache.c4.s1922);
+		attr[245].setObserver(attr[243]);
+		attr[246].setExpr(Cache.c4.s1923);
+		attr[246].setObserver(attr[243]);
+		attr[248].setExpr(new ExprIf( new VariableAttr( attr[34] ), ValueString.valueString0, Cache.c5.s2290 ));
+		attr[248].setObserver(attr[249]);
+		attr[249].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[248]) ) ) ));
+		attr[251].setExpr(new VariableAttr( attr[222] ));
+		attr[251].Decimals = 0;
+		attr[251].setObserver(attr[265]);
+		attr[253].setExpr(new VariableAttr( attr[224] ));
+		attr[253].Decimals = 0;
+		attr[253].setObserver(attr[267]);
+		attr[255].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[258]), 
+									new VariableAttr(attr[257])
+		));
+		attr[255].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[255]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[258], new VariableAttr(attr[255]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[257], new VariableAttr(attr[255]), false) })
+						),
+						new ActionAssign( attr[255], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[255].setObserver(attr[256]);
+		attr[256].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[255]) ) ) ));
+		attr[257].setExpr(Cache.c4.s1926);
+		attr[257].setObserver(attr[255]);
+		attr[258].setExpr(Cache.c7.s3327);
+		attr[258].setObserver(attr[255]);
+		attr[260].setExpr(new ExprIf( new VariableAttr( attr[34] ), ValueString.valueString0, Cache.c5.s2291 ));
+		attr[260].setObserver(attr[261]);
+		attr[261].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[260]) ) ) ));
+		attr[263].setExpr(new VariableAttr( attr[21] ));
+		attr[265].setExpr(new ExprSubDouble( new VariableAttr( attr[60] ), new VariableAttr( attr[251] ) ));
+		attr[265].Decimals = 0;
+		attr[267].setExpr(new ExprSubDouble( new VariableAttr( attr[51] ), new VariableAttr( attr[253] ) ));
+		attr[267].Decimals = 0;
+		attr[269].setExpr(new ExprNeqString( new VariableAttr( attr[199] ), ValueString.valueString0 ));
+		attr[271].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[274]), 
+									new VariableAttr(attr[273])
+		));
+		attr[271].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[271]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[274], new VariableAttr(attr[271]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[273], new VariableAttr(attr[271]), false) })
+						),
+						new ActionAssign( attr[271], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[271].setObserver(new AttrRef[2] {attr[272], attr[23]});
+		attr[272].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[271]) ) ) ));
+		attr[273].setExpr(Cache.c6.s2984);
+		attr[273].setObserver(attr[271]);
+		attr[274].setExpr(Cache.c7.s3360);
+		attr[274].setObserver(attr[271]);
+		attr[276].setExpr(new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new VariableAttr(attr[278]), 
+									new VariableAttr(attr[277])
+		));
+		attr[276].setRestriction( new Restriction(
+					new ExprAndBool(
+						new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14),
+						new ExprIsLocked(new VariableAttr(attr[276]))
+					),
+					new Expr[] {
+						new ExprIf( new VariableAttr(new AttrRefWithIndex(2,41,7,ValueInt.valueInt1)), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[278], new VariableAttr(attr[276]), false) }), 
+									new ActionList(new Expr[1] { new ActionAssign(attr[277], new VariableAttr(attr[276]), false) })
+						),
+						new ActionAssign( attr[276], ValueInt.New(0), true )
+					}
+				)
+		);
+		attr[276].setObserver(new AttrRef[2] {attr[279], attr[241]});
+		attr[277].setExpr(ValueNothing.valueNothing);
+		attr[277].setObserver(attr[276]);
+		attr[278].setExpr(ValueNothing.valueNothing);
+		attr[278].setObserver(attr[276]);
+		attr[279].setExpr(new ExprAddInt( new ExprStringLength( new VariableAttr( attr[276] ) ), ValueInt.valueInt1 ));
+		attr[281].setExpr(ValueString.valueString0);
+		attr[281].setObserver(new AttrRef[2] {attr[283], attr[282]});
+		attr[282].setExpr(new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr(attr[287]) ), new ExprNotEmpty( new VariableAttr(attr[281]) ) ) ));
+		attr[283].setExpr(new ExprAddInt( new ExprStringLength( new VariableAttr( attr[281] ) ), ValueInt.valueInt1 ));
+		attr[285].setExpr(new ExprOrBool( new ExprAnythingIn( new VariableAttr( attr[222] ) ), new ExprAnythingIn( new VariableAttr( attr[224] ) ) ));
+		attr[287].setExpr(new VariableAttr( attr[36] ));
+		attr[287].setObserver(new AttrRef[10] {attr[282], attr[272], attr[261], attr[256], attr[249], attr[244], attr[231], attr[218], attr[213], attr[64]});
+		((Attr)subNode[0]).setExpr(40);
+		((Attr)subNode[1]).setExpr(287);
+	}
+}

@@ -1,0 +1,1017 @@
+using LandaRio.Delf.Base;
+
+public partial class Page__BNOTE400__sid1 : Page {
+    /// <summary>
+    /// Builds the rules for this page: the year-change event, fixed values, totals, differences,
+    /// prior-year lookups, lock restrictions with their labels, and the observer links that make
+    /// dependent fields recompute. The base setup and every sub-node's buildRef run before any rule
+    /// is attached, so attr and subNode are populated when the rules reference them.
+    /// </summary>
+    public override void buildRef() {
+        LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        base.initSubNodeHash();
+        // The base buildRef runs only on the first call. Later calls still rebuild the sub-node
+        // hash and the sub-nodes, then attach every rule again.
+        if (!buildRef_hasBeenCalled) {
+            base.buildRef();
+        }
+        int objectIndex = 0;
+        
+        // Each sub-node is built before this page attaches rules that may reference attributes the
+        // sub-nodes set up.
+        for (; objectIndex < subNode.Length; objectIndex++) {
+            subNode[objectIndex].buildRef();
+        }
+		EventHandler[] handler;
+		EventHandler[] handlers = new EventHandler[1];
+		EventHandler[] handlerss = handlers;
+		int i = 0;
+		string eventName = "evConvertYear";
+		int k = 0;
+		// The evConvertYear handler holds exactly 28 conditional moves, one per slot 0 to 27. If a
+		// move is added or removed, the array length must change with it, or a slot stays null or
+		// the index runs out of range.
+		Expr[] instructions = new Expr[28];
+		Expr[] expr = instructions;
+		int j = 0;
+		// Each block has the same shape. If its flag attribute is set, the current amount is
+		// copied into its prior-year field and the current amount is then cleared. Otherwise the
+		// shared else-list Cache.c1.ea18 runs.
+		VariableAttr variableAttr = new VariableAttr((AttrRef)attr[66]);
+		Expr[] action = new Expr[2];
+		int j1 = 1;
+		// The copy has to come before the clear. If the two actions swap places, the prior-year
+		// field receives the already-cleared value.
+		action[0] = new ActionAssign((AttrRef)attr[75], (Expr)new VariableAttr((AttrRef)attr[65]), others: false);
+		action[j1] = new ActionAssign((AttrRef)attr[65], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf = new ExprIf(variableAttr, new ActionList(action), new ActionList(Cache.c1.ea18));
+		expr[j] = exprIf;
+		Expr[] expr2 = instructions;
+		int j2 = 1;
+		VariableAttr variableAttr2 = new VariableAttr((AttrRef)attr[204]);
+		Expr[] action2 = new Expr[2];
+		int j3 = 1;
+		action2[0] = new ActionAssign((AttrRef)attr[213], (Expr)new VariableAttr((AttrRef)attr[203]), others: false);
+		action2[j3] = new ActionAssign((AttrRef)attr[203], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf2 = new ExprIf(variableAttr2, new ActionList(action2), new ActionList(Cache.c1.ea18));
+		expr2[j2] = exprIf2;
+		Expr[] expr3 = instructions;
+		int j4 = 2;
+		VariableAttr variableAttr3 = new VariableAttr((AttrRef)attr[250]);
+		Expr[] action3 = new Expr[2];
+		int j5 = 1;
+		action3[0] = new ActionAssign((AttrRef)attr[259], (Expr)new VariableAttr((AttrRef)attr[249]), others: false);
+		action3[j5] = new ActionAssign((AttrRef)attr[249], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf3 = new ExprIf(variableAttr3, new ActionList(action3), new ActionList(Cache.c1.ea18));
+		expr3[j4] = exprIf3;
+		Expr[] expr4 = instructions;
+		int j6 = 3;
+		VariableAttr variableAttr4 = new VariableAttr((AttrRef)attr[273]);
+		Expr[] action4 = new Expr[2];
+		int j7 = 1;
+		action4[0] = new ActionAssign((AttrRef)attr[282], (Expr)new VariableAttr((AttrRef)attr[272]), others: false);
+		action4[j7] = new ActionAssign((AttrRef)attr[272], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf4 = new ExprIf(variableAttr4, new ActionList(action4), new ActionList(Cache.c1.ea18));
+		expr4[j6] = exprIf4;
+		Expr[] expr5 = instructions;
+		int j8 = 4;
+		VariableAttr variableAttr5 = new VariableAttr((AttrRef)attr[411]);
+		Expr[] action5 = new Expr[2];
+		int j9 = 1;
+		action5[0] = new ActionAssign((AttrRef)attr[420], (Expr)new VariableAttr((AttrRef)attr[410]), others: false);
+		action5[j9] = new ActionAssign((AttrRef)attr[410], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf5 = new ExprIf(variableAttr5, new ActionList(action5), new ActionList(Cache.c1.ea18));
+		expr5[j8] = exprIf5;
+		Expr[] expr6 = instructions;
+		int j10 = 5;
+		VariableAttr variableAttr6 = new VariableAttr((AttrRef)attr[630]);
+		Expr[] action6 = new Expr[2];
+		int j11 = 1;
+		// In this block the prior-year field (619) has a lower index than the source (629). Index
+		// order is not a reliable guide to which field is the source and which is the target.
+		action6[0] = new ActionAssign((AttrRef)attr[619], (Expr)new VariableAttr((AttrRef)attr[629]), others: false);
+		action6[j11] = new ActionAssign((AttrRef)attr[629], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf6 = new ExprIf(variableAttr6, new ActionList(action6), new ActionList(Cache.c1.ea18));
+		expr6[j10] = exprIf6;
+		Expr[] expr7 = instructions;
+		int j12 = 6;
+		VariableAttr variableAttr7 = new VariableAttr((AttrRef)attr[101]);
+		Expr[] action7 = new Expr[2];
+		int j13 = 1;
+		// As with 619/629, the target 90 is numbered below its source 100.
+		action7[0] = new ActionAssign((AttrRef)attr[90], (Expr)new VariableAttr((AttrRef)attr[100]), others: false);
+		action7[j13] = new ActionAssign((AttrRef)attr[100], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf7 = new ExprIf(variableAttr7, new ActionList(action7), new ActionList(Cache.c1.ea18));
+		expr7[j12] = exprIf7;
+		Expr[] expr8 = instructions;
+		int j14 = 7;
+		VariableAttr variableAttr8 = new VariableAttr((AttrRef)attr[296]);
+		Expr[] action8 = new Expr[2];
+		int j15 = 1;
+		action8[0] = new ActionAssign((AttrRef)attr[305], (Expr)new VariableAttr((AttrRef)attr[295]), others: false);
+		action8[j15] = new ActionAssign((AttrRef)attr[295], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf8 = new ExprIf(variableAttr8, new ActionList(action8), new ActionList(Cache.c1.ea18));
+		expr8[j14] = exprIf8;
+		Expr[] expr9 = instructions;
+		int j16 = 8;
+		VariableAttr variableAttr9 = new VariableAttr((AttrRef)attr[342]);
+		Expr[] action9 = new Expr[2];
+		int j17 = 1;
+		action9[0] = new ActionAssign((AttrRef)attr[351], (Expr)new VariableAttr((AttrRef)attr[341]), others: false);
+		action9[j17] = new ActionAssign((AttrRef)attr[341], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf9 = new ExprIf(variableAttr9, new ActionList(action9), new ActionList(Cache.c1.ea18));
+		expr9[j16] = exprIf9;
+		Expr[] expr10 = instructions;
+		int j18 = 9;
+		VariableAttr variableAttr10 = new VariableAttr((AttrRef)attr[365]);
+		Expr[] action10 = new Expr[2];
+		int j19 = 1;
+		action10[0] = new ActionAssign((AttrRef)attr[374], (Expr)new VariableAttr((AttrRef)attr[364]), others: false);
+		action10[j19] = new ActionAssign((AttrRef)attr[364], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf10 = new ExprIf(variableAttr10, new ActionList(action10), new ActionList(Cache.c1.ea18));
+		expr10[j18] = exprIf10;
+		Expr[] expr11 = instructions;
+		int j20 = 10;
+		VariableAttr variableAttr11 = new VariableAttr((AttrRef)attr[434]);
+		Expr[] action11 = new Expr[2];
+		int j21 = 1;
+		action11[0] = new ActionAssign((AttrRef)attr[443], (Expr)new VariableAttr((AttrRef)attr[433]), others: false);
+		action11[j21] = new ActionAssign((AttrRef)attr[433], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf11 = new ExprIf(variableAttr11, new ActionList(action11), new ActionList(Cache.c1.ea18));
+		expr11[j20] = exprIf11;
+		Expr[] expr12 = instructions;
+		int j22 = 11;
+		VariableAttr variableAttr12 = new VariableAttr((AttrRef)attr[145]);
+		Expr[] action12 = new Expr[2];
+		int j23 = 1;
+		action12[0] = new ActionAssign((AttrRef)attr[134], (Expr)new VariableAttr((AttrRef)attr[144]), others: false);
+		action12[j23] = new ActionAssign((AttrRef)attr[144], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf12 = new ExprIf(variableAttr12, new ActionList(action12), new ActionList(Cache.c1.ea18));
+		expr12[j22] = exprIf12;
+		Expr[] expr13 = instructions;
+		int j24 = 12;
+		VariableAttr variableAttr13 = new VariableAttr((AttrRef)attr[181]);
+		Expr[] action13 = new Expr[2];
+		int j25 = 1;
+		action13[0] = new ActionAssign((AttrRef)attr[190], (Expr)new VariableAttr((AttrRef)attr[180]), others: false);
+		action13[j25] = new ActionAssign((AttrRef)attr[180], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf13 = new ExprIf(variableAttr13, new ActionList(action13), new ActionList(Cache.c1.ea18));
+		expr13[j24] = exprIf13;
+		Expr[] expr14 = instructions;
+		int j26 = 13;
+		VariableAttr variableAttr14 = new VariableAttr((AttrRef)attr[457]);
+		Expr[] action14 = new Expr[2];
+		int j27 = 1;
+		action14[0] = new ActionAssign((AttrRef)attr[466], (Expr)new VariableAttr((AttrRef)attr[456]), others: false);
+		action14[j27] = new ActionAssign((AttrRef)attr[456], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf14 = new ExprIf(variableAttr14, new ActionList(action14), new ActionList(Cache.c1.ea18));
+		expr14[j26] = exprIf14;
+		Expr[] expr15 = instructions;
+		int j28 = 14;
+		VariableAttr variableAttr15 = new VariableAttr((AttrRef)attr[388]);
+		Expr[] action15 = new Expr[2];
+		int j29 = 1;
+		action15[0] = new ActionAssign((AttrRef)attr[397], (Expr)new VariableAttr((AttrRef)attr[387]), others: false);
+		action15[j29] = new ActionAssign((AttrRef)attr[387], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf15 = new ExprIf(variableAttr15, new ActionList(action15), new ActionList(Cache.c1.ea18));
+		expr15[j28] = exprIf15;
+		Expr[] expr16 = instructions;
+		int j30 = 15;
+		VariableAttr variableAttr16 = new VariableAttr((AttrRef)attr[480]);
+		Expr[] action16 = new Expr[2];
+		int j31 = 1;
+		action16[0] = new ActionAssign((AttrRef)attr[489], (Expr)new VariableAttr((AttrRef)attr[479]), others: false);
+		action16[j31] = new ActionAssign((AttrRef)attr[479], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf16 = new ExprIf(variableAttr16, new ActionList(action16), new ActionList(Cache.c1.ea18));
+		expr16[j30] = exprIf16;
+		Expr[] expr17 = instructions;
+		int j32 = 16;
+		VariableAttr variableAttr17 = new VariableAttr((AttrRef)attr[549]);
+		Expr[] action17 = new Expr[2];
+		int j33 = 1;
+		action17[0] = new ActionAssign((AttrRef)attr[558], (Expr)new VariableAttr((AttrRef)attr[548]), others: false);
+		action17[j33] = new ActionAssign((AttrRef)attr[548], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf17 = new ExprIf(variableAttr17, new ActionList(action17), new ActionList(Cache.c1.ea18));
+		expr17[j32] = exprIf17;
+		Expr[] expr18 = instructions;
+		int j34 = 17;
+		VariableAttr variableAttr18 = new VariableAttr((AttrRef)attr[503]);
+		Expr[] action18 = new Expr[2];
+		int j35 = 1;
+		action18[0] = new ActionAssign((AttrRef)attr[512], (Expr)new VariableAttr((AttrRef)attr[502]), others: false);
+		action18[j35] = new ActionAssign((AttrRef)attr[502], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf18 = new ExprIf(variableAttr18, new ActionList(action18), new ActionList(Cache.c1.ea18));
+		expr18[j34] = exprIf18;
+		Expr[] expr19 = instructions;
+		int j36 = 18;
+		VariableAttr variableAttr19 = new VariableAttr((AttrRef)attr[227]);
+		Expr[] action19 = new Expr[2];
+		int j37 = 1;
+		action19[0] = new ActionAssign((AttrRef)attr[236], (Expr)new VariableAttr((AttrRef)attr[226]), others: false);
+		action19[j37] = new ActionAssign((AttrRef)attr[226], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf19 = new ExprIf(variableAttr19, new ActionList(action19), new ActionList(Cache.c1.ea18));
+		expr19[j36] = exprIf19;
+		Expr[] expr20 = instructions;
+		int j38 = 19;
+		VariableAttr variableAttr20 = new VariableAttr((AttrRef)attr[595]);
+		Expr[] action20 = new Expr[2];
+		int j39 = 1;
+		action20[0] = new ActionAssign((AttrRef)attr[604], (Expr)new VariableAttr((AttrRef)attr[594]), others: false);
+		action20[j39] = new ActionAssign((AttrRef)attr[594], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf20 = new ExprIf(variableAttr20, new ActionList(action20), new ActionList(Cache.c1.ea18));
+		expr20[j38] = exprIf20;
+		Expr[] expr21 = instructions;
+		int j40 = 20;
+		VariableAttr variableAttr21 = new VariableAttr((AttrRef)attr[319]);
+		Expr[] action21 = new Expr[2];
+		int j41 = 1;
+		action21[0] = new ActionAssign((AttrRef)attr[328], (Expr)new VariableAttr((AttrRef)attr[318]), others: false);
+		action21[j41] = new ActionAssign((AttrRef)attr[318], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf21 = new ExprIf(variableAttr21, new ActionList(action21), new ActionList(Cache.c1.ea18));
+		expr21[j40] = exprIf21;
+		Expr[] expr22 = instructions;
+		int j42 = 21;
+		VariableAttr variableAttr22 = new VariableAttr((AttrRef)attr[526]);
+		Expr[] action22 = new Expr[2];
+		int j43 = 1;
+		action22[0] = new ActionAssign((AttrRef)attr[535], (Expr)new VariableAttr((AttrRef)attr[525]), others: false);
+		action22[j43] = new ActionAssign((AttrRef)attr[525], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf22 = new ExprIf(variableAttr22, new ActionList(action22), new ActionList(Cache.c1.ea18));
+		expr22[j42] = exprIf22;
+		Expr[] expr23 = instructions;
+		int j44 = 22;
+		VariableAttr variableAttr23 = new VariableAttr((AttrRef)attr[572]);
+		Expr[] action23 = new Expr[2];
+		int j45 = 1;
+		action23[0] = new ActionAssign((AttrRef)attr[581], (Expr)new VariableAttr((AttrRef)attr[571]), others: false);
+		action23[j45] = new ActionAssign((AttrRef)attr[571], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf23 = new ExprIf(variableAttr23, new ActionList(action23), new ActionList(Cache.c1.ea18));
+		expr23[j44] = exprIf23;
+		Expr[] expr24 = instructions;
+		int j46 = 23;
+		VariableAttr variableAttr24 = new VariableAttr((AttrRef)attr[112]);
+		Expr[] action24 = new Expr[2];
+		int j47 = 1;
+		action24[0] = new ActionAssign((AttrRef)attr[121], (Expr)new VariableAttr((AttrRef)attr[111]), others: false);
+		action24[j47] = new ActionAssign((AttrRef)attr[111], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf24 = new ExprIf(variableAttr24, new ActionList(action24), new ActionList(Cache.c1.ea18));
+		expr24[j46] = exprIf24;
+		Expr[] expr25 = instructions;
+		int j48 = 24;
+		VariableAttr variableAttr25 = new VariableAttr((AttrRef)attr[158]);
+		Expr[] action25 = new Expr[2];
+		int j49 = 1;
+		action25[0] = new ActionAssign((AttrRef)attr[167], (Expr)new VariableAttr((AttrRef)attr[157]), others: false);
+		action25[j49] = new ActionAssign((AttrRef)attr[157], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf25 = new ExprIf(variableAttr25, new ActionList(action25), new ActionList(Cache.c1.ea18));
+		expr25[j48] = exprIf25;
+		Expr[] expr26 = instructions;
+		int j50 = 25;
+		// From here on the gap between source and target is 9 (929 to 938), not the usual 10 seen
+		// in the earlier blocks.
+		VariableAttr variableAttr26 = new VariableAttr((AttrRef)attr[930]);
+		Expr[] action26 = new Expr[2];
+		int j51 = 1;
+		action26[0] = new ActionAssign((AttrRef)attr[938], (Expr)new VariableAttr((AttrRef)attr[929]), others: false);
+		action26[j51] = new ActionAssign((AttrRef)attr[929], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf26 = new ExprIf(variableAttr26, new ActionList(action26), new ActionList(Cache.c1.ea18));
+		expr26[j50] = exprIf26;
+		Expr[] expr27 = instructions;
+		int j52 = 26;
+		VariableAttr variableAttr27 = new VariableAttr((AttrRef)attr[1284]);
+		Expr[] action27 = new Expr[2];
+		int j53 = 1;
+		action27[0] = new ActionAssign((AttrRef)attr[1292], (Expr)new VariableAttr((AttrRef)attr[1283]), others: false);
+		action27[j53] = new ActionAssign((AttrRef)attr[1283], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf27 = new ExprIf(variableAttr27, new ActionList(action27), new ActionList(Cache.c1.ea18));
+		expr27[j52] = exprIf27;
+		Expr[] expr28 = instructions;
+		int j54 = 27;
+		VariableAttr variableAttr28 = new VariableAttr((AttrRef)attr[1319]);
+		Expr[] action28 = new Expr[2];
+		int j55 = 1;
+		// Here the gap is 14 (1318 to 1332). Pairs are listed one by one, so no offset rule can be
+		// assumed.
+		action28[0] = new ActionAssign((AttrRef)attr[1332], (Expr)new VariableAttr((AttrRef)attr[1318]), others: false);
+		action28[j55] = new ActionAssign((AttrRef)attr[1318], ValueNothing.valueNothing, others: false);
+		ExprIf exprIf28 = new ExprIf(variableAttr28, new ActionList(action28), new ActionList(Cache.c1.ea18));
+		expr28[j54] = exprIf28;
+		// One handler with trigger index 0 is registered under the event name evConvertYear. It
+		// replaces the page's whole handler array, which has one entry.
+		handlerss[i] = new EventHandler(eventName, null, k, instructions);
+		handler = handlers;
+		eventHandler = handler;
+		attr[40].setExpr(1);
+		attr[41].setExpr(2);
+		attr[42].setExpr(ValueNothing.valueNothing);
+		attr[43].setExpr(ValueNothing.valueNothing);
+		attr[44].setExpr(ValueNothing.valueNothing);
+		attr[45].setExpr(1);
+		attr[46].setExpr(ValueNothing.valueNothing);
+		LandaRio.Delf.Base.Attr attr2 = attr[47];
+		// The list has a fixed length of 134. Every entry is a shared cached expression except
+		// slot 126, which holds the integer 8. Entries keep their positions, so inserting an entry
+		// shifts all later indices.
+		instructions = new Expr[134];
+		instructions[0] = Cache.c3.i1289;
+		instructions[1] = Cache.c1.i51;
+		instructions[2] = Cache.c5.i2175;
+		instructions[3] = Cache.c6.i2563;
+		instructions[4] = Cache.c3.i1474;
+		instructions[5] = Cache.c3.i1271;
+		instructions[6] = Cache.c5.i2158;
+		instructions[7] = Cache.c4.i1589;
+		instructions[8] = Cache.c3.i1406;
+		instructions[9] = Cache.c6.i2625;
+		instructions[10] = Cache.c4.i1511;
+		instructions[11] = Cache.c1.i123;
+		instructions[12] = Cache.c1.i125;
+		instructions[13] = Cache.c5.i2317;
+		instructions[14] = Cache.c3.i1409;
+		instructions[15] = Cache.c4.i1549;
+		instructions[16] = Cache.c4.i1593;
+		instructions[17] = Cache.c3.i1435;
+		instructions[18] = Cache.c3.i1443;
+		instructions[19] = Cache.c4.i1560;
+		instructions[20] = Cache.c1.i129;
+		instructions[21] = Cache.c5.i2150;
+		instructions[22] = Cache.c1.i34;
+		instructions[23] = Cache.c5.i2153;
+		instructions[24] = Cache.c5.i2156;
+		instructions[25] = Cache.c5.i2310;
+		instructions[26] = Cache.c5.i2285;
+		instructions[27] = Cache.c3.i1268;
+		instructions[28] = Cache.c3.i1269;
+		instructions[29] = Cache.c1.i138;
+		instructions[30] = Cache.c4.i1561;
+		instructions[31] = Cache.c5.i2359;
+		instructions[32] = Cache.c3.i1301;
+		instructions[33] = Cache.c3.i1312;
+		instructions[34] = Cache.c6.i2820;
+		instructions[35] = Cache.c6.i2613;
+		instructions[36] = Cache.c5.i2169;
+		instructions[37] = Cache.c5.i2171;
+		instructions[38] = Cache.c5.i2177;
+		instructions[39] = Cache.c5.i2440;
+		instructions[40] = Cache.c3.i1476;
+		instructions[41] = Cache.c1.i41;
+		instructions[42] = Cache.c5.i2155;
+		instructions[43] = Cache.c3.i1405;
+		instructions[44] = Cache.c3.i1376;
+		instructions[45] = Cache.c5.i2370;
+		instructions[46] = Cache.c4.i1513;
+		instructions[47] = Cache.c5.i2162;
+		instructions[48] = Cache.c3.i1274;
+		instructions[49] = Cache.c3.i1308;
+		instructions[50] = Cache.c3.i1377;
+		instructions[51] = Cache.c4.i1551;
+		instructions[52] = Cache.c3.i1483;
+		instructions[53] = Cache.c3.i1437;
+		instructions[54] = Cache.c4.i1522;
+		instructions[55] = Cache.c6.i2608;
+		instructions[56] = Cache.c4.i1509;
+		instructions[57] = Cache.c3.i1295;
+		instructions[58] = Cache.c3.i1302;
+		instructions[59] = Cache.c3.i1410;
+		instructions[60] = Cache.c6.i2612;
+		instructions[61] = Cache.c5.i2321;
+		instructions[62] = Cache.c5.i2312;
+		instructions[63] = Cache.c5.i2173;
+		instructions[64] = Cache.c5.i2179;
+		instructions[65] = Cache.c6.i2821;
+		instructions[66] = Cache.c3.i1477;
+		instructions[67] = Cache.c3.i1343;
+		instructions[68] = Cache.c6.i2619;
+		instructions[69] = Cache.c5.i2356;
+		instructions[70] = Cache.c4.i1515;
+		instructions[71] = Cache.c3.i1314;
+		instructions[72] = Cache.c6.i2822;
+		instructions[73] = Cache.c4.i1553;
+		instructions[74] = Cache.c4.i1521;
+		instructions[75] = Cache.c3.i1439;
+		instructions[76] = Cache.c6.i2606;
+		instructions[77] = Cache.c3.i1471;
+		instructions[78] = Cache.c4.i1670;
+		instructions[79] = Cache.c6.i2823;
+		instructions[80] = Cache.c3.i1378;
+		instructions[81] = Cache.c6.i2611;
+		instructions[82] = Cache.c5.i2322;
+		instructions[83] = Cache.c3.i1291;
+		instructions[84] = Cache.c3.i1338;
+		instructions[85] = Cache.c5.i2181;
+		instructions[86] = Cache.c4.i1588;
+		instructions[87] = Cache.c3.i1478;
+		instructions[88] = Cache.c3.i1408;
+		instructions[89] = Cache.c5.i2354;
+		instructions[90] = Cache.c6.i2616;
+		instructions[91] = Cache.c4.i1516;
+		instructions[92] = Cache.c4.i1595;
+		instructions[93] = Cache.c3.i1303;
+		instructions[94] = Cache.c4.i1555;
+		instructions[95] = Cache.c4.i1524;
+		instructions[96] = Cache.c3.i1441;
+		instructions[97] = Cache.c6.i2603;
+		instructions[98] = Cache.c3.i1296;
+		instructions[99] = Cache.c6.i2605;
+		instructions[100] = Cache.c6.i2824;
+		instructions[101] = Cache.c5.i2445;
+		instructions[102] = Cache.c3.i1313;
+		instructions[103] = Cache.c5.i2323;
+		instructions[104] = Cache.c3.i1292;
+		instructions[105] = Cache.c3.i1369;
+		instructions[106] = Cache.c6.i2561;
+		instructions[107] = Cache.c3.i1306;
+		instructions[108] = Cache.c3.i1479;
+		instructions[109] = Cache.c5.i2368;
+		instructions[110] = Cache.c6.i2621;
+		instructions[111] = Cache.c5.i2371;
+		instructions[112] = Cache.c4.i1519;
+		instructions[113] = Cache.c5.i2319;
+		instructions[114] = Cache.c6.i2825;
+		instructions[115] = Cache.c4.i1557;
+		instructions[116] = Cache.c4.i1585;
+		instructions[117] = Cache.c4.i1547;
+		instructions[118] = Cache.c6.i2602;
+		instructions[119] = Cache.c5.i2389;
+		instructions[120] = Cache.c6.i2826;
+		instructions[121] = Cache.c6.i2827;
+		instructions[122] = Cache.c5.i2385;
+		instructions[123] = Cache.c3.i1294;
+		instructions[124] = Cache.c3.i1370;
+		instructions[125] = Cache.c3.i1280;
+		instructions[126] = ValueInt.valueInt8;
+		instructions[127] = Cache.c5.i2326;
+		instructions[128] = Cache.c5.i2365;
+		instructions[129] = Cache.c5.i2329;
+		instructions[130] = Cache.c5.i2386;
+		instructions[131] = Cache.c5.i2388;
+		instructions[132] = Cache.c5.i2358;
+		instructions[133] = Cache.c3.i1404;
+		attr2.setExpr(new ExprList(instructions));
+		// This flag is an OR of six attributes together with two checks that 821 and 823 are not
+		// zero. It is true as soon as any of them holds, and later operands are nested to the
+		// right.
+		attr[654].setExpr(new ExprOrBool(new VariableAttr((AttrRef)attr[1371]), new ExprOrBool(new VariableAttr((AttrRef)attr[1373]), new ExprOrBool(new VariableAttr((AttrRef)attr[1375]), new ExprOrBool(new VariableAttr((AttrRef)attr[1377]), new ExprOrBool(new VariableAttr((AttrRef)attr[1379]), new ExprOrBool(new VariableAttr((AttrRef)attr[1383]), new ExprOrBool(new ExprNeqDouble(new VariableAttr((AttrRef)attr[821]), ValueInt.valueInt0), new ExprNeqDouble(new VariableAttr((AttrRef)attr[823]), ValueInt.valueInt0)))))))));
+		// The label shown depends on element 1 of the indexed reference (2, 41, 7). When it is
+		// true, the text of 659 is used; otherwise the text of 658. The same switch appears for
+		// each locked field below.
+		attr[656].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[659]), new VariableAttr((AttrRef)attr[658])));
+		LandaRio.Delf.Base.Attr attr3 = attr[656];
+		string extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool2 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		// The restriction applies only when the external function IsEvalOn(1) returns true and the
+		// field itself is locked.
+		ExprAndBool exprAndBool = new ExprAndBool(new ExprExtFun(extFun, bool2, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[656])));
+		instructions = new Expr[2];
+		Expr[] expr29 = instructions;
+		int j64 = 0;
+		// When the restriction fires, the field's current value is first written back into
+		// whichever label attribute is active. The field is then set to 0, and the others: true
+		// flag carries that assignment beyond this attribute.
+		VariableAttr variableAttr29 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action29 = new Expr[1];
+		action29[0] = new ActionAssign((AttrRef)attr[659], (Expr)new VariableAttr((AttrRef)attr[656]), others: false);
+		ActionList actionList = new ActionList(action29);
+		action29 = new Expr[1];
+		action29[0] = new ActionAssign((AttrRef)attr[658], (Expr)new VariableAttr((AttrRef)attr[656]), others: false);
+		ExprIf exprIf29 = new ExprIf(variableAttr29, actionList, new ActionList(action29));
+		expr29[j64] = exprIf29;
+		// The reset to 0 sits at slot 1, so it runs after the label assignment in slot 0. If the
+		// order were reversed, the value 0 would be written into the label.
+		instructions[1] = new ActionAssign((AttrRef)attr[656], ValueInt.New(0), others: true);
+		attr3.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool, instructions));
+		// Attribute 657 depends on 656, so it is registered as an observer of 656.
+		attr[656].setObserver((AttrRef)attr[657]);
+		// 657 is false only when 1404 is false and 656 holds a value. In every other case it is
+		// true.
+		attr[657].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[656])))));
+		attr[658].setExpr(Cache.c6.s2880);
+		// Both label sources report to 656, so a change in either text recomputes the selected
+		// label.
+		attr[658].setObserver((AttrRef)attr[656]);
+		attr[659].setExpr(Cache.c7.s3418);
+		attr[659].setObserver((AttrRef)attr[656]);
+		// When 34 is true this field takes ValueString.valueString0. Otherwise it takes the cached
+		// string s2290.
+		attr[661].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[34]), ValueString.valueString0, Cache.c5.s2290));
+		attr[661].setObserver((AttrRef)attr[662]);
+		attr[662].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[661])))));
+		attr[664].setExpr(new VariableAttr((AttrRef)attr[882]));
+		// Decimals = 0 makes the copied amount a whole number. The same setting applies to every
+		// monetary field below.
+		attr[664].Decimals = 0;
+		// 673 computes 57 minus 664, so it must be told when 664 changes.
+		attr[664].setObserver((AttrRef)attr[673]);
+		attr[666].setExpr(new VariableAttr((AttrRef)attr[884]));
+		attr[666].Decimals = 0;
+		attr[666].setObserver((AttrRef)attr[680]);
+		// This flag has the same form as 654, but covers seven flags and non-zero checks on 1070
+		// and 1074.
+		attr[668].setExpr(new ExprOrBool(new VariableAttr((AttrRef)attr[1385]), new ExprOrBool(new VariableAttr((AttrRef)attr[1387]), new ExprOrBool(new VariableAttr((AttrRef)attr[1389]), new ExprOrBool(new VariableAttr((AttrRef)attr[1391]), new ExprOrBool(new VariableAttr((AttrRef)attr[1393]), new ExprOrBool(new VariableAttr((AttrRef)attr[1395]), new ExprOrBool(new VariableAttr((AttrRef)attr[1397]), new ExprOrBool(new ExprNeqDouble(new VariableAttr((AttrRef)attr[1070]), ValueInt.valueInt0), new ExprNeqDouble(new VariableAttr((AttrRef)attr[1074]), ValueInt.valueInt0))))))))));
+		attr[670].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[34]), ValueString.valueString0, Cache.c5.s2291));
+		attr[670].setObserver((AttrRef)attr[671]);
+		attr[671].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[670])))));
+		// Example: if 57 = 1200 and 664 = 1000, then 673 = 200.
+		attr[673].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[57]), new VariableAttr((AttrRef)attr[664])));
+		attr[673].Decimals = 0;
+		attr[675].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[678]), new VariableAttr((AttrRef)attr[677])));
+		LandaRio.Delf.Base.Attr attr4 = attr[675];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool3 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool2 = new ExprAndBool(new ExprExtFun(extFun, bool3, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[675])));
+		instructions = new Expr[2];
+		Expr[] expr30 = instructions;
+		int j56 = 0;
+		VariableAttr variableAttr30 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action30 = new Expr[1];
+		action30[0] = new ActionAssign((AttrRef)attr[678], (Expr)new VariableAttr((AttrRef)attr[675]), others: false);
+		ActionList actionList2 = new ActionList(action30);
+		action30 = new Expr[1];
+		action30[0] = new ActionAssign((AttrRef)attr[677], (Expr)new VariableAttr((AttrRef)attr[675]), others: false);
+		ExprIf exprIf30 = new ExprIf(variableAttr30, actionList2, new ActionList(action30));
+		expr30[j56] = exprIf30;
+		instructions[1] = new ActionAssign((AttrRef)attr[675], ValueInt.New(0), others: true);
+		attr4.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool2, instructions));
+		attr[675].setObserver((AttrRef)attr[676]);
+		attr[676].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[675])))));
+		attr[677].setExpr(Cache.c6.s2881);
+		attr[677].setObserver((AttrRef)attr[675]);
+		attr[678].setExpr(Cache.c7.s3419);
+		attr[678].setObserver((AttrRef)attr[675]);
+		// Example: if 62 = 500 and 666 = 650, then 680 = -150.
+		attr[680].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[62]), new VariableAttr((AttrRef)attr[666])));
+		attr[680].Decimals = 0;
+		// A message is produced only when 65 minus 729 is not zero. The text is built as s3322 +
+		// 798 + s3323 + 819 + s3324. If the difference is zero the field is set to nothing.
+		attr[682].setExpr(new ExprIf(new ExprNeqDouble(new ExprSubDouble(new VariableAttr((AttrRef)attr[65]), new VariableAttr((AttrRef)attr[729])), ValueInt.valueInt0), new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(Cache.c7.s3322, new VariableAttr((AttrRef)attr[798])), Cache.c7.s3323), new VariableAttr((AttrRef)attr[819])), Cache.c7.s3324), ValueNothing.valueNothing));
+		// This has the same text pattern as 682, but the difference compared is 295 minus 823.
+		attr[684].setExpr(new ExprIf(new ExprNeqDouble(new ExprSubDouble(new VariableAttr((AttrRef)attr[295]), new VariableAttr((AttrRef)attr[823])), ValueInt.valueInt0), new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(Cache.c7.s3322, new VariableAttr((AttrRef)attr[798])), Cache.c7.s3323), new VariableAttr((AttrRef)attr[819])), Cache.c7.s3324), ValueNothing.valueNothing));
+		attr[686].setExpr(new ExprIf(new ExprNeqDouble(new ExprSubDouble(new VariableAttr((AttrRef)attr[456]), new VariableAttr((AttrRef)attr[1074])), ValueInt.valueInt0), new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(Cache.c7.s3322, new VariableAttr((AttrRef)attr[798])), Cache.c7.s3323), new VariableAttr((AttrRef)attr[819])), Cache.c7.s3324), ValueNothing.valueNothing));
+		// True when either 882 or 884 holds any value.
+		attr[688].setExpr(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[882])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[884]))));
+		attr[690].setExpr(new ExprIf(new ExprNeqDouble(new ExprSubDouble(new VariableAttr((AttrRef)attr[318]), new VariableAttr((AttrRef)attr[1274])), ValueInt.valueInt0), new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(Cache.c7.s3322, new VariableAttr((AttrRef)attr[798])), Cache.c7.s3323), new VariableAttr((AttrRef)attr[819])), Cache.c7.s3324), ValueNothing.valueNothing));
+		// This starts at 0. Both 695 and 697 depend on it, so they are listed as its observers.
+		attr[692].setExpr(0);
+		LandaRio.Delf.Base.Attr attr5 = attr[692];
+		LandaRio.Delf.Base.AttrRef[] observers = new LandaRio.Delf.Base.AttrRef[2];
+		observers[0] = attr[697];
+		observers[1] = attr[695];
+		attr5.setObserver(observers);
+		// If 24 is set, this takes 26; otherwise it takes 1.
+		attr[693].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26]), ValueInt.New(1)));
+		// Because 692 is tested for truth and starts at 0, this field is nothing until 692
+		// changes.
+		attr[695].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[692]), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 191, 7, (Expr)ValueInt.valueInt1)), ValueNothing.valueNothing));
+		// Filled only when 692 is exactly 1.
+		attr[697].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[692]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 200, 7, (Expr)ValueInt.valueInt1)), ValueNothing.valueNothing));
+		attr[699].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[702]), new VariableAttr((AttrRef)attr[701])));
+		LandaRio.Delf.Base.Attr attr6 = attr[699];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool4 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool3 = new ExprAndBool(new ExprExtFun(extFun, bool4, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[699])));
+		instructions = new Expr[2];
+		Expr[] expr31 = instructions;
+		int j57 = 0;
+		VariableAttr variableAttr31 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action31 = new Expr[1];
+		action31[0] = new ActionAssign((AttrRef)attr[702], (Expr)new VariableAttr((AttrRef)attr[699]), others: false);
+		ActionList actionList3 = new ActionList(action31);
+		action31 = new Expr[1];
+		action31[0] = new ActionAssign((AttrRef)attr[701], (Expr)new VariableAttr((AttrRef)attr[699]), others: false);
+		ExprIf exprIf31 = new ExprIf(variableAttr31, actionList3, new ActionList(action31));
+		expr31[j57] = exprIf31;
+		instructions[1] = new ActionAssign((AttrRef)attr[699], ValueInt.New(0), others: true);
+		attr6.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool3, instructions));
+		attr[699].setObserver((AttrRef)attr[700]);
+		attr[700].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[699])))));
+		attr[701].setExpr(Cache.c6.s2882);
+		attr[701].setObserver((AttrRef)attr[699]);
+		attr[702].setExpr(Cache.c7.s3420);
+		attr[702].setObserver((AttrRef)attr[699]);
+		attr[704].setExpr(1);
+		// The value chosen is the lookup 716 when it is present. If 716 is empty but any of 203,
+		// 213 or 718 holds a value, the result is 0. If all four are empty, the result is nothing.
+		// Example: 716 empty and 203 = 50 gives 0.
+		attr[706].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[716])), new VariableAttr((AttrRef)attr[716]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[203])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[213])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[718])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[706].Decimals = 0;
+		attr[708].setExpr(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[929])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[938]))));
+		attr[710].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[718])), new VariableAttr((AttrRef)attr[718]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[203])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[213])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[716])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[710].Decimals = 0;
+		attr[712].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[203])), new VariableAttr((AttrRef)attr[203]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[213])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[718])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[716])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[712].Decimals = 0;
+		attr[714].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[213])), new VariableAttr((AttrRef)attr[213]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[203])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[718])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[716])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[714].Decimals = 0;
+		// The prior-year lookup is done only when 24 and 26 are both true. It reads field 213 of
+		// the element at index 28 in structure 126. If either condition is false, the result is
+		// nothing.
+		attr[716].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 213, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[716].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr7 = attr[716];
+		// All four columns of the group read 716, so all four are notified when it changes.
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[714];
+		observers[1] = attr[712];
+		observers[2] = attr[710];
+		observers[3] = attr[706];
+		attr7.setObserver(observers);
+		attr[718].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 203, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[718].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr8 = attr[718];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[714];
+		observers[1] = attr[712];
+		observers[2] = attr[710];
+		observers[3] = attr[706];
+		attr8.setObserver(observers);
+		attr[720].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[740])), new VariableAttr((AttrRef)attr[740]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[249])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[259])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[747])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[720].Decimals = 0;
+		attr[722].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[725]), new VariableAttr((AttrRef)attr[724])));
+		LandaRio.Delf.Base.Attr attr9 = attr[722];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool5 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool4 = new ExprAndBool(new ExprExtFun(extFun, bool5, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[722])));
+		instructions = new Expr[2];
+		Expr[] expr32 = instructions;
+		int j58 = 0;
+		VariableAttr variableAttr32 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action32 = new Expr[1];
+		action32[0] = new ActionAssign((AttrRef)attr[725], (Expr)new VariableAttr((AttrRef)attr[722]), others: false);
+		ActionList actionList4 = new ActionList(action32);
+		action32 = new Expr[1];
+		action32[0] = new ActionAssign((AttrRef)attr[724], (Expr)new VariableAttr((AttrRef)attr[722]), others: false);
+		ExprIf exprIf32 = new ExprIf(variableAttr32, actionList4, new ActionList(action32));
+		expr32[j58] = exprIf32;
+		instructions[1] = new ActionAssign((AttrRef)attr[722], ValueInt.New(0), others: true);
+		attr9.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool4, instructions));
+		attr[722].setObserver((AttrRef)attr[723]);
+		attr[723].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[722])))));
+		attr[724].setExpr(Cache.c6.s2834);
+		attr[724].setObserver((AttrRef)attr[722]);
+		attr[725].setExpr(Cache.c7.s3421);
+		attr[725].setObserver((AttrRef)attr[722]);
+		// Current-year total. Example: 65 = 100, 203 = 20, and the other five fields at 0 give
+		// 120.
+		attr[727].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr((AttrRef)attr[65]), new VariableAttr((AttrRef)attr[203])), new VariableAttr((AttrRef)attr[249])), new VariableAttr((AttrRef)attr[272])), new VariableAttr((AttrRef)attr[410])), new VariableAttr((AttrRef)attr[629])), new VariableAttr((AttrRef)attr[100])));
+		attr[727].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr10 = attr[727];
+		observers = new LandaRio.Delf.Base.AttrRef[7];
+		observers[0] = attr[1381];
+		observers[1] = attr[840];
+		observers[2] = attr[833];
+		observers[3] = attr[831];
+		// An AttrRefWithSelection observer is included so that the selected element of structure
+		// 126 also refreshes from this total.
+		observers[4] = new AttrRefWithSelection(126, 849, 2, 7);
+		observers[5] = attr[829];
+		observers[6] = attr[882];
+		attr10.setObserver(observers);
+		// Prior-year total, built from the target fields of the year-change moves.
+		attr[729].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr((AttrRef)attr[75]), new VariableAttr((AttrRef)attr[213])), new VariableAttr((AttrRef)attr[259])), new VariableAttr((AttrRef)attr[282])), new VariableAttr((AttrRef)attr[420])), new VariableAttr((AttrRef)attr[619])), new VariableAttr((AttrRef)attr[90])));
+		attr[729].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr11 = attr[729];
+		observers = new LandaRio.Delf.Base.AttrRef[8];
+		observers[0] = attr[1381];
+		observers[1] = attr[840];
+		observers[2] = attr[833];
+		observers[3] = attr[831];
+		observers[4] = new AttrRefWithSelection(126, 847, 2, 7);
+		observers[5] = attr[829];
+		// 682 compares 65 with this total, so it has to hear of any change here.
+		observers[6] = attr[682];
+		observers[7] = attr[884];
+		attr11.setObserver(observers);
+		attr[731].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[747])), new VariableAttr((AttrRef)attr[747]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[249])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[259])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[740])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[731].Decimals = 0;
+		// This starts at 0 and drives 753 and 772. It follows the same pattern as 692.
+		attr[733].setExpr(0);
+		LandaRio.Delf.Base.Attr attr12 = attr[733];
+		observers = new LandaRio.Delf.Base.AttrRef[2];
+		observers[0] = attr[772];
+		observers[1] = attr[753];
+		attr12.setObserver(observers);
+		attr[734].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26]), ValueInt.New(1)));
+		attr[736].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[249])), new VariableAttr((AttrRef)attr[249]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[259])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[747])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[740])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[736].Decimals = 0;
+		attr[738].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[259])), new VariableAttr((AttrRef)attr[259]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[249])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[747])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[740])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[738].Decimals = 0;
+		attr[740].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 259, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[740].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr13 = attr[740];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[738];
+		observers[1] = attr[736];
+		observers[2] = attr[731];
+		observers[3] = attr[720];
+		attr13.setObserver(observers);
+		attr[742].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[745]), new VariableAttr((AttrRef)attr[744])));
+		LandaRio.Delf.Base.Attr attr14 = attr[742];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool6 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool5 = new ExprAndBool(new ExprExtFun(extFun, bool6, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[742])));
+		instructions = new Expr[2];
+		Expr[] expr33 = instructions;
+		int j59 = 0;
+		VariableAttr variableAttr33 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action33 = new Expr[1];
+		action33[0] = new ActionAssign((AttrRef)attr[745], (Expr)new VariableAttr((AttrRef)attr[742]), others: false);
+		ActionList actionList5 = new ActionList(action33);
+		action33 = new Expr[1];
+		action33[0] = new ActionAssign((AttrRef)attr[744], (Expr)new VariableAttr((AttrRef)attr[742]), others: false);
+		ExprIf exprIf33 = new ExprIf(variableAttr33, actionList5, new ActionList(action33));
+		expr33[j59] = exprIf33;
+		instructions[1] = new ActionAssign((AttrRef)attr[742], ValueInt.New(0), others: true);
+		attr14.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool5, instructions));
+		attr[742].setObserver((AttrRef)attr[743]);
+		attr[743].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[742])))));
+		attr[744].setExpr(Cache.c6.s2883);
+		attr[744].setObserver((AttrRef)attr[742]);
+		attr[745].setExpr(Cache.c7.s3422);
+		attr[745].setObserver((AttrRef)attr[742]);
+		attr[747].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 249, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[747].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr15 = attr[747];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[738];
+		observers[1] = attr[736];
+		observers[2] = attr[731];
+		observers[3] = attr[720];
+		attr15.setObserver(observers);
+		attr[749].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[759])), new VariableAttr((AttrRef)attr[759]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[272])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[282])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[761])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[749].Decimals = 0;
+		attr[751].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[761])), new VariableAttr((AttrRef)attr[761]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[272])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[282])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[759])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[751].Decimals = 0;
+		// This test is for exactly 1, while 695 only tests for truth. As a result, any non-zero
+		// value of 692 fills 695, but 753 is filled only when 733 equals 1.
+		attr[753].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[733]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 191, 7, (Expr)ValueInt.valueInt1)), ValueNothing.valueNothing));
+		attr[755].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[272])), new VariableAttr((AttrRef)attr[272]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[282])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[761])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[759])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[755].Decimals = 0;
+		attr[757].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[282])), new VariableAttr((AttrRef)attr[282]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[272])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[761])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[759])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[757].Decimals = 0;
+		attr[759].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 282, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[759].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr16 = attr[759];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[757];
+		observers[1] = attr[755];
+		observers[2] = attr[751];
+		observers[3] = attr[749];
+		attr16.setObserver(observers);
+		attr[761].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 272, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[761].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr17 = attr[761];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[757];
+		observers[1] = attr[755];
+		observers[2] = attr[751];
+		observers[3] = attr[749];
+		attr17.setObserver(observers);
+		attr[763].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[778])), new VariableAttr((AttrRef)attr[778]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[410])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[420])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[780])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[763].Decimals = 0;
+		attr[765].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[768]), new VariableAttr((AttrRef)attr[767])));
+		LandaRio.Delf.Base.Attr attr18 = attr[765];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool7 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool6 = new ExprAndBool(new ExprExtFun(extFun, bool7, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[765])));
+		instructions = new Expr[2];
+		Expr[] expr34 = instructions;
+		int j60 = 0;
+		VariableAttr variableAttr34 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action34 = new Expr[1];
+		action34[0] = new ActionAssign((AttrRef)attr[768], (Expr)new VariableAttr((AttrRef)attr[765]), others: false);
+		ActionList actionList6 = new ActionList(action34);
+		action34 = new Expr[1];
+		action34[0] = new ActionAssign((AttrRef)attr[767], (Expr)new VariableAttr((AttrRef)attr[765]), others: false);
+		ExprIf exprIf34 = new ExprIf(variableAttr34, actionList6, new ActionList(action34));
+		expr34[j60] = exprIf34;
+		instructions[1] = new ActionAssign((AttrRef)attr[765], ValueInt.New(0), others: true);
+		attr18.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool6, instructions));
+		attr[765].setObserver((AttrRef)attr[766]);
+		attr[766].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[765])))));
+		attr[767].setExpr(Cache.c6.s2880);
+		attr[767].setObserver((AttrRef)attr[765]);
+		attr[768].setExpr(Cache.c7.s3418);
+		attr[768].setObserver((AttrRef)attr[765]);
+		attr[770].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[780])), new VariableAttr((AttrRef)attr[780]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[410])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[420])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[778])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[770].Decimals = 0;
+		attr[772].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[733]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 200, 7, (Expr)ValueInt.valueInt1)), ValueNothing.valueNothing));
+		attr[774].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[410])), new VariableAttr((AttrRef)attr[410]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[420])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[780])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[778])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[774].Decimals = 0;
+		attr[776].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[420])), new VariableAttr((AttrRef)attr[420]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[410])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[780])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[778])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[776].Decimals = 0;
+		attr[778].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 420, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[778].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr19 = attr[778];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[776];
+		observers[1] = attr[774];
+		observers[2] = attr[770];
+		observers[3] = attr[763];
+		attr19.setObserver(observers);
+		attr[780].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 410, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[780].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr20 = attr[780];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[776];
+		observers[1] = attr[774];
+		observers[2] = attr[770];
+		observers[3] = attr[763];
+		attr20.setObserver(observers);
+		attr[782].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[802])), new VariableAttr((AttrRef)attr[802]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[629])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[619])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[804])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[782].Decimals = 0;
+		attr[784].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[804])), new VariableAttr((AttrRef)attr[804]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[629])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[619])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[802])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[784].Decimals = 0;
+		attr[786].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[789]), new VariableAttr((AttrRef)attr[788])));
+		LandaRio.Delf.Base.Attr attr21 = attr[786];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool8 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool7 = new ExprAndBool(new ExprExtFun(extFun, bool8, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[786])));
+		instructions = new Expr[2];
+		Expr[] expr35 = instructions;
+		int j61 = 0;
+		VariableAttr variableAttr35 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action35 = new Expr[1];
+		action35[0] = new ActionAssign((AttrRef)attr[789], (Expr)new VariableAttr((AttrRef)attr[786]), others: false);
+		ActionList actionList7 = new ActionList(action35);
+		action35 = new Expr[1];
+		action35[0] = new ActionAssign((AttrRef)attr[788], (Expr)new VariableAttr((AttrRef)attr[786]), others: false);
+		ExprIf exprIf35 = new ExprIf(variableAttr35, actionList7, new ActionList(action35));
+		expr35[j61] = exprIf35;
+		instructions[1] = new ActionAssign((AttrRef)attr[786], ValueInt.New(0), others: true);
+		attr21.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool7, instructions));
+		attr[786].setObserver((AttrRef)attr[787]);
+		attr[787].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[786])))));
+		attr[788].setExpr(Cache.c6.s2856);
+		attr[788].setObserver((AttrRef)attr[786]);
+		attr[789].setExpr(Cache.c7.s3356);
+		attr[789].setObserver((AttrRef)attr[786]);
+		attr[791].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[794]), new VariableAttr((AttrRef)attr[793])));
+		LandaRio.Delf.Base.Attr attr22 = attr[791];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool9 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool8 = new ExprAndBool(new ExprExtFun(extFun, bool9, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[791])));
+		instructions = new Expr[2];
+		Expr[] expr36 = instructions;
+		int j62 = 0;
+		VariableAttr variableAttr36 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action36 = new Expr[1];
+		action36[0] = new ActionAssign((AttrRef)attr[794], (Expr)new VariableAttr((AttrRef)attr[791]), others: false);
+		ActionList actionList8 = new ActionList(action36);
+		// 798 and 819 supply the text pieces for every difference message, so all four message
+		// fields observe them.
+		action36 = new Expr[1];
+		action36[0] = new ActionAssign((AttrRef)attr[793], (Expr)new VariableAttr((AttrRef)attr[791]), others: false);
+		ExprIf exprIf36 = new ExprIf(variableAttr36, actionList8, new ActionList(action36));
+		expr36[j62] = exprIf36;
+		instructions[1] = new ActionAssign((AttrRef)attr[791], ValueInt.New(0), others: true);
+		attr22.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool8, instructions));
+		attr[791].setObserver((AttrRef)attr[792]);
+		attr[792].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[791])))));
+		attr[793].setExpr(Cache.c6.s2881);
+		attr[793].setObserver((AttrRef)attr[791]);
+		attr[794].setExpr(Cache.c7.s3419);
+		attr[794].setObserver((AttrRef)attr[791]);
+		attr[796].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[629])), new VariableAttr((AttrRef)attr[629]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[619])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[804])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[802])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[796].Decimals = 0;
+		attr[798].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(0, 191, 7, (Expr)ValueInt.valueInt1)));
+		LandaRio.Delf.Base.Attr attr23 = attr[798];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[690];
+		observers[1] = attr[686];
+		observers[2] = attr[684];
+		observers[3] = attr[682];
+		attr23.setObserver(observers);
+		attr[800].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[619])), new VariableAttr((AttrRef)attr[619]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[629])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[804])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[802])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[800].Decimals = 0;
+		attr[802].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 619, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[802].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr24 = attr[802];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[800];
+		observers[1] = attr[796];
+		observers[2] = attr[784];
+		observers[3] = attr[782];
+		attr24.setObserver(observers);
+		attr[804].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 629, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[804].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr25 = attr[804];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[800];
+		observers[1] = attr[796];
+		observers[2] = attr[784];
+		observers[3] = attr[782];
+		attr25.setObserver(observers);
+		attr[806].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[825])), new VariableAttr((AttrRef)attr[825]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[100])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[90])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[827])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[806].Decimals = 0;
+		attr[808].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[827])), new VariableAttr((AttrRef)attr[827]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[100])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[90])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[825])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[808].Decimals = 0;
+		attr[810].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[100])), new VariableAttr((AttrRef)attr[100]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[90])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[827])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[825])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[810].Decimals = 0;
+		attr[812].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[90])), new VariableAttr((AttrRef)attr[90]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[100])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[827])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[825])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[812].Decimals = 0;
+		attr[814].setExpr(new ExprIf(new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)attr[817]), new VariableAttr((AttrRef)attr[816])));
+		LandaRio.Delf.Base.Attr attr26 = attr[814];
+		extFun = "IsEvalOn";
+		LandaRio.Delf.Base.TypeBool bool10 = LandaRio.Delf.Base.Type.typeBool;
+		instructions = new Expr[1];
+		instructions[0] = ValueInt.New(1);
+		ExprAndBool exprAndBool9 = new ExprAndBool(new ExprExtFun(extFun, bool10, instructions, Cache.c1.ta14), new ExprIsLocked(new VariableAttr((AttrRef)attr[814])));
+		instructions = new Expr[2];
+		Expr[] expr37 = instructions;
+		int j63 = 0;
+		VariableAttr variableAttr37 = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 41, 7, (Expr)ValueInt.valueInt1));
+		Expr[] action37 = new Expr[1];
+		action37[0] = new ActionAssign((AttrRef)attr[817], (Expr)new VariableAttr((AttrRef)attr[814]), others: false);
+		ActionList actionList9 = new ActionList(action37);
+		action37 = new Expr[1];
+		action37[0] = new ActionAssign((AttrRef)attr[816], (Expr)new VariableAttr((AttrRef)attr[814]), others: false);
+		ExprIf exprIf37 = new ExprIf(variableAttr37, actionList9, new ActionList(action37));
+		expr37[j63] = exprIf37;
+		instructions[1] = new ActionAssign((AttrRef)attr[814], ValueInt.New(0), others: true);
+		attr26.setRestriction(new LandaRio.Delf.Base.Restriction(exprAndBool9, instructions));
+		attr[814].setObserver((AttrRef)attr[815]);
+		attr[815].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[1404])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[814])))));
+		attr[816].setExpr(Cache.c6.s2841);
+		attr[816].setObserver((AttrRef)attr[814]);
+		attr[817].setExpr(Cache.c7.s3423);
+		attr[817].setObserver((AttrRef)attr[814]);
+		attr[819].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(0, 200, 7, (Expr)ValueInt.valueInt1)));
+		LandaRio.Delf.Base.Attr attr27 = attr[819];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[690];
+		observers[1] = attr[686];
+		observers[2] = attr[684];
+		observers[3] = attr[682];
+		attr27.setObserver(observers);
+		// Six-field current total. Its observers include 654, whose non-zero check uses this
+		// value.
+		attr[821].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr((AttrRef)attr[295]), new VariableAttr((AttrRef)attr[341])), new VariableAttr((AttrRef)attr[364])), new VariableAttr((AttrRef)attr[433])), new VariableAttr((AttrRef)attr[144])), new VariableAttr((AttrRef)attr[180])));
+		attr[821].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr28 = attr[821];
+		observers = new LandaRio.Delf.Base.AttrRef[7];
+		observers[0] = attr[983];
+		observers[1] = attr[981];
+		observers[2] = attr[979];
+		observers[3] = new AttrRefWithSelection(126, 993, 2, 7);
+		observers[4] = attr[977];
+		observers[5] = attr[882];
+		observers[6] = attr[654];
+		attr28.setObserver(observers);
+		// Prior-year counterpart of 821. 684 compares 295 against it.
+		attr[823].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr((AttrRef)attr[305]), new VariableAttr((AttrRef)attr[351])), new VariableAttr((AttrRef)attr[374])), new VariableAttr((AttrRef)attr[443])), new VariableAttr((AttrRef)attr[134])), new VariableAttr((AttrRef)attr[190])));
+		attr[823].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr29 = attr[823];
+		observers = new LandaRio.Delf.Base.AttrRef[8];
+		observers[0] = attr[983];
+		observers[1] = attr[981];
+		observers[2] = attr[979];
+		observers[3] = new AttrRefWithSelection(126, 991, 2, 7);
+		observers[4] = attr[977];
+		observers[5] = attr[684];
+		observers[6] = attr[884];
+		observers[7] = attr[654];
+		attr29.setObserver(observers);
+		attr[825].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 90, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[825].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr30 = attr[825];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[812];
+		observers[1] = attr[810];
+		observers[2] = attr[808];
+		observers[3] = attr[806];
+		attr30.setObserver(observers);
+		attr[827].setExpr(new ExprIf(new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new VariableAttr((AttrRef)attr[26])), new VariableAttr((AttrRef)new AttrRefWithIndex(126, 100, 7, (Expr)new VariableAttr((AttrRef)attr[28]))), ValueNothing.valueNothing));
+		attr[827].Decimals = 0;
+		LandaRio.Delf.Base.Attr attr31 = attr[827];
+		observers = new LandaRio.Delf.Base.AttrRef[4];
+		observers[0] = attr[812];
+		observers[1] = attr[810];
+		observers[2] = attr[808];
+		observers[3] = attr[806];
+		attr31.setObserver(observers);
+		// This has the same fallback as the lookup columns, applied here to the totals 727 and 729
+		// and the lookups 847 and 849.
+		attr[829].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[847])), new VariableAttr((AttrRef)attr[847]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[727])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[729])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[849])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[829].Decimals = 0;
+		attr[831].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr((AttrRef)attr[849])), new VariableAttr((AttrRef)attr[849]), new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[727])), new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[729])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[847])))), ValueInt.valueInt0, ValueNothing.valueNothing)));
+		attr[831].Decimals = 0;
+		// The rest of the page's rules are attached in anothermethod0, after everything above.
+		anothermethod0();
+    }
+}

@@ -1,0 +1,344 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+/// <summary>
+/// Page of the note form. Its own attributes occupy the global slots 40 to 182 of formRoot.attr,
+/// and buildRef wires expressions and observers into exactly that range.
+/// </summary>
+public class Page__BNOTE701__sid1 : Page {
+    public Page__BNOTE701__sid1() {
+        Console.WriteLine("Loading Page__BNOTE701__sid1");
+    }
+    /// <summary>
+    /// Single-name overload. It chains with a null name array and fills in the name afterwards, so
+    /// base construction runs before this.name is set.
+    /// </summary>
+    public Page__BNOTE701__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, 
+    (String[]) null, nodeNo) {
+        this.name = new String[] {name};
+        // These bounds must match the slot numbers given to subNode[0] and subNode[1], and the
+        // values set at the end of buildRef. Moving either bound without the others leaves
+        // attributes unwired or wires ones that belong to another page.
+        firstAttrNo = 40;
+        lastAttrNo = 182;
+    }
+    public Page__BNOTE701__sid1(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+    {
+        // The array size must equal the number of entries assigned below. A missing entry leaves a
+        // null that buildRef dereferences in its loop.
+        subNode = new Section[49];
+        // The trailing integer numbers a child's attribute slot. Children that span several slots,
+        // such as EndlessGruppe starting at 49 and VelraRo at 77, take the range up to the next
+        // child's number.
+        subNode[0] = new Attr(formRoot, this, "FirstAttrNo", 40, Type.typeInt, 1);
+        subNode[1] = new Attr(formRoot, this, "LastAttrNo", 41, Type.typeInt, 2);
+        subNode[2] = new Attr(formRoot, this, "PageIsVisible", 42, Type.typeBool);
+        subNode[3] = new Attr(formRoot, this, "PageIsFocused", 43, Type.typeBool);
+        subNode[4] = new Attr(formRoot, this, "CurrField", 44, Type.typeInt);
+        subNode[5] = new Attr(formRoot, this, "nr", 45, TypeUserDef.tPAGENO(), 1);
+        subNode[6] = new Attr(formRoot, this, "KontoExists", 46, Type.typeBool);
+        subNode[7] = new Attr(formRoot, this, "KontoFields", 47, Cache.c1.t190);
+        subNode[8] = new Attr(formRoot, this, "ExcludedTemplateFields", 48, Cache.c1.t190);
+        subNode[9] = new Group__BNOTE701__sid1__EndlessGruppe(formRoot, this, "EndlessGruppe", 49);
+        subNode[10] = new Group__BNOTE701__sid1__VelraRo(formRoot, this, "VelraRo", 77);
+        subNode[11] = new Group__BNOTE701__sid1__udskrivBut(formRoot, this, "udskrivBut", 87);
+        subNode[12] = new Field__StandardMemo(formRoot, this, Cache.c1.f145, 91);
+        subNode[13] = new Field__StandardString(formRoot, this, Cache.c1.f238, 94);
+        subNode[14] = new Field__StandardString(formRoot, this, Cache.c1.f239, 96);
+        subNode[15] = new Field__StandardString(formRoot, this, Cache.c1.f252, 98, 0);
+        subNode[16] = new Field__StandardCurrency(formRoot, this, Cache.c1.f253, 101);
+        subNode[17] = new Field__StandardCurrency(formRoot, this, Cache.c1.f254, 103);
+        subNode[18] = new Field__StandardString(formRoot, this, Cache.c1.f141, 105);
+        subNode[19] = new Field__StandardString(formRoot, this, Cache.c1.f142, 107);
+        subNode[20] = new Field__StandardString(formRoot, this, Cache.c1.f143, 109);
+        subNode[21] = new Field__StandardString(formRoot, this, Cache.c1.f127, 111);
+        subNode[22] = new Field__StandardBoolean(formRoot, this, Cache.c1.f128, 113);
+        subNode[23] = new Field__StandardBoolean(formRoot, this, Cache.c1.f62, 115);
+        subNode[24] = new Field__StandardString(formRoot, this, Cache.c1.f150, 117, 0);
+        subNode[25] = new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 120);
+        subNode[26] = new Field__StandardString(formRoot, this, Cache.c1.f40, 122, 0);
+        subNode[27] = new Field__StandardBoolean(formRoot, this, Cache.c1.f64, 125);
+        subNode[28] = new Field__StandardCurrency(formRoot, this, Cache.c1.f55, 127, 0);
+        subNode[29] = new Field__StandardCurrency(formRoot, this, Cache.c1.f33, 130);
+        subNode[30] = new Field__StandardCurrency(formRoot, this, Cache.c1.f151, 132);
+        subNode[31] = new Field__StandardAmount(formRoot, this, Cache.c1.f152, 134);
+        subNode[32] = new Field__StandardBoolean(formRoot, this, Cache.c1.f23, 136);
+        subNode[33] = new Field__StandardBoolean(formRoot, this, Cache.c1.f156, 138);
+        subNode[34] = new Field__StandardString(formRoot, this, new String[] {"F6", "NoteCaption", ""}, 140, 0);
+        subNode[35] = new Field__StandardMemo(formRoot, this, Cache.c1.f84, 143);
+        subNode[36] = new Field__StandardMemo(formRoot, this, Cache.c1.f88, 146, 0);
+        subNode[37] = new Field__StandardCurrency(formRoot, this, Cache.c1.f94, 150);
+        subNode[38] = new Field__StandardBoolean(formRoot, this, Cache.c1.f162, 152);
+        subNode[39] = new Field__GetAccountsAndValueOnRowManager(formRoot, this, Cache.c1.f44, 154);
+        subNode[40] = new Field__StandardCurrency(formRoot, this, Cache.c1.f163, 161, 0);
+        subNode[41] = new Field__StandardString(formRoot, this, Cache.c1.f95, 164, 0);
+        subNode[42] = new Field__StandardString(formRoot, this, Cache.c1.f96, 167, 0);
+        subNode[43] = new Field__StandardCurrency(formRoot, this, Cache.c1.f97, 170);
+        subNode[44] = new Field__StandardCurrency(formRoot, this, Cache.c1.f19, 172);
+        subNode[45] = new Field__StandardString(formRoot, this, Cache.c1.f98, 174, 0);
+        subNode[46] = new Field__StandardCurrency(formRoot, this, Cache.c1.f191, 177);
+        subNode[47] = new Field__StandardCurrency(formRoot, this, Cache.c1.f99, 179);
+        subNode[48] = new Field__StandardBoolean(formRoot, this, new String[] {"F9", "EnableEdit", ""}, 181);
+    }
+    /// <summary>
+    /// Wires each attribute's formula and its observers. An observer list names the attributes to
+    /// recompute when this one changes, so each dependency must be listed on the source attribute
+    /// or the dependent value goes stale.
+    /// </summary>
+    public override void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] section = formRoot.node;
+        initSubNodeHash();
+
+        // The guard keeps the base wiring from running a second time when buildRef is called
+        // again.
+        if (!buildRef_hasBeenCalled)
+            base.buildRef();
+        
+        int i;
+        // Children are wired before the page's own expressions. Several formulas below read
+        // attributes owned by children, such as the rows in 60, 63 and 66.
+        for (i = 0; i < subNode.Length; ++i) {
+            subNode[i].buildRef();
+        }
+        attr[40].setExpr(1);
+        attr[41].setExpr(2);
+        attr[42].setExpr(ValueNothing.valueNothing);
+        attr[43].setExpr(ValueNothing.valueNothing);
+        attr[44].setExpr(ValueNothing.valueNothing);
+        attr[45].setExpr(1);
+        attr[46].setExpr(ValueNothing.valueNothing);
+        attr[47].setExpr(new ExprList(new Expr[] {
+            Cache.c5.i2152, Cache.c6.i2563, Cache.c3.i1474, Cache.c4.i1549, Cache.c4.i1593,
+            Cache.c3.i1435, Cache.c4.i1561, Cache.c5.i2359, Cache.c3.i1301, Cache.c3.i1312,
+            Cache.c6.i2820, Cache.c6.i2613, Cache.c5.i2440, Cache.c3.i1476, Cache.c4.i1513,
+            Cache.c4.i1551, Cache.c3.i1483, Cache.c3.i1437, Cache.c6.i2608, Cache.c4.i1509,
+            Cache.c3.i1295, Cache.c3.i1302, Cache.c3.i1410, Cache.c6.i2612, Cache.c5.i2321,
+            Cache.c5.i2312, Cache.c5.i2173, Cache.c5.i2179, Cache.c6.i2821, Cache.c3.i1477,
+            Cache.c3.i1343, Cache.c6.i2619, Cache.c5.i2356, Cache.c4.i1515, Cache.c3.i1314,
+            Cache.c6.i2822, Cache.c4.i1553, Cache.c4.i1521, Cache.c3.i1439, Cache.c6.i2606,
+            Cache.c3.i1471, Cache.c4.i1670, Cache.c6.i2823, Cache.c3.i1378, Cache.c6.i2611,
+            Cache.c5.i2322, Cache.c3.i1291, Cache.c3.i1338, Cache.c5.i2181, Cache.c4.i1588,
+            Cache.c3.i1478, Cache.c3.i1408, Cache.c5.i2354, Cache.c6.i2616, Cache.c4.i1516,
+            Cache.c4.i1595, Cache.c3.i1303, Cache.c4.i1555, Cache.c4.i1524, Cache.c3.i1441,
+            Cache.c6.i2603, Cache.c3.i1296, Cache.c6.i2605, Cache.c6.i2824, Cache.c5.i2445,
+            Cache.c3.i1313, Cache.c5.i2323, Cache.c3.i1292, Cache.c3.i1369, Cache.c6.i2561,
+            Cache.c3.i1306, Cache.c3.i1479, Cache.c5.i2368, Cache.c6.i2621, Cache.c5.i2371,
+            Cache.c4.i1519, Cache.c5.i2319, Cache.c6.i2825, Cache.c4.i1557, Cache.c4.i1585,
+            Cache.c6.i2602, Cache.c5.i2389, Cache.c6.i2826, Cache.c6.i2827, Cache.c5.i2385,
+            Cache.c3.i1294, Cache.c3.i1370, Cache.c3.i1280, ValueInt.valueInt8, Cache.c5.i2326,
+            Cache.c5.i2365, Cache.c5.i2329, Cache.c5.i2386, Cache.c5.i2388, Cache.c5.i2358,
+            Cache.c1.i46, Cache.c5.i2149
+        }));
+        // The template-field exclusion list is non-empty only when attribute 73 has at least one
+        // element. Otherwise it is an empty list rather than nothing.
+        attr[48].setExpr(new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr((AttrRef)attr[73])), ValueInt.valueInt0), new ExprList(new Expr[] {Cache.c1.i46, Cache.c1.i47, Cache.c1.i132}), new ExprList(new Expr[0])));
+        
+        attr[92].setExpr(ValueNothing.valueNothing);
+        attr[92].setObserver((AttrRef) attr[139], (AttrRef) attr[93]);
+        // Length plus one, so an empty memo gives 1 and a 10-character memo gives 11.
+        attr[93].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr((AttrRef)attr[92])), ValueInt.valueInt1));
+        attr[95].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[137]), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        attr[97].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[137]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        attr[99].setExpr(ValueString.valueString0);
+        attr[99].setObserver((AttrRef) attr[100]);
+        // The visibility pattern repeated below. The flag is false only when attribute 182 is
+        // false and the caption is non-empty; with edit enabled it is always true.
+        attr[100].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[99])))));
+        // Sums the column in 60 with whole-number rounding. Observers 153 and 131 recompute when
+        // it changes, so the sign-flipped copy and the "anything entered" flag stay current.
+        attr[102].setExpr(new ExprSum(new VariableAttr((AttrRef)attr[60])));
+        attr[102].Decimals = 0;
+        attr[102].setObserver((AttrRef) attr[153], (AttrRef) attr[131]);
+        attr[104].setExpr(new ExprSum(new VariableAttr((AttrRef)attr[66])));
+        attr[104].Decimals = 0;
+        attr[104].setObserver((AttrRef) attr[173], (AttrRef) attr[153]);
+        attr[106].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[114]), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        attr[108].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[114]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        attr[110].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)));
+        attr[112].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)));
+        attr[114].setExpr(1);
+        attr[114].setObserver((AttrRef) attr[108], (AttrRef) attr[106]);
+        attr[116].setExpr(new ExprNeqString(new VariableAttr((AttrRef)attr[144]), ValueString.valueString0));
+        attr[118].setExpr(new ExprAddString(Cache.c9.s4043, new VariableAttr((AttrRef)new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1))));
+        attr[118].setObserver((AttrRef) attr[119]);
+        attr[119].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[118])))));
+        attr[121].setExpr(new ExprSum(new VariableAttr((AttrRef)attr[63])));
+        attr[121].Decimals = 0;
+        attr[121].setObserver((AttrRef) attr[171]);
+        attr[123].setExpr(Cache.c9.s4044);
+        attr[123].setObserver((AttrRef) attr[124]);
+        attr[124].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[123])))));
+        attr[126].setExpr(1);
+        // Sums the second element of each row tuple from 159. MakeDefined turns the sum of no rows
+        // into a defined value, so the difference in 133 still computes.
+        attr[128].setExpr(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprSecond(new VariableLocal(0)), new VariableAttr((AttrRef)attr[159])))));
+        attr[128].Decimals = 0;
+        attr[128].setObserver((AttrRef) attr[133]);
+        attr[129].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr((AttrRef)attr[159]))));
+        // With the sums in 102, 121 and 104 negated here and in 171 and 173, each difference
+        // subtracts a negated value. For example, 128 = 500 and 102 = 200 give 131 = -200 and 133
+        // = 700.
+        attr[131].setExpr(new ExprUminusDouble(new VariableAttr((AttrRef)attr[102])));
+        // Changing the row selection sets the fetch flag in 156 to 1, but only while IsEvalOn(1)
+        // holds. This is how a new fetch is requested.
+        attr[131].Decimals = 0;
+        attr[131].setObserver((AttrRef) attr[133]);
+        // The account rows are fetched only while flag 156 is set and the indexed attribute (2,
+        // 38) is true. Otherwise the cached copy in 160 is returned, so recalculations that do not
+        // request a fetch keep the last rows.
+        attr[133].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[128]), new VariableAttr((AttrRef)attr[131])));
+        attr[133].Decimals = 0;
+        attr[135].setExpr(new VariableAttr((AttrRef)attr[21]));
+        attr[137].setExpr(0);
+        attr[137].setObserver((AttrRef) attr[97], (AttrRef) attr[95]);
+        attr[139].setExpr(new ExprNeqString(new VariableAttr((AttrRef)attr[92]), ValueString.valueString0));
+        attr[141].setExpr(Cache.c9.s4187);
+        attr[141].setObserver((AttrRef) attr[142], (AttrRef) attr[23]);
+        attr[142].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[141])))));
+        attr[144].setExpr(ValueNothing.valueNothing);
+        attr[144].setObserver((AttrRef) attr[145], (AttrRef) attr[116]);
+        attr[145].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr((AttrRef)attr[144])), ValueInt.valueInt1));
+        attr[147].setExpr(ValueString.valueString0);
+        attr[147].setObserver((AttrRef) attr[149], (AttrRef) attr[148]);
+        attr[148].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[147])))));
+        attr[149].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr((AttrRef)attr[147])), ValueInt.valueInt1));
+        attr[151].setExpr(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr((AttrRef)attr[159])))));
+        attr[151].Decimals = 0;
+        attr[151].setObserver((AttrRef) attr[180]);
+        attr[153].setExpr(new ExprOrBool(
+            new ExprAnythingIn(new VariableAttr((AttrRef)attr[102])),
+            new ExprAnythingIn(new VariableAttr((AttrRef)attr[104]))));
+        attr[155].setExpr(ValueNothing.valueNothing);
+        attr[156].setExpr(0);
+        attr[156].setObserver((AttrRef) attr[159]);
+        attr[157].setExpr(new VariableAttr((AttrRef)attr[17]));
+        attr[157].setRestriction(new Restriction(
+            new ExprExtFun("IsEvalOn", Type.typeBool, 
+                new Expr[] {ValueInt.New(1)}, Cache.c1.ta14),
+            new ActionAssign((AttrRef) attr[156], ValueInt.New(1), false)));
+        attr[157].setObserver((AttrRef) attr[165], (AttrRef) attr[159]);
+        attr[158].setExpr(0);
+        attr[158].setRestriction(new Restriction(
+            new ExprExtFun("IsEvalOn", Type.typeBool, 
+                new Expr[] {ValueInt.New(1)}, Cache.c1.ta14),
+            new ActionAssign((AttrRef) attr[156], ValueInt.New(1), false)));
+        attr[158].setObserver((AttrRef) attr[159]);
+        attr[159].setExpr(new ExprIf(
+            new ExprAndBool(
+                new VariableAttr((AttrRef)attr[156]),
+                new VariableAttr((AttrRef)new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))
+            ),
+            new ExprExtFun("GetAccountsAndValueOnRowManager", Cache.c1.t173,
+                new Expr[] {
+                    new VariableAttr((AttrRef)attr[157]),
+                    new VariableAttr((AttrRef)attr[158]),
+                    ValueInt.New(1),
+                    new ExprAndBool(
+                        new VariableAttr((AttrRef)attr[24]),
+                        new ExprNot(new VariableAttr((AttrRef)attr[26]))
+                    )
+                },
+                Cache.c1.ta174
+            ),
+            new VariableAttr((AttrRef)attr[160])
+        ));
+        // After a fetch, the restriction clears flag 156 and stores the result in 160. This order
+        // stops the next evaluation from calling the external function again.
+        attr[159].setRestriction(new Restriction(
+            new ExprAndBool(
+                new VariableAttr((AttrRef)attr[156]),
+                new VariableAttr((AttrRef)new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))
+            ),
+            new ActionAssign((AttrRef) attr[156], ValueInt.New(0), false),
+            new ActionAssign((AttrRef) attr[160], new VariableAttr((AttrRef)attr[159]), false)
+        ));
+        attr[159].setObserver((AttrRef) attr[163], (AttrRef) attr[162], (AttrRef) attr[151], (AttrRef) attr[129], (AttrRef) attr[128]);
+        attr[160].setExpr(ValueNothing.valueNothing);
+        // 159 and 160 observe each other. The cache write re-triggers 159, which then takes the
+        // cached branch because 156 is already 0.
+        attr[160].setObserver((AttrRef) attr[159]);
+        attr[162].setExpr(new ExprMakeDefined(new ExprSum(new ExprMap(new ExprFourth(new VariableLocal(0)), new VariableAttr((AttrRef)attr[159])))));
+        attr[162].Decimals = 0;
+        attr[162].setObserver((AttrRef) attr[178]);
+        attr[163].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr((AttrRef)attr[159]))));
+        // The caption is the row name only when exactly one row is given in 17 and one in 157.
+        // With one row in 17 but not one in 157, it falls back to the fixed prefix held in s2278.
+        // The suffix is appended in every case.
+        attr[165].setExpr(new ExprLocBind(
+            new LocBind(0, 
+                new ExprIf(
+                    new ExprEqqInt(
+                        new ExprLength(new VariableAttr((AttrRef)attr[17])), 
+                        ValueInt.valueInt1
+                    ),
+                    new ExprIf(
+                        new ExprEqqInt(
+                            new ExprLength(new VariableAttr((AttrRef)attr[157])), 
+                            ValueInt.valueInt1
+                        ),
+                        new ExprExtFun("GetRowName", Type.typeString, 
+                            new Expr[] {new ExprMakeDefined(new ExprHead(new VariableAttr((AttrRef)attr[157])))},
+                            Cache.c1.ta30
+                        ),
+                        ValueNothing.valueNothing
+                    ),
+                    Cache.c5.s2278
+                )
+            ),
+            new ExprAddString(new VariableLocal(0), Cache.c5.s2279)
+        ));
+        attr[165].setObserver((AttrRef) attr[166]);
+        attr[166].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[165])))));
+        // The caption is emptied when flag 34 is set, which also makes its visibility flag 169
+        // true.
+        attr[168].setExpr(new ExprIf(
+            new VariableAttr((AttrRef)attr[34]),
+            ValueString.valueString0, 
+            Cache.c5.s2290
+        ));
+        attr[168].setObserver((AttrRef) attr[169]);
+        attr[169].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[168])))));
+        attr[171].setExpr(new ExprUminusDouble(new VariableAttr((AttrRef)attr[121])));
+        attr[171].Decimals = 0;
+        attr[171].setObserver((AttrRef) attr[178]);
+        attr[173].setExpr(new ExprUminusDouble(new VariableAttr((AttrRef)attr[104])));
+        attr[173].Decimals = 0;
+        attr[173].setObserver((AttrRef) attr[180]);
+        attr[175].setExpr(new ExprIf(
+            new VariableAttr((AttrRef)attr[34]),
+            ValueString.valueString0, 
+            Cache.c5.s2291
+        ));
+        attr[175].setObserver((AttrRef) attr[176]);
+        attr[176].setExpr(new ExprNot(new ExprAndBool(
+            new ExprNot(new VariableAttr(attr[182]))
+            , new ExprNotEmpty(new VariableAttr(attr[175])))));
+        attr[178].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[162]), new VariableAttr((AttrRef)attr[171])));
+        attr[178].Decimals = 0;
+        attr[180].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[151]), new VariableAttr((AttrRef)attr[173])));
+        attr[180].Decimals = 0;
+        attr[182].setExpr(new VariableAttr((AttrRef)attr[36]));
+        // Every caption visibility flag reads 182, so each must be listed here or it will not
+        // update when EnableEdit changes.
+        attr[182].setObserver((AttrRef) attr[176], (AttrRef) attr[169], (AttrRef) attr[166], (AttrRef) attr[148], (AttrRef) attr[142], (AttrRef) attr[124], (AttrRef) attr[119], (AttrRef) attr[100]);
+        
+        ((Attr) subNode[0]).setExpr(40);
+        ((Attr) subNode[1]).setExpr(182);
+    }
+}

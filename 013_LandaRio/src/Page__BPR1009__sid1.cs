@@ -1,0 +1,170 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Page__BPR1009__sid1 : Page {
+    public Page__BPR1009__sid1() {
+        Console.WriteLine("Loading Page__BPR1009__sid1");
+    }
+
+    public Page__BPR1009__sid1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+        string[] names = new string[1];
+        names[0] = name;
+        string[] localNames = names;
+        this.name = localNames;
+        firstAttrNo = 40;
+        lastAttrNo = 172;
+    }
+
+    public Page__BPR1009__sid1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+        subNode = new Section[41];
+        subNode[0] = new Attr(formRoot, this, "FirstAttrNo", 40, Type.typeInt, 1);
+        subNode[1] = new Attr(formRoot, this, "LastAttrNo", 41, Type.typeInt, 2);
+        subNode[2] = new Attr(formRoot, this, "PageIsVisible", 42, Type.typeBool);
+        subNode[3] = new Attr(formRoot, this, "PageIsFocused", 43, Type.typeBool);
+        subNode[4] = new Attr(formRoot, this, "CurrField", 44, Type.typeInt);
+        subNode[5] = new Attr(formRoot, this, "nr", 45, TypeUserDef.tPAGENO(), 1);
+        subNode[6] = new Attr(formRoot, this, "KontoFields", 46, Cache.c1.t190);
+        subNode[7] = new Attr(formRoot, this, "ExcludedTemplateFields", 47, Cache.c1.t190);
+        subNode[8] = new Group__BPR1009__sid1__Afstemningsgruppe(formRoot, this, "Afstemningsgruppe", 48);
+        subNode[9] = new Group__BPR1009__sid1__endless2MoveDown(formRoot, this, "endless2MoveDown", 65);
+        subNode[10] = new Group__BPR1009__sid1__endless2MoveUp(formRoot, this, "endless2MoveUp", 68);
+        subNode[11] = new Group__BPR1009__sid1__Group2(formRoot, this, "Group2", 71);
+        subNode[12] = new Group__BPR1009__sid1__VelraRo(formRoot, this, "VelraRo", 98);
+        subNode[13] = new Group__BPR1009__sid1__udskrivBut(formRoot, this, "udskrivBut", 108);
+        subNode[14] = new Field__StandardMemo(formRoot, this, Cache.c1.f145, 112);
+        subNode[15] = new Field__StandardBoolean(formRoot, this, Cache.c1.f146, 115);
+        subNode[16] = new Field__StandardBoolean(formRoot, this, Cache.c1.f237, 117);
+        subNode[17] = new Field__StandardString(formRoot, this, Cache.c1.f238, 119);
+        subNode[18] = new Field__StandardString(formRoot, this, Cache.c1.f239, 121);
+        subNode[19] = new Field__StandardCurrency(formRoot, this, new string[] { "F15", "Sum_DAA", "" }, 123);
+        subNode[20] = new Field__StandardCurrency(formRoot, this, new string[] { "F16", "Sum_SAA", "" }, 125);
+        subNode[21] = new Field__StandardString(formRoot, this, Cache.c1.f143, 127);
+        subNode[22] = new Field__StandardString(formRoot, this, Cache.c1.f128, 129);
+        subNode[23] = new Field__StandardBoolean(formRoot, this, Cache.c1.f62, 131);
+        subNode[24] = new Field__StandardString(formRoot, this, Cache.c1.f63, 133);
+        subNode[25] = new Field__StandardString(formRoot, this, Cache.c1.f64, 135, 0);
+        subNode[26] = new Field__StandardCurrency(formRoot, this, Cache.c1.f55, 138);
+        subNode[27] = new Field__StandardCurrency(formRoot, this, Cache.c1.f33, 140);
+        subNode[28] = new Field__StandardString(formRoot, this, Cache.c1.f151, 142, 0);
+        subNode[29] = new Field__StandardAmount(formRoot, this, Cache.c1.f152, 145);
+        subNode[30] = new Field__StandardCurrency(formRoot, this, Cache.c1.f23, 147);
+        subNode[31] = new Field__StandardCurrency(formRoot, this, Cache.c1.f53, 149);
+        subNode[32] = new Field__StandardString(formRoot, this, Cache.c1.f43, 151);
+        subNode[33] = new Field__StandardString(formRoot, this, Cache.c1.f153, 153);
+        subNode[34] = new Field__StandardBoolean(formRoot, this, Cache.c1.f154, 155);
+        subNode[35] = new Field__StandardBoolean(formRoot, this, Cache.c1.f156, 157);
+        subNode[36] = new Field__StandardCurrency(formRoot, this, new string[] { "F469", "Person", "" }, 159);
+        subNode[37] = new Field__StandardString(formRoot, this, new string[] { "F6", "NoteCaption", "" }, 161, 0);
+        subNode[38] = new Field__StandardMemo(formRoot, this, Cache.c1.f84, 164);
+        subNode[39] = new Field__StandardMemo(formRoot, this, Cache.c1.f88, 167, 0);
+        subNode[40] = new Field__StandardBoolean(formRoot, this, new string[] { "F9", "EnableEdit", "" }, 171);
+    }
+
+    override public void buildRef() {
+        Attr[] attr = formRoot.attr;
+        Section[] node = formRoot.node;
+        initSubNodeHash();
+        if (!buildRef_hasBeenCalled) {
+            base.buildRef();
+        }
+        for (int i = 0; i < subNode.Length; i++) {
+            subNode[i].buildRef();
+        }
+        attr[40].setExpr(1);
+        attr[41].setExpr(2);
+        attr[42].setExpr(ValueNothing.valueNothing);
+        attr[43].setExpr(ValueNothing.valueNothing);
+        attr[44].setExpr(ValueNothing.valueNothing);
+        attr[45].setExpr(1);
+        attr[46].setExpr(new ExprList(new Expr[] { Cache.c5.i2148, Cache.c5.i2453 }));
+        // Lists the excluded template fields only when attr[94] has a length greater than zero;
+        // otherwise an empty list, so no fields are excluded.
+        attr[47].setExpr(new ExprIf(new ExprGtInt(new ExprLength((Expr)new VariableAttr((AttrRef)attr[94])), ValueInt.valueInt0), new ExprList(new Expr[] { ValueInt.valueInt8, Cache.c1.i47, Cache.c1.i132 }), new ExprList(new Expr[0])));
+        attr[113].setExpr(ValueNothing.valueNothing);
+        // attr[158] and attr[114] both read attr[113], so they must be notified whenever the note
+        // text changes or they keep stale values.
+        attr[113].setObserver(new AttrRef[] { attr[158], attr[114] });
+        // Length of the note text in attr[113] plus one, so an empty note gives 1 and a
+        // 10-character note gives 11.
+        attr[114].setExpr(new ExprAddInt(new ExprStringLength((Expr)new VariableAttr((AttrRef)attr[113])), ValueInt.valueInt1));
+        attr[116].setExpr(0);
+        attr[116].setObserver(new AttrRef[] { attr[154], attr[152] });
+        attr[118].setExpr(0);
+        attr[118].setObserver(new AttrRef[] { attr[122], attr[120] });
+        // Yields the indexed value only while attr[118] is truthy; otherwise nothing, so the field
+        // shows as empty rather than holding an old value.
+        attr[120].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[118]), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        // Unlike the line above, this one tests attr[118] against exactly 1, so a truthy value
+        // other than 1 gives nothing here.
+        attr[122].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr((AttrRef)attr[118]), ValueInt.New(1)), new VariableAttr((AttrRef)new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        // Column sum of attr[84], rounded to zero decimals; attr[156] and attr[139] observe it, so
+        // both recompute whenever the sum changes.
+        attr[124].setExpr(new ExprSum((Expr)new VariableAttr((AttrRef)attr[84])));
+        attr[124].Decimals = 0;
+        attr[124].setObserver(new AttrRef[] { attr[156], attr[139] });
+        // Same pattern as the first sum, over attr[87]; its result feeds attr[141] and the
+        // any-value check in attr[156].
+        attr[126].setExpr(new ExprSum((Expr)new VariableAttr((AttrRef)attr[87])));
+        attr[126].Decimals = 0;
+        attr[126].setObserver(new AttrRef[] { attr[156], attr[141] });
+        attr[128].setExpr(ValueString.valueString0);
+        attr[130].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(445, 94, 7, ValueInt.valueInt1)));
+        attr[132].setExpr(new ExprNeqString(new VariableAttr((AttrRef)attr[165]), ValueString.valueString0));
+        attr[134].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(445, 99, 7, ValueInt.valueInt1)));
+        attr[136].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[34]), ValueString.valueString0, Cache.c5.s2290));
+        attr[136].setObserver((AttrRef)attr[137]);
+        // The field counts as locked unless attr[172] is false and attr[136] holds text; an empty
+        // attr[136] keeps it locked even when attr[172] is false. attr[144], attr[163] and
+        // attr[169] follow the same rule for their own fields.
+        attr[137].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[172])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[136])))));
+        // Copies the first column sum so the difference in attr[148] can observe it; the observer
+        // chain runs attr[124] to attr[139] to attr[148].
+        attr[139].setExpr(new VariableAttr((AttrRef)attr[124]));
+        attr[139].Decimals = 0;
+        attr[139].setObserver((AttrRef)attr[148]);
+        attr[141].setExpr(new VariableAttr((AttrRef)attr[126]));
+        attr[141].Decimals = 0;
+        attr[141].setObserver((AttrRef)attr[150]);
+        attr[143].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[34]), ValueString.valueString0, Cache.c5.s2291));
+        attr[143].setObserver((AttrRef)attr[144]);
+        attr[144].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[172])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[143])))));
+        attr[146].setExpr(new VariableAttr((AttrRef)attr[21]));
+        // Difference between the expected total in attr[60] and the summed column; for example
+        // 1000 expected minus 950 summed gives 50, and 0 means the column reconciles.
+        attr[148].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[60]), new VariableAttr((AttrRef)attr[139])));
+        attr[148].Decimals = 0;
+        // Same difference for the second column, expected attr[50] minus the summed attr[141].
+        attr[150].setExpr(new ExprSubDouble(new VariableAttr((AttrRef)attr[50]), new VariableAttr((AttrRef)attr[141])));
+        attr[150].Decimals = 0;
+        attr[152].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[116]), new VariableAttr((AttrRef)new AttrRefWithIndex(445, 94, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        attr[154].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[116]), new VariableAttr((AttrRef)new AttrRefWithIndex(445, 99, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
+        // True when either column sum holds any value, which is why both sums list attr[156] as an
+        // observer.
+        attr[156].setExpr(new ExprOrBool(new ExprAnythingIn(new VariableAttr((AttrRef)attr[124])), new ExprAnythingIn(new VariableAttr((AttrRef)attr[126]))));
+        attr[158].setExpr(new ExprNeqString(new VariableAttr((AttrRef)attr[113]), ValueString.valueString0));
+        attr[160].setExpr(new VariableAttr((AttrRef)new AttrRefWithIndex(445, 228, 7, ValueInt.valueInt1)));
+        attr[160].Decimals = 0;
+        // attr[160] notifies attr[55] and attr[94], and attr[94] in turn drives the exclusion list
+        // in attr[47].
+        attr[160].setObserver(new AttrRef[] { attr[55], attr[94] });
+        attr[162].setExpr(new ExprIf(new VariableAttr((AttrRef)attr[34]), Cache.c6.s2771, Cache.c10.s4627));
+        attr[162].setObserver(new AttrRef[] { attr[163], attr[23] });
+        attr[163].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[172])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[162])))));
+        attr[165].setExpr(ValueNothing.valueNothing);
+        attr[165].setObserver(new AttrRef[] { attr[166], attr[132] });
+        // Text length plus one, as in attr[114]; attr[132], which also observes attr[165], is true
+        // whenever the text is non-empty.
+        attr[166].setExpr(new ExprAddInt(new ExprStringLength((Expr)new VariableAttr((AttrRef)attr[165])), ValueInt.valueInt1));
+        attr[168].setExpr(ValueString.valueString0);
+        attr[168].setObserver(new AttrRef[] { attr[170], attr[169] });
+        attr[169].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr((AttrRef)attr[172])), new ExprNotEmpty(new VariableAttr((AttrRef)attr[168])))));
+        attr[170].setExpr(new ExprAddInt(new ExprStringLength((Expr)new VariableAttr((AttrRef)attr[168])), ValueInt.valueInt1));
+        attr[172].setExpr(ValueNothing.valueNothing);
+        // attr[172] drives the lock rule in each of these attributes, so any new field that uses
+        // the same rule must be added to this list or it will not refresh when attr[172] changes.
+        attr[172].setObserver(new AttrRef[] { attr[169], attr[163], attr[144], attr[137], attr[64] });
+        ((Attr)subNode[0]).setExpr(40);
+        ((Attr)subNode[1]).setExpr(172);
+    }
+}

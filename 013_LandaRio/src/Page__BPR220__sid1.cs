@@ -1,0 +1,171 @@
+using System;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+
+public class Page__BPR220__sid1 : Page {
+
+    public Page__BPR220__sid1() {
+	Console.WriteLine( "Loading Page__BPR220__sid1" );
+    }
+
+    /// <summary>
+    /// The name is wrapped into a one-element array after the array constructor has built all
+    /// subnodes; the attribute range 40 to 162 must match the numbers used in buildRef.
+    /// </summary>
+    public Page__BPR220__sid1( Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, ( String[] )null, nodeNo ) {
+	String[] nameArray = { name };
+	this.name = nameArray;
+	firstAttrNo = 40;
+	lastAttrNo = 162;
+    }
+
+    public Page__BPR220__sid1( Form formRoot, Section parent, String[] names, int nodeNo ) : base ( formRoot, parent, names, nodeNo ) {
+	// The array size must equal the number of subnodes assigned below, 0 through 37.
+	subNode = new Section[38];
+	subNode[0] = new Attr( formRoot, this,  "FirstAttrNo", 40, Type.typeInt, 1 );
+	subNode[1] = new Attr( formRoot, this,  "LastAttrNo", 41, Type.typeInt, 2 );
+	subNode[2] = new Attr( formRoot, this,  "PageIsVisible", 42, Type.typeBool );
+	subNode[3] = new Attr( formRoot, this,  "PageIsFocused", 43, Type.typeBool );
+	subNode[4] = new Attr( formRoot, this,  "CurrField", 44, Type.typeInt );
+	subNode[5] = new Attr( formRoot, this,  "nr", 45, TypeUserDef.tPAGENO(), 1 );
+	subNode[6] = new Attr( formRoot, this,  "KontoFields", 46, Cache.c1.t190 );
+	subNode[7] = new Attr( formRoot, this,  "ExcludedTemplateFields", 47, Cache.c1.t190 );
+	subNode[8] = new Group__BPR220__sid1__Afstemningsgruppe( formRoot, this, "Afstemningsgruppe", 48 );
+	subNode[9] = new Group__BPR220__sid1__EndlessGruppe( formRoot, this, "EndlessGruppe", 64 );
+	subNode[10] = new Group__BPR220__sid1__VelraRo( formRoot, this, "VelraRo", 89 );
+	subNode[11] = new Group__BPR220__sid1__udskrivBut( formRoot, this, "udskrivBut", 99 );
+	subNode[12] = new Field__StandardMemo( formRoot, this, Cache.c1.f145, 103 );
+	subNode[13] = new Field__StandardBoolean( formRoot, this, Cache.c1.f237, 106 );
+	subNode[14] = new Field__StandardString( formRoot, this, Cache.c1.f238, 108 );
+	subNode[15] = new Field__StandardString( formRoot, this, Cache.c1.f239, 110 );
+	subNode[16] = new Field__StandardString( formRoot, this, Cache.c1.f252, 112, 0 );
+	subNode[17] = new Field__StandardCurrency( formRoot, this, Cache.c1.f253, 115 );
+	subNode[18] = new Field__StandardCurrency( formRoot, this, Cache.c1.f254, 117 );
+	subNode[19] = new Field__StandardString( formRoot, this, Cache.c1.f141, 119 );
+	subNode[20] = new Field__StandardString( formRoot, this, Cache.c1.f142, 121 );
+	subNode[21] = new Field__StandardString( formRoot, this, Cache.c1.f143, 123 );
+	subNode[22] = new Field__StandardString( formRoot, this, Cache.c1.f127, 125 );
+	subNode[23] = new Field__StandardBoolean( formRoot, this, Cache.c1.f128, 127 );
+	subNode[24] = new Field__StandardBoolean( formRoot, this, Cache.c1.f62, 129 );
+	subNode[25] = new Field__StandardString( formRoot, this, Cache.c1.f64, 131, 0 );
+	subNode[26] = new Field__StandardCurrency( formRoot, this, Cache.c1.f55, 134 );
+	subNode[27] = new Field__StandardCurrency( formRoot, this, Cache.c1.f33, 136 );
+	subNode[28] = new Field__StandardString( formRoot, this, Cache.c1.f151, 138, 0 );
+	subNode[29] = new Field__StandardAmount( formRoot, this, Cache.c1.f152, 141 );
+	subNode[30] = new Field__StandardCurrency( formRoot, this, Cache.c1.f23, 143 );
+	subNode[31] = new Field__StandardCurrency( formRoot, this, Cache.c1.f53, 145 );
+	subNode[32] = new Field__StandardBoolean( formRoot, this, Cache.c1.f156, 147 );
+	subNode[33] = new Field__StandardString( formRoot, this,  new String[]{"F6", "NoteCaption", ""}, 149, 0 );
+	subNode[34] = new Field__StandardMemo( formRoot, this, Cache.c1.f84, 152 );
+	subNode[35] = new Field__StandardMemo( formRoot, this, Cache.c1.f88, 155, 0 );
+	subNode[36] = new Field__StandardBoolean( formRoot, this, Cache.c1.f162, 159 );
+	subNode[37] = new Field__StandardBoolean( formRoot, this,  new String[]{"F9", "EnableEdit", ""}, 161 );
+    }
+
+    override public void buildRef() {
+	Attr[] attr = formRoot.attr;
+	Section[] node = formRoot.node;
+	initSubNodeHash();
+	// Guards against running the base setup twice when buildRef is called again; the subnode hash
+	// is still rebuilt on each call.
+	if ( !buildRef_hasBeenCalled ) {
+	    base.buildRef();
+	}
+	for ( int i = 0; i < subNode.Length; ++i ) {
+	    subNode[i].buildRef();
+	}
+	attr[40].setExpr( 1 );
+	attr[41].setExpr( 2 );
+	attr[42].setExpr( ValueNothing.valueNothing );
+	attr[43].setExpr( ValueNothing.valueNothing );
+	attr[44].setExpr( ValueNothing.valueNothing );
+	attr[45].setExpr( 1 );
+	attr[46].setExpr( new ExprList( new Expr[] { Cache.c5.i2149, Cache.c5.i2453 } ) );
+	// The excluded-fields list is filled only when attr[85] has a length greater than zero;
+	// otherwise it is an empty list, never null.
+	attr[47].setExpr( new ExprIf( new ExprGtInt( new ExprLength( new VariableAttr( attr[85] ) ), ValueInt.valueInt0 ), new ExprList( new Expr[] { Cache.c1.i46, Cache.c1.i47, Cache.c1.i132 } ), new ExprList( new Expr[0] ) ) );
+
+	attr[104].setExpr( ValueNothing.valueNothing );
+	// Observers are listed explicitly rather than inferred from the formulas, so every attribute
+	// that reads attr[104] (here 148 and 105) must appear here or it will not update when 104
+	// changes.
+	attr[104].setObserver( new AttrRef[] { attr[148], attr[105] } );
+	// Length plus one, so an empty note gives 1 and "solmeren" gives 4.
+	attr[105].setExpr( new ExprAddInt( new ExprStringLength( new VariableAttr( attr[104] ) ), ValueInt.valueInt1 ) );
+	attr[107].setExpr( 0 );
+	attr[107].setObserver( new AttrRef[] { attr[111], attr[109] } );
+	// Reads from attribute 387 only when attr[107] is truthy; the next line reads 390 only when
+	// 107 equals exactly 1, so the two can differ for values other than 0 and 1.
+	attr[109].setExpr( new ExprIf( new VariableAttr( attr[107] ), new VariableAttr( new AttrRefWithIndex( 0, 387, 7, ValueInt.valueInt1 ) ), ValueNothing.valueNothing ) );
+	attr[111].setExpr( new ExprIf( new ExprEqqInt( new VariableAttr( attr[107] ), ValueInt.New( 1 ) ), new VariableAttr( new AttrRefWithIndex( 0, 390, 7, ValueInt.valueInt1 ) ), ValueNothing.valueNothing ) );
+	attr[113].setExpr( ValueString.valueString0 );
+	attr[113].setObserver( attr[114] );
+	// The flag is false only when attr[162] is false and attr[113] is non-empty; in every other
+	// case it is true. The flags at 110, 121, 130 and 136 follow the same pattern.
+	attr[114].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[162] ) ), new ExprNotEmpty( new VariableAttr( attr[113] ) ) ) )  );
+	attr[116].setExpr( new ExprSum( new VariableAttr( attr[75] ) )  );
+	attr[116].Decimals = 0
+    ;
+	// Both totals feed attr[160] and their own copy, so changing a sum updates the "anything
+	// entered" flag and then the difference through 135.
+	attr[116].setObserver( new AttrRef[] { attr[160], attr[135] } );
+	attr[118].setExpr( new ExprSum( new VariableAttr( attr[78] ) )  );
+	attr[118].Decimals = 0
+    ;
+	attr[118].setObserver( new AttrRef[] { attr[160], attr[137] } );
+	attr[120].setExpr( new ExprIf( new VariableAttr( attr[128] ), new VariableAttr( new AttrRefWithIndex( 0, 387, 7, ValueInt.valueInt1 ) ), ValueNothing.valueNothing ) );
+	attr[122].setExpr( new ExprIf( new ExprEqqInt( new VariableAttr( attr[128] ), ValueInt.New( 1 ) ), new VariableAttr( new AttrRefWithIndex( 0, 390, 7, ValueInt.valueInt1 ) ), ValueNothing.valueNothing ) );
+	attr[124].setExpr( new VariableAttr( new AttrRefWithIndex( 0, 387, 7, ValueInt.valueInt1 ) ) );
+	attr[126].setExpr( new VariableAttr( new AttrRefWithIndex( 0, 390, 7, ValueInt.valueInt1 ) ) );
+	attr[128].setExpr( 0 );
+	// Order of observers mirrors the pair at 87, the dependents 120 and 122 of this switch.
+	attr[128].setObserver( new AttrRef[] { attr[122], attr[120] } );
+	attr[130].setExpr( new ExprNeqString( new VariableAttr( attr[153] ), ValueString.valueString0 ) );
+	attr[132].setExpr( new ExprIf( new VariableAttr( attr[34] ), ValueString.valueString0, Cache.c5.s2290 ) );
+	attr[132].setObserver( attr[133] );
+	attr[133].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[162] ) ), new ExprNotEmpty( new VariableAttr( attr[132] ) ) ) )  );
+	attr[135].setExpr( new VariableAttr( attr[116] ) );
+	attr[135].Decimals = 0
+    ;
+	// attr[135] is only a copy of 116, but 144 observes the copy, so the chain 116 to 135 to 144
+	// must stay intact for the difference to refresh.
+	attr[135].setObserver( attr[144] );
+	attr[137].setExpr( new VariableAttr( attr[118] ) );
+	attr[137].Decimals = 0
+    ;
+	attr[137].setObserver( attr[146] );
+	attr[139].setExpr( new ExprIf( new VariableAttr( attr[34] ), ValueString.valueString0, Cache.c5.s2291 ) );
+	attr[139].setObserver( attr[140] );
+	attr[140].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[162] ) ), new ExprNotEmpty( new VariableAttr( attr[139] ) ) ) )  );
+	attr[142].setExpr( new VariableAttr( attr[21] ) );
+	// Difference between attr[59] and the copied total, for example 1000 minus 950 gives 50;
+	// Decimals is 0 as on the totals.
+	attr[144].setExpr( new ExprSubDouble( new VariableAttr( attr[59] ), new VariableAttr( attr[135] ) ) );
+	attr[144].Decimals = 0;
+	attr[146].setExpr( new ExprSubDouble( new VariableAttr( attr[50] ), new VariableAttr( attr[137] ) ) );
+	attr[146].Decimals = 0;
+	attr[148].setExpr( new ExprNeqString( new VariableAttr( attr[104] ), ValueString.valueString0 ) );
+	attr[150].setExpr( new ExprIf( new VariableAttr( attr[34] ), ValueString.valueString0, Cache.c10.s4734 ) );
+	// Besides its own flag, this caption also notifies attr[23], an attribute outside this page's
+	// range of 40 to 162.
+	attr[150].setObserver( new AttrRef[] { attr[151], attr[23] } );
+	attr[151].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[162] ) ), new ExprNotEmpty( new VariableAttr( attr[150] ) ) ) )  );
+	attr[153].setExpr( ValueNothing.valueNothing );
+	attr[153].setObserver( new AttrRef[] { attr[154], attr[130] } );
+	attr[154].setExpr( new ExprAddInt( new ExprStringLength( new VariableAttr( attr[153] ) ), ValueInt.valueInt1 ) );
+	attr[156].setExpr( ValueString.valueString0 );
+	attr[156].setObserver( new AttrRef[] { attr[158], attr[157] } );
+	attr[157].setExpr( new ExprNot( new ExprAndBool( new ExprNot( new VariableAttr( attr[162] ) ), new ExprNotEmpty( new VariableAttr( attr[156] ) ) ) )  );
+	attr[158].setExpr( new ExprAddInt( new ExprStringLength( new VariableAttr( attr[156] ) ), ValueInt.valueInt1 ) );
+	// True when either sum has any content, so a single entered total is enough.
+	attr[160].setExpr( new ExprOrBool( new ExprAnythingIn( new VariableAttr( attr[116] ) ), new ExprAnythingIn( new VariableAttr( attr[118] ) ) ) );
+	attr[162].setExpr( new VariableAttr( attr[36] ) );
+	// attr[162] mirrors attr[36] and is read by every required-note flag (114, 133, 140, 151, 157)
+	// and by attr[63], so adding another such flag means adding it to this list too.
+	attr[162].setObserver( new AttrRef[] { attr[157], attr[151], attr[140], attr[133], attr[114], attr[63] } );
+
+
+	( ( Attr ) subNode[0] ).setExpr( 40 );
+	( ( Attr ) subNode[1] ).setExpr( 162 );
+    }
+}

@@ -1,0 +1,3 @@
+#pragma warning disable 109
+
+using LandaRio.Delf.Base;

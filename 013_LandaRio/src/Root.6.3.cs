@@ -1,0 +1,1 @@
+	using LandaRio.Delf.Base;

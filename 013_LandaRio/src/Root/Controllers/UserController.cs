@@ -1,0 +1,94 @@
+using Root.Models.BLL;
+using SQLHelper;
+using SQLHelper.SQLParameters;
+using System;
+using System.Web;
+using System.Web.Mvc;
+
+namespace Root.Controllers
+{
+    public class UserController : Controller
+    {
+        // GET: User
+        public ActionResult Index()
+        {
+            return View();
+        }
+
+        /// <summary>
+        /// 登录。
+        /// </summary>
+        public void Login()
+        {
+
+            #region 登录
+            Response.ContentType = "text/json"; //设置格式
+            string userNameorId = "";
+            string Password = null;
+            int Id = 0;
+            string sqlpwd = ""; //数据库密码
+            bool isFromCookie = false; //用户是否从cookie登录
+            if (Request.Cookies.Get("Id") == null && Request.Cookies.Get("Password") == null) //如果不是从cookie登录
+            {
+                isFromCookie = false;
+                userNameorId = string.IsNullOrEmpty(Request["userNameOrId"]) ? "" : HttpUtility.UrlDecode(Request["userNameOrId"]); //从浏览器获取用户名/Id 用UrlDecode防止部分数据库敏感字符
+                Password = Request["password"];//获取
+            }
+            else
+            {
+                isFromCookie = true;
+                userNameorId = Request.Cookies.Get("userNameOrId").Value;
+                Password = Request.Cookies.Get("password").Value;
+            }
+
+
+
+
+            SQLiteHelper helper = new SQLiteHelper(Properties.Resources.SQLite_Root);
+            SQLite para = new SQLite();
+            if (int.TryParse(userNameorId, out Id))
+            { ////如果输入的是Id
+                if (isFromCookie)
+                {
+                    sqlpwd = CommonHelper.Hash.MD5((string)helper.ExecuteScalar("select Password from User where Id=@Id", para.New("@Id", Id)) + Properties.Resources.SALT); //从数据库获取密码
+                }
+                else
+                {
+                    sqlpwd = (string)helper.ExecuteScalar("select Password from User where Id=@Id", para.New("@Id", Id)); //从数据库获取密码
+                }
+            }//if
+            else
+            {
+                if (isFromCookie)
+                {
+                    sqlpwd = CommonHelper.Hash.MD5((string)helper.ExecuteScalar("select Password from User where Name=@Name", para.New("@Name", userNameorId.Trim())) + Properties.Resources.SALT); //从数据库获取密码
+                }
+                else
+                {
+                    sqlpwd = (string)helper.ExecuteScalar("select Password from User where Name=@Name", para.New("@Name", userNameorId.Trim())); //从数据库获取密码
+                }
+            }//else
+            if (Password == sqlpwd && Password != null)
+            {
+                Response.Write(new {result = "OK" }); //返回结果
+                HttpCookie cId = new HttpCookie("userNameOrId", Id.ToString());
+                HttpCookie cPwd = new HttpCookie("password", isFromCookie ? Password : CommonHelper.Hash.MD5(Password + Properties.Resources.SALT));
+                cId.Expires = DateTime.Now.AddYears(1);
+                cPwd.Expires = DateTime.Now.AddYears(1);
+                Response.SetCookie(cId); //创建Cookie
+                Response.SetCookie(cPwd); //创建Cookie
+            }//if
+            else
+            {
+                Response.Write(new { result = "ERROR" });
+            }//else
+            #endregion
+        }
+
+
+
+        public void Register()
+        {
+        }
+    }//UserController
+}

@@ -1,0 +1,39 @@
+using System;
+using LandaRio.Delf.Base;
+
+public class Group__BPRINPUT__sid5__opretbank : Group
+{
+	public Group__BPRINPUT__sid5__opretbank()
+	{
+	}
+
+	public Group__BPRINPUT__sid5__opretbank(Form formRoot, Section parent, string name, int nodeNo)
+		: this(formRoot, parent, null, nodeNo)
+	{
+		this.name = new string[]{name};
+	}
+
+	public Group__BPRINPUT__sid5__opretbank(Form formRoot, Section parent, String[] names, int nodeNo)
+		: base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[1];
+		subNode[0] = new Field__StandardCurrency(formRoot, this, new String[]{"F26", "UltimoGaeldVirkSum", ""}, 2795);
+	}
+
+	public override void buildRef()
+	{
+		Attr[] attr = formRoot.attr;
+		Section[] node = formRoot.node;
+		initSubNodeHash();
+		if (!buildRef_hasBeenCalled)
+			base.buildRef();
+
+		for (int n_0 = 0; n_0 < subNode.Length; n_0 ++)
+			subNode[n_0].buildRef();
+		eventHandler = new EventHandler[]{new EventHandler("Button", null, 0, new Expr[]{new ExprExtFun("EnableUndo", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta306), new ExprExtFun("GotoPage", Type.typeBool, new Expr[]{Cache.c12.s5561, ValueInt.valueInt1, ValueInt.valueInt1}, Cache.c1.ta30)})};
+
+		attr[2796].setExpr(new ExprSum(new VariableAttr(attr[3029])));
+		attr[2796].Decimals = 0;
+		attr[2796].setObserver(new AttrRef[]{attr[3241], attr[3322]});
+	}
+}
