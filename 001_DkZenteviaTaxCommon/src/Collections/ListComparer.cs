@@ -55,6 +55,8 @@ namespace Dk.Zentevia.Tax.Common.Collections {
 
         private void DoCompare() {
             _indexes.Clear();
+            _onlyInLeft.Clear();
+            _onlyInRight.Clear();
             // Both lists must be sorted with the same comparison for the merge below to be
             // correct.
             _leftItems.Sort(_comparison);
