@@ -48,7 +48,7 @@ namespace Cyvevia.Utils.Licence.LicenceManagerLauncher
             CultureInfo ci = new CultureInfo(ciString);
             Trace.TraceInformation("ProductLicensDataGenerator - (after new CultureInfo)");
 
-            mcr = new MithrandirCertificateReader(ci, DeployEnvironment.OnPremiseProduction, string.Empty);
+            mcr = new MithrandirCertificateReader.MithrandirCertificateReader(ci, DeployEnvironment.OnPremiseProduction, string.Empty);
             Trace.TraceInformation("ProductLicensDataGenerator - (after new MithrandirCertificateReader)");
             mcr.Init(productNumbers);
             Trace.TraceInformation("ProductLicensDataGenerator END");
