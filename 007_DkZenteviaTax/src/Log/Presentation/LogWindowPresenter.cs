@@ -15,10 +15,10 @@ namespace Dk.Zentevia.Tax.Log.Presentation
     internal class LogWindowPresenter : ILogWindowPresenter
     {
         /// <summary>
-        /// Group 1 is the text before the colon that precedes the level; LineTimeStamp expects it
-        /// to be the timestamp.
+        /// Group 1 is the text before the first colon that precedes a level, the timestamp that
+        /// LineTimeStamp parses.
         /// </summary>
-        private static readonly Regex Log4NetLineRegex = new Regex(@"^(.+):\s+(INFO|ERROR|WARN|DEBUG|FATAL)");
+        private static readonly Regex Log4NetLineRegex = new Regex(@"^(.+?):\s+(INFO|ERROR|WARN|DEBUG|FATAL)");
 
         internal const string INFO = @"INFO";
         internal const string ERROR = @"ERROR";
