@@ -18,6 +18,7 @@ namespace WKWPFClient
         {
             this.manager = manager;
             InitializeComponent();
+            CompaniesDropdown.ItemsSource = Manager.CompanyStrings;
             CompaniesDropdown.SelectedIndex = 0;
         }
 

@@ -28,7 +28,7 @@ namespace WKWPFClient.Util
         /// Replaces both caches for the company currently open on the manager; blocks on the query
         /// results, so calling it on the UI thread waits for the server.
         /// </summary>
-        public static void Initialize(Manager manager)
+        public static void Initialize(this Manager manager)
         {
             var api = manager.GetCrudAPI();
             _Accounts = api.Query<GLAccountClient>().Result;
