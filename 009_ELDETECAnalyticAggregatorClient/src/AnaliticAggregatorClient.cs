@@ -61,7 +61,7 @@ namespace ELDETEC.AnalyticAggregator.Client
                 // name.
                 analyticInfo.Method = string.IsNullOrEmpty(analyticInfo.Method) ? memberName : analyticInfo.Method;
                 analyticInfo.DateStamp = analyticInfo.DateStamp ?? DateTime.Now;
-                analyticInfo.EventType = analyticInfo.EventType ?? AnalyticAggregatorEventTypeEnum.Default;
+                analyticInfo.EventType = analyticInfo.EventType ?? AnalyticAggregatorEventTypeEnum.ApplicationUsageEvent;
                 analyticInfo.ClientUniqueId = string.IsNullOrEmpty(analyticInfo.ClientUniqueId) ? UniqueClientId : analyticInfo.ClientUniqueId;
                 // ConfigureAwait(false) keeps continuations off the caller's context, so the
                 // blocking .Result in the Wrap methods does not wait on that context.
@@ -84,7 +84,7 @@ namespace ELDETEC.AnalyticAggregator.Client
             {
                 analyticInfo.Method = string.IsNullOrEmpty(analyticInfo.Method) ? memberName : analyticInfo.Method;
                 analyticInfo.DateStamp = analyticInfo.DateStamp ?? DateTime.Now;
-                analyticInfo.EventType = analyticInfo.EventType ?? AnalyticAggregatorEventTypeEnum.Default;
+                analyticInfo.EventType = analyticInfo.EventType ?? AnalyticAggregatorEventTypeEnum.ApplicationUsageEvent;
                 analyticInfo.ClientUniqueId = string.IsNullOrEmpty(analyticInfo.ClientUniqueId) ? UniqueClientId : analyticInfo.ClientUniqueId;
                 _ = await Send(EventUrl, analyticInfo).ConfigureAwait(false);
             }

@@ -28,8 +28,8 @@ namespace ELDETEC.AnalyticAggregator.Client
             try
             {
                 string execAssemblyPath = Assembly.GetExecutingAssembly().CodeBase;
-                string assemblyPath = execAssemblyPath.Replace("file:///", "").Replace("/", "\\");
-                string binaryRootPath = Path.GetDirectoryName(assemblyPath) + "\\";
+                string assemblyPath = new Uri(execAssemblyPath).LocalPath;
+                string binaryRootPath = Path.GetDirectoryName(assemblyPath) + Path.DirectorySeparatorChar;
 
                 string configFilePath = binaryRootPath + _configFileName;
 

@@ -250,6 +250,14 @@ namespace ELDETEC.AnalyticAggregator.Client
             return null;
         }
 
+        /// <summary>
+        /// Blocking form of PostAsJsonAsync; its continuations do not need the caller's context.
+        /// </summary>
+        public HttpResponseMessage PostAsJson<T>(string resourceUri, T value)
+        {
+            return PostAsJsonAsync(resourceUri, value).Result;
+        }
+
         #endregion IAnalyticHttpTransport
 
         #region Token management

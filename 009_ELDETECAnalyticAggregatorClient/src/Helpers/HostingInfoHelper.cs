@@ -33,7 +33,7 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
             // it.
             try
             {
-                info.EventType = AnalyticAggregatorEventTypeEnum.SystemInformation;
+                info.EventType = AnalyticAggregatorEventTypeEnum.HostingSystemEvent;
                 info.OSPlatform = (Environment.Is64BitOperatingSystem ? "64-bit" : "32-bit");
                 var osFriendlyname_OsVersion = GetOSFrendlyNameAndVersion();
                 info.OSName = osFriendlyname_OsVersion.Key;

@@ -27,7 +27,7 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
 
             AnalyticInfo info = new AnalyticInfo()
             {
-                EventType = AnalyticAggregatorEventTypeEnum.MethodPerformance,
+                EventType = AnalyticAggregatorEventTypeEnum.PerformanceEvent,
                 Method = string.IsNullOrEmpty(tagName) ? methodName : $"{tagName}_{methodName}",
                 Duration = stopWatch.ElapsedMilliseconds,
                 AnalyticName = analyticName
@@ -50,7 +50,7 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
 
             AnalyticInfo info = new AnalyticInfo()
             {
-                EventType = AnalyticAggregatorEventTypeEnum.MethodPerformance,
+                EventType = AnalyticAggregatorEventTypeEnum.PerformanceEvent,
                 Method = string.IsNullOrEmpty(tagName) ? methodName : $"{tagName}_{methodName}",
                 Duration = stopWatch.ElapsedMilliseconds,
                 AnalyticName = analyticName
@@ -71,7 +71,7 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
 
             AnalyticInfo info = new AnalyticInfo()
             {
-                EventType = AnalyticAggregatorEventTypeEnum.MethodPerformance,
+                EventType = AnalyticAggregatorEventTypeEnum.PerformanceEvent,
                 Method = string.IsNullOrEmpty(tagName) ? methodName : $"{tagName}_{methodName}",
                 Duration = stopWatch.ElapsedMilliseconds,
                 AnalyticName = analyticName
@@ -92,7 +92,7 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
 
             AnalyticInfo info = new AnalyticInfo()
             {
-                EventType = AnalyticAggregatorEventTypeEnum.MethodPerformance,
+                EventType = AnalyticAggregatorEventTypeEnum.PerformanceEvent,
                 Method = string.IsNullOrEmpty(tagName) ? methodName : $"{tagName}_{methodName}",
                 Duration = stopWatch.ElapsedMilliseconds,
                 AnalyticName = analyticName
