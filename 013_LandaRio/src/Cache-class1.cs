@@ -3,7 +3,7 @@ partial class Cache {
 /// Shared expression objects held as static fields. Each is null until assigned, and pages such as
 /// Page__BNOTE694__sid1 read them during buildRef, so assignment must come first.
 /// </summary>
-public class c1 {
+public partial class c1 {
 public static LandaRio.Delf.Base.ExprExtFun ta1;
 public static LandaRio.Delf.Base.ExprExtFun ta2;
 public static LandaRio.Delf.Base.ExprExtFun ta3;
@@ -190,7 +190,6 @@ public static LandaRio.Delf.Base.ActionList ea29;
 public static LandaRio.Delf.Base.ActionList ea30;
 public static LandaRio.Delf.Base.ActionList ea31;
 public static LandaRio.Delf.Base.ActionList ea32;
-public static LandaRio.Delf.Base.ActionList ea33;
 public static LandaRio.Delf.Base.ActionList ea34;
 public static LandaRio.Delf.Base.ActionList ea35;
 public static LandaRio.Delf.Base.ActionList ea36;

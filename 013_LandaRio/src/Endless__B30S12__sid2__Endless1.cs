@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// Section whose field in 43 holds a personal ID number. Its slots run from 36 to 52.
 /// </summary>
 public class Endless__B30S12__sid2__Endless1 : Endless {
-  public Endless__B30S12__sid2__Endless1(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
+  public Endless__B30S12__sid2__Endless1(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
 
   public Endless__B30S12__sid2__Endless1(Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new LandaRio.Delf.Base.Section[8];

@@ -10,7 +10,7 @@ public class Group__BABS__sid1__S_eljare : Group
     {
     }
 
-    public Group__BABS__sid1__S_eljare(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BABS__sid1__S_eljare(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

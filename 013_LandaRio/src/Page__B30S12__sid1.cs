@@ -17,7 +17,7 @@ public class Page__B30S12__sid1 : Page {
         Section parent,
         string name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo)
+    ) : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The chained constructor passes null names, so the single name is wrapped into an array
         // only after the base has run.

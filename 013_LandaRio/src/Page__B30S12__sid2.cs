@@ -17,7 +17,7 @@ public class Page__B30S12__sid2 : Page {
         Section parent,
         string name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo)
+    ) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         // This range has to match the values written into FirstAttrNo and LastAttrNo at the end of

@@ -17,7 +17,7 @@ public class Page__B30S12__sid3 : Page {
         Section parent,
         string name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo)
+    ) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         // Must agree with the range written into FirstAttrNo and LastAttrNo at the end of

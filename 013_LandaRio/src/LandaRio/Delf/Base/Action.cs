@@ -1,0 +1,153 @@
+using System.Linq;
+
+namespace LandaRio.Delf.Base
+{
+    /// <summary>
+    /// Assigns a value to an attribute. Without unlock the value is kept like the user's entry
+    /// (locked); with unlock the attribute is unlocked and follows its formula again.
+    /// </summary>
+    public class ActionAssign : Expr
+    {
+        readonly Attr attr;
+        readonly Expr expr;
+        readonly bool unlock;
+
+        public ActionAssign(Attr attr, Expr expr, bool unlock) { this.attr = attr; this.expr = expr; this.unlock = unlock; }
+
+        public ActionAssign(Attr attr, Expr expr) : this(attr, expr, false) {}
+
+        public override Value eval(Env env)
+        {
+            if (attr != null) attr.assign(expr == null ? ValueNothing.valueNothing : expr.eval(env), env, unlock);
+            return ValueNothing.valueNothing;
+        }
+    }
+
+    /// <summary>Fills a column of a repeating table from a list: one row an item.</summary>
+    public class ActionAssignColumn : Expr
+    {
+        readonly Attr attr;
+        readonly Expr list;
+        readonly bool unlock;
+
+        public ActionAssignColumn(Attr attr, Expr list, bool unlock) { this.attr = attr; this.list = list; this.unlock = unlock; }
+
+        public override Value eval(Env env)
+        {
+            Value[] values = itemsOf(list.eval(env));
+            Endless e = attr.EndlessParent;
+            while (e.rowCount() < values.Length && e.addRow()) {}
+            for (int r = 0; r < values.Length && r < e.rowCount(); r++) attr.assign(values[r], env.atRow(e, r), unlock);
+            return ValueNothing.valueNothing;
+        }
+    }
+
+    /// <summary>Runs the actions in order.</summary>
+    public class ActionList : Expr
+    {
+        readonly Expr[] actions;
+
+        public ActionList(params Expr[] actions) { this.actions = actions ?? new Expr[0]; }
+
+        public override Value eval(Env env)
+        {
+            foreach (Expr a in actions) if (a != null) a.eval(env);
+            return ValueNothing.valueNothing;
+        }
+    }
+
+    /// <summary>Sends an event with arguments to a node of this form or of another open form.</summary>
+    public class ActionSend : Expr
+    {
+        readonly Section target;
+        readonly AttrRef targetRef;
+        readonly string ev;
+        readonly Expr[] args;
+
+        public ActionSend(Section target, string ev, Expr[] args) { this.target = target; this.ev = ev; this.args = args; }
+
+        public ActionSend(Attr target, string ev, Expr[] args) : this((Section)target, ev, args) {}
+
+        public ActionSend(AttrRef target, string ev, Expr[] args) { targetRef = target; this.ev = ev; this.args = args; }
+
+        public override Value eval(Env env)
+        {
+            Section s = target ?? (targetRef == null ? null : targetRef.resolve(env));
+            if (s == null) ExprExtFun.report("Event " + ev + " not delivered: its receiver (" + describe() + ") is not open");
+            else s.send(ev, evalAll(args, env));
+            return ValueNothing.valueNothing;
+        }
+
+        string describe()
+        {
+            AttrRefWithIndex r = targetRef as AttrRefWithIndex;
+            return r == null ? "a node" : "form " + r.formNo + ", attribute " + r.attrNo;
+        }
+    }
+
+    /// <summary>The resource (page) an ActionNavigate goes to.</summary>
+    public class ResourceAttr
+    {
+        public static ResourceAttr New() { return new ResourceAttr(); }
+    }
+
+    /// <summary>Goes to a page given by its path (form.page); the console start tells the user.</summary>
+    public class ActionNavigate : Expr
+    {
+        readonly string path;
+        readonly Value field;
+
+        ActionNavigate(string path, Value field) { this.path = path; this.field = field; }
+
+        public static ActionNavigate New(ResourceAttr resource, string path, Value field) { return new ActionNavigate(path, field); }
+
+        public override Value eval(Env env)
+        {
+            ExprExtFun.report("Go to page " + path);
+            return ValueNothing.valueNothing;
+        }
+    }
+
+    /// <summary>
+    /// A rule on an attribute: when its condition holds after a change, its actions run (a
+    /// message, a correcting assignment, an event).
+    /// </summary>
+    public class Restriction
+    {
+        readonly Expr condition;
+        readonly Expr[] actions;
+
+        public Restriction(Expr condition, params Expr[] actions) { this.condition = condition; this.actions = actions; }
+
+        public void check(Env env)
+        {
+            if (!condition.eval(env).toBool()) return;
+            foreach (Expr a in actions) if (a != null) a.eval(env);
+        }
+    }
+
+    /// <summary>
+    /// A handler of an event sent to a node ("Button", "Set", "PF8", …): its statements run with
+    /// the event's arguments as the first of its locals.
+    /// </summary>
+    public class EventHandler
+    {
+        public readonly string name;
+        readonly Type[] argTypes;
+        readonly int locals;
+        readonly Expr[] body;
+
+        public EventHandler(string name, Type[] argTypes, int locals, Expr[] body)
+        {
+            this.name = name; this.argTypes = argTypes; this.locals = locals; this.body = body;
+        }
+
+        public void run(Form form, Value[] args)
+        {
+            Env env = new Env(form);
+            env.locals.AddRange(args);
+            while (env.locals.Count < locals) env.locals.Add(ValueNothing.valueNothing);
+            foreach (Expr e in body) if (e != null) e.eval(env);
+        }
+    }
+}

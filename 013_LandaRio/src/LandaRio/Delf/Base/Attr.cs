@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace LandaRio.Delf.Base
+{
+    /// <summary>
+    /// An attribute: a value of the form with its formula (setExpr), rounding (Decimals),
+    /// restrictions and observers. A value the user enters, or an action assigns as the user's,
+    /// is locked: recomputation leaves it until it is unlocked. Inside a repeating table
+    /// (EndlessParent) the attribute holds one value a row.
+    /// </summary>
+    public class Attr : Section
+    {
+        public Type type;
+        public Expr expr;
+        /// <summary>Decimals a computed number is rounded to; -1 leaves it.</summary>
+        public int Decimals = -1;
+        public Endless EndlessParent;
+        readonly List<Restriction> restrictions = new List<Restriction>();
+        readonly List<AttrRef> observers = new List<AttrRef>();
+        Value value = ValueNothing.valueNothing;
+        bool locked;
+        readonly List<Value> rowValues = new List<Value>();
+        readonly List<bool> rowLocked = new List<bool>();
+
+        public Attr(Form formRoot, Section parent, string name, int nodeNo, Type type) : base(formRoot, parent, new[] { name }, nodeNo)
+        {
+            this.type = type;
+            if (formRoot != null && formRoot.attr != null && nodeNo >= 0 && nodeNo < formRoot.attr.Length) formRoot.attr[nodeNo] = this;
+        }
+
+        public Attr(Form formRoot, Section parent, string name, int nodeNo, Type type, int initial) : this(formRoot, parent, name, nodeNo, type)
+        {
+            setExpr(initial);
+            value = coerce(ValueInt.New(initial));
+        }
+
+        public void setExpr(Expr e) { expr = e; }
+
+        public void setExpr(int i) { expr = ValueInt.New(i); }
+
+        public void setRestriction(Restriction r) { restrictions.Add(r); }
+
+        public void setRestriction(Restriction[] r) { restrictions.AddRange(r); }
+
+        public void setObserver(AttrRef r) { observers.Add(r); }
+
+        public void setObserver(AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
+
+        public bool isRow() { return EndlessParent != null && !EndlessCtrl; }
+
+        public Value get(int row)
+        {
+            if (!isRow()) return value;
+            return row >= 0 && row < rowValues.Count ? rowValues[row] : ValueNothing.valueNothing;
+        }
+
+        public bool isLocked(int row)
+        {
+            if (!isRow()) return locked;
+            return row >= 0 && row < rowLocked.Count && rowLocked[row];
+        }
+
+        /// <summary>The values of all rows.</summary>
+        public ValueList column()
+        {
+            return new ValueList(Enumerable.Range(0, EndlessParent.rowCount()).Select(get));
+        }
+
+        Env envAt(int row)
+        {
+            Env e = new Env(formRoot);
+            return row >= 0 ? e.atRow(EndlessParent, row) : e;
+        }
+
+        Value coerce(Value v)
+        {
+            if (type != null) v = type.coerce(v);
+            if (Decimals >= 0 && v is ValueDouble) v = ValueDouble.New(Math.Round(v.toDouble(), Decimals, MidpointRounding.AwayFromZero));
+            return v;
+        }
+
+        /// <summary>Stores a value; true when it, or whether it is locked, differs from before.</summary>
+        bool store(int row, Value v, bool lockIt)
+        {
+            v = coerce(v);
+            if (row < 0 || !isRow())
+            {
+                bool changed = !v.Equals(value) || locked != lockIt;
+                value = v;
+                locked = lockIt;
+                return changed;
+            }
+            while (rowValues.Count <= row) { rowValues.Add(ValueNothing.valueNothing); rowLocked.Add(false); }
+            bool c = !v.Equals(rowValues[row]) || rowLocked[row] != lockIt;
+            rowValues[row] = v;
+            rowLocked[row] = lockIt;
+            return c;
+        }
+
+        /// <summary>The rows the environment stands for: its row inside this table, else every row.</summary>
+        IEnumerable<int> rowsOf(Env env)
+        {
+            if (!isRow()) return new[] { -1 };
+            if (env.endless == EndlessParent && env.row >= 0) return new[] { env.row };
+            return Enumerable.Range(0, EndlessParent.rowCount());
+        }
+
+        /// <summary>
+        /// Sets the value as the user's (locked), or with unlock as a computed one: the attribute
+        /// is unlocked and takes its formula's value again. A change runs the restrictions and
+        /// wakes the observers.
+        /// </summary>
+        public void assign(Value v, Env env, bool unlock)
+        {
+            foreach (int row in rowsOf(env).ToArray())
+            {
+                bool changed = store(row, v, !unlock);
+                if (unlock && expr != null) changed |= recomputeRow(row, false);
+                if (changed) this.changed(row);
+            }
+        }
+
+        /// <summary>Computes the value again where it is not locked.</summary>
+        public void recompute(Env env)
+        {
+            foreach (int row in rowsOf(env).ToArray()) recomputeRow(row, true);
+        }
+
+        /// <summary>Computes one row (or the value, row -1); with notify a change is followed up. True when it changed.</summary>
+        public bool recomputeRow(int row, bool notify)
+        {
+            if (expr == null || isLocked(row)) return false;
+            bool changed = store(row, expr.eval(envAt(row)), false);
+            if (changed && notify) this.changed(row);
+            return changed;
+        }
+
+        /// <summary>After a change: the restrictions whose condition holds run their actions, then the observers are woken.</summary>
+        public void changed(int row)
+        {
+            if (formRoot.depth > 64) return;
+            formRoot.depth++;
+            try
+            {
+                Env env = envAt(row);
+                foreach (Restriction r in restrictions.ToArray()) r.check(env);
+                wakeObservers(env);
+            }
+            finally { formRoot.depth--; }
+        }
+
+        public void wakeObservers(Env env)
+        {
+            foreach (AttrRef o in observers.ToArray()) o.wake(env);
+        }
+    }
+
+    /// <summary>An attribute of a field template holding a flag such as enabled or visible.</summary>
+    public class AttrInt : Attr
+    {
+        public AttrInt(Form formRoot, Section parent, string name, int nodeNo, Type type, int initial) : base(formRoot, parent, name, nodeNo, type, initial) {}
+    }
+
+    /// <summary>The RowCount attribute of a repeating table.</summary>
+    public class AttrRowCount : Attr
+    {
+        public AttrRowCount(Form formRoot, Section parent, string name, int nodeNo, Type type, int initial) : base(formRoot, parent, name, nodeNo, type, initial) {}
+    }
+}

@@ -1,0 +1,59 @@
+using System.IO;
+using Xunit;
+
+// The engine is single-threaded like the console it serves: its message output and open forms are shared.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LandaRio.Tests
+{
+    /// <summary>The two forms through the console start, as a user runs them: commands in, printed lines out.</summary>
+    public class StartTests
+    {
+        internal static string Run(string form, params string[] commands)
+        {
+            StringWriter output = new StringWriter();
+            Assert.Equal(0, Program.run(new[] { form }, new StringReader(string.Join("\n", commands) + "\nquit\n"), output));
+            return output.ToString().Replace("\r", "");
+        }
+
+        [Fact]
+        public void BabsRowsGiveTheSummedCost()
+        {
+            string o = Run("BABS", "set 93:1 25", "set 95:1 4000", "add 86", "set 93:2 10", "set 95:2 500",
+                "set 64 100", "set 66 200", "set 68 0", "set 72 25", "show 97:2", "show 101", "show 56");
+            Assert.Contains("[97:2] = 50\n", o);
+            Assert.Contains("[101] = 1050\n", o);
+            Assert.Contains("[56] = 1375\n", o);
+        }
+
+        [Fact]
+        public void BabsSecondSellerChoiceClearsTheFirst()
+        {
+            string o = Run("BABS", "set 34 1", "set 43 1", "show 34", "show 43");
+            Assert.EndsWith("[34] = 0\n[43] = 1\n", o);
+        }
+
+        [Fact]
+        public void B30S12PnrOkRefusesABadPersonalId()
+        {
+            string o = Run("B30S12", "set 42:1 19121212-1212", "set 42:1 19121212-1213");
+            Assert.Contains("[42:1] = 19121212-1212 (entered)\nMSG (its text is not in the source)\n[42:1] = 19121212-1213", o);
+            Assert.Single(o.Split('\n'), l => l.StartsWith("MSG"));
+        }
+
+        [Fact]
+        public void B30S12ButtonClearsTheFlagsAndSendsOn()
+        {
+            string o = Run("B30S12", "set 49 1", "set 81 1", "press 53", "show 49", "show 81");
+            Assert.Contains("Event UpdateSarFradragsid12 not delivered", o);
+            Assert.EndsWith("[49] = 0 (entered)\n[81] = 0 (entered)\n", o);
+        }
+
+        [Fact]
+        public void UnknownFormAndBadValueAreTold()
+        {
+            Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
+            Assert.Contains("Not a value of type currency: abc", Run("BABS", "set 64 abc"));
+        }
+    }
+}
