@@ -460,7 +460,7 @@ namespace LandaRio.ReportCompiler
 
         private int GetStartValueFromStringSmall(string strStartValue)
         {
-            return (strStartValue[0] - 'a') + (strStartValue.Length - 1) * 26;
+            return (strStartValue[0] - 'a') + 1 + (strStartValue.Length - 1) * 26;
         }
 
         /// <summary>
