@@ -578,12 +578,12 @@ namespace LandaRio.ReportCompiler.AjReport
 			}
 			else if (style.RowSpace > 1.9)
 			{
-				writeControlWord("sl", 360);
+				writeControlWord("sl", 480);
 				writeControlWord("slmult", 1);
 			}
 			else if (style.RowSpace > 1.4)
 			{
-				writeControlWord("sl", 480);
+				writeControlWord("sl", 360);
 				writeControlWord("slmult", 1);
 			}
 			IEnumerator tabIter = style.TabList.GetEnumerator();
@@ -1541,12 +1541,12 @@ namespace LandaRio.ReportCompiler.AjReport
 			}
 			else if (p.RowSpace > 1.9)
 			{
-				writeControlWord("sl", 360);
+				writeControlWord("sl", 480);
 				writeControlWord("slmult", 1);
 			}
 			else if (p.RowSpace > 1.4)
 			{
-				writeControlWord("sl", 480);
+				writeControlWord("sl", 360);
 				writeControlWord("slmult", 1);
 			}
 			IEnumerator tabIter = p.TabIterator;

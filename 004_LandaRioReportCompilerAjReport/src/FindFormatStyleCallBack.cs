@@ -4,5 +4,5 @@ namespace LandaRio.ReportCompiler.AjReport
     /// This is the delegate (you could say prototype) of a method that
     /// will find a format style and return it.
     /// </summary>
-    public delegate AjReport.AjBaseTemplate FindFormatStyleCallBack(string styleName);
+    public delegate AjBaseTemplate FindFormatStyleCallBack(string styleName);
 }
