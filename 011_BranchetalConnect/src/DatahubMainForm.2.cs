@@ -51,14 +51,14 @@ namespace BranchetalConnect
 
             // Both objects are created once, before the year loop. Sums, counts, minimums and
             // maximums therefore carry over from one year in the range to the next.
-            this.DatahubSummaryDto = new DatahubSummaryDto();
-            this.DatahubSummaryDtoSum = new DatahubSummaryDto();
+            DatahubSummaryDto = new DatahubSummaryDto();
+            DatahubSummaryDtoSum = new DatahubSummaryDto();
 
             // The loop is inclusive at both ends. If both ends are 0 it runs once with i = 0. If
             // "from" is greater than "to" it does not run, and no CSV is written.
             for (Int32 i = FraAarInt32; i <= TilAarInt32; i++)
             {
-                // Loads this.ReportList for year i. The foreach below reads only whatever this
+                // Loads ReportList for year i. The foreach below reads only whatever this
                 // call leaves in that list.
                 FillReportList(i);
 
@@ -68,7 +68,7 @@ namespace BranchetalConnect
                 // call sees exactly one report. The "average" that comes back is therefore that
                 // single report's own figures plus its per-ratio counts.
                 List<Report> ReportSingleList = new List<Report>();
-                foreach (Report ReportSingle in this.ReportList)
+                foreach (Report ReportSingle in ReportList)
                 {
                     ReportSingleList.Clear();
                     ReportSingleList.Add(ReportSingle);

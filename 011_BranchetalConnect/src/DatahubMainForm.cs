@@ -101,6 +101,9 @@ namespace BranchetalConnect
             if (arguments.Count() > 1)
                 Vars.UserName = arguments[1];
 
+            // On a first run the log folder is missing; the log and .sta files are written in it.
+            Directory.CreateDirectory(Vars.OutputDirectory);
+
             // A previous run's log is kept as one backup copy (overwritten each start) and the
             // live log removed, so each session starts a fresh log file named per user and Pn.
             try{if (File.Exists(Vars.OutputDirectory + Vars.UserName + @"_" + Vars.Pn + @".log"))

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace BranchetalConnect
 {
-    public class MainKeyFiguresCalculation
+    public partial class MainKeyFiguresCalculation
     {
         /// <summary>
         /// Averages the figures of the given reports into one summary and derives key ratios from

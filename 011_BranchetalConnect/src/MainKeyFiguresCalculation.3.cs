@@ -7,7 +7,7 @@ using System.IO.Compression;
 
 namespace BranchetalConnect
 {
-    public class MainKeyFiguresCalculation
+    public partial class MainKeyFiguresCalculation
     {
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace BranchetalConnect
             // may arrive padded.
             retval.CompanyName = company.Name.TrimEnd(' ');
             retval.Status = company.Status;
-            retval.CVRNumber = (long)company.CvrNumber;
+            retval.CVRNumber = (int)company.CvrNumber;
             retval.IndustryCode = company.IndustryCode.TrimEnd(' ');
             retval.ZipCode = company.ZipCode;
             retval.EndDate = report.PeriodEnd;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace BranchetalConnect
 {
-    public class MainKeyFiguresCalculation
+    public partial class MainKeyFiguresCalculation
     {
         /// <summary>
         /// This combines one company's reports into one summary record. It sums each balance-sheet

@@ -9,7 +9,7 @@ namespace BranchetalConnect
     /// <summary>
     /// Has only an empty constructor, so it currently holds no calculation logic or state.
     /// </summary>
-    public class MainKeyFiguresCalculation
+    public partial class MainKeyFiguresCalculation
     {
         public MainKeyFiguresCalculation()
         {

@@ -6,7 +6,7 @@ namespace BranchetalConnect
     /// Copies base and auditor figures straight across and derives only income before fair-value
     /// adjustments and total assets.
     /// </summary>
-    public class MainKeyFiguresCalculation
+    public partial class MainKeyFiguresCalculation
     {
         /// <summary>
         /// Maps one report and its company onto a new DatahubDto. Company name and industry code
