@@ -18,7 +18,7 @@ namespace Root.Controllers
                     Response.Write("<script>javascript:alert('未输入路径');</script>");
                     return View();
                 }
-                string baseDir = Path.GetFullPath("F:\\Root\\Files\\Blog\\");
+                string baseDir = Path.GetFullPath(Server.MapPath("~/Files/Blog/"));
                 string blogDir = Path.GetFullPath(baseDir + path);
                 if (!blogDir.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
                 {
@@ -30,8 +30,8 @@ namespace Root.Controllers
                     Response.Write("<script>javascript:alert('此博客已存在');</script>");
                     return View();
                 }
-                Directory.CreateDirectory(blogDir + "\\");
-                System.IO.File.Copy("F:\\Root\\Files\\Blog\\install\\zblog\\install.asp", Path.Combine(blogDir, "install.asp"));
+                Directory.CreateDirectory(blogDir);
+                System.IO.File.Copy(Path.Combine(baseDir, "install", "zblog", "install.asp"), Path.Combine(blogDir, "install.asp"));
                 Response.Redirect("/Files/Blog/" + path + "/install.asp");
             }
             return View();

@@ -54,7 +54,7 @@ namespace Root.Controllers
                         sbHTML.Append("上传文件的大小为：" + postedFile.ContentLength / 1024.0 + "KB<br />\r\n");
                         sbHTML.Append("上传文件的扩展名：" + fileExtension + "<br />\r\n");
                         sbHTML.Append("文件保存位置：<a href='/Files/Upload/" + newfilename + filename + "'>" + newfilename + filename + "</a><br /></p></div>\r\n");
-                        postedFile.SaveAs(Server.MapPath("/Files/upload/") + newfilename + filename);
+                        postedFile.SaveAs(Server.MapPath("/Files/Upload/") + newfilename + filename);
                     }
                 }
                 else

@@ -28,7 +28,7 @@ namespace Root.Controllers
             int Id = 0;
             string sqlpwd = ""; //数据库密码
             bool isFromCookie = false; //用户是否从cookie登录
-            if (Request.Cookies.Get("Id") == null && Request.Cookies.Get("Password") == null) //如果不是从cookie登录
+            if (Request.Cookies.Get("userNameOrId") == null && Request.Cookies.Get("password") == null) //如果不是从cookie登录
             {
                 isFromCookie = false;
                 userNameorId = string.IsNullOrEmpty(Request["userNameOrId"]) ? "" : HttpUtility.UrlDecode(Request["userNameOrId"]); //从浏览器获取用户名/Id 用UrlDecode防止部分数据库敏感字符
@@ -70,8 +70,8 @@ namespace Root.Controllers
             }//else
             if (Password == sqlpwd && Password != null)
             {
-                Response.Write(new {result = "OK" }); //返回结果
-                HttpCookie cId = new HttpCookie("userNameOrId", Id.ToString());
+                Response.Write(CommonHelper.Json.SerializeObject(new {result = "OK" })); //返回结果
+                HttpCookie cId = new HttpCookie("userNameOrId", userNameorId);
                 HttpCookie cPwd = new HttpCookie("password", isFromCookie ? Password : CommonHelper.Hash.MD5(Password + Properties.Resources.SALT));
                 cId.Expires = DateTime.Now.AddYears(1);
                 cPwd.Expires = DateTime.Now.AddYears(1);
@@ -80,7 +80,7 @@ namespace Root.Controllers
             }//if
             else
             {
-                Response.Write(new { result = "ERROR" });
+                Response.Write(CommonHelper.Json.SerializeObject(new { result = "ERROR" }));
             }//else
             #endregion
         }

@@ -72,7 +72,7 @@ namespace Root.Models.DAL
         public static Article[] GetListByPid(int pid)
         {
             // Replies come in Id order, which is taken as insertion order.
-            string sql = "select * from T_BBS where Pid=@Pid order by Id evbera";
+            string sql = "select * from T_BBS where Pid=@Pid order by Id asc";
             DataTable r = SQL.ExecuteDataTable(
                 sql,
                 p.New("@Pid",pid)
