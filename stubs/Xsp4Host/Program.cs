@@ -9,7 +9,7 @@ namespace Xsp4Host
     {
         public static int Main(string[] args)
         {
-            string address = "0.0.0.0", root = ".";
+            string address = "127.0.0.1", root = ".";
             int port = 8080;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
