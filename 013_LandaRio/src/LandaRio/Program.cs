@@ -42,6 +42,7 @@ namespace LandaRio
             }
             TextWriter old = ExprExtFun.output;
             ExprExtFun.output = output;
+            HostFunctions.input = input;
             Form form = null;
             try
             {

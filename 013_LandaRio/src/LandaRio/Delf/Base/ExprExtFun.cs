@@ -22,6 +22,9 @@ namespace LandaRio.Delf.Base
             { "PnrOk", (a, env) => a.Length == 0 || a[0].isNothing() ? (Value)ValueNothing.valueNothing : ValueBool.New(pnrOk(a[0].show())) },
         };
 
+        // The other host functions are registered by group (HostFunctions*.cs).
+        static ExprExtFun() { HostFunctions.register(functions); }
+
         public readonly string name;
         readonly Type resultType;
         readonly Expr[] args;
