@@ -68,15 +68,6 @@ namespace LandaRio.Delf.Base
             return new ValueList(Enumerable.Range(0, EndlessParent.rowCount()).Select(get));
         }
 
-        /// <summary>Puts the rows in a new order: row i takes the value of row order[i] (host functions sort, merge and delete rows).</summary>
-        public void reorderRows(int[] order)
-        {
-            Value[] values = order.Select(get).ToArray();
-            bool[] locks = order.Select(isLocked).ToArray();
-            rowValues.Clear(); rowValues.AddRange(values);
-            rowLocked.Clear(); rowLocked.AddRange(locks);
-        }
-
         Env envAt(int row)
         {
             Env e = new Env(formRoot);

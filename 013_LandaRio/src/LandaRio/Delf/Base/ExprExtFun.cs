@@ -22,9 +22,6 @@ namespace LandaRio.Delf.Base
             { "PnrOk", (a, env) => a.Length == 0 || a[0].isNothing() ? (Value)ValueNothing.valueNothing : ValueBool.New(pnrOk(a[0].show())) },
         };
 
-        // The other host functions are registered by group (HostFunctions*.cs).
-        static ExprExtFun() { HostFunctions.register(functions); }
-
         public readonly string name;
         readonly Type resultType;
         readonly Expr[] args;
@@ -34,6 +31,9 @@ namespace LandaRio.Delf.Base
         {
             this.name = name; this.resultType = resultType; this.args = args; this.argTypes = argTypes;
         }
+
+        // The other host functions are registered by group (HostFunctions*.cs).
+        static ExprExtFun() { HostFunctions.register(functions); }
 
         public static void report(string line) { output.WriteLine(line); }
 

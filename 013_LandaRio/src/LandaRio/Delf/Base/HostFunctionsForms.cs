@@ -40,7 +40,7 @@ namespace LandaRio.Delf.Base
             // Sub-forms the user entered nothing in are closed.
             add(f, "KillEmptySubforms", (a, env) =>
             {
-                foreach (Form x in connected(env.form).Where(x => !x.attr.Any(t => t != null && (t.isLocked(-1) || t.isRow() && Enumerable.Range(0, t.EndlessParent.rowCount()).Any(t.isLocked)))).ToArray()) close(x);
+                foreach (Form x in connected(env.form).Where(x => !x.attr.Any(t => t != null && (t.isLocked(-1) || t.isRow() && Enumerable.Range(0, t.column().items.Length).Any(t.isLocked)))).ToArray()) close(x);
                 return ValueBool.valueBoolTrue;
             });
             // TransferFieldInfo(form id, instance, …): the information can go only to a form that is open.
@@ -158,17 +158,22 @@ namespace LandaRio.Delf.Base
 
         static Attr[] columns(Endless e) { return e.subNode.OfType<Field>().Select(c => c.valueAttr()).Where(c => c != null).ToArray(); }
 
-        /// <summary>Puts the table's rows in the order given (fewer rows delete the rest) and wakes those who observe them.</summary>
+        /// <summary>
+        /// Puts the table's rows in the order given (fewer rows delete the rest): each row takes the
+        /// value of its new place, entered values staying entered, computed ones computed again.
+        /// </summary>
         static void reorder(Endless e, int[] order)
         {
-            Attr[] attrs = e.rowAttrs().ToArray();
-            foreach (Attr x in attrs) x.reorderRows(order);
-            e.rowCountAttr.assign(ValueInt.New(order.Length), new Env(e.formRoot), false);
-            foreach (Attr x in attrs)
+            int count = e.rowCount();
+            foreach (Attr x in e.rowAttrs().ToArray())
             {
-                for (int r = 0; r < order.Length; r++) x.recomputeRow(r, false);
-                x.wakeObservers(new Env(e.formRoot));
+                Value[] values = order.Select(x.get).ToArray();
+                bool[] locks = order.Select(x.isLocked).ToArray();
+                for (int r = 0; r < count; r++)
+                    x.assign(r < order.Length ? values[r] : ValueNothing.valueNothing, new Env(e.formRoot).atRow(e, r), r >= order.Length || !locks[r]);
             }
+            e.rowCountAttr.assign(ValueInt.New(order.Length), new Env(e.formRoot), false);
+            foreach (Attr x in e.rowAttrs()) x.wakeObservers(new Env(e.formRoot));
         }
 
         /// <summary>Numbers by their size, other values by their text; Nothing first.</summary>

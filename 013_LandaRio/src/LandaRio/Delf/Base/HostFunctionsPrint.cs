@@ -13,8 +13,14 @@ namespace LandaRio.Delf.Base
             add(f, "PrintNoteLines,GraphicReport", (a, env) =>
             {
                 ExprExtFun.report("PRINT form " + env.form.id + (text(a, 0) == "" ? "" : " (" + text(a, 0) + ")"));
-                foreach (Tuple<Attr, string> x in values(env.form).Where(x => x.Item1.parent is Field))
-                    ExprExtFun.report("PRINT [" + x.Item1.parent.nodeNo + "] " + string.Join(" ", new[] { x.Item1.parent.id, x.Item1.parent.caption }.Where(s => s != "")) + " = " + x.Item2);
+                foreach (Attr x in env.form.attr.Where(x => x != null && x.parent is Field && ((Field)x.parent).valueAttr() == x))
+                    foreach (int r in x.isRow() ? Enumerable.Range(0, x.column().items.Length) : new[] { -1 })
+                    {
+                        if (x.get(r).isNothing()) continue;
+                        string label = string.Join(" ", new[] { x.parent.id, x.parent.caption }.Where(s => s != ""));
+                        ExprExtFun.report("PRINT [" + x.parent.nodeNo + (r < 0 ? "" : ":" + (r + 1)) + "]" + (label == "" ? "" : " " + label)
+                            + " = " + (x.type == null ? x.get(r).show() : x.type.toString(x.get(r))));
+                    }
                 return ValueBool.valueBoolTrue;
             });
             // GetBKJPrintForm(default): the print layout the user chooses (a number); an empty line keeps the default.
