@@ -21,11 +21,9 @@ namespace LandaRio.Delf.Base
             // A mute mode holds messages back in batch runs; the console always shows them.
             add(f, "MsgInMuteMode", (a, env) => ExprExtFun.functions["Msg"](a.Take(3).ToArray(), env));
             // Ask(code, text, default), AskInMuteMode(text, detail, default): yes or no on the console.
-            add(f, "Ask", (a, env) => ValueBool.New(yes(ask(string.Join(" ", a.Take(2).Select(v => v.show()).Where(t => t != ""))), arg(a, 2).toBool())));
-            add(f, "AskInMuteMode", (a, env) => ValueBool.New(yes(ask(string.Join(" ", a.Take(2).Select(v => v.show()).Where(t => t != ""))), arg(a, 2).toBool())));
+            add(f, "Ask,AskInMuteMode", (a, env) => ValueBool.New(yes(ask(string.Join(" ", a.Take(2).Select(v => v.show()).Where(t => t != ""))), arg(a, 2).toBool())));
             add(f, "AskSieSruReport", (a, env) => ValueBool.New(yes(ask("Make the SIE/SRU report " + text(a, 0) + "? (y/n)"), false)));
-            add(f, "GotoPage,GotoPageReplace", (a, env) => show("GOTO form " + text(a, 0) + " instance " + text(a, 1) + " page " + text(a, 2)));
-            add(f, "GotoPageChangeCurrField", (a, env) => show("GOTO form " + text(a, 0) + " instance " + text(a, 1) + " page " + text(a, 2) + " field " + text(a, 3)));
+            add(f, "GotoPage,GotoPageReplace,GotoPageChangeCurrField", (a, env) => gotoPage(a));
             add(f, "ChangeCurrFld", (a, env) => { show("FOCUS field " + text(a, 0)); return arg(a, 0); });
             add(f, "EnableUndo", (a, env) => { undoEnabled = arg(a, 0).toBool(); return ValueBool.valueBoolTrue; });
             add(f, "SetGroup", (a, env) => { group = text(a, 0).ToUpperInvariant(); return arg(a, 0).isNothing() ? arg(a, 0) : str(group); });
@@ -58,6 +56,12 @@ namespace LandaRio.Delf.Base
             add(f, "GetIsBureauFile,AutoSruKdb,GetTelnezoPrefill", (a, env) => ValueBool.valueBoolFalse);
             // Licensed modules: the console holds no licence for them, so they stay off.
             add(f, "HarBrugerLicensTilVP,GetVPAnalysActive,GetResultatplaneringActive", (a, env) => ValueBool.valueBoolFalse);
+        }
+
+        /// <summary>(form, instance, page[, field]): prints where the user is taken.</summary>
+        static Value gotoPage(Value[] a)
+        {
+            return show("GOTO form " + text(a, 0) + " instance " + text(a, 1) + " page " + text(a, 2) + (a.Length > 3 ? " field " + text(a, 3) : ""));
         }
 
         /// <summary>Prints a line of the user interface; the call succeeds.</summary>

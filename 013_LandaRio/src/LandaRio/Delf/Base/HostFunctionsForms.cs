@@ -30,8 +30,7 @@ namespace LandaRio.Delf.Base
             });
             add(f, "GetModulMultipel", (a, env) => instanceCount(text(a, 0)));
             add(f, "ConnectSubForm", (a, env) => ValueBool.New(connect(env.form, text(a, 0)) != null));
-            add(f, "ConnectSubFormAndGotoPage", (a, env) => connect(env.form, text(a, 0)) == null ? ValueBool.valueBoolFalse
-                : show("GOTO form " + text(a, 0) + " instance " + text(a, 1) + " page " + text(a, 2) + " field " + text(a, 3)));
+            add(f, "ConnectSubFormAndGotoPage", (a, env) => connect(env.form, text(a, 0)) == null ? ValueBool.valueBoolFalse : gotoPage(a));
             add(f, "DeleteConnectedSubForm,DeleteSubForms", (a, env) =>
             {
                 foreach (Form x in connected(env.form).Where(x => x.id == text(a, 0)).ToArray()) close(x);
