@@ -69,7 +69,7 @@ namespace LandaRio.Delf.Base
 
         /// <summary>
         /// A Ctrl-I lookup in a table: the arguments but the last are what the user typed into the columns
-        /// (empty for any); a row fits when each typed text starts its column. One fitting row, or the
+        /// (empty for any, but nothing typed at all finds nothing); a row fits when each typed text starts its column. One fitting row, or the
         /// first when the last argument asks to preselect, is taken; among several the user chooses on
         /// the console. The result holds the chosen row's columns, Nothing for each when none is chosen.
         /// </summary>
@@ -77,7 +77,7 @@ namespace LandaRio.Delf.Base
         {
             int n = Math.Max(1, a.Length - 1);
             string[] typed = a.Take(n).Select(v => v.show().Trim()).ToArray();
-            string[][] rows = table(name).Where(r => typed.Select((t, i) => t == "" || i < r.Length && r[i].StartsWith(t, StringComparison.OrdinalIgnoreCase)).All(x => x)).ToArray();
+            string[][] rows = typed.All(t => t == "") ? new string[0][] : table(name).Where(r => typed.Select((t, i) => t == "" || i < r.Length && r[i].StartsWith(t, StringComparison.OrdinalIgnoreCase)).All(x => x)).ToArray();
             string[] row = rows.Length == 1 || rows.Length > 1 && arg(a, a.Length - 1).toInt() == 1 ? rows[0] : null;
             if (row == null && rows.Length > 1)
             {
