@@ -32,6 +32,9 @@ namespace LandaRio.Delf.Base
             this.name = name; this.resultType = resultType; this.args = args; this.argTypes = argTypes;
         }
 
+        // The other host functions are registered by group (HostFunctions*.cs).
+        static ExprExtFun() { HostFunctions.register(functions); }
+
         public static void report(string line) { output.WriteLine(line); }
 
         /// <summary>A message as printed: its parts (code, text, detail) that hold a text.</summary>
