@@ -2,7 +2,7 @@
 /// Shared constants for the calculation engine. Every member is a public static field that is not
 /// readonly, so any code that reassigns one changes it for every later reader in the process.
 /// </summary>
-internal class Cache {
+internal partial class Cache {
     /// <summary>
     /// Fields are named by a type letter and a running number. "i" holds ints, "f" holds doubles
     /// and also dates, "s" holds strings, "t" holds a single type and "ta" holds a type array. The

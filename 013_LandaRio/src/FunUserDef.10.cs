@@ -1,5 +1,4 @@
 using System;
-using Attribute = LandaRio.Delf.Base.Attribute;
 using LandaRio.Delf.Base;
 public partial class FunUserDef {
 	private partial class SlutligSkattBKAvslut_33_class {

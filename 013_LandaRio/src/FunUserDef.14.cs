@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class FunUserDef
+public partial class FunUserDef
 {
 	private class Leasing_104_class
 	{

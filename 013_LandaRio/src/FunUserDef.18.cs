@@ -1,4 +1,4 @@
-public class FunUserDef
+public partial class FunUserDef
 {
     /// <summary>
     /// Rule for the two-year-old category; keys and their order are kept identical to

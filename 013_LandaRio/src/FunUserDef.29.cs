@@ -1,12 +1,12 @@
 using LandaRio.Delf.Base;
 
-public class FunUserDef {
+public partial class FunUserDef {
     /// <summary>
     /// Holds the rule for HyreshusBeloppHel_160 as one nested ExprIf chain. It gives a fixed amount
     /// up to a base year, an amount scaled by the rise of Inkomstbasbelopp_155 since that year for
     /// the listed years and from Cache.c3.i1406 on, and no value otherwise.
     /// </summary>
-    private class HyreshusBeloppHel_160_class {
+    private partial class HyreshusBeloppHel_160_class {
         /// <summary>
         /// Builds and returns a new expression tree on every call. The year is read from
         /// VariableLocal(0) when the tree is evaluated, not while it is built here.

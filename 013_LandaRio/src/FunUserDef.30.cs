@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Exceptions;
 public partial class FunUserDef {
    ///<Summary>
    ///  Hyreshus beloppHel

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class FunUserDef
+public partial class FunUserDef
 {
 	/// <summary>
 	/// Every arm builds a fresh VariableLocal(0), so all of them read the same argument.

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using VenusialCs;
 public partial class FunUserDef
 {
     private partial class AgbAgsTglArbetare_220_class

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Holds the user-defined pay rules. Each one is a nested class whose m() builds an expression tree
 /// over local 0, the agreement year, instead of computing a value directly.
 /// </summary>
-public class FunUserDef
+public partial class FunUserDef
 {
     /// <summary>
     /// Combined employer insurance contribution rate for construction workers, chosen by agreement

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// is constructed. Only the nested class below is shown, and it carries the whole table and the
 /// rule for falling back to the input.
 /// </summary>
-public class FunUserDef {
+public partial class FunUserDef {
 	/// <summary>
 	/// Wraps one table lookup as an expression factory. Each call to m builds a new tree, so
 	/// callers that cache the result share one tree, and callers that call m again get a separate,

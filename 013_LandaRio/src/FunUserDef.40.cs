@@ -1,17 +1,10 @@
-using LandaRio.Delf.Basic;
-using LandaRio.Delf.Client;
-using LandaRio.Gui;
-using LandaRio.Delf.Base.Pickle;
-using Mep.Backends.Delf.Gui_Windows;
-using LandaRio.Delf.External;
-using LandaRio.Delf.DatabaseAccess;
 using LandaRio.Delf.Base;
 
 /// <summary>
 /// Each nested class builds one rule-engine expression. In every expression, local 0 is the year
 /// argument.
 /// </summary>
-public class FunUserDef {
+public partial class FunUserDef {
 	/// <summary>
 	/// Returns the group life premium rate for a year. Any year not matched by the equality tests
 	/// or the two range tests yields nothing.

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// variable 0 against year constants; a year matched by no branch evaluates to
 /// ValueNothing.valueNothing.
 /// </summary>
-public class FunUserDef {
+public partial class FunUserDef {
 	private class TYATjänstemänÖvriga_254_class {
 		public Expr m() {
 			// Every branch yields the same value, Cache.c25.f12186, so the result differs only

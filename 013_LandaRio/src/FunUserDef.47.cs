@@ -1,7 +1,7 @@
 using System.Net.Sockets;
 using LandaRio.Delf.Base;
 
-public class FunUserDef {
+public partial class FunUserDef {
     private class ProportioneraRäkenskapsårDagar_386_class {
         public Expr m() {
             // Local slots 2 to 5 are read by position in the order they are bound: start year, end

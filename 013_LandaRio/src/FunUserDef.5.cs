@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class FunUserDef {
+public partial class FunUserDef {
     /// <summary>
     /// Clamps a value to be non-negative. Values at or below zero give the integer zero, and
     /// positive values pass through unchanged. For example, -5 gives 0 and 3.5 gives 3.5.

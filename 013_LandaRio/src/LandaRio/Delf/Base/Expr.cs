@@ -317,17 +317,32 @@ namespace LandaRio.Delf.Base
             this.cond = cond; this.result = result; this.list = list; this.checkIfFalse = checkIfFalse;
         }
 
+        /// <summary>Over two lists side by side: the items of both are bound, to the next two locals.</summary>
+        public ExprForall(Expr cond, Expr result, Expr list, Expr list2, bool checkIfFalse)
+            : this(cond, result, new ExprZip(list, list2), checkIfFalse) { pairs = true; }
+
+        readonly bool pairs;
+
         public override Value eval(Env env)
         {
             List<Value> r = new List<Value>();
-            foreach (Value v in each(list, env, () =>
-            {
-                Value c = cond.eval(env);
-                bool take = checkIfFalse ? !(c.isNumber() && !c.toBool()) : c.toBool();
-                return take ? result.eval(env) : null;
-            }))
-                if (v != null) r.Add(v);
-            return new ValueList(r);
+            if (pairs)
+                foreach (Value t in itemsOf(list.eval(env)))
+                {
+                    env.locals.AddRange(((ValueTuple)t).items);
+                    try { r.Add(pick(env)); }
+                    finally { env.locals.RemoveRange(env.locals.Count - 2, 2); }
+                }
+            else
+                r.AddRange(each(list, env, () => pick(env)));
+            return new ValueList(r.Where(v => v != null));
+        }
+
+        Value pick(Env env)
+        {
+            Value c = cond.eval(env);
+            bool take = checkIfFalse ? !(c.isNumber() && !c.toBool()) : c.toBool();
+            return take ? result.eval(env) : null;
         }
     }
 

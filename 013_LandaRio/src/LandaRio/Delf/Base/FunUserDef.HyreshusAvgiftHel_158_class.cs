@@ -1,12 +1,10 @@
 using System;
-namespace LandaRio.Delf.Base {
+using LandaRio.Delf.Base;
     using System.Diagnostics.CodeAnalysis;
     using Value = LandaRio.Delf.Base.Value;
     using Type = LandaRio.Delf.Base.Type;
     using Numerics = System.Numerics;
-    using Generated;
     using Expr = LandaRio.Delf.Base.Expr;
-    using Fun = LandaRio.Delf.Base.Fun;
 
     public partial class FunUserDef {
         /// <summary>
@@ -22,4 +20,3 @@ namespace LandaRio.Delf.Base {
             }
         }
     }
-}

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-namespace LandaRio.Delf.Base {
 using LandaRio.Delf.Base;
 public partial class FunUserDef {
     /// <summary>
@@ -68,5 +67,4 @@ public partial class FunUserDef {
                 ValueNothing.valueNothing))))))))))))))))))));
         }
     }
-}
 }

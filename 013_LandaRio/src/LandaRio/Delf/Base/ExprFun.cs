@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace LandaRio.Delf.Base
+{
+    /// <summary>
+    /// A user function of the forms language (FunUserDef): its name and its body, an expression
+    /// over its parameters VariableLocal(0), VariableLocal(1), … The body is bound after the
+    /// pointer is made (FunUserDef's static constructor), so a body may call itself.
+    /// </summary>
+    public class FunPtr
+    {
+        public readonly string name;
+        public Expr funPtr;
+
+        public FunPtr(string name) { this.name = name; }
+    }
+
+    /// <summary>
+    /// A call of a user function: the arguments are evaluated where the call stands and become the
+    /// first locals of the body, which sees no other locals of the caller.
+    /// </summary>
+    public class ExprFun : Expr
+    {
+        readonly FunPtr fun;
+        readonly Expr[] args;
+
+        public ExprFun(FunPtr fun, params Expr[] args) { this.fun = fun; this.args = args; }
+
+        public override Value eval(Env env)
+        {
+            Env e = env.atRow(env.endless, env.row);
+            e.locals = new List<Value>(evalAll(args, env));
+            return fun.funPtr == null ? ValueNothing.valueNothing : fun.funPtr.eval(e);
+        }
+    }
+}
