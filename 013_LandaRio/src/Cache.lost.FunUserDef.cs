@@ -8,6 +8,10 @@ using Type = LandaRio.Delf.Base.Type;
 // s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program.)
 partial class Cache {
 public partial class c1 {
+public static readonly Type[] ta25 = new Type[0];
+public static readonly Value s26 = ValueNothing.valueNothing;
+public static readonly Value s27 = ValueNothing.valueNothing;
+public static readonly string[] f43 = new string[0];
 public static readonly Value f50 = ValueNothing.valueNothing;
 public static readonly Value f54 = ValueNothing.valueNothing;
 public static readonly Value f56 = ValueNothing.valueNothing;
@@ -20,6 +24,7 @@ public static readonly Type[] ta98 = new Type[0];
 public static readonly Value i139 = ValueNothing.valueNothing;
 public static readonly Value i141 = ValueNothing.valueNothing;
 public static readonly Value f142 = ValueNothing.valueNothing;
+public static readonly Value s143 = ValueNothing.valueNothing;
 public static readonly Value s146 = ValueNothing.valueNothing;
 public static readonly Type[] ta147 = new Type[0];
 public static readonly Type t197 = null;
@@ -313,5 +318,18 @@ public static readonly Value i9200 = ValueNothing.valueNothing;
 public static readonly Value i9478 = ValueNothing.valueNothing;
 public static readonly Value i9479 = ValueNothing.valueNothing;
 public static readonly Value i9480 = ValueNothing.valueNothing;
+public static readonly Type t9491 = null;
+public static readonly Type t9492 = null;
+public static readonly Value s9493 = ValueNothing.valueNothing;
+public static readonly Value s9494 = ValueNothing.valueNothing;
+public static readonly Value s9495 = ValueNothing.valueNothing;
+public static readonly Value s9496 = ValueNothing.valueNothing;
+public static readonly Value s9497 = ValueNothing.valueNothing;
+public static readonly Value s9498 = ValueNothing.valueNothing;
+public static readonly Value s9499 = ValueNothing.valueNothing;
+}
+public partial class c20 {
+public static readonly Value s9500 = ValueNothing.valueNothing;
+public static readonly Value s9501 = ValueNothing.valueNothing;
 }
 }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// F8 group for a currency amount whose field names are given inline rather than taken from the
@@ -11,7 +12,7 @@ public class Group__BLAN__sid2__F8knapp : Group
   {}
   
   public Group__BLAN__sid2__F8knapp(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

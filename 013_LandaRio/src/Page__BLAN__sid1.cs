@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 // Class implementing the graphical appearance and behaviour of Page_BLAN_sid1

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BLAN__sid3 : Page 
 {
@@ -113,8 +114,8 @@ public class Page__BLAN__sid3 : Page
 		// The repayment for the year in attr[24] is the sum of the second elements of that year's
 		// entries. With no payments per year, it is zero if an amount above zero is present, and
 		// nothing otherwise.
-		attr[131].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[24])),new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[126]),false), 
-			new ExprIf(new ExprGtDouble(new VariableAttr(attr[144]),ValueInt.valueInt0),ValueInt.valueInt0,ValueNothing.valueNothing)))
+		attr[131].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[24])),new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[126]),false)), 
+			new ExprIf(new ExprGtDouble(new VariableAttr(attr[144]),ValueInt.valueInt0),ValueInt.valueInt0,ValueNothing.valueNothing))
 		);
 		attr[131].setObserver(
 			new AttrRefWithSelection(103,437,2,7)
@@ -125,22 +126,22 @@ public class Page__BLAN__sid3 : Page
 		// constants, inclusive at both ends. For example, a start date 61 days before that end
 		// date, in a 365-day span, gives 62/365 of a full year's interest. It is nothing when the
 		// loan starts after the year.
-		attr[132].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[24])),new ExprFourth(new VariableLocal(0)),new VariableAttr(attr[126]),false), 
-			new ExprIf(new ExprLtInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[24])),new ExprMulDouble(new VariableAttr(attr[144]),new VariableAttr(attr[146])),new ExprIf(new ExprEqqInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[24])),new ExprLocBind(new LocBind[]{new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[24]),Cache.c1.i368,Cache.c1.i267)),new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[24]),ValueInt.valueInt1,ValueInt.valueInt1))},new ExprMulDouble(new ExprMulDouble(new ExprDivDouble(new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableAttr(attr[151])),ValueInt.valueInt1),new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableLocal(1)),ValueInt.valueInt1)),new VariableAttr(attr[144])),new VariableAttr(attr[146]))),ValueNothing.valueNothing))))
+		attr[132].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[24])),new ExprFourth(new VariableLocal(0)),new VariableAttr(attr[126]),false)), 
+			new ExprIf(new ExprLtInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[24])),new ExprMulDouble(new VariableAttr(attr[144]),new VariableAttr(attr[146])),new ExprIf(new ExprEqqInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[24])),new ExprLocBind(new LocBind[]{new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[24]),Cache.c1.i368,Cache.c1.i267)),new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[24]),ValueInt.valueInt1,ValueInt.valueInt1))},new ExprMulDouble(new ExprMulDouble(new ExprDivDouble(new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableAttr(attr[151])),ValueInt.valueInt1),new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableLocal(1)),ValueInt.valueInt1)),new VariableAttr(attr[144])),new VariableAttr(attr[146]))),ValueNothing.valueNothing)))
 		);
 		attr[132].setObserver(
 			new AttrRefWithSelection(103,435,2,7)
 			);
 		// Same rule as attr[131], applied to the year held in attr[25].
-		attr[133].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[25])),new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[126]),false), 
-			new ExprIf(new ExprGtDouble(new VariableAttr(attr[144]),ValueInt.valueInt0),ValueInt.valueInt0,ValueNothing.valueNothing)))
+		attr[133].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[25])),new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[126]),false)), 
+			new ExprIf(new ExprGtDouble(new VariableAttr(attr[144]),ValueInt.valueInt0),ValueInt.valueInt0,ValueNothing.valueNothing))
 		);
 		attr[133].setObserver(
 			new AttrRefWithSelection(103,441,2,7)
 			);
 		// Same proration as attr[132], applied to the year held in attr[25].
-		attr[134].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[25])),new ExprFourth(new VariableLocal(0)),new VariableAttr(attr[126]),false), 
-			new ExprIf(new ExprLtInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[25])),new ExprMulDouble(new VariableAttr(attr[144]),new VariableAttr(attr[146])),new ExprIf(new ExprEqqInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[25])),new ExprLocBind(new LocBind[]{new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[25]),Cache.c1.i368,Cache.c1.i267)),new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[25]),ValueInt.valueInt1,ValueInt.valueInt1))},new ExprMulDouble(new ExprMulDouble(new ExprDivDouble(new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableAttr(attr[151])),ValueInt.valueInt1),new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableLocal(1)),ValueInt.valueInt1)),new VariableAttr(attr[144])),new VariableAttr(attr[146]))),ValueNothing.valueNothing))))
+		attr[134].setExpr( new ExprIf(new ExprGtInt(new VariableAttr(attr[148]),ValueInt.valueInt0),new ExprSum(new ExprForall(new ExprEqqInt(new ExprYear(new ExprFirst(new VariableLocal(0))),new VariableAttr(attr[25])),new ExprFourth(new VariableLocal(0)),new VariableAttr(attr[126]),false)), 
+			new ExprIf(new ExprLtInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[25])),new ExprMulDouble(new VariableAttr(attr[144]),new VariableAttr(attr[146])),new ExprIf(new ExprEqqInt(new ExprYear(new VariableAttr(attr[151])),new VariableAttr(attr[25])),new ExprLocBind(new LocBind[]{new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[25]),Cache.c1.i368,Cache.c1.i267)),new LocBind(0,new ExprTriNewDate(new VariableAttr(attr[25]),ValueInt.valueInt1,ValueInt.valueInt1))},new ExprMulDouble(new ExprMulDouble(new ExprDivDouble(new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableAttr(attr[151])),ValueInt.valueInt1),new ExprAddInt(new ExprDiffDate(new VariableLocal(0),new VariableLocal(1)),ValueInt.valueInt1)),new VariableAttr(attr[144])),new VariableAttr(attr[146]))),ValueNothing.valueNothing)))
 		);
 		attr[134].setObserver(
 			new AttrRefWithSelection(103,439,2,7)

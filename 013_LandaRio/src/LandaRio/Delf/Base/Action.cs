@@ -137,7 +137,7 @@ namespace LandaRio.Delf.Base
         readonly int locals;
         readonly Expr[] body;
 
-        public EventHandler(string name, Type[] argTypes, int locals, Expr[] body)
+        public EventHandler(string name, Type[] argTypes, int locals, params Expr[] body)
         {
             this.name = name; this.argTypes = argTypes; this.locals = locals; this.body = body;
         }

@@ -46,7 +46,7 @@ namespace LandaRio.Delf.Base
 
         public void setObserver(AttrRef r) { observers.Add(r); }
 
-        public void setObserver(AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
+        public void setObserver(params AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
 
         public bool isRow() { return EndlessParent != null && !EndlessCtrl; }
 

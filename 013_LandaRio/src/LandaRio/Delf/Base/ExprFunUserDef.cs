@@ -367,4 +367,24 @@ namespace LandaRio.Delf.Base
             return ValueBool.New(a != null && b != null && a < b && b.Value.Year - a.Value.Year <= 2);
         }
     }
+
+    public class ExprFourth : ExprNth { public ExprFourth(Expr a) : base(a, 3) {} }
+
+    /// <summary>A date and a number of days: the date that many days later.</summary>
+    public class ExprAddDate : ExprBinary
+    {
+        public ExprAddDate(Expr date, Expr days) : base(date, days) {}
+
+        protected override Value apply(Value x, Value y)
+        {
+            DateTime? d = ExprUnary.toDate(x);
+            return d == null ? (Value)ValueNothing.valueNothing : new ValueDate(d.Value.AddDays(y.toInt()));
+        }
+    }
+
+    /// <summary>A date and a number of days: the date that many days earlier.</summary>
+    public class ExprSubDate : ExprAddDate
+    {
+        public ExprSubDate(Expr date, Expr days) : base(date, new ExprUminusInt(days)) {}
+    }
 }

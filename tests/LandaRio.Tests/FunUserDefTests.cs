@@ -1,0 +1,68 @@
+using System.Linq;
+using LandaRio.Delf.Base;
+using Xunit;
+
+namespace LandaRio.Tests
+{
+    /// <summary>The loan form BLAN through the start, and the user functions (FunUserDef) it and the other forms call.</summary>
+    public class FunUserDefTests
+    {
+        static string Call(FunPtr f, params object[] args)
+        {
+            Expr[] a = args.Select(x => x is int ? ValueInt.New((int)x) : x is string ? ValueString.New((string)x)
+                : (Expr)new ValueList(((int[])x).Select(i => (Value)ValueInt.New(i)))).ToArray();
+            return new ExprFun(f, a).eval(new Env(null)).show();
+        }
+
+        [Fact]
+        public void BlanAnnuityGivesTheRepaymentRows()
+        {
+            string o = StartTests.Run("BLAN", "set 54 1000", "set 56 12", "set 58 12", "set 61 2024-01-01", "set 65 1",
+                "show 63", "show 37", "show 218:1", "show 212:12");
+            Assert.Contains("[63] F6 FörstaAmorteringsdag = 2024-01-31\n", o);
+            // 1 % a month on 1000 over 12 months: a payment of 88.85, of which 10 interest in the first month.
+            Assert.Contains("Lån = [(2024-01-31, 78.848789, 921.151211, 10), (, 79.637277, 841.513935, 9.211512), ", o);
+            Assert.Contains("[218:1] = 89\n[212:12] = 0 (entered)\n", o);
+            Assert.DoesNotContain("MSG", o);
+        }
+
+        [Fact]
+        public void BlanFirstPaymentThatIsNoDateGetsDateOksMessage()
+        {
+            // Moved to 31 January, the first monthly payment would fall on 31 February: DateOk refuses it, and it is cleared.
+            string o = StartTests.Run("BLAN", "set 58 12", "set 61 2024-01-01", "show 63", "set 61 2024-01-31", "show 63");
+            Assert.Contains("[63] F6 FörstaAmorteringsdag = 2024-01-31\nMSG (its text is not in the source)\n[61] F5 Uppläggningsdag = 2024-01-31 (entered)\n[63] F6 FörstaAmorteringsdag = (empty) (entered)\n", o);
+        }
+
+        [Fact]
+        public void RecursiveFunctionEvaluatesAsItsSiblings()
+        {
+            Assert.Equal("[x, x, x]", Call(FunUserDef.Makelist_353, 3, "x"));
+            Assert.Equal("[1, 2, 3]", Call(FunUserDef.Quicksort_523, new[] { 3, 1, 2 }));
+            // Makelist_630 has no body in the source: it is the same tree as Makelist_355.
+            Assert.Equal("[x, x, x]", Call(FunUserDef.Makelist_630, 3, "x"));
+        }
+
+        [Fact]
+        public void NumberOfAnotherVersionIsJoinedToTheFittingOverload()
+        {
+            Assert.Same(FunUserDef.Makelist_353, FunUserDef.Makelist_406);
+            Assert.Equal(Call(FunUserDef.Makelist_353, 2, "y"), Call(FunUserDef.Makelist_406, 2, "y"));
+            // A name this version does not hold at all has no rule: its call gives Nothing.
+            Assert.Equal("", Call(FunUserDef.MidtCpr_20, "010203-1234"));
+        }
+
+        [Fact]
+        public void BodiesWrittenFromTheNameFollowTheirRule()
+        {
+            Assert.Equal("[3, 2, 1]", Call(FunUserDef.Reverse_650, new[] { 1, 2, 3 }));
+            Assert.Equal("[1, 9, 3]", Call(FunUserDef.ChangeItemAtPos_702, 2, 9, new[] { 1, 2, 3 }));
+            Assert.Equal("[1, 9, 2, 3]", Call(FunUserDef.InsertItemAtPos_713, 2, 9, new[] { 1, 2, 3 }));
+            Assert.Equal("[1, 3]", Call(FunUserDef.DeleteItemAtPos_725, 2, new[] { 1, 2, 3 }));
+            Assert.Equal("[1, 2, 3]", Call(FunUserDef.Union_601, new[] { 1, 2 }, new[] { 2, 3 }));
+            Assert.Equal("3", Call(FunUserDef.SmallestNotIn_558, new[] { 1, 2, 4 }));
+            // A tax rule that is not in the source yields Nothing.
+            Assert.Equal("", Call(FunUserDef.BruttoInkomstNV_Intern_14, 1));
+        }
+    }
+}
