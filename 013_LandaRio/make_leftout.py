@@ -1,6 +1,7 @@
 #!/usr/bin/env python3
 """Writes LeftOut.props: one <Compile Remove> for every .cs/.CS file of src/ that InBuild.txt
-does not list. Files added by the port (not in the first commit) are never left out.
+does not list. Files added by the port (not in the first commit) are never left out. A line
+"-src/X.cs  reason" in InBuild.txt leaves X.cs out with that reason instead.
 Run from anywhere: python3 013_LandaRio/make_leftout.py"""
 import os, subprocess
 from xml.sax.saxutils import escape
@@ -12,11 +13,15 @@ out = subprocess.run(['git', 'ls-tree', '-r', '-z', '--name-only', first, '--', 
                      capture_output=True, text=True, check=True).stdout
 files = sorted(f for f in out.split('\0') if f.lower().endswith('.cs'))
 inbuild = set()
+reasons = {}
 for line in open(os.path.join(here, 'InBuild.txt'), encoding='utf-8'):
     line = line.strip()
-    if line and not line.startswith('#'):
+    if line.startswith('-'):
+        f, _, why = line[1:].partition(' ')
+        reasons[f] = why.strip()
+    elif line and not line.startswith('#'):
         inbuild.add(line)
-missing = inbuild - set(files)
+missing = (inbuild | set(reasons)) - set(files)
 if missing:
     raise SystemExit('InBuild.txt names files that are not in src: %s' % sorted(missing))
 
@@ -30,6 +35,6 @@ with open(os.path.join(here, 'LeftOut.props'), 'w', encoding='utf-8', newline='\
             '       does not compile, each with its reason. -->\n  <ItemGroup>\n')
     for f in files:
         if f not in inbuild:
-            w.write('    <Compile Remove="%s" /><!-- not yet in the build -->\n' % msbuild_escape(f))
+            w.write('    <Compile Remove="%s" /><!-- %s -->\n' % (msbuild_escape(f), escape(reasons.get(f, 'not yet in the build'))))
     w.write('  </ItemGroup>\n</Project>\n')
 print('%d files, %d in the build, %d left out' % (len(files), len(inbuild), len(files) - len(inbuild)))

@@ -1,10 +1,13 @@
+using System.Linq;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 // Numbers of other versions. Pages of other versions call user functions under numbers this version
 // does not have (FunUserDef.Makelist_406). Where this version holds the function under another number
 // (same name), the old number refers to the same FunPtr: the overload whose number of arguments fits the
 // callers. A name this version does not hold at all has no rule in the first commit: its pointer has no
-// body, and a call of it yields Nothing.
+// body, and a call of it yields Nothing; but where the host program has a function of that name (Trim,
+// TrimLeft, TrimRight, Implode) the pointer calls it.
 public partial class FunUserDef
 {
     public static FunPtr Abs_184 { get { return Abs_449; } }
@@ -125,10 +128,10 @@ public partial class FunUserDef
     public static FunPtr HyreshusAvgiftHel_136 { get { return HyreshusAvgiftHel_158; } }
     public static FunPtr HyreshusAvgiftHel_137 { get { return HyreshusAvgiftHel_158; } }
     public static FunPtr HyreshusAvgiftHel_150 { get { return HyreshusAvgiftHel_158; } }
-    public static FunPtr Implode_146 = new FunPtr("Implode");
-    public static FunPtr Implode_147 = new FunPtr("Implode");
-    public static FunPtr Implode_201 = new FunPtr("Implode");
-    public static FunPtr Implode_379 = new FunPtr("Implode");
+    public static FunPtr Implode_146 = host("Implode", 1);
+    public static FunPtr Implode_147 = host("Implode", 2);
+    public static FunPtr Implode_201 = host("Implode", 2);
+    public static FunPtr Implode_379 = host("Implode", 1);
     public static FunPtr Industri_135 { get { return Industri_165; } }
     public static FunPtr Industri_157 { get { return Industri_165; } }
     public static FunPtr Inkomstbasbelopp_125 { get { return Inkomstbasbelopp_155; } }
@@ -292,10 +295,10 @@ public partial class FunUserDef
     public static FunPtr TomtmarkHyreshus_173 { get { return TomtmarkHyreshus_181; } }
     public static FunPtr TomtmarkSmåhus_152 { get { return TomtmarkSmåhus_182; } }
     public static FunPtr TomtmarkSmåhus_174 { get { return TomtmarkSmåhus_182; } }
-    public static FunPtr Trim_150 = new FunPtr("Trim");
-    public static FunPtr Trim_204 = new FunPtr("Trim");
-    public static FunPtr TrimLeft_205 = new FunPtr("TrimLeft");
-    public static FunPtr TrimRight_206 = new FunPtr("TrimRight");
+    public static FunPtr Trim_150 = host("Trim", 1);
+    public static FunPtr Trim_204 = host("Trim", 1);
+    public static FunPtr TrimLeft_205 = host("TrimLeft", 1);
+    public static FunPtr TrimRight_206 = host("TrimRight", 1);
     public static FunPtr Union_391 { get { return Union_601; } }
     public static FunPtr Uppskov_87 { get { return Uppskov_88; } }
     public static FunPtr VPSumBeholdning_54 = new FunPtr("VPSumBeholdning");
@@ -308,4 +311,11 @@ public partial class FunUserDef
     public static FunPtr lessthan_228 { get { return lessthan_491; } }
     public static FunPtr lessthan_232 { get { return lessthan_491; } }
     public static FunPtr Ålderspensionsavgift_116 { get { return Ålderspensionsavgift_146; } }
+
+    static FunPtr host(string name, int arity)
+    {
+        FunPtr f = new FunPtr(name);
+        f.funPtr = new ExprExtFun(name, Type.typeString, Enumerable.Range(0, arity).Select(i => (Expr)new VariableLocal(i)).ToArray(), null);
+        return f;
+    }
 }
