@@ -130,8 +130,8 @@ public partial class FunUserDef
     private class AckumuleraSorterade_292_class : AckumuleraSorterade_289_class {}
     // Same tree as VillkorFörAckumulera_290_class.
     private class VillkorFörAckumulera_293_class : VillkorFörAckumulera_290_class {}
-    // The rule of All_294 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class All_294_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // Whether every item of the list is true.
+    private class All_294_class { public Expr m() { return new ExprEmpty(new ExprForall(new ExprNot(new VariableLocal(1)), new VariableLocal(1), new VariableLocal(0), false)); } }
     // The largest number of the list.
     private class MaxLista_295_class { public Expr m() { return new ExprIf(new ExprEmpty(new ExprTail(new VariableLocal(0))), new ExprHead(new VariableLocal(0)), new ExprMaxDouble(new ExprHead(new VariableLocal(0)), new ExprFun(MaxLista_295, new ExprTail(new VariableLocal(0))))); } }
     // The largest number of the list.
@@ -166,12 +166,12 @@ public partial class FunUserDef
     private class MinLista_310_class { public Expr m() { return new ExprIf(new ExprEmpty(new ExprTail(new VariableLocal(0))), new ExprHead(new VariableLocal(0)), new ExprMinDouble(new ExprHead(new VariableLocal(0)), new ExprFun(MinLista_310, new ExprTail(new VariableLocal(0))))); } }
     // The smallest number of the list.
     private class MinLista_311_class { public Expr m() { return new ExprIf(new ExprEmpty(new ExprTail(new VariableLocal(0))), new ExprHead(new VariableLocal(0)), new ExprMinDouble(new ExprHead(new VariableLocal(0)), new ExprFun(MinLista_311, new ExprTail(new VariableLocal(0))))); } }
-    // The sum of the numbers of the list that are above 0.
-    private class SumPosValue_312_class { public Expr m() { return new ExprSum(new ExprForall(new ExprGtDouble(new VariableLocal(1), ValueInt.valueInt0), new VariableLocal(1), new VariableLocal(0), false)); } }
+    // The sum of the numbers of the list that are above 0 (0 when none is).
+    private class SumPosValue_312_class { public Expr m() { return new ExprMakeDefined(new ExprSum(new ExprForall(new ExprGtDouble(new VariableLocal(1), ValueInt.valueInt0), new VariableLocal(1), new VariableLocal(0), false))); } }
     // The rule of SumAlvevanValue_313 is not in the first commit: no body, sibling, caller or comment gives it.
     private class SumAlvevanValue_313_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of SumPosValueNOTHING_314 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class SumPosValueNOTHING_314_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // The sum of the numbers of the list that are above 0 (Nothing when none is).
+    private class SumPosValueNOTHING_314_class { public Expr m() { return new ExprSum(new ExprForall(new ExprGtDouble(new VariableLocal(1), ValueInt.valueInt0), new VariableLocal(1), new VariableLocal(0), false)); } }
     // Same tree as Associera_330_class.
     private class Associera_315_class : Associera_330_class {}
     // Same tree as AssocieraMellan_335_class.
@@ -206,10 +206,10 @@ public partial class FunUserDef
     private class RemoveListElement_364_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The rule of KumulativDiff_365 is not in the first commit: no body, sibling, caller or comment gives it.
     private class KumulativDiff_365_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of Transponera_366 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class Transponera_366_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of Transponera_367 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class Transponera_367_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // The list of rows as a list of columns.
+    private class Transponera_366_class { public Expr m() { return new ExprIf(new ExprOrBool(new ExprEmpty(new VariableLocal(0)), new ExprEmpty(new ExprHead(new VariableLocal(0)))), new ExprList(), new ExprAddList(new ExprList(new ExprForall(ValueInt.New(1), new ExprHead(new VariableLocal(1)), new VariableLocal(0), false)), new ExprFun(Transponera_366, new ExprForall(ValueInt.New(1), new ExprTail(new VariableLocal(1)), new VariableLocal(0), false)))); } }
+    // The list of rows as a list of columns.
+    private class Transponera_367_class { public Expr m() { return new ExprIf(new ExprOrBool(new ExprEmpty(new VariableLocal(0)), new ExprEmpty(new ExprHead(new VariableLocal(0)))), new ExprList(), new ExprAddList(new ExprList(new ExprForall(ValueInt.New(1), new ExprHead(new VariableLocal(1)), new VariableLocal(0), false)), new ExprFun(Transponera_367, new ExprForall(ValueInt.New(1), new ExprTail(new VariableLocal(1)), new VariableLocal(0), false)))); } }
     // The rule of AntalAnvändaRader_368 is not in the first commit: no body, sibling, caller or comment gives it.
     private class AntalAnvändaRader_368_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The rule of CompleteList_369 is not in the first commit: no body, sibling, caller or comment gives it.
@@ -262,29 +262,29 @@ public partial class FunUserDef
     private class CompareStrings_407_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The rule of CompareStrings_408 is not in the first commit: no body, sibling, caller or comment gives it.
     private class CompareStrings_408_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of DeleteCharFromString_409 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of DeleteCharFromString_409 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class DeleteCharFromString_409_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of Explode_410 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of Explode_410 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class Explode_410_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of ExtractWord_411 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of ExtractWord_411 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class ExtractWord_411_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of ExtractWords_412 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of ExtractWords_412 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class ExtractWords_412_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of ExtractWords_413 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of ExtractWords_413 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class ExtractWords_413_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of HelpExtractWords_414 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of HelpExtractWords_414 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class HelpExtractWords_414_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of LastPos_415 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of LastPos_415 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class LastPos_415_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of Pos_416 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of Pos_416 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class Pos_416_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of UpperCaseFirstCharacter_417 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of UpperCaseFirstCharacter_417 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class UpperCaseFirstCharacter_417_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of UpperCaseFirstCharacters_418 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of UpperCaseFirstCharacters_418 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class UpperCaseFirstCharacters_418_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of ReplaceChar_419 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of ReplaceChar_419 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class ReplaceChar_419_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of RemoveChar_420 is not in the first commit: no body, sibling, caller or comment gives it.
+    // The rule of RemoveChar_420 is plain from its name, a text operation, but no expression of the engine takes a text apart.
     private class RemoveChar_420_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The rule of SeqNorm_421 is not in the first commit: no body, sibling, caller or comment gives it.
     private class SeqNorm_421_class { public Expr m() { return ValueNothing.valueNothing; } }
@@ -338,8 +338,8 @@ public partial class FunUserDef
     private class QExport_445_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The rule of QExport_446 is not in the first commit: no body, sibling, caller or comment gives it.
     private class QExport_446_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of ToAmount_447 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class ToAmount_447_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // The number as an amount (a real number).
+    private class ToAmount_447_class { public Expr m() { return new ExprAddDouble(new VariableLocal(0), ValueInt.valueInt0); } }
     // The rule of PercentToString_448 is not in the first commit: no body, sibling, caller or comment gives it.
     private class PercentToString_448_class { public Expr m() { return ValueNothing.valueNothing; } }
     // The value without its sign.
@@ -406,8 +406,8 @@ public partial class FunUserDef
     private class Ceiling_479_class : Ceiling_481_class {}
     // Same tree as Ceiling_481_class.
     private class Ceiling_480_class : Ceiling_481_class {}
-    // The rule of PercentToFraction_510 is not in the first commit: no body, sibling, caller or comment gives it.
-    private partial class PercentToFraction_510_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // A number of percent as a fraction.
+    private partial class PercentToFraction_510_class { public Expr m() { return new ExprDivDouble(new VariableLocal(0), ValueInt.valueInt100); } }
     // Same tree as SortList2_535_class.
     private class SortList2_536_class : SortList2_535_class {}
     // Same tree as SortList2_535_class.
@@ -516,16 +516,16 @@ public partial class FunUserDef
     private class Difference_616_class { public Expr m() { return new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false); } }
     // The items of the first list that the second lacks.
     private class Difference_617_class { public Expr m() { return new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false); } }
-    // The rule of XUnion_618 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class XUnion_618_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of XUnion_619 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class XUnion_619_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of XUnion_620 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class XUnion_620_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of XUnion_621 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class XUnion_621_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of XUnion_622 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class XUnion_622_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // The items that stand in one of the two lists only.
+    private class XUnion_618_class { public Expr m() { return new ExprAddList(new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false), new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(0), false)), new VariableLocal(2), new VariableLocal(1), false)); } }
+    // The items that stand in one of the two lists only.
+    private class XUnion_619_class { public Expr m() { return new ExprAddList(new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false), new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(0), false)), new VariableLocal(2), new VariableLocal(1), false)); } }
+    // The items that stand in one of the two lists only.
+    private class XUnion_620_class { public Expr m() { return new ExprAddList(new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false), new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(0), false)), new VariableLocal(2), new VariableLocal(1), false)); } }
+    // The items that stand in one of the two lists only.
+    private class XUnion_621_class { public Expr m() { return new ExprAddList(new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false), new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(0), false)), new VariableLocal(2), new VariableLocal(1), false)); } }
+    // The items that stand in one of the two lists only.
+    private class XUnion_622_class { public Expr m() { return new ExprAddList(new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(1), false)), new VariableLocal(2), new VariableLocal(0), false), new ExprForall(new ExprEmpty(new ExprForall(new ExprEqqAny(new VariableLocal(3), new VariableLocal(2)), new VariableLocal(3), new VariableLocal(0), false)), new VariableLocal(2), new VariableLocal(1), false)); } }
     // Same tree as Makelist_355_class.
     private class Makelist_623_class : Makelist_355_class {}
     // Same tree as Makelist_355_class.
@@ -754,10 +754,10 @@ public partial class FunUserDef
     private class DeleteItemAtPos_735_class { public Expr m() { return new ExprForall(new ExprNeqInt(new VariableLocal(3), new VariableLocal(0)), new VariableLocal(2), new VariableLocal(1), new ExprFromToIncl(ValueInt.valueInt1, new ExprLength(new VariableLocal(1))), false); } }
     // The list (parameter 1) without the item at the position (parameter 0, from 1).
     private class DeleteItemAtPos_736_class { public Expr m() { return new ExprForall(new ExprNeqInt(new VariableLocal(3), new VariableLocal(0)), new VariableLocal(2), new VariableLocal(1), new ExprFromToIncl(ValueInt.valueInt1, new ExprLength(new VariableLocal(1))), false); } }
-    // The rule of Transpose_737 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class Transpose_737_class { public Expr m() { return ValueNothing.valueNothing; } }
-    // The rule of Transpose_738 is not in the first commit: no body, sibling, caller or comment gives it.
-    private class Transpose_738_class { public Expr m() { return ValueNothing.valueNothing; } }
+    // The list of rows as a list of columns.
+    private class Transpose_737_class { public Expr m() { return new ExprIf(new ExprOrBool(new ExprEmpty(new VariableLocal(0)), new ExprEmpty(new ExprHead(new VariableLocal(0)))), new ExprList(), new ExprAddList(new ExprList(new ExprForall(ValueInt.New(1), new ExprHead(new VariableLocal(1)), new VariableLocal(0), false)), new ExprFun(Transpose_737, new ExprForall(ValueInt.New(1), new ExprTail(new VariableLocal(1)), new VariableLocal(0), false)))); } }
+    // The list of rows as a list of columns.
+    private class Transpose_738_class { public Expr m() { return new ExprIf(new ExprOrBool(new ExprEmpty(new VariableLocal(0)), new ExprEmpty(new ExprHead(new VariableLocal(0)))), new ExprList(), new ExprAddList(new ExprList(new ExprForall(ValueInt.New(1), new ExprHead(new VariableLocal(1)), new VariableLocal(0), false)), new ExprFun(Transpose_738, new ExprForall(ValueInt.New(1), new ExprTail(new VariableLocal(1)), new VariableLocal(0), false)))); } }
     // Same tree as Take_741_class.
     private class Take_739_class : Take_741_class {}
     // Same tree as Take_741_class.
