@@ -17,10 +17,15 @@ namespace LandaRio.Delf.Base
 
     /// <summary>
     /// A call of a user function: the arguments are evaluated where the call stands and become the
-    /// first locals of the body, which sees no other locals of the caller.
+    /// first locals of the body, which sees no other locals of the caller. A recursion that an
+    /// argument without value keeps from ending (Makelist of Nothing) stops at a depth no schedule
+    /// or list of a form reaches: that call is reported and gives Nothing.
     /// </summary>
     public class ExprFun : Expr
     {
+        const int maxDepth = 1000;
+        static int depth;
+
         readonly FunPtr fun;
         readonly Expr[] args;
 
@@ -30,7 +35,15 @@ namespace LandaRio.Delf.Base
         {
             Env e = env.atRow(env.endless, env.row);
             e.locals = new List<Value>(evalAll(args, env));
-            return fun.funPtr == null ? ValueNothing.valueNothing : fun.funPtr.eval(e);
+            if (fun.funPtr == null) return ValueNothing.valueNothing;
+            if (depth >= maxDepth)
+            {
+                ExprExtFun.report("User function " + fun.name + " does not end: stopped at depth " + maxDepth);
+                return ValueNothing.valueNothing;
+            }
+            depth++;
+            try { return fun.funPtr.eval(e); }
+            finally { depth--; }
         }
     }
 }
