@@ -5,7 +5,8 @@ using Type = LandaRio.Delf.Base.Type;
 // constant pools, but no file of the source holds them: their values are lost. They are declared here
 // only so that the functions compile and run, holding no value: Nothing for a value, an empty array
 // for types, null for a type. Do not fill them with invented texts or numbers. (c6.s2853, s2881 and
-// s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program.)
+// s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program; c3.i1406
+// and c4.i1588 stand in Cache-class3.cs and Cache-class4.cs, declared there without a value.)
 partial class Cache {
 public partial class c1 {
 public static readonly Type[] ta25 = new Type[0];
@@ -76,12 +77,14 @@ public static readonly Value s962 = ValueNothing.valueNothing;
 public partial class c3 {
 public static readonly Value s1367 = ValueNothing.valueNothing;
 public static readonly Value f1405 = ValueNothing.valueNothing;
+public static readonly Value i1406 = ValueNothing.valueNothing;
 public static readonly Value i1409 = ValueNothing.valueNothing;
 public static readonly Value f1450 = ValueNothing.valueNothing;
 public static readonly Type[] ta1484 = new Type[0];
 }
 public partial class c4 {
 public static readonly Value i1574 = ValueNothing.valueNothing;
+public static readonly Value i1588 = ValueNothing.valueNothing;
 public static readonly Value i1615 = ValueNothing.valueNothing;
 public static readonly Value s1942 = ValueNothing.valueNothing;
 public static readonly Value f1962 = ValueNothing.valueNothing;
