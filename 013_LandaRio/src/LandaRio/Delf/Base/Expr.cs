@@ -310,7 +310,7 @@ namespace LandaRio.Delf.Base
     public class ExprForall : ExprEachItem
     {
         readonly Expr cond, result, list;
-        readonly bool checkIfFalse;
+        readonly bool checkIfFalse, pairs;
 
         public ExprForall(Expr cond, Expr result, Expr list, bool checkIfFalse)
         {
@@ -320,8 +320,6 @@ namespace LandaRio.Delf.Base
         /// <summary>Over two lists side by side: the items of both are bound, to the next two locals.</summary>
         public ExprForall(Expr cond, Expr result, Expr list, Expr list2, bool checkIfFalse)
             : this(cond, result, new ExprZip(list, list2), checkIfFalse) { pairs = true; }
-
-        readonly bool pairs;
 
         public override Value eval(Env env)
         {
