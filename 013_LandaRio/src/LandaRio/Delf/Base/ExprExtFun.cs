@@ -20,8 +20,6 @@ namespace LandaRio.Delf.Base
             { "IsEvalOn", (a, env) => ValueBool.valueBoolTrue },
             { "Msg", (a, env) => { report(msg(a)); return ValueBool.valueBoolTrue; } },
             { "PnrOk", (a, env) => a.Length == 0 || a[0].isNothing() ? (Value)ValueNothing.valueNothing : ValueBool.New(pnrOk(a[0].show())) },
-            // A real calendar date, the rule of the user function DateOk_770: a date, or a text that reads as one.
-            { "DateOk", (a, env) => a.Length == 0 || a[0].isNothing() ? (Value)ValueNothing.valueNothing : ValueBool.New(ExprUnary.toDate(a[0]) != null) },
         };
 
         public readonly string name;
