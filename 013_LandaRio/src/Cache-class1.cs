@@ -10,7 +10,7 @@ public static LandaRio.Delf.Base.ExprExtFun ta3;
 /// <summary>
 /// Passed as the last argument of every IsEvalOn call in the eval switches of Page__BNOTE694__sid1.
 /// </summary>
-public static LandaRio.Delf.Base.ExprExtFun ta14;
+public static LandaRio.Delf.Base.Type[] ta14;
 public static LandaRio.Delf.Base.ExprIsLocked li1;
 public static LandaRio.Delf.Base.ExprNextFocus nf1;
 public static LandaRio.Delf.Base.ExprNextFocus nf2;

@@ -3,7 +3,7 @@ partial class Cache {
 /// Second part of the shared cache. a671 to a933 continue the VariableAttr numbering that ends at
 /// a670 in Cache.c1. All fields are null until assigned.
 /// </summary>
-public class c2 {
+public partial class c2 {
 public static LandaRio.Delf.Base.VariableAttr a671;
 public static LandaRio.Delf.Base.VariableAttr a672;
 public static LandaRio.Delf.Base.VariableAttr a673;

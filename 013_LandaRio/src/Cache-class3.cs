@@ -2,7 +2,7 @@ partial class Cache {
 /// <summary>
 /// Lists and constants shared across pages; like every cache field, each is null until assigned.
 /// </summary>
-public class c3 {
+public partial class c3 {
 public static LandaRio.Delf.Base.ExprList el1;
 public static LandaRio.Delf.Base.ExprList el2;
 public static LandaRio.Delf.Base.ExprList el3;

@@ -2,7 +2,7 @@ partial class Cache {
 /// <summary>
 /// i1588 to i1591 are entries of the b[47] list.
 /// </summary>
-public class c4 {
+public partial class c4 {
 public static LandaRio.Delf.Base.ExprConstant i1514;
 public static LandaRio.Delf.Base.ExprConstant i1588;
 public static LandaRio.Delf.Base.ExprConstant i1589;

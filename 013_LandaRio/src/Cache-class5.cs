@@ -3,7 +3,7 @@ partial class Cache {
 /// Shared constants and the external-function object used for saldo lookups. All fields are null
 /// until assigned.
 /// </summary>
-public class c5 {
+public partial class c5 {
 /// <summary>
 /// Cache.c4 also has an i1606, typed Value; only the enclosing class tells the two apart.
 /// </summary>

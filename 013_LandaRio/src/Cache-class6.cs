@@ -2,7 +2,7 @@ partial class Cache {
 /// <summary>
 /// Further shared constants and values; null until assigned.
 /// </summary>
-public class c6 {
+public partial class c6 {
 public static LandaRio.Delf.Base.ExprConstant i1586;
 public static LandaRio.Delf.Base.ExprConstant i1618;
 public static LandaRio.Delf.Base.ExprConstant i1623;

@@ -3,7 +3,7 @@ partial class Cache {
 /// Shared event handlers. The evConvertYear handler of Page__BNOTE694__sid1 is built in place, not
 /// taken from here.
 /// </summary>
-public class c7 {
+public partial class c7 {
 public static LandaRio.Delf.Base.EventHandler o300;
 public static LandaRio.Delf.Base.EventHandler o310;
 public static LandaRio.Delf.Base.EventHandler o51;

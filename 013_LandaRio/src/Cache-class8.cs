@@ -2,7 +2,7 @@ partial class Cache {
 /// <summary>
 /// i3502, i3503 and i3504 are entries of the b[47] list, at zero-based positions 51, 53 and 54.
 /// </summary>
-public class c8 {
+public partial class c8 {
 public static LandaRio.Delf.Base.ExprConstant i3016;
 public static LandaRio.Delf.Base.ExprConstant i3031;
 public static LandaRio.Delf.Base.ExprConstant i3038;

@@ -1,5 +1,5 @@
 partial class Cache {
-public class c9 {
+public partial class c9 {
 public static LandaRio.Delf.Base.ExprConstant i3525;
 public static LandaRio.Delf.Base.ExprConstant i3532;
 public static LandaRio.Delf.Base.ExprConstant i3538;

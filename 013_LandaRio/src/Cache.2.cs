@@ -5,7 +5,7 @@ internal partial class Cache {
     /// consecutive fields and are meant to be shown or joined in sequence. Keep the trailing spaces
     /// in each piece, because joined pieces would otherwise run words together.
     /// </summary>
-    public static class c9 {
+    public static partial class c9 {
         public static LandaRio.Delf.Base.Value s4000 = LandaRio.Delf.Base.ValueString.New("Ramirent Oyj");
         /// <summary>
         /// The Ramirent offer text runs across s4001 to s4003, and its price text runs across s4004

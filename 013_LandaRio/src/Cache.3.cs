@@ -2,14 +2,14 @@
 /// Shared constants for the calculation engine. Every member is a public static field that is not
 /// readonly, so any code that reassigns one changes it for every later reader in the process.
 /// </summary>
-internal class Cache {
+internal partial class Cache {
     /// <summary>
     /// Fields are named by a type letter and a running number. "i" holds ints, "f" holds doubles
     /// and also dates, "s" holds strings, "t" holds a single type and "ta" holds a type array. The
     /// number carries no meaning of its own, so a new entry needs a fresh number and existing ones
     /// should not be renumbered.
     /// </summary>
-    public static class c11 {
+    public static partial class c11 {
         /// <summary>
         /// The block i5000 to i5039 is not in ascending order: 44500 comes before 44400, and 171200
         /// comes before 169600. Anything that walks these values cannot assume they are sorted, and

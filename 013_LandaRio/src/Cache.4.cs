@@ -7,7 +7,7 @@ internal partial class Cache {
    /// treat them as read-only. The s and f number suffixes only make the names unique. They carry
    /// no ordering, and renumbering breaks every reference.
    /// </summary>
-   public static class c13 { 
+   public static partial class c13 { 
       /// <summary>
       /// The identifiers from here to s6338 are wrapped once in ValueString so the engine can
       /// compare them as Value objects without building a new wrapper each time. They are not in

@@ -7,7 +7,7 @@ internal partial class Cache
   /// prefixes only mark which factory built the value; the f arrays are string arrays, not doubles.
   /// Callers share one instance of each, so they must not change what they get.
   /// </summary>
-  public static class c15
+  public static partial class c15
   {
     public static Value s7000 = ValueString.New("Underlag för skogskonto/skogsskadekonto saknas på blankett N6.");
     public static Value s7001 = ValueString.New("Du har ingående värden för skogskonto/skogsskadekonto på bilaga BSK men inte fyllt i något värde för ingående belopp på blankett N6.");

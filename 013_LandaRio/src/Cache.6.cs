@@ -7,7 +7,7 @@ internal partial class Cache
 	/// touched, and is then handed out as the same instance on every read. Fields are public,
 	/// static and not readonly, so reassigning one changes it for every reader from that point on.
 	/// </summary>
-	public static class c16
+	public static partial class c16
 	{
 		/// <summary>
 		/// These four codes are kept as separate Value instances so callers can compare against or

@@ -9,7 +9,7 @@ internal partial class Cache
     /// static field created once when the class is first used. The fields are not readonly, so any
     /// caller could reassign one, and that change would be seen by every later reader.
     /// </summary>
-    public static class c17
+    public static partial class c17
     {
         /// <summary>
         /// Sentence fragment with no subject. It must follow text that names the due dates, which

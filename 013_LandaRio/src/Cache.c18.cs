@@ -8,7 +8,7 @@ partial class Cache
 /// another, so the textual initialization order carries no meaning. The fields are public and not
 /// readonly, so assigning to one changes it for every caller in the process.
 /// </summary>
-public static class c18
+public static partial class c18
 {
 /// <summary>
 /// This is the start of a message fragment that a number is meant to be appended to. The trailing

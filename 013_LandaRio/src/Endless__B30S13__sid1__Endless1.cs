@@ -3,10 +3,6 @@
       using System.Drawing.Printing;
       using LandaRio.Delf.Base;
 
-      using Mep.Helpers;
-      using Mep.Helpers.Dota;
-      using LandaRio.Delf.Base;
-      using LandaRio.Delf.ValueTypes;
       using System.Data.SqlTypes;
       using Form = LandaRio.Delf.Base.Form;
       using Type = LandaRio.Delf.Base.Type;

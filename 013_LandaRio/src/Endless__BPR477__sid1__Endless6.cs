@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR477__sid1__Endless6 : Endless
 {
     public Endless__BPR477__sid1__Endless6(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[] { name };
     }

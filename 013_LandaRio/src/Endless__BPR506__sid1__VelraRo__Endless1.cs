@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Endless__BPR506__sid1__VelraRo__Endless1 : Endless
 {
    public Endless__BPR506__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
    {
       this.name = new string[] { name };
    }

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR940__sid1__VelraRo__Endless1 : Endless {
 
 public Endless__BPR940__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
   // The names array is filled only after the chained constructor has run with null names, so the
   // base sees no name during construction.
   this.name = new String[] {name};

@@ -19,7 +19,7 @@ public class Group__BNOTE650__sid1__VelraRo : Group {
   public Group__BNOTE650__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE650__sid1__VelraRo(
@@ -70,7 +70,7 @@ public class Group__BNOTE660__sid1__VelraRo : Group {
   public Group__BNOTE660__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE660__sid1__VelraRo(
@@ -112,7 +112,7 @@ public class Group__BNOTE670__sid1__VelraRo : Group {
   public Group__BNOTE670__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE670__sid1__VelraRo(
@@ -153,7 +153,7 @@ public class Group__BNOTE680__sid1__VelraRo : Group {
   public Group__BNOTE680__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE680__sid1__VelraRo(
@@ -194,7 +194,7 @@ public class Group__BNOTE690__sid1__VelraRo : Group {
   public Group__BNOTE690__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE690__sid1__VelraRo(
@@ -235,7 +235,7 @@ public class Group__BNOTE700__sid1__VelraRo : Group {
   public Group__BNOTE700__sid1__VelraRo(
     Form formRoot, Section parent, 
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
   }
   public Group__BNOTE700__sid1__VelraRo(

@@ -1,6 +1,5 @@
 using System;
 
-using LandaRio.Base;
 
 /// <summary>
 /// Form definition for BEGENKAPPRIMOKORR. It has the same header layout as BDISLEMPELSE, with a

@@ -1,5 +1,4 @@
 using System;
-using LandaRio.Delf.Form;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

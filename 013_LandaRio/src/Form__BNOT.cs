@@ -16,7 +16,7 @@ public Form__BNOT(int dummy)
 {
     Console.WriteLine ("Loading Form__BNOT"); 
 }
-public Form__BNOT(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+public Form__BNOT(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 {
     this.name=new string[] {name};
 }

@@ -3,7 +3,6 @@ using LandaRio.Delf.Base;
 using MEP = LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
-using UTFASDELF;
 
 #region Elaborated forms
 public class Form__BPRANSKAFFELSESALG: Form {

@@ -8,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Form__BSUM2 : Form
 {
 
-   public Form__BSUM2() : this(null, null, null, 1)
+   public Form__BSUM2() : this(null, null, (string[])null, 1)
    {}
 
    /// <summary>
@@ -27,7 +27,7 @@ public class Form__BSUM2 : Form
    /// array.
    /// </summary>
    public Form__BSUM2(Form formRoot, Section parent, string name, int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
    {   
       string[] names = new string[1] {name};
       this.name = names;

@@ -8,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Form__BSUMARB : Form
 {
 
-   public Form__BSUMARB() : this(null, null, null, 1)
+   public Form__BSUMARB() : this(null, null, (string[])null, 1)
    {}
 
    public Form__BSUMARB(int dummy)
@@ -18,7 +18,7 @@ public class Form__BSUMARB : Form
    }
 
    public Form__BSUMARB(Form formRoot, Section parent, string name, int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
    {   
       string[] names = new string[1] {name};
       this.name = names;

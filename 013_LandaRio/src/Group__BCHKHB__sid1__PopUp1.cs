@@ -19,7 +19,7 @@ public class Group__BCHKHB__sid1__PopUp1 : Group
     /// Chains with null names so the base receives no name array, then wraps the single name as a
     /// one-element array.
     /// </summary>
-    public Group__BCHKHB__sid1__PopUp1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BCHKHB__sid1__PopUp1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] names = { name };
         this.name = names;

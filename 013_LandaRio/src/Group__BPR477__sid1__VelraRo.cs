@@ -1,7 +1,6 @@
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Form = LandaRio.Delf.Base.Form;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Expressions;
-using LandaRio.Delf.Base.Actions;
-using LandaRio.Delf.Base.Loops;
 using System;
 using System.Windows.Forms;
 

@@ -4,7 +4,7 @@ public
 class Group__BPR940__sid1__VelraRo:Group {
 public Group__BPR940__sid1__VelraRo() {}
 public Group__BPR940__sid1__VelraRo(Form formRoot,Section parent,string name,
-int nodeNo):this(formRoot,parent,null,nodeNo) { this.name=new string[]{
+int nodeNo):this(formRoot,parent,(string[])null,nodeNo) { this.name=new string[]{
 name}; }
 public Group__BPR940__sid1__VelraRo(Form formRoot,Section parent,string[]
 names,int nodeNo):base(formRoot,parent,names,nodeNo) {
@@ -30,7 +30,7 @@ attr[195].setExpr(ValueNothing.valueNothing);
 public class Group__BPR940__sid1__udskrivBut:Group {
 public Group__BPR940__sid1__udskrivBut() {}
 public Group__BPR940__sid1__udskrivBut(Form formRoot,Section parent,string
-name,int nodeNo):this(formRoot,parent,null,nodeNo) { this.name=new string[]{
+name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) { this.name=new string[]{
 name}; }
 public Group__BPR940__sid1__udskrivBut(Form formRoot,Section parent,string[]
 names,int nodeNo):base(formRoot,parent,names,nodeNo) {
@@ -54,7 +54,7 @@ attr[199].setExpr(ValueNothing.valueNothing);
 public class Group__BPR945__sid1__Afstemningsgruppe:Group {
 public Group__BPR945__sid1__Afstemningsgruppe() {}
 public Group__BPR945__sid1__Afstemningsgruppe(Form formRoot,Section parent,
-string name,int nodeNo):this(formRoot,parent,null,nodeNo) { this.name=new
+string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) { this.name=new
 string[]{name}; }
 public Group__BPR945__sid1__Afstemningsgruppe(Form formRoot,Section parent,
 string[] names,int nodeNo):base(formRoot,parent,names,nodeNo) {

@@ -11,7 +11,7 @@ public class Endless__BTEXT__sid2__Endless1 : Endless
   /// </summary>
   public Endless__BTEXT__sid2__Endless1(Form formRoot, 
 		  Section parent, string name, int nodeNo)
-	  : this(formRoot, parent, null, nodeNo)
+	  : this(formRoot, parent, (string[])null, nodeNo)
   {
 	  this.name = new string[] { name };
   }
@@ -108,7 +108,7 @@ public class Endless__BTEXT__sid2__Endless2 : Endless
 
   public Endless__BTEXT__sid2__Endless2(Form formRoot, 
 		  Section parent, string name, int nodeNo)
-	  : this(formRoot, parent, null, nodeNo)
+	  : this(formRoot, parent, (string[])null, nodeNo)
   {
 	  this.name = new string[] { name };
   }
@@ -172,7 +172,7 @@ public class Endless__BTEXT__sid2__Endless3 : Endless
 
   public Endless__BTEXT__sid2__Endless3(Form formRoot, 
 		  Section parent, string name, int nodeNo)
-	  : this(formRoot, parent, null, nodeNo)
+	  : this(formRoot, parent, (string[])null, nodeNo)
   {
 	  this.name = new string[] { name };
   }

@@ -17,7 +17,7 @@ public class Page__B30S13__sid1 : Page {
         Section parent,
         string name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo)
+    ) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         // The range is wider than on a page without a list because the list section's slots, from

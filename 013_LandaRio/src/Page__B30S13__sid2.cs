@@ -17,7 +17,7 @@ public class Page__B30S13__sid2 : Page {
         Section parent,
         string name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo)
+    ) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         // The last slot, 92, is the checkbox's enable condition, so the range has to grow if

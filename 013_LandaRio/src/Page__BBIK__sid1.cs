@@ -13,7 +13,7 @@ public class Page__BBIK__sid1 : Page
 		Console.WriteLine("Loading Page__BBIK__sid1");
 	}
 
-	public Page__BBIK__sid1(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, null, nodeNo)
+	public Page__BBIK__sid1(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[]{name};
 

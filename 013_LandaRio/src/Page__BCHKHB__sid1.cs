@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BCHKHB__sid1 : Page {
+public partial class Page__BCHKHB__sid1 : Page {
 /// <summary>
 /// This constructor only logs. It leaves subNode, name and the number bounds unset.
 /// </summary>

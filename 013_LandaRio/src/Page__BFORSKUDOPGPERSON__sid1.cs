@@ -16,7 +16,7 @@ public class Page__BFORSKUDOPGPERSON__sid1 : Page {
     /// Delegates with a null name array, then replaces it with a one-element array holding the
     /// given name.
     /// </summary>
-    public Page__BFORSKUDOPGPERSON__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BFORSKUDOPGPERSON__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names = { name };
         this.name = names;
         firstAttrNo = 15;

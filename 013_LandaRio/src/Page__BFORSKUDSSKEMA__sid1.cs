@@ -12,7 +12,7 @@ public class Page__BFORSKUDSSKEMA__sid1 : Page {
         Console.WriteLine("Loading Page__BFORSKUDSSKEMA__sid1");
     }
 
-    public Page__BFORSKUDSSKEMA__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BFORSKUDSSKEMA__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names = { name };
         this.name = names;
         // Slot 33 is the last, matching the final attribute set in buildRef.

@@ -15,7 +15,7 @@ public class Page__BPENS__sid1: Page {
   //* Called from Form constructor for all top level pages
 
   public Page__BPENS__sid1(Form formRoot, Section parent, string name, int nodeNo)
-                                   : this(formRoot, parent, null, nodeNo) {
+                                   : this(formRoot, parent, (string[])null, nodeNo) {
     string[] tName = {name};
     this.name = tName;;
     // This page owns attributes 26 through 54.

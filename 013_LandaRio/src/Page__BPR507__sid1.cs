@@ -1,6 +1,5 @@
 using System;
 
-using Root;
 
 using LandaRio.Delf.Base;
 

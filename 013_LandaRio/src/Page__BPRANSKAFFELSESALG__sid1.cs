@@ -1,10 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Mep.Helper.DataConversion;
-using LandaRio.Delf.Db;
-using Mep.Helper;
-using Mep.BScript;
-using LandaRio.Delf.BScript;
 using Type = LandaRio.Delf.Base.Type;
 public class Page__BPRANSKAFFELSESALG__sid1 : Page {
 	public Page__BPRANSKAFFELSESALG__sid1() : base () {

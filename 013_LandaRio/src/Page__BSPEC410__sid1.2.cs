@@ -1,9 +1,5 @@
 using System.Security.Cryptography;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Cache;
-using LandaRio.Delf.ExtFun;
-using LandaRio.Delf.IntFun;
-using LandaRio.Delf.View;
 
 public partial class Page__BSPEC410__sid1: Page {
   /// <summary>

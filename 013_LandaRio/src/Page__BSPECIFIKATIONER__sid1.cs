@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.PortableDelf;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BSPECIFIKATIONER__sid1 : LandaRio.Delf.Base.Page

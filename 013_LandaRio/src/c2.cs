@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 partial class Cache
 {
-	internal sealed class c2
+	public sealed partial class c2
 	{
 		/// <summary>
 		/// Each name in these tables is a one-element array passed whole to a field constructor on

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BNODK21B__sid1__Group9 : Group {
 	public Group__BNODK21B__sid1__Group9() {}
 
-	public Group__BNODK21B__sid1__Group9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNODK21B__sid1__Group9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 
@@ -95,7 +95,7 @@ public class Group__BNODK21B__sid1__Group9 : Group {
 public class Group__BNODK21B__sid1__VelraRo : Group {
 	public Group__BNODK21B__sid1__VelraRo() {}
 
-	public Group__BNODK21B__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNODK21B__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 
@@ -125,7 +125,7 @@ public class Group__BNODK21B__sid1__VelraRo : Group {
 public class Group__BNODK21B__sid1__UdskriftBut : Group {
 	public Group__BNODK21B__sid1__UdskriftBut() {}
 
-	public Group__BNODK21B__sid1__UdskriftBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNODK21B__sid1__UdskriftBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 
@@ -159,7 +159,7 @@ public class Group__BNODK21B__sid1__UdskriftBut : Group {
 public class Group__BNODK22__sid1__VelraRo : Group {
 	public Group__BNODK22__sid1__VelraRo() {}
 
-	public Group__BNODK22__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNODK22__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

@@ -34,8 +34,8 @@ namespace LandaRio
                 output.WriteLine("usage: LandaRio.exe FORM   (for example BABS)");
                 return 2;
             }
-            System.Type t = typeof(Program).Assembly.GetType("Form__" + args[0]);
-            if (t == null || !typeof(Form).IsAssignableFrom(t))
+            System.Type t = formType(args[0]);
+            if (t == null)
             {
                 output.WriteLine("No form " + args[0] + " in this build");
                 return 1;
@@ -45,8 +45,7 @@ namespace LandaRio
             Form form = null;
             try
             {
-                form = (Form)Activator.CreateInstance(t);
-                form.build();
+                form = open(t);
                 output.WriteLine("Form " + form.id + ": " + form.subNode.OfType<Page>().Count() + " pages. Type help for the commands.");
                 string line;
                 while ((line = input.ReadLine()) != null)
@@ -64,6 +63,21 @@ namespace LandaRio
                 Form.openForms.Remove(form);
             }
             return 0;
+        }
+
+        /// <summary>The class of the form of that name (Form__NAME) in this build, or null.</summary>
+        public static System.Type formType(string name)
+        {
+            System.Type t = typeof(Program).Assembly.GetType("Form__" + name);
+            return t != null && typeof(Form).IsAssignableFrom(t) ? t : null;
+        }
+
+        /// <summary>Creates the form and builds it.</summary>
+        public static Form open(System.Type t)
+        {
+            Form form = (Form)Activator.CreateInstance(t);
+            form.build();
+            return form;
         }
 
         static void command(Form form, string cmd, string rest, TextWriter output)
@@ -87,7 +101,7 @@ namespace LandaRio
                 {
                     int row;
                     Attr a = attrOf(form, w.Length > 0 ? w[0] : "", out row);
-                    Env env = row < 0 ? new Env(form) : new Env(form).atRow(a.EndlessParent, row);
+                    Env env = row < 0 ? new Env(form) : new Env(form).atRow(a.endless, row);
                     if (cmd == "unset") a.assign(ValueNothing.valueNothing, env, true);
                     if (cmd == "set")
                     {
@@ -141,7 +155,7 @@ namespace LandaRio
             Section s = form.find(key);
             Attr a = s is Field ? ((Field)s).valueAttr() : s as Attr;
             if (a == null) throw new ArgumentException("No field " + key);
-            if (a.isRow() && (row < 0 || row >= a.EndlessParent.rowCount())) throw new ArgumentException("Field " + key + " is in a table of " + a.EndlessParent.rowCount() + " rows: give FIELD:ROW");
+            if (a.isRow() && (row < 0 || row >= a.endless.rowCount())) throw new ArgumentException("Field " + key + " is in a table of " + a.endless.rowCount() + " rows: give FIELD:ROW");
             if (!a.isRow()) row = -1;
             return a;
         }

@@ -9,16 +9,21 @@ namespace LandaRio.Delf.Base
     public class ActionAssign : Expr
     {
         readonly Attr attr;
+        readonly AttrRef aref;
         readonly Expr expr;
         readonly bool unlock;
 
         public ActionAssign(Attr attr, Expr expr, bool unlock) { this.attr = attr; this.expr = expr; this.unlock = unlock; }
 
+        /// <summary>Assigns the attribute a reference finds when the action runs.</summary>
+        public ActionAssign(AttrRef aref, Expr expr, bool unlock) { this.aref = aref; this.expr = expr; this.unlock = unlock; }
+
         public ActionAssign(Attr attr, Expr expr) : this(attr, expr, false) {}
 
         public override Value eval(Env env)
         {
-            if (attr != null) attr.assign(expr == null ? ValueNothing.valueNothing : expr.eval(env), env, unlock);
+            Attr a = attr ?? (aref == null ? null : aref.resolve(env));
+            if (a != null) a.assign(expr == null ? ValueNothing.valueNothing : expr.eval(env), env, unlock);
             return ValueNothing.valueNothing;
         }
     }
@@ -35,7 +40,7 @@ namespace LandaRio.Delf.Base
         public override Value eval(Env env)
         {
             Value[] values = itemsOf(list.eval(env));
-            Endless e = attr.EndlessParent;
+            Endless e = attr.endless;
             while (e.rowCount() < values.Length && e.addRow()) {}
             for (int r = 0; r < values.Length && r < e.rowCount(); r++) attr.assign(values[r], env.atRow(e, r), unlock);
             return ValueNothing.valueNothing;
@@ -67,6 +72,8 @@ namespace LandaRio.Delf.Base
         public ActionSend(Section target, string ev, Expr[] args) { this.target = target; this.ev = ev; this.args = args; }
 
         public ActionSend(Attr target, string ev, Expr[] args) : this((Section)target, ev, args) {}
+
+        public ActionSend(Section target, string ev) : this(target, ev, new Expr[0]) {}
 
         public ActionSend(AttrRef target, string ev, Expr[] args) { targetRef = target; this.ev = ev; this.args = args; }
 

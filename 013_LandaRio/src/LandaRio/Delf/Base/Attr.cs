@@ -16,7 +16,9 @@ namespace LandaRio.Delf.Base
         public Expr expr;
         /// <summary>Decimals a computed number is rounded to; -1 leaves it.</summary>
         public int Decimals = -1;
-        public Endless EndlessParent;
+        /// <summary>The repeating table; the generated files set it from formRoot.node with or without a cast.</summary>
+        public Section EndlessParent { get { return endless; } set { endless = value as Endless; } }
+        public Endless endless;
         readonly List<Restriction> restrictions = new List<Restriction>();
         readonly List<AttrRef> observers = new List<AttrRef>();
         Value value = ValueNothing.valueNothing;
@@ -42,11 +44,11 @@ namespace LandaRio.Delf.Base
 
         public void setRestriction(Restriction r) { restrictions.Add(r); }
 
-        public void setRestriction(Restriction[] r) { restrictions.AddRange(r); }
+        public void setRestriction(params Restriction[] r) { restrictions.AddRange(r); }
 
         public void setObserver(AttrRef r) { observers.Add(r); }
 
-        public void setObserver(AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
+        public void setObserver(params AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
 
         public bool isRow() { return EndlessParent != null && !EndlessCtrl; }
 
@@ -65,13 +67,13 @@ namespace LandaRio.Delf.Base
         /// <summary>The values of all rows.</summary>
         public ValueList column()
         {
-            return new ValueList(Enumerable.Range(0, EndlessParent.rowCount()).Select(get));
+            return new ValueList(Enumerable.Range(0, endless.rowCount()).Select(get));
         }
 
         Env envAt(int row)
         {
             Env e = new Env(formRoot);
-            return row >= 0 ? e.atRow(EndlessParent, row) : e;
+            return row >= 0 ? e.atRow(endless, row) : e;
         }
 
         Value coerce(Value v)
@@ -104,7 +106,7 @@ namespace LandaRio.Delf.Base
         {
             if (!isRow()) return new[] { -1 };
             if (env.endless == EndlessParent && env.row >= 0) return new[] { env.row };
-            return Enumerable.Range(0, EndlessParent.rowCount());
+            return Enumerable.Range(0, endless.rowCount());
         }
 
         /// <summary>

@@ -17,6 +17,9 @@ namespace LandaRio.Delf.Base
 
         public static implicit operator AttrRef(Attr attr) { return attr == null ? null : new AttrRef(attr); }
 
+        /// <summary>A reference to an attribute of the form, made from a node of it.</summary>
+        public static AttrRef New(Form formRoot, Section from, Attr attr) { return attr; }
+
         /// <summary>The attribute referred to, or null where it is not open.</summary>
         public virtual Attr resolve(Env env) { return attr; }
 
@@ -140,7 +143,7 @@ namespace LandaRio.Delf.Base
             Attr a = va == null ? null : va.attrOf(env);
             if (a == null) return ValueBool.valueBoolFalse;
             if (a.isRow() && (env.endless != a.EndlessParent || env.row < 0))
-                return ValueBool.New(Enumerable.Range(0, a.EndlessParent.rowCount()).Any(a.isLocked));
+                return ValueBool.New(Enumerable.Range(0, a.endless.rowCount()).Any(a.isLocked));
             return ValueBool.New(a.isLocked(va.rowOf(a, env)));
         }
     }

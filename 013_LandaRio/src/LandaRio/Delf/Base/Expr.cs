@@ -312,6 +312,8 @@ namespace LandaRio.Delf.Base
         readonly Expr cond, result, list;
         readonly bool checkIfFalse;
 
+        public ExprForall(Expr cond, Expr result, Expr list) : this(cond, result, list, false) {}
+
         public ExprForall(Expr cond, Expr result, Expr list, bool checkIfFalse)
         {
             this.cond = cond; this.result = result; this.list = list; this.checkIfFalse = checkIfFalse;

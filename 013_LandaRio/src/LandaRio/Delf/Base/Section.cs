@@ -205,7 +205,7 @@ namespace LandaRio.Delf.Base
                 foreach (Attr a in attr)
                 {
                     if (a == null) continue;
-                    if (a.isRow()) { for (int r = 0; r < a.EndlessParent.rowCount(); r++) changed |= a.recomputeRow(r, false); }
+                    if (a.isRow()) { for (int r = 0; r < a.endless.rowCount(); r++) changed |= a.recomputeRow(r, false); }
                     else changed |= a.recomputeRow(-1, false);
                 }
                 if (!changed) break;

@@ -10,7 +10,7 @@ namespace LandaRio.Delf.Base
     /// </summary>
     public class Type
     {
-        public static readonly Type typeBool = new TypeBool();
+        public static readonly TypeBool typeBool = new TypeBool();
         public static readonly Type typeInt = new TypeInt();
         public static readonly Type typeInstanceNo = new TypeInt("instanceNo");
         public static readonly Type typeEnclNo = new TypeInt("enclNo");

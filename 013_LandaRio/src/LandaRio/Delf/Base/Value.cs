@@ -62,6 +62,13 @@ namespace LandaRio.Delf.Base
         public static readonly ValueInt valueInt1 = new ValueInt(1);
         public static readonly ValueInt valueInt2 = new ValueInt(2);
         public static readonly ValueInt valueInt3 = new ValueInt(3);
+        public static readonly ValueInt valueInt4 = new ValueInt(4), valueInt5 = new ValueInt(5), valueInt6 = new ValueInt(6),
+            valueInt7 = new ValueInt(7), valueInt8 = new ValueInt(8), valueInt9 = new ValueInt(9), valueInt10 = new ValueInt(10),
+            valueInt100 = new ValueInt(100), valueInt1000 = new ValueInt(1000), valueInt1990 = new ValueInt(1990),
+            valueInt1991 = new ValueInt(1991), valueInt1992 = new ValueInt(1992), valueInt1993 = new ValueInt(1993),
+            valueInt1994 = new ValueInt(1994), valueInt1995 = new ValueInt(1995), valueInt1996 = new ValueInt(1996),
+            valueInt1997 = new ValueInt(1997), valueInt1998 = new ValueInt(1998), valueInt1999 = new ValueInt(1999),
+            valueInt2000 = new ValueInt(2000);
 
         public readonly int value;
 

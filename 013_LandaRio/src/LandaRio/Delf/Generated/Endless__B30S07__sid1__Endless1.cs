@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-namespace LandaRio.Delf.Generated {
 	public class Endless__B30S07__sid1__Endless1 : Endless {
 		public Endless__B30S07__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (String[])null, nodeNo) {
 			this.name = new String[]{name};
@@ -108,4 +107,3 @@ namespace LandaRio.Delf.Generated {
 			refAttr[42].EndlessParent = (Endless)formRoot.node[25];
 		}
 	}
-}
