@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BNOTE722__sid1 : Page
+public partial class Page__BNOTE722__sid1 : Page
 {
     public override void buildRef()
     {

@@ -11,7 +11,7 @@ public class Endless__BPR457__sid1__Endless4 : Endless {
      /// sees null names.
      /// </summary>
      public Endless__BPR457__sid1__Endless4(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
      }
      public Endless__BPR457__sid1__Endless4(Form formRoot, Section parent, String[] names, int nodeNo) 
@@ -122,7 +122,7 @@ public class Endless__BPR457__sid1__Endless4 : Endless {
 /// </summary>
 public class Endless__BPR457__sid1__VelraRo__Endless1 : Endless {
      public Endless__BPR457__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
      }
      public Endless__BPR457__sid1__VelraRo__Endless1(Form formRoot, Section parent, String[] names, int nodeNo) 
@@ -174,7 +174,7 @@ public class Endless__BPR457__sid1__VelraRo__Endless1 : Endless {
 /// </summary>
 public class Endless__BPR460__sid1__EndlessGruppe__Endless2 : Endless {
      public Endless__BPR460__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
      }
      public Endless__BPR460__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, String[] names, int nodeNo) 
@@ -253,7 +253,7 @@ public class Endless__BPR460__sid1__EndlessGruppe__Endless2 : Endless {
 /// </summary>
 public class Endless__BPR460__sid1__VelraRo__Endless1 : Endless {
      public Endless__BPR460__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
      }
      public Endless__BPR460__sid1__VelraRo__Endless1(Form formRoot, Section parent, String[] names, int nodeNo) 

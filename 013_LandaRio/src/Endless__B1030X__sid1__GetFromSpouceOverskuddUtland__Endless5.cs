@@ -1,7 +1,5 @@
 using System;
 
-using Cyvevia.Skatt.Cache;
-using Cyvevia.Helpers;
 using LandaRio.Delf.Base;
 
 /// <summary>

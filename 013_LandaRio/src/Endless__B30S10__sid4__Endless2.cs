@@ -1,5 +1,6 @@
+using LandaRio.Delf.Base;
 using System.Runtime.CompilerServices;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// One repeating row group whose node number is 130; its row attributes occupy form attribute slots

@@ -1,5 +1,6 @@
+using LandaRio.Delf.Base;
 using System.Runtime.CompilerServices;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// Same layout as the group on node 130, but on node 164 with slots 165 to 179, and with

@@ -1,5 +1,6 @@
+using LandaRio.Delf.Base;
 using System.Runtime.CompilerServices;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// Row group on node 196 using slots 197 to 211; it has no summed field and instead keeps a

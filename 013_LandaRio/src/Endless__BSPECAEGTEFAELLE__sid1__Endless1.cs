@@ -1,5 +1,4 @@
 using System;
-using Cache;
 using LandaRio.Delf.Base;
 using LandaRio.Delf;
 using Type = LandaRio.Delf.Base.Type;

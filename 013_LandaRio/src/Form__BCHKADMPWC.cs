@@ -1,9 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Reports;
-using LandaRio.Delf.Base.Query;
-using LandaRio.Delf.Base.Calendars;
-using LandaRio.Delf.Base.Definitions;
 using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Same header layout as Form__BCHKADM, but its node and attr tables hold 71 slots, so ids stop at

@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using System.Data;
-using LandaRio.Delf.Base.Plus;
 using Type = LandaRio.Delf.Base.Type;
 public class Form__BNOTE210: Form {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using mep_data_instances_DataInstance;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -1,4 +1,3 @@
-using Cache;
 using LandaRio.Delf.Base;
 using System;
 using Type = LandaRio.Delf.Base.Type;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache;
 /// <summary>
 /// Spouse section of the return; it registers its header fields and wires which fields recompute
 /// when a header field changes.

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache;
 /// <summary>
 /// Foreign-tax section with 59 attr slots and no personal header fields.
 /// </summary>

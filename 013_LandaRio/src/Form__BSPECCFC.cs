@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache;
 /// <summary>
 /// Controlled-foreign-company section: header fields include English and Danish DFN text and a DFN
 /// code, giving 76 attr slots.

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache;
 
 /// <summary>
 /// Pop-up rule group with two radio fields whose attribute slots mirror each other: 309-316 serve

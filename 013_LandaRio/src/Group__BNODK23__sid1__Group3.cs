@@ -1,3 +1,4 @@
+using Group = LandaRio.Delf.Base.Group;
 using System;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;

@@ -1,6 +1,5 @@
 using T = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builtin;
 
 /// <summary>
 /// Group holding the link button; pressing it relinks the accounting rows held in attr[17].

@@ -1,6 +1,5 @@
 using T = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builtin;
 
 /// <summary>
 /// Group holding the print button for the note lines.

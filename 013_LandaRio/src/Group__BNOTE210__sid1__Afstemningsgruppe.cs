@@ -1,6 +1,5 @@
 using T = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builtin;
 
 /// <summary>
 /// Reconciliation group: links the note to account rows, fetches their values, totals the year's

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Preview;
-using LandaRio.Delf.Base.Print;
-using LandaRio.Delf.Base.Serialize;
 
 public class Group__BNOTE430__sid1__Group12 : Group {
   public Group__BNOTE430__sid1__Group12() : base() {

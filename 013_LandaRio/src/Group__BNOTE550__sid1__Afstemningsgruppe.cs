@@ -1,6 +1,4 @@
 using System;
-using FCD2.RT.Support;
-using FCD2;
 
 // Group (BNOTE550 - sid1) - 'Afstemningsgruppe'
 public class Group__BNOTE550__sid1__Afstemningsgruppe : LandaRio.Delf.Base.Group {

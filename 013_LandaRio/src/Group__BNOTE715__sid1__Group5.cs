@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Interpreter;
 
 // Global[sid=1]/Group[name=Group5]
 //   Global[sid=1]/Group[name=Group5]/Field[name=CurrencyWithAccountRowList]

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.ExtClasses;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using static LandaRio.Delf.Base.CS;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -1,11 +1,5 @@
 using System;
 
-using LandaRio.Faxe;
-using Mep.Ent.Entitys;
-using LandaRio.Dafe;
-using LandaRio.XsmEngine;
-using Mep.LPM.Table;
-using LandaRio.AppServer;
 using LandaRio.Delf.Base;
 
 public partial class Page__BCHKABPWC__sid1 : LandaRio.Delf.Base.Page

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public class Page__BCHKHBPWC__sid1 : Page {
+public partial class Page__BCHKHBPWC__sid1 : Page {
 
 	/// <summary>
 	/// Wires the rules of this page: each attribute gets a defining expression, optional

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.DelfBaseFunctions;
 
 public partial class Page__BCHKIF__sid1 : LandaRio.Delf.Base.Page {
     public Page__BCHKIF__sid1() {

@@ -1,11 +1,10 @@
 using LandaRio.Delf.Base;
-using Mep.SR.DataModel;
 
 /// <summary>
 /// One page of the form. The constructor fills subNode in a fixed order, and each child gets its
 /// own node number. The numbers start at 18 and rise without overlap up to 400.
 /// </summary>
-public class Page__BCNV3__sid1 : Page
+public partial class Page__BCNV3__sid1 : Page
 {
     /// <summary>
     /// The base constructor runs before the body, so formRoot and the page's own base state exist

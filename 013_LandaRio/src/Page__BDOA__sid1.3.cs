@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BDOA__sid1:Page
+public partial class Page__BDOA__sid1:Page
 {
   /// <summary>
   /// Wires up this page's calculation rules. Each amount group below follows one pattern. A

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Interface;
 using Form = LandaRio.Delf.Base.Form;
 using Type = LandaRio.Delf.Base.Type;
 

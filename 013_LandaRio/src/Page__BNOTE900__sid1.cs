@@ -1,5 +1,4 @@
-using LandaRio.Obdaren.Base;
-using Cache;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// Page whose constructor declares its attributes, balance groups and input fields, and whose

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BOTA__sid1: Page {
+public partial class Page__BOTA__sid1: Page {
     
     void anothermethod0() {
 	Attr[] attr = formRoot.attr;

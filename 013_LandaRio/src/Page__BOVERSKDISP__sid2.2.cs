@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// The page's constructor registers every child node of the screen into subNode in one fixed
 /// sequence and gives each one its own node number.
 /// </summary>
-public class Page__BOVERSKDISP__sid2 : Page
+public partial class Page__BOVERSKDISP__sid2 : Page
 {
   // constructor
   public Page__BOVERSKDISP__sid2( Form formRoot, Section parent, string[] names, int nodeNo ) : base( formRoot, parent, names, nodeNo )

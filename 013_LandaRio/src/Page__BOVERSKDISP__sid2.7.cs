@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// restrictions. A formula can refer to a field set further down, such as attrs[651] referring to
 /// attrs[652].
 /// </summary>
-public class Page__BOVERSKDISP__sid2: Page {
+public partial class Page__BOVERSKDISP__sid2: Page {
   private void anothermethod3() {
     Attr[] attrs = formRoot.attr;
     Section[] nodes = formRoot.node;

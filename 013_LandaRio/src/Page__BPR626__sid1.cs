@@ -1,8 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Edit;
-using LandaRio.Delf.Query;
-using LandaRio.Delf.Woody;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BPR626__sid1 : Page

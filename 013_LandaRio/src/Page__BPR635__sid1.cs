@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// constructor number is the first attribute number it uses, and the gap to the next child's number
 /// is how many slots it takes.
 /// </summary>
-public class Page__BPR635__sid1 : Page {
+public partial class Page__BPR635__sid1 : Page {
 	public Page__BPR635__sid1()
 	{
 		Console.WriteLine("Loading Page__BPR635__sid1");

@@ -1,7 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
-public class Page__BPR637__sid1 : Page
+public partial class Page__BPR637__sid1 : Page
 {
     public Page__BPR637__sid1()
     {

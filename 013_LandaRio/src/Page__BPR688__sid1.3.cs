@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public class Page__BPR688__sid1 : Page {
+public partial class Page__BPR688__sid1 : Page {
 
   private void anothermethod0()
   {

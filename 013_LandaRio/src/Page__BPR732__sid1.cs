@@ -2,7 +2,7 @@
 /// One page of the form. Its constructors lay out a fixed tree of attributes, groups and fields,
 /// each given a node number in rising order from 41 to 304.
 /// </summary>
-public class Page__BPR732__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BPR732__sid1 : LandaRio.Delf.Base.Page {
     public Page__BPR732__sid1() {
         System.Console.WriteLine("Loading Page__BPR732__sid1");
     }

@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// One page of the balance-sheet note form. Its slots run from 40 to 434.
 /// </summary>
-public class Page__BSNOTE330__sid1 : Page
+public partial class Page__BSNOTE330__sid1 : Page
 {
 	/// <summary>
 	/// This only logs. It builds no subnodes and sets no slot range, unlike the other constructors.

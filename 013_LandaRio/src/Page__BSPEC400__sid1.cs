@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Attribute numbers on this page run from 40 to 469. Each child gets its own start number, and the
 /// next child starts where that block ends.
 /// </summary>
-public class Page__BSPEC400__sid1 : Page {
+public partial class Page__BSPEC400__sid1 : Page {
 
 public Page__BSPEC400__sid1() {
 Console.WriteLine("Loading Page__BSPEC400__sid1");

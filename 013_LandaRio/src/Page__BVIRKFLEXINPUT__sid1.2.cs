@@ -1,7 +1,5 @@
 using System;
-using Interfaces.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Flex.Util;
 
 public partial class Page__BVIRKFLEXINPUT__sid1 : LandaRio.Delf.Base.Page {
 	//Constructor

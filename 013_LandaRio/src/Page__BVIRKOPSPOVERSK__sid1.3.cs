@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BVIRKOPSPOVERSK__sid1: Page{
+public partial class Page__BVIRKOPSPOVERSK__sid1: Page{
 public override void buildRef() {
 Attr[] atList2 = formRoot.attr;
 Section[] secList2 = formRoot.node;

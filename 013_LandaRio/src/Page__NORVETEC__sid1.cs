@@ -1,5 +1,4 @@
 using System;
-using Mep;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// observer lists to attributes and sections that formRoot already holds, addressing each one by
 /// its array index.
 /// </summary>
-public class Page__PRINOTIX__sid1 : Page
+public partial class Page__PRINOTIX__sid1 : Page
 {
     /// <summary>
     /// Wires attributes 1559 to 1767 and then hands on to anothermethod7. Most of the block repeats

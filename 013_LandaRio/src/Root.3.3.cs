@@ -1,7 +1,5 @@
 using System;
-using Cache;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.NoDelf;
 using Type = LandaRio.Delf.Base.Type;
 
 

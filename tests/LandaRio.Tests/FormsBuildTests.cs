@@ -12,7 +12,7 @@ namespace LandaRio.Tests
         [Fact]
         public void EveryFormInTheBuildIsCreatedAndBuilt()
         {
-            string[] names = typeof(Program).Assembly.GetTypes().Where(t => t.Name.StartsWith("Form__") && t.Namespace == null)
+            string[] names = typeof(Program).Assembly.GetTypes().Where(t => t.Name.StartsWith("Form__") && (t.Namespace == null || t.Namespace == "LandaRio.Delf.Base"))
                 .Select(t => t.Name.Substring(6)).OrderBy(n => n).ToArray();
             Assert.Contains("BABS", names);
             TextWriter old = ExprExtFun.output;

@@ -65,10 +65,10 @@ namespace LandaRio
             return 0;
         }
 
-        /// <summary>The class of the form of that name (Form__NAME) in this build, or null.</summary>
+        /// <summary>The class of the form of that name (Form__NAME, global or in the engine's namespace) in this build, or null.</summary>
         public static System.Type formType(string name)
         {
-            System.Type t = typeof(Program).Assembly.GetType("Form__" + name);
+            System.Type t = typeof(Program).Assembly.GetType("Form__" + name) ?? typeof(Program).Assembly.GetType("LandaRio.Delf.Base.Form__" + name);
             return t != null && typeof(Form).IsAssignableFrom(t) ? t : null;
         }
 

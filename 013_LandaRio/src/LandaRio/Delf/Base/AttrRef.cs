@@ -110,6 +110,8 @@ namespace LandaRio.Delf.Base
 
         public VariableAttr(AttrRef aref) { this.aref = aref; }
 
+        public VariableAttr(AttrRef aref, bool previous) { this.aref = aref; this.previous = previous; }
+
         public Attr attrOf(Env env) { return aref == null ? null : aref.resolve(env); }
 
         /// <summary>The row of the attribute the environment stands for, -1 when it is not in a row of its table.</summary>
