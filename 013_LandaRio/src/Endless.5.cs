@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Endless__B1030P462__sid1__Endless1 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030P462__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030P462__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The chained constructor runs with null names, so the single name is stored only after
 		// the base and sub-nodes have been built.
@@ -143,7 +143,7 @@ public class Endless__B1030P462__sid1__Endless1 : Endless
 public class Endless__B1030PEXTRA__sid1__Endless1 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030PEXTRA__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030PEXTRA__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -215,7 +215,7 @@ public class Endless__B1030PEXTRA__sid1__Endless1 : Endless
 public class Endless__B1030PEXTRA__sid1__Endless10 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030PEXTRA__sid1__Endless10(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030PEXTRA__sid1__Endless10(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -282,7 +282,7 @@ public class Endless__B1030PEXTRA__sid1__Endless10 : Endless
 public class Endless__B1030PEXTRA__sid1__Endless11 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030PEXTRA__sid1__Endless11(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030PEXTRA__sid1__Endless11(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -348,7 +348,7 @@ public class Endless__B1030PEXTRA__sid1__Endless11 : Endless
 public class Endless__B1030PEXTRA__sid1__Endless12 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030PEXTRA__sid1__Endless12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030PEXTRA__sid1__Endless12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -414,7 +414,7 @@ public class Endless__B1030PEXTRA__sid1__Endless12 : Endless
 public class Endless__B1030PEXTRA__sid1__Endless13 : Endless
 {
 	//recordname = B1030
-	public Endless__B1030PEXTRA__sid1__Endless13(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__B1030PEXTRA__sid1__Endless13(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

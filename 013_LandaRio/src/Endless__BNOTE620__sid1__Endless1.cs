@@ -1,3 +1,4 @@
+using Type = LandaRio.Delf.Base.Type;
 using System;
 using LandaRio.Delf.Base;
 
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Endless__BNOTE620__sid1__Endless1 : Endless
 {
     public Endless__BNOTE620__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
       this.name = new string[] {name};
     }

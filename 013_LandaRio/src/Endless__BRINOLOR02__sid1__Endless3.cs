@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 
 public class Endless__BRINOLOR02__sid1__Endless3:Endless
-{	public Endless__BRINOLOR02__sid1__Endless3(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, null, nodeNo) {this.name = new string[] { name };}
+{	public Endless__BRINOLOR02__sid1__Endless3(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[] { name };}
 	public Endless__BRINOLOR02__sid1__Endless3(Form formRoot, Section parent, string[] names, int nodeNo):base(formRoot, parent, names, nodeNo)
 	{	subNode = new Section[9];
 		subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 146, Type.typeInt, 1);

@@ -5,7 +5,7 @@ public class Form__B1030P418 : LandaRio.Delf.Base.Form
   /// <summary>
   /// Chains with nodeNo 1, so the form itself takes slot 1 of its own node table.
   /// </summary>
-  public Form__B1030P418() : this(null, null, null, 1) {}
+  public Form__B1030P418() : this(null, null, (string[])null, 1) {}
   /// <summary>
   /// Builds no node or attribute tables; it only logs that the class was loaded.
   /// </summary>

@@ -1,3 +1,5 @@
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 using System;
 using LandaRio.Delf.Base;
 

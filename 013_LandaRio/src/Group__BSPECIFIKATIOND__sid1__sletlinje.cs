@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 public class Group__BSPECIFIKATIOND__sid1__sletlinje : Group
 {
     public Group__BSPECIFIKATIOND__sid1__sletlinje() { }
-    public Group__BSPECIFIKATIOND__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = { name }; this.name = names; }
+    public Group__BSPECIFIKATIOND__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = { name }; this.name = names; }
     public Group__BSPECIFIKATIOND__sid1__sletlinje(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
     {
         subNode = new Section[1];

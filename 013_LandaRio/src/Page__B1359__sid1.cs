@@ -1,3 +1,4 @@
+using Type = LandaRio.Delf.Base.Type;
 using System;
 using LandaRio.Delf.Base;
 
@@ -5,7 +6,7 @@ using LandaRio.Delf.Base;
 /// Page of form B1359. Children sit in subNode in a fixed order, and each child has an attribute
 /// number that rises with its index.
 /// </summary>
-public class Page__B1359__sid1 : Page
+public partial class Page__B1359__sid1 : Page
 {
   /// <summary>
   /// Only writes a load message. subNode stays unset, and no attribute range is assigned.

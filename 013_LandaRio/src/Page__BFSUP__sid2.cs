@@ -12,7 +12,7 @@ public class Page__BFSUP__sid2 : Page {
       public Page__BFSUP__sid2(Form formRoot, Section parent,
    String name, int nodeNo)
       :
-      this(formRoot, parent, null, nodeNo){
+      this(formRoot, parent, (string[])null, nodeNo){
                                  // The delegated constructor was passed null for names, so the
                                  // single name is wrapped here after the base call has run.
                                  this.name = new string[] {name};

@@ -12,7 +12,7 @@ public class Page__BFSUP__sid3 : Page {
       public Page__BFSUP__sid3(Form formRoot, Section parent,
    String name, int nodeNo)
       :
-      this(formRoot, parent, null, nodeNo){
+      this(formRoot, parent, (string[])null, nodeNo){
                                  this.name = new string[] {name};
                    firstAttrNo = 172;
                                    lastAttrNo = 217;

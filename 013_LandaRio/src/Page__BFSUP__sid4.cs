@@ -12,7 +12,7 @@ public class Page__BFSUP__sid4 : Page {
       public Page__BFSUP__sid4(Form formRoot, Section parent,
    String name, int nodeNo)
       :
-      this(formRoot, parent, null, nodeNo){
+      this(formRoot, parent, (string[])null, nodeNo){
                                  this.name = new string[] {name};
                    firstAttrNo = 219;
                                    lastAttrNo = 252;

@@ -1,11 +1,3 @@
-using Mep;
-using Mep.Data;
-using Mep.Data.Mappers;
-using Mep.Gui;
-using Mep.Gui.HtmlControllers;
-using Mep.Gui.OSEditors;
-using Mep.Gui.Prop;
-using Mep.Helpers;
 
 public partial class Page__BPR733__sid1 : LandaRio.Delf.Base.Page {
 

@@ -18,12 +18,14 @@ namespace LandaRio.Delf.Base
         /// <summary>Assigns the attribute a reference finds when the action runs.</summary>
         public ActionAssign(AttrRef aref, Expr expr, bool unlock) { this.aref = aref; this.expr = expr; this.unlock = unlock; }
 
+        public ActionAssign(AttrRef aref, Expr expr) : this(aref, expr, false) {}
+
         public ActionAssign(Attr attr, Expr expr) : this(attr, expr, false) {}
 
         public override Value eval(Env env)
         {
             Attr a = attr ?? (aref == null ? null : aref.resolve(env));
-            if (a != null) a.assign(expr == null ? ValueNothing.valueNothing : expr.eval(env), env, unlock);
+            if (a != null) a.assign(expr == null ? ValueNothing.valueNothing : evalOf(expr, env), env, unlock);
             return ValueNothing.valueNothing;
         }
     }
@@ -32,14 +34,20 @@ namespace LandaRio.Delf.Base
     public class ActionAssignColumn : Expr
     {
         readonly Attr attr;
+        readonly AttrRef aref;
         readonly Expr list;
         readonly bool unlock;
 
         public ActionAssignColumn(Attr attr, Expr list, bool unlock) { this.attr = attr; this.list = list; this.unlock = unlock; }
 
+        /// <summary>Fills the column a reference finds when the action runs.</summary>
+        public ActionAssignColumn(AttrRef aref, Expr list, bool unlock) { this.aref = aref; this.list = list; this.unlock = unlock; }
+
         public override Value eval(Env env)
         {
-            Value[] values = itemsOf(list.eval(env));
+            Value[] values = itemsOf(evalOf(list, env));
+            Attr attr = this.attr ?? aref.resolve(env);
+            if (attr == null) return ValueNothing.valueNothing;
             Endless e = attr.endless;
             while (e.rowCount() < values.Length && e.addRow()) {}
             for (int r = 0; r < values.Length && r < e.rowCount(); r++) attr.assign(values[r], env.atRow(e, r), unlock);
@@ -56,7 +64,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            foreach (Expr a in actions) if (a != null) a.eval(env);
+            foreach (Expr a in actions) if (a != null) evalOf(a, env);
             return ValueNothing.valueNothing;
         }
     }
@@ -128,8 +136,8 @@ namespace LandaRio.Delf.Base
 
         public void check(Env env)
         {
-            if (!condition.eval(env).toBool()) return;
-            foreach (Expr a in actions) if (a != null) a.eval(env);
+            if (!Expr.evalOf(condition, env).toBool()) return;
+            foreach (Expr a in actions) if (a != null) Expr.evalOf(a, env);
         }
     }
 
@@ -154,7 +162,7 @@ namespace LandaRio.Delf.Base
             Env env = new Env(form);
             env.locals.AddRange(args);
             while (env.locals.Count < locals) env.locals.Add(ValueNothing.valueNothing);
-            foreach (Expr e in body) if (e != null) e.eval(env);
+            foreach (Expr e in body) if (e != null) Expr.evalOf(e, env);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace LandaRio.Delf.Base
 
         public void setExpr(Expr e) { expr = e; }
 
-        public void setExpr(int i) { expr = ValueInt.New(i); }
+        public new void setExpr(int i) { expr = ValueInt.New(i); }
 
         public void setRestriction(Restriction r) { restrictions.Add(r); }
 

@@ -60,7 +60,7 @@ namespace LandaRio.Delf.Base
         /// <summary>The form referred to, or null where it is not open.</summary>
         public Form form(Env env)
         {
-            Value i = env == null ? ValueInt.valueInt1 : instance.eval(env);
+            Value i = env == null ? ValueInt.valueInt1 : Expr.evalOf(instance, env);
             Form f = Form.openForms.Where(x => x.formNo == formNo && formNo != 0).Skip(i.isNothing() ? 0 : i.toInt() - 1).FirstOrDefault();
             return f;
         }

@@ -9,10 +9,13 @@ namespace LandaRio.Delf.Base
     {
         public abstract Value eval(Env env);
 
+        /// <summary>Evaluates an expression; a missing one (a pool member without value) is Nothing.</summary>
+        public static Value evalOf(Expr e, Env env) { return e == null ? ValueNothing.valueNothing : e.eval(env); }
+
         /// <summary>Evaluates each expression; a missing one (a pool member without value) is Nothing.</summary>
         public static Value[] evalAll(Expr[] exprs, Env env)
         {
-            return (exprs ?? new Expr[0]).Select(e => e == null ? ValueNothing.valueNothing : e.eval(env)).ToArray();
+            return (exprs ?? new Expr[0]).Select(e => evalOf(e, env)).ToArray();
         }
 
         /// <summary>The items of a list; Nothing is the empty list and any other value a list of one.</summary>
@@ -81,7 +84,7 @@ namespace LandaRio.Delf.Base
 
         public ExprIf(Expr cond, Expr then, Expr otherwise) { this.cond = cond; this.then = then; this.otherwise = otherwise; }
 
-        public override Value eval(Env env) { return (cond.eval(env).toBool() ? then : otherwise).eval(env); }
+        public override Value eval(Env env) { return evalOf(evalOf(cond, env).toBool() ? then : otherwise, env); }
     }
 
     public class ExprNot : Expr
@@ -92,7 +95,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value v = a.eval(env);
+            Value v = evalOf(a, env);
             return v.isNothing() ? v : ValueBool.New(!v.toBool());
         }
     }
@@ -147,7 +150,7 @@ namespace LandaRio.Delf.Base
 
         public ExprAnythingIn(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return ValueBool.New(itemsOf(a.eval(env)).Any(v => !v.isNothing())); }
+        public override Value eval(Env env) { return ValueBool.New(itemsOf(evalOf(a, env)).Any(v => !v.isNothing())); }
     }
 
     /// <summary>True for Nothing, an empty list or an empty text.</summary>
@@ -162,7 +165,7 @@ namespace LandaRio.Delf.Base
             return v.isNothing() || (v is ValueList && ((ValueList)v).items.Length == 0) || (v is ValueString && v.show() == "");
         }
 
-        public override Value eval(Env env) { return ValueBool.New(isEmpty(a.eval(env))); }
+        public override Value eval(Env env) { return ValueBool.New(isEmpty(evalOf(a, env))); }
     }
 
     public class ExprNotEmpty : Expr
@@ -171,7 +174,7 @@ namespace LandaRio.Delf.Base
 
         public ExprNotEmpty(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return ValueBool.New(!ExprEmpty.isEmpty(a.eval(env))); }
+        public override Value eval(Env env) { return ValueBool.New(!ExprEmpty.isEmpty(evalOf(a, env))); }
     }
 
     /// <summary>Nothing becomes 0; any other value stays.</summary>
@@ -183,7 +186,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value v = a.eval(env);
+            Value v = evalOf(a, env);
             return v.isNothing() ? ValueInt.valueInt0 : v;
         }
     }
@@ -216,7 +219,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value v = a.eval(env);
+            Value v = evalOf(a, env);
             Value[] parts = v is ValueTuple ? ((ValueTuple)v).items : v is ValueList ? ((ValueList)v).items : new Value[0];
             return n < parts.Length ? parts[n] : ValueNothing.valueNothing;
         }
@@ -236,7 +239,7 @@ namespace LandaRio.Delf.Base
 
         public ExprTail(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return new ValueList(itemsOf(a.eval(env)).Skip(1)); }
+        public override Value eval(Env env) { return new ValueList(itemsOf(evalOf(a, env)).Skip(1)); }
     }
 
     /// <summary>The item at a position of a list, from 1; Nothing outside it.</summary>
@@ -248,8 +251,8 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value i = index.eval(env);
-            Value[] l = itemsOf(list.eval(env));
+            Value i = evalOf(index, env);
+            Value[] l = itemsOf(evalOf(list, env));
             if (i.isNothing() || i.toInt() < 1 || i.toInt() > l.Length) return ValueNothing.valueNothing;
             return l[i.toInt() - 1];
         }
@@ -264,7 +267,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value[] l = itemsOf(list.eval(env)).Where(v => !v.isNothing()).ToArray();
+            Value[] l = itemsOf(evalOf(list, env)).Where(v => !v.isNothing()).ToArray();
             if (l.Length == 0) return ValueNothing.valueNothing;
             if (l.All(v => v is ValueInt)) return ValueInt.New(l.Sum(v => v.toInt()));
             return ValueDouble.New(l.Sum(v => v.toDouble()));
@@ -294,7 +297,7 @@ namespace LandaRio.Delf.Base
     {
         protected IEnumerable<Value> each(Expr list, Env env, Func<Value> body)
         {
-            foreach (Value item in itemsOf(list.eval(env)))
+            foreach (Value item in itemsOf(evalOf(list, env)))
             {
                 env.locals.Add(item);
                 try { yield return body(); }
@@ -309,10 +312,13 @@ namespace LandaRio.Delf.Base
     /// </summary>
     public class ExprForall : ExprEachItem
     {
-        readonly Expr cond, result, list;
+        readonly Expr cond, result, list, list2;
         readonly bool checkIfFalse;
 
         public ExprForall(Expr cond, Expr result, Expr list) : this(cond, result, list, false) {}
+
+        /// <summary>Over two lists side by side: the items of a row are bound to the next two locals.</summary>
+        public ExprForall(Expr cond, Expr result, Expr list, Expr list2, bool checkIfFalse) : this(cond, result, list, checkIfFalse) { this.list2 = list2; }
 
         public ExprForall(Expr cond, Expr result, Expr list, bool checkIfFalse)
         {
@@ -322,14 +328,27 @@ namespace LandaRio.Delf.Base
         public override Value eval(Env env)
         {
             List<Value> r = new List<Value>();
-            foreach (Value v in each(list, env, () =>
+            if (list2 != null)
             {
-                Value c = cond.eval(env);
-                bool take = checkIfFalse ? !(c.isNumber() && !c.toBool()) : c.toBool();
-                return take ? result.eval(env) : null;
-            }))
+                Value[] a = itemsOf(evalOf(list, env)), b = itemsOf(evalOf(list2, env));
+                for (int i = 0; i < Math.Min(a.Length, b.Length); i++)
+                {
+                    env.locals.Add(a[i]);
+                    env.locals.Add(b[i]);
+                    try { if (take(env)) r.Add(evalOf(result, env)); }
+                    finally { env.locals.RemoveRange(env.locals.Count - 2, 2); }
+                }
+                return new ValueList(r);
+            }
+            foreach (Value v in each(list, env, () => take(env) ? evalOf(result, env) : null))
                 if (v != null) r.Add(v);
             return new ValueList(r);
+        }
+
+        bool take(Env env)
+        {
+            Value c = evalOf(cond, env);
+            return checkIfFalse ? !(c.isNumber() && !c.toBool()) : c.toBool();
         }
     }
 
@@ -340,7 +359,7 @@ namespace LandaRio.Delf.Base
 
         public ExprMap(Expr fun, Expr list) { this.fun = fun; this.list = list; }
 
-        public override Value eval(Env env) { return new ValueList(each(list, env, () => fun.eval(env)).ToList()); }
+        public override Value eval(Env env) { return new ValueList(each(list, env, () => evalOf(fun, env)).ToList()); }
     }
 
     /// <summary>
@@ -356,7 +375,7 @@ namespace LandaRio.Delf.Base
 
         internal int bind(Env env)
         {
-            Value v = expr.eval(env);
+            Value v = Expr.evalOf(expr, env);
             if (parts == 0) { env.locals.Add(v); return 1; }
             Value[] p = v is ValueTuple ? ((ValueTuple)v).items : v is ValueList ? ((ValueList)v).items : new Value[0];
             for (int i = 0; i < parts; i++) env.locals.Add(i < p.Length ? p[i] : ValueNothing.valueNothing);
@@ -380,7 +399,7 @@ namespace LandaRio.Delf.Base
             try
             {
                 foreach (LocBind b in binds) n += b.bind(env);
-                return body.eval(env);
+                return evalOf(body, env);
             }
             finally { env.locals.RemoveRange(env.locals.Count - n, n); }
         }

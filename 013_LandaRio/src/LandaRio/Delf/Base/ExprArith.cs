@@ -13,7 +13,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value x = a.eval(env), y = b.eval(env);
+            Value x = evalOf(a, env), y = evalOf(b, env);
             return x.isNothing() || y.isNothing() ? ValueNothing.valueNothing : apply(x, y);
         }
 

@@ -13,7 +13,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value v = a.eval(env);
+            Value v = evalOf(a, env);
             return v.isNothing() ? v : apply(v);
         }
 
@@ -35,7 +35,7 @@ namespace LandaRio.Delf.Base
 
         public ExprLength(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return ValueInt.New(itemsOf(a.eval(env)).Length); }
+        public override Value eval(Env env) { return ValueInt.New(itemsOf(evalOf(a, env)).Length); }
     }
 
     public class ExprStringLength : ExprUnary
@@ -93,7 +93,7 @@ namespace LandaRio.Delf.Base
 
         public ExprConcat(Expr list) { this.list = list; }
 
-        public override Value eval(Env env) { return ValueString.New(string.Concat(itemsOf(list.eval(env)).Select(v => v.show()))); }
+        public override Value eval(Env env) { return ValueString.New(string.Concat(itemsOf(evalOf(list, env)).Select(v => v.show()))); }
     }
 
     /// <summary>Part of a text: from a position (from 1) so many characters, cut at the text's end.</summary>
@@ -105,7 +105,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value t = s.eval(env), f = from.eval(env), n = length.eval(env);
+            Value t = evalOf(s, env), f = evalOf(from, env), n = evalOf(length, env);
             if (t.isNothing() || f.isNothing() || n.isNothing()) return ValueNothing.valueNothing;
             string text = t.show();
             int start = Math.Max(0, f.toInt() - 1);
@@ -137,7 +137,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value[] l = itemsOf(list.eval(env));
+            Value[] l = itemsOf(evalOf(list, env));
             return l.Length == 0 ? ValueNothing.valueNothing : l[l.Length - 1];
         }
     }
@@ -260,7 +260,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value y = year.eval(env), m = month.eval(env), d = day.eval(env);
+            Value y = evalOf(year, env), m = evalOf(month, env), d = evalOf(day, env);
             if (y.isNothing() || m.isNothing() || d.isNothing()) return ValueNothing.valueNothing;
             DateTime t;
             return DateTime.TryParseExact(string.Format(CultureInfo.InvariantCulture, "{0:0000}-{1:00}-{2:00}", y.toInt(), m.toInt(), d.toInt()),

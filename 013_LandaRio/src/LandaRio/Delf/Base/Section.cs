@@ -51,6 +51,9 @@ namespace LandaRio.Delf.Base
 
         public void initSubNodeHashShortCut() { initSubNodeHash(); }
 
+        /// <summary>The generated pages set their FirstAttrNo and LastAttrNo attributes through subNode[0] and [1].</summary>
+        public void setExpr(int i) { ((Attr)this).setExpr(i); }
+
         public Section getSubNode(string id)
         {
             Section s;

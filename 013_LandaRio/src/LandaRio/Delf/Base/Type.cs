@@ -18,6 +18,7 @@ namespace LandaRio.Delf.Base
         public static readonly Type typeCurrency = new TypeStdReal(2, "currency");
         public static readonly Type typeAmount = new TypeStdReal(2, "amount");
         public static readonly Type typePercent = new TypePercent();
+        public static readonly Type typeShare = new TypeStdReal(4, "share");
         public static readonly Type typeString = new TypeTxt();
         public static readonly Type typeSsn = new TypeTxt("ssn");
         public static readonly Type typeDate = new TypeDate();
