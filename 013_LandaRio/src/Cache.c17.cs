@@ -1,3 +1,4 @@
+using static Cache;
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;

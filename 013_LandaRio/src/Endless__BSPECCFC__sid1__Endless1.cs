@@ -9,7 +9,7 @@ public class Endless__BSPECCFC__sid1__Endless1 : LandaRio.Delf.Base.Endless {
 		/// then sets this.name to a one-element array holding the given name.
 		/// </summary>
 		public Endless__BSPECCFC__sid1__Endless1(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string name,int nodeNo)
-			:this(formRoot,parent,null,nodeNo) {
+			:this(formRoot,parent,(string[])null,nodeNo) {
 			string[] val;
 			{
 				string[] temp_0001 = new string[ 1 ];

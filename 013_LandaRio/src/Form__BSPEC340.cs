@@ -1,3 +1,4 @@
+using Cache;
 using LandaRio.Delf.Base;
 using System;
 using Type = LandaRio.Delf.Base.Type;

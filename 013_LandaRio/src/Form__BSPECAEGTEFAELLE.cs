@@ -1,3 +1,4 @@
+using static Cache;
 using LandaRio.Delf.Base;
 /// <summary>
 /// Spouse section of the return; it registers its header fields and wires which fields recompute

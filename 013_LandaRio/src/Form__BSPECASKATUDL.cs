@@ -1,3 +1,4 @@
+using static Cache;
 using LandaRio.Delf.Base;
 /// <summary>
 /// Foreign-tax section with 59 attr slots and no personal header fields.

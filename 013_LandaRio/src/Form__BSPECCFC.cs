@@ -1,3 +1,4 @@
+using static Cache;
 using LandaRio.Delf.Base;
 /// <summary>
 /// Controlled-foreign-company section: header fields include English and Danish DFN text and a DFN

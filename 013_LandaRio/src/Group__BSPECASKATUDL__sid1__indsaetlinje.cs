@@ -12,7 +12,7 @@ public class Group__BSPECASKATUDL__sid1__indsaetlinje : Group {
 	/// base never sees the string.
 	/// </summary>
 	public Group__BSPECASKATUDL__sid1__indsaetlinje(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

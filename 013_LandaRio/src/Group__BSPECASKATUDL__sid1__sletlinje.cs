@@ -8,7 +8,7 @@ public class Group__BSPECASKATUDL__sid1__sletlinje : Group {
 	}
 
 	public Group__BSPECASKATUDL__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

@@ -1,4 +1,5 @@
-using LandaRio.Delf.Base;
+using LandaRio.Obdaren.Base;
+using Cache;
 
 /// <summary>
 /// Page whose constructor declares its attributes, balance groups and input fields, and whose
