@@ -12,7 +12,7 @@ public class Group__BPR680__sid1__udskrivBut : Group {
     /// the same result as passing a one-item array.
     /// </summary>
     public Group__BPR680__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     /// <summary>
@@ -68,7 +68,7 @@ public class Group__BPR685__sid1__VelraRo : Group {
     public Group__BPR685__sid1__VelraRo() {
     }
     public Group__BPR685__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR685__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -108,7 +108,7 @@ public class Group__BPR685__sid1__udskrivBut : Group {
     public Group__BPR685__sid1__udskrivBut() {
     }
     public Group__BPR685__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR685__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -148,7 +148,7 @@ public class Group__BPR686__sid1__VelraRo : Group {
     public Group__BPR686__sid1__VelraRo() {
     }
     public Group__BPR686__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR686__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -185,7 +185,7 @@ public class Group__BPR686__sid1__udskrivBut : Group {
     public Group__BPR686__sid1__udskrivBut() {
     }
     public Group__BPR686__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR686__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -223,7 +223,7 @@ public class Group__BPR687__sid1__VelraRo : Group {
     public Group__BPR687__sid1__VelraRo() {
     }
     public Group__BPR687__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR687__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -259,7 +259,7 @@ public class Group__BPR687__sid1__udskrivBut : Group {
     public Group__BPR687__sid1__udskrivBut() {
     }
     public Group__BPR687__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR687__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -297,7 +297,7 @@ public class Group__BPR688__sid1__VelraRo : Group {
     public Group__BPR688__sid1__VelraRo() {
     }
     public Group__BPR688__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR688__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -333,7 +333,7 @@ public class Group__BPR688__sid1__udskrivBut : Group {
     public Group__BPR688__sid1__udskrivBut() {
     }
     public Group__BPR688__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR688__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) :
@@ -371,7 +371,7 @@ public class Group__BPR689__sid1__VelraRo : Group {
     public Group__BPR689__sid1__VelraRo() {
     }
     public Group__BPR689__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new[] { name };
     }
     public Group__BPR689__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) :

@@ -10,7 +10,7 @@ public class Endless__BPR680__sid1__EndlessGruppe__Endless2 : LandaRio.Delf.Base
     public Endless__BPR680__sid1__EndlessGruppe__Endless2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;
@@ -188,7 +188,7 @@ public class Endless__BPR680__sid1__VelraRo__Endless1 : LandaRio.Delf.Base.Endle
     public Endless__BPR680__sid1__VelraRo__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;
@@ -285,7 +285,7 @@ public class Endless__BPR685__sid1__VelraRo__Endless1 : LandaRio.Delf.Base.Endle
     public Endless__BPR685__sid1__VelraRo__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;
@@ -378,7 +378,7 @@ public class Endless__BPR686__sid1__VelraRo__Endless1 : LandaRio.Delf.Base.Endle
     public Endless__BPR686__sid1__VelraRo__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;
@@ -468,7 +468,7 @@ public class Endless__BPR687__sid1__VelraRo__Endless1 : LandaRio.Delf.Base.Endle
     public Endless__BPR687__sid1__VelraRo__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;
@@ -558,7 +558,7 @@ public class Endless__BPR688__sid1__VelraRo__Endless1 : LandaRio.Delf.Base.Endle
     public Endless__BPR688__sid1__VelraRo__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo) {
                 string [] nameArray = new string[1];
                 nameArray[0] = name;

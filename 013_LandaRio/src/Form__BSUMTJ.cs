@@ -6,7 +6,7 @@ public class Form__BSUMTJ : Form
     /// Parameterless construction builds a standalone root form: no formRoot or parent, no name,
     /// and node slot 1 for this form.
     /// </summary>
-    public Form__BSUMTJ() : this(null, null, null, 1)
+    public Form__BSUMTJ() : this(null, null, (string[])null, 1)
     {
     }
     /// <summary>

@@ -12,7 +12,7 @@ public class Group__B4318__sid1__H_emtav_erde : Group
 	public Group__B4318__sid1__H_emtav_erde() {;}//For derived classes
 
 	public Group__B4318__sid1__H_emtav_erde(Form formRoot,Section parent,string name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo)
+		this(formRoot,parent,(string[])null,nodeNo)
 	{
 		// Runs after the array constructor, which got null names, so the single name always
 		// replaces whatever base stored.

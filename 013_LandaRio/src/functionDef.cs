@@ -9,7 +9,7 @@ public class Group__B4302__sid1__F8__Huvudarbetsgivare : Group
     public Group__B4302__sid1__F8__Huvudarbetsgivare() {
     }
     public Group__B4302__sid1__F8__Huvudarbetsgivare(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new []{name};
     }
@@ -97,7 +97,7 @@ public class Group__B4303__sid1__Togglegrupp1 : Group
     public Group__B4303__sid1__Togglegrupp1() {
     }
     public Group__B4303__sid1__Togglegrupp1(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new []{name};
     }
@@ -254,7 +254,7 @@ public class Group__B4303__sid1__Togglegrupp2 : Group
     public Group__B4303__sid1__Togglegrupp2() {
     }
     public Group__B4303__sid1__Togglegrupp2(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new []{name};
     }
@@ -289,7 +289,7 @@ public class Group__B4314__OLD__sid1__Bilagekoppling : Group
     public Group__B4314__OLD__sid1__Bilagekoppling() {
     }
     public Group__B4314__OLD__sid1__Bilagekoppling(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new []{name};
     }

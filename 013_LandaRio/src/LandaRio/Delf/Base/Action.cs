@@ -77,13 +77,11 @@ namespace LandaRio.Delf.Base
         readonly string ev;
         readonly Expr[] args;
 
-        public ActionSend(Section target, string ev, Expr[] args) { this.target = target; this.ev = ev; this.args = args; }
+        public ActionSend(Section target, string ev, params Expr[] args) { this.target = target; this.ev = ev; this.args = args; }
 
-        public ActionSend(Attr target, string ev, Expr[] args) : this((Section)target, ev, args) {}
+        public ActionSend(Attr target, string ev, params Expr[] args) : this((Section)target, ev, args) {}
 
-        public ActionSend(Section target, string ev) : this(target, ev, new Expr[0]) {}
-
-        public ActionSend(AttrRef target, string ev, Expr[] args) { targetRef = target; this.ev = ev; this.args = args; }
+        public ActionSend(AttrRef target, string ev, params Expr[] args) { targetRef = target; this.ev = ev; this.args = args; }
 
         public override Value eval(Env env)
         {

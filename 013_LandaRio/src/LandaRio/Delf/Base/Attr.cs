@@ -50,6 +50,8 @@ namespace LandaRio.Delf.Base
 
         public void setObserver(params AttrRef[] r) { observers.AddRange(r.Where(o => o != null)); }
 
+        public void setObserver(Attr[] r) { setObserver(r.Select(a => (AttrRef)a).ToArray()); }
+
         public bool isRow() { return EndlessParent != null && !EndlessCtrl; }
 
         public Value get(int row)

@@ -197,6 +197,8 @@ namespace LandaRio.Delf.Base
 
         public ExprList(params Expr[] elements) { this.elements = elements; }
 
+        public static ExprList New(Expr[] elements) { return new ExprList(elements); }
+
         public override Value eval(Env env) { return new ValueList(evalAll(elements, env)); }
     }
 
