@@ -1,6 +1,5 @@
 using System;
 
-using LandaRio.Common;
 using LandaRio.Delf.Base;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
@@ -11,7 +10,7 @@ public class Group__BNODK18__sid1__Group6 : Group {
 public Group__BNODK18__sid1__Group6() {
 }
 // Group_Saldobalans 
-public Group__BNODK18__sid1__Group6(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+public Group__BNODK18__sid1__Group6(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	// The chained constructor passes a null name array to base, so the single name is only set
 	// once base construction has finished.
 	this.name = new String[] { name };

@@ -4,7 +4,7 @@ public class Group__BNOTE410__sid1__Afstemningsgruppe: Group {
 
   public Group__BNOTE410__sid1__Afstemningsgruppe() {}
 
-  public Group__BNOTE410__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {this.name = new string[] { name };}
+  public Group__BNOTE410__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[] { name };}
 
   public Group__BNOTE410__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {

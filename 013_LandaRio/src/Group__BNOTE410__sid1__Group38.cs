@@ -1,3 +1,6 @@
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Form = LandaRio.Delf.Base.Form;
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base; 

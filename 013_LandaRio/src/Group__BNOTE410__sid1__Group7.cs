@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BNOTE410__sid1__Group7 : Group {
     public Group__BNOTE410__sid1__Group7() {}
 	public Group__BNOTE410__sid1__Group7(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] names = new string[1] { name };
 		this.name = names;
 	}

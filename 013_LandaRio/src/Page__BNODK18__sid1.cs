@@ -1,3 +1,4 @@
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 using System;
 
 using LandaRio.Delf.Base;

@@ -1,3 +1,5 @@
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 using System;
 using LandaRio.Delf.Base;
 
@@ -10,7 +12,7 @@ public class Page__BNODK49__sid1 : Page
 	}
 	
 	public Page__BNODK49__sid1(Form formRoot, Section parent, String name, int nodeNo):
-	    this(formRoot, parent, null, nodeNo)
+	    this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] { name } ;
 

@@ -115,6 +115,13 @@ public class TypeUserDef : Type {
 		}
 		return vGender;
 	}
+	public static Type vFIELDNO;
+	public static Type tFIELDNO () {
+		if(vFIELDNO == null) {
+			vFIELDNO = Type.typeInt;
+		}
+		return vFIELDNO;
+	}
 
 	/// <summary>
 	/// Both toString overloads always return the fixed error text and never format the value.

@@ -4,6 +4,12 @@ using System.Linq;
 
 namespace LandaRio.Delf.Base
 {
+    /// <summary>The type of the real numbers (Type.typeDouble, typeCurrency, typeAmount), as the generated files name it.</summary>
+    public class TypeDouble : TypeStdReal
+    {
+        public TypeDouble(int decimals, string name) : base(decimals, name) {}
+    }
+
     /// <summary>An operator on one value: Nothing in gives Nothing out.</summary>
     public abstract class ExprUnary : Expr
     {

@@ -14,9 +14,9 @@ namespace LandaRio.Delf.Base
         public static readonly Type typeInt = new TypeInt();
         public static readonly Type typeInstanceNo = new TypeInt("instanceNo");
         public static readonly Type typeEnclNo = new TypeInt("enclNo");
-        public static readonly Type typeDouble = new TypeStdReal(6);
-        public static readonly Type typeCurrency = new TypeStdReal(2, "currency");
-        public static readonly Type typeAmount = new TypeStdReal(2, "amount");
+        public static readonly TypeDouble typeDouble = new TypeDouble(6, "real");
+        public static readonly TypeDouble typeCurrency = new TypeDouble(2, "currency");
+        public static readonly TypeDouble typeAmount = new TypeDouble(2, "amount");
         public static readonly Type typePercent = new TypePercent();
         public static readonly Type typeShare = new TypeStdReal(4, "share");
         public static readonly Type typeString = new TypeTxt();
