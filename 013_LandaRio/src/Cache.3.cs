@@ -9,7 +9,7 @@ internal partial class Cache {
     /// number carries no meaning of its own, so a new entry needs a fresh number and existing ones
     /// should not be renumbered.
     /// </summary>
-    public static class c11 {
+    public static partial class c11 {
         /// <summary>
         /// The block i5000 to i5039 is not in ascending order: 44500 comes before 44400, and 171200
         /// comes before 169600. Anything that walks these values cannot assume they are sorted, and

@@ -1,5 +1,5 @@
+using static Cache;
 using System;
-using Cache;
 using LandaRio.Delf.Base;
 using LandaRio.Delf;
 using Type = LandaRio.Delf.Base.Type;

@@ -1,6 +1,6 @@
+using static Cache;
 using System;
 using LandaRio.Delf.Base;
-using Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Form__BPR467 : Form {

@@ -1,5 +1,5 @@
+using static Cache;
 using LandaRio.Delf.Base;
-using Cache;
 /// <summary>
 /// Foreign-tax section with 59 attr slots and no personal header fields.
 /// </summary>

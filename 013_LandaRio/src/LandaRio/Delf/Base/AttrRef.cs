@@ -17,6 +17,9 @@ namespace LandaRio.Delf.Base
 
         public static implicit operator AttrRef(Attr attr) { return attr == null ? null : new AttrRef(attr); }
 
+        /// <summary>A reference to an attribute of the form, made from a node of it.</summary>
+        public static AttrRef New(Form formRoot, Section from, Attr attr) { return attr; }
+
         /// <summary>The attribute referred to, or null where it is not open.</summary>
         public virtual Attr resolve(Env env) { return attr; }
 
@@ -57,7 +60,7 @@ namespace LandaRio.Delf.Base
         /// <summary>The form referred to, or null where it is not open.</summary>
         public Form form(Env env)
         {
-            Value i = env == null ? ValueInt.valueInt1 : instance.eval(env);
+            Value i = env == null ? ValueInt.valueInt1 : Expr.evalOf(instance, env);
             Form f = Form.openForms.Where(x => x.formNo == formNo && formNo != 0).Skip(i.isNothing() ? 0 : i.toInt() - 1).FirstOrDefault();
             return f;
         }
@@ -107,6 +110,8 @@ namespace LandaRio.Delf.Base
 
         public VariableAttr(AttrRef aref) { this.aref = aref; }
 
+        public VariableAttr(AttrRef aref, bool previous) { this.aref = aref; this.previous = previous; }
+
         public Attr attrOf(Env env) { return aref == null ? null : aref.resolve(env); }
 
         /// <summary>The row of the attribute the environment stands for, -1 when it is not in a row of its table.</summary>
@@ -140,7 +145,7 @@ namespace LandaRio.Delf.Base
             Attr a = va == null ? null : va.attrOf(env);
             if (a == null) return ValueBool.valueBoolFalse;
             if (a.isRow() && (env.endless != a.EndlessParent || env.row < 0))
-                return ValueBool.New(Enumerable.Range(0, a.EndlessParent.rowCount()).Any(a.isLocked));
+                return ValueBool.New(Enumerable.Range(0, a.endless.rowCount()).Any(a.isLocked));
             return ValueBool.New(a.isLocked(va.rowOf(a, env)));
         }
     }

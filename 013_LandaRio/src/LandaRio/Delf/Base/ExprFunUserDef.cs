@@ -14,7 +14,7 @@ namespace LandaRio.Delf.Base
 
         public override Value eval(Env env)
         {
-            Value x = a.eval(env);
+            Value x = evalOf(a, env);
             return x.isNothing() ? x : apply(x);
         }
 
@@ -159,14 +159,14 @@ namespace LandaRio.Delf.Base
         }
     }
 
-    /// <summary>The number of items of a list.</summary>
+    /// <summary>The number of items of a list; Nothing is the empty list.</summary>
     public class ExprLength : Expr
     {
         readonly Expr a;
 
         public ExprLength(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return ValueInt.New(itemsOf(a.eval(env)).Length); }
+        public override Value eval(Env env) { return ValueInt.New(itemsOf(evalOf(a, env)).Length); }
     }
 
     /// <summary>The last item of a list; Nothing for an empty one.</summary>
@@ -176,7 +176,7 @@ namespace LandaRio.Delf.Base
 
         public ExprLast(Expr a) { this.a = a; }
 
-        public override Value eval(Env env) { return itemsOf(a.eval(env)).LastOrDefault() ?? ValueNothing.valueNothing; }
+        public override Value eval(Env env) { return itemsOf(evalOf(a, env)).LastOrDefault() ?? ValueNothing.valueNothing; }
     }
 
     /// <summary>The items of a list for which the condition (over the item, bound to the next local) holds.</summary>
@@ -245,7 +245,7 @@ namespace LandaRio.Delf.Base
         protected override Value apply(Value x) { return ValueInt.New(x.show().Length); }
     }
 
-    /// <summary>A value as text (Int2String, Double2String, Date2String, Any2String).</summary>
+    /// <summary>A value as text (Int2String, Double2String, Date2String, Any2String; the others in ExprSurface.cs).</summary>
     public class ExprAny2String : ExprUnary
     {
         public ExprAny2String(Expr a) : base(a) {}

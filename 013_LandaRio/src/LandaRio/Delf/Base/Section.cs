@@ -51,6 +51,9 @@ namespace LandaRio.Delf.Base
 
         public void initSubNodeHashShortCut() { initSubNodeHash(); }
 
+        /// <summary>The generated pages set their FirstAttrNo and LastAttrNo attributes through subNode[0] and [1].</summary>
+        public void setExpr(int i) { ((Attr)this).setExpr(i); }
+
         public Section getSubNode(string id)
         {
             Section s;
@@ -205,7 +208,7 @@ namespace LandaRio.Delf.Base
                 foreach (Attr a in attr)
                 {
                     if (a == null) continue;
-                    if (a.isRow()) { for (int r = 0; r < a.EndlessParent.rowCount(); r++) changed |= a.recomputeRow(r, false); }
+                    if (a.isRow()) { for (int r = 0; r < a.endless.rowCount(); r++) changed |= a.recomputeRow(r, false); }
                     else changed |= a.recomputeRow(-1, false);
                 }
                 if (!changed) break;
