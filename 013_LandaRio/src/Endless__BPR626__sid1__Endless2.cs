@@ -8,7 +8,7 @@ public class Endless__BPR626__sid1__Endless2: Endless
 {
     public Endless__BPR626__sid1__Endless2(Form formRoot, Section parent, string name, 
                                           int nodeNo) :
-                               this(formRoot, parent, null, nodeNo)
+                               this(formRoot, parent, (string[])null, nodeNo)
     {
       // Runs after the array constructor has received null names, so the single name replaces that
       // null here.

@@ -9,7 +9,7 @@ public class Endless__BPR626__sid1__EndlessPRHenlaeg: Endless
 {
     public Endless__BPR626__sid1__EndlessPRHenlaeg(Form formRoot, Section parent, string name, 
                                           int nodeNo) :
-                               this(formRoot, parent, null, nodeNo)
+                               this(formRoot, parent, (string[])null, nodeNo)
     {
       // Replaces the null names passed by the chained array constructor with the single given
       // name.

@@ -8,7 +8,7 @@ public class Endless__BPR626__sid1__VelraRo__Endless1: Endless
 {
     public Endless__BPR626__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, 
                                           int nodeNo) :
-                               this(formRoot, parent, null, nodeNo)
+                               this(formRoot, parent, (string[])null, nodeNo)
     {
       // Overrides the null names that the chained constructor passed on.
       string[] newName = new string[]{name};

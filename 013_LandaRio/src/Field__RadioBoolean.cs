@@ -7,7 +7,6 @@ using Type = LandaRio.Delf.Base.Type;
 public  class Field__RadioBoolean : Field
 {
 	public Field__RadioBoolean() : base(){}
-	public Field__RadioBoolean(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
 	public Field__RadioBoolean(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		subNode = new Section[]

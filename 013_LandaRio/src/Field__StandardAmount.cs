@@ -11,7 +11,6 @@ public class Field__StandardAmount : Field
     {
     }
     
-    public Field__StandardAmount(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
     /// <summary>
     /// Value only, numbered nodeNo+1.
     /// </summary>

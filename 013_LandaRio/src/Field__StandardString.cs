@@ -3,7 +3,6 @@ using LandaRio.Delf.Base;
 public class Field__StandardString: Field {
   public Field__StandardString(){
   }
-  public Field__StandardString(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
   public Field__StandardString(Form formRoot, Section parent, string[] names, int nodeNo)
     : base(formRoot, parent, names, nodeNo) {
     Section[] sl = new Section[]{new Attr(formRoot, this, "value", nodeNo+1, Type.typeString)}; 

@@ -3,7 +3,6 @@ using LandaRio.Delf.Base;
 public class Field__ValidationControlBoolean: Field {
   public Field__ValidationControlBoolean(){
   }
-  public Field__ValidationControlBoolean(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
   public Field__ValidationControlBoolean(Form formRoot, Section parent, string[] names, int nodeNo)
     : base(formRoot, parent, names, nodeNo) {
     // Eleven sub-nodes occupy nodeNo+1 to nodeNo+11, so the node after this field's block must be

@@ -11,7 +11,7 @@ public class Group__BNOTE715__sid1__Group2 : Group
 
     }
 
-    public Group__BNOTE715__sid1__Group2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BNOTE715__sid1__Group2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -1,7 +1,8 @@
+using Type = LandaRio.Delf.Base.Type;
 using System;
 using LandaRio.Delf.Base;
 
-public class Page__BNOTE716__sid1 : Page {
+public partial class Page__BNOTE716__sid1 : Page {
 
     public Page__BNOTE716__sid1()
     {

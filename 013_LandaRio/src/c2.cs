@@ -53,28 +53,28 @@ partial class Cache
 		/// </summary>
 		public static Type t155;
 		public static string[] f652 = new string[] { "F6" };
-		public static string f653 = "EnableShowInfo";
+		public static string[] f653 = new string[] { "EnableShowInfo" };
 		public static Type t156;
 		public static string[] f654 = new string[] { "PrevSaldo" };
 		public static string[] f655 = new string[] { "" };
-		public static string f656 = "F8";
+		public static string[] f656 = new string[] { "F8" };
 		public static string[] f657 = new string[] { "Saldo" };
 		public static Type t157;
-		public static string f658 = "F8";
+		public static string[] f658 = new string[] { "F8" };
 		public static string[] f659 = new string[] { "DebetSaldo" };
 		public static Type t158;
-		public static string f660 = "F10";
-		public static string f661 = "VatExcluded";
-		public static string f662 = "";
-		public static string f663 = "F10";
-		public static string f664 = "KobleKonti";
-		public static string f665 = "";
-		public static string f666 = "F12";
-		public static string f667 = "VisNiPanel";
-		public static string f668 = "";
-		public static string f669 = "F12";
-		public static string f670 = "Ny";
-		public static string f671 = "";
+		public static string[] f660 = new string[] { "F10" };
+		public static string[] f661 = new string[] { "VatExcluded" };
+		public static string[] f662 = new string[] { "" };
+		public static string[] f663 = new string[] { "F10" };
+		public static string[] f664 = new string[] { "KobleKonti" };
+		public static string[] f665 = new string[] { "" };
+		public static string[] f666 = new string[] { "F12" };
+		public static string[] f667 = new string[] { "VisNiPanel" };
+		public static string[] f668 = new string[] { "" };
+		public static string[] f669 = new string[] { "F12" };
+		public static string[] f670 = new string[] { "Ny" };
+		public static string[] f671 = new string[] { "" };
 		/// <summary>
 		/// These string fields are single values, not arrays, so they cannot be passed where the
 		/// page expects a name array.
@@ -83,16 +83,16 @@ partial class Cache
 		public static string shacf288 = "MailCan";
 		public static string shacf289 = "";
 		public static string[] f678 = new string[] { "F14" };
-		public static string f679 = "CalcYear";
-		public static string f680 = "";
-		public static string f681 = "F15";
-		public static string f682 = "SaldoUpdate";
-		public static string f683 = "";
-		public static string f684 = "F16";
-		public static string f685 = "PostingUpdate";
-		public static string f686 = "";
-		public static string f687 = "F17";
-		public static string f688 = "AccountSaldosUpdated";
-		public static string f689 = "";
+		public static string[] f679 = new string[] { "CalcYear" };
+		public static string[] f680 = new string[] { "" };
+		public static string[] f681 = new string[] { "F15" };
+		public static string[] f682 = new string[] { "SaldoUpdate" };
+		public static string[] f683 = new string[] { "" };
+		public static string[] f684 = new string[] { "F16" };
+		public static string[] f685 = new string[] { "PostingUpdate" };
+		public static string[] f686 = new string[] { "" };
+		public static string[] f687 = new string[] { "F17" };
+		public static string[] f688 = new string[] { "AccountSaldosUpdated" };
+		public static string[] f689 = new string[] { "" };
 	}
 }

@@ -14,7 +14,6 @@ namespace Cim.Delf
         public Field__StandardBoolean() : base()
         {
         }
-        public Field__StandardBoolean(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
         /// <summary>
         /// Value sits at nodeNo + 1, so this node and its attribute take two consecutive node
         /// numbers.

@@ -13,7 +13,6 @@ namespace Cim.Delf
         public Field__StandardCurrency() : base()
         {
         }
-        public Field__StandardCurrency(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
         /// <summary>
         /// Only the value attribute exists, at nodeNo + 1.
         /// </summary>

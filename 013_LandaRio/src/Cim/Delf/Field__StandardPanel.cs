@@ -13,7 +13,6 @@ namespace Cim.Delf
         public Field__StandardPanel() : base()
         {
         }
-        public Field__StandardPanel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[] { name }, nodeNo) {}
         /// <summary>
         /// Value is created as an AttrInt with initial 1, unlike the plain Attr value in the other
         /// fields.
