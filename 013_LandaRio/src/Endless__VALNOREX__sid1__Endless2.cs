@@ -4,7 +4,7 @@ using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__VALNOREX__sid1__Endless2: Endless {
 
-public Endless__VALNOREX__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,null,nodeNo)
+public Endless__VALNOREX__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo)
 {string[] tmp;tmp= new string[1];tmp[0]=name;this.name=tmp;}
 public Endless__VALNOREX__sid1__Endless2(Form formRoot, Section parent, String[] names, int nodeNo): base(formRoot,parent,names,nodeNo){
 	{

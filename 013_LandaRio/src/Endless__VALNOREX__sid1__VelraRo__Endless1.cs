@@ -1,3 +1,4 @@
+using Type = LandaRio.Delf.Base.Type;
 using System;
 using LandaRio.Delf.Base;
 

@@ -372,8 +372,12 @@ namespace LandaRio.Delf.Base
     {
         public readonly int parts;
         public readonly Expr expr;
+        /// <summary>What is evaluated with the locals bound, where the binding carries it (ExprLocBind of one LocBind).</summary>
+        public readonly Expr body;
 
         public LocBind(int parts, Expr expr) { this.parts = parts; this.expr = expr; }
+
+        public LocBind(int parts, Expr expr, Expr body) : this(parts, expr) { this.body = body; }
 
         internal int bind(Env env)
         {
@@ -394,6 +398,8 @@ namespace LandaRio.Delf.Base
         public ExprLocBind(LocBind[] binds, Expr body) { this.binds = binds; this.body = body; }
 
         public ExprLocBind(LocBind bind, Expr body) : this(new[] { bind }, body) {}
+
+        public ExprLocBind(LocBind bind) : this(bind, bind.body) {}
 
         public override Value eval(Env env)
         {
