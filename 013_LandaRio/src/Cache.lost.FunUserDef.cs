@@ -74,8 +74,6 @@ public static readonly Value i2032 = ValueNothing.valueNothing;
 public static readonly Value i2063 = ValueNothing.valueNothing;
 public static readonly Value f2117 = ValueNothing.valueNothing;
 public static readonly Value f2122 = ValueNothing.valueNothing;
-public static readonly Value i2165 = ValueNothing.valueNothing;
-public static readonly Value s2476 = ValueNothing.valueNothing;
 }
 public partial class c6 {
 public static readonly Value s2669 = ValueNothing.valueNothing;
@@ -110,7 +108,6 @@ public static readonly Value s2913 = ValueNothing.valueNothing;
 public static readonly Value s2914 = ValueNothing.valueNothing;
 public static readonly Value s2931 = ValueNothing.valueNothing;
 public static readonly Value s2934 = ValueNothing.valueNothing;
-public static readonly Value s2935 = ValueNothing.valueNothing;
 public static readonly Value s2937 = ValueNothing.valueNothing;
 public static readonly Value s2938 = ValueNothing.valueNothing;
 public static readonly Value s2947 = ValueNothing.valueNothing;

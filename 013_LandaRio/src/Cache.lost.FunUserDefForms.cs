@@ -423,9 +423,7 @@ public partial class c10 {
 public static readonly ValueLost f4712 = ValueLost.valueLost;
 public static readonly ValueLost f4714 = ValueLost.valueLost;
 public static readonly ValueLost f4716 = ValueLost.valueLost;
-public static readonly ValueLost f4907 = ValueLost.valueLost;
 public static readonly ValueLost s4518 = ValueLost.valueLost;
-public static readonly ValueLost s4519 = ValueLost.valueLost;
 public static readonly ValueLost s4520 = ValueLost.valueLost;
 public static readonly ValueLost s4537 = ValueLost.valueLost;
 public static readonly ValueLost s4538 = ValueLost.valueLost;
