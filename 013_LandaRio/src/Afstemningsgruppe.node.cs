@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.SKDelf.Base.Table;
 using Writer = System.IO.StreamWriter;
 
 /// <summary>
@@ -13,7 +12,7 @@ public class Group__BPR252__sid1__Afstemningsgruppe : Group {
   /// Wraps the single name in a one-element array. The name is assigned after the chained
   /// constructor has run with a null name array.
   /// </summary>
-  public Group__BPR252__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+  public Group__BPR252__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
     string[] n;
     {
     string[] tmp = new string[1];

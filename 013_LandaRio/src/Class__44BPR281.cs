@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BPR281__sid1__EndlessGruppe : Group {
 	public Group__BPR281__sid1__EndlessGruppe() {}
-	public Group__BPR281__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+	public Group__BPR281__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 		this.name = (new string[] {name});
 	}
 	public Group__BPR281__sid1__EndlessGruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo) {
@@ -70,7 +70,7 @@ public class Group__BPR281__sid1__EndlessGruppe : Group {
 }
 public class Group__BPR281__sid1__VelraRo : Group {
 	public Group__BPR281__sid1__VelraRo() {}
-	public Group__BPR281__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+	public Group__BPR281__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 		this.name = (new string[] {name});
 	}
 	public Group__BPR281__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo) {
@@ -96,7 +96,7 @@ public class Group__BPR281__sid1__VelraRo : Group {
 }
 public class Group__BPR281__sid1__udskrivBut : Group {
 	public Group__BPR281__sid1__udskrivBut() {}
-	public Group__BPR281__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+	public Group__BPR281__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 		this.name = (new string[] {name});
 	}
 	public Group__BPR281__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo) {

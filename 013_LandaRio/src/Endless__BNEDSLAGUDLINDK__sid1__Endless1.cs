@@ -12,7 +12,7 @@ public class Endless__BNEDSLAGUDLINDK__sid1__Endless1 : Endless {
 			string name,
 			int nodeNo
 			)
-		:this(formRoot, parent, null, nodeNo)
+		:this(formRoot, parent, (string[])null, nodeNo)
 	{ this.name = new String[] {name}; }
 	public Endless__BNEDSLAGUDLINDK__sid1__Endless1(Form formRoot, Section parent,
 			string[] names,

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Restrictions;
-using LandaRio.Delf.Fields;
-using LandaRio.Delf.Base.Functions;
 
 /// <summary>
 /// Repeating table whose row-control attributes occupy form slots 50 to 53 and whose single text

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Restrictions;
-using LandaRio.Delf.Fields;
-using LandaRio.Delf.Base.Functions;
 
 /// <summary>
 /// Line table at node 56 with control slots 57 to 60, two texts, a percentage and two currency

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Restrictions;
-using LandaRio.Delf.Fields;
-using LandaRio.Delf.Base.Functions;
 
 /// <summary>
 /// Line table at node 71 with the same layout as the other tables; control slots 72 to 75 and

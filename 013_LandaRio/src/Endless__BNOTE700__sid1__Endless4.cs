@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Restrictions;
-using LandaRio.Delf.Fields;
-using LandaRio.Delf.Base.Functions;
 
 /// <summary>
 /// Line table at node 86, with control slots 87 to 90 and fields starting at 91.

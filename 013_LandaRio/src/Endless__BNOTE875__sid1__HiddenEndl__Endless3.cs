@@ -14,7 +14,7 @@ public class Endless__BNOTE875__sid1__HiddenEndl__Endless3 : Endless
 /// array.
 /// </summary>
 public Endless__BNOTE875__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, String name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo)
+   this(formRoot, parent, (string[])null, nodeNo)
 {
   String[] tmp0; tmp0 = new String[] { name };
   this.name = tmp0;

@@ -9,7 +9,7 @@ public class Endless__BNOTE880__sid1__EndlessGruppe__Endless2 : Endless
 {
 
 public Endless__BNOTE880__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, String name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo)
+   this(formRoot, parent, (string[])null, nodeNo)
 {
   String[] tmp0; tmp0 = new String[] { name };
   this.name = tmp0;

@@ -11,7 +11,7 @@ public class Endless__BNOTE930__sid1__EndlessGruppe__Endless2 : Endless
 	public Endless__BNOTE930__sid1__EndlessGruppe__Endless2(
         Form formRoot, Section parent, 
         string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The chained constructor passes null names, so the single name is set here afterwards.
 		this.name = new string[] { name };

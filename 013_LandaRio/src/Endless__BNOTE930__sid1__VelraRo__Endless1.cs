@@ -10,7 +10,7 @@ public class Endless__BNOTE930__sid1__VelraRo__Endless1 : Endless
 	public Endless__BNOTE930__sid1__VelraRo__Endless1(
         Form formRoot, Section parent, 
         string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose sub-nodes occupy attribute slots 74 to 90 and whose own node is

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.RunTime;
-using BPR202.sid1;
 /// <summary>
 /// Same as the BPR201 group: row limits, a string field, two currency totals feeding attributes 117
 /// and 119, and a row number, parented to node 67.

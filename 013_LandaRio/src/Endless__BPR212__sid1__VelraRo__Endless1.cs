@@ -10,7 +10,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR212__sid1__VelraRo__Endless1 : Endless
 {
   public Endless__BPR212__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     // The chained constructor runs first with null names, so the single name is set only
     // afterwards.

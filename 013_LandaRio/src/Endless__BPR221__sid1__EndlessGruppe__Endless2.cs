@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR221__sid1__EndlessGruppe__Endless2 : Endless
 {
   public Endless__BPR221__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

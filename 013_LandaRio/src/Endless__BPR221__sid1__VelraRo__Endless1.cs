@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR221__sid1__VelraRo__Endless1 : Endless
 {
   public Endless__BPR221__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     // The single name is set after the chained constructor has run with null names.
     this.name = new string[] {name};

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 
 public class Endless__BPR470__sid1__VelraRo__Endless1 : Endless {
 	public Endless__BPR470__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
 		this.name  = names;
 	}

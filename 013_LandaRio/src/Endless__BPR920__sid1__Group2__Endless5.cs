@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Eight-slot group on nodes 102 to 117; slots 0 to 3 are the control attributes.

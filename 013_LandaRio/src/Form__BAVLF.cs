@@ -1,7 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using Mep.Util;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Form__BAVLF : Form

@@ -1,6 +1,7 @@
 #pragma warning disable 109
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Section class for note form BPR102. The constructors fill the node and attribute tables that
 /// buildRef later wires up by index.

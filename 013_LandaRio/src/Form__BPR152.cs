@@ -1,10 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builtin;
-using LandaRio.Delf.Base.Builtin.Column;
-using LandaRio.Delf.Base.Builtin.Dunf;
-using LandaRio.Delf.Base.Builtin.Column.Dunf;
 
 using Type = LandaRio.Delf.Base.Type;
 

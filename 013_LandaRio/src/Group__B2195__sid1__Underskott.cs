@@ -7,7 +7,7 @@ public class Group__B2195__sid1__Underskott : Group {
   public Group__B2195__sid1__Underskott() : base() {
   }
 
-  public Group__B2195__sid1__Underskott(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__B2195__sid1__Underskott(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

@@ -11,7 +11,7 @@ public class Group__BBRBS__sid1__Sortera : Group {
 
     public Group__BBRBS__sid1__Sortera() {
     }
-    public Group__BBRBS__sid1__Sortera(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BBRBS__sid1__Sortera(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name}; 
     }
     public Group__BBRBS__sid1__Sortera(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -5,7 +5,7 @@ public partial class Group__BNOTE300__sid1__Group72: Group
 	{
 	}
 	public Group__BNOTE300__sid1__Group72(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The name array is set after chaining with null names.
 		this.name = new string[] {name};

@@ -12,7 +12,7 @@ public class Group__BNOTE300__sid1__VelraRo : Group {
 	/// <summary>
 	/// Chains with null names, then replaces them with a one-element array holding name.
 	/// </summary>
-	public Group__BNOTE300__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNOTE300__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	    this.name = new string[]{name};
 	}
 

@@ -9,7 +9,7 @@ public class Group__BNOTE310__sid1__Afstemningsgruppe : Group {
 	public Group__BNOTE310__sid1__Afstemningsgruppe() {
 	}
 
-	public Group__BNOTE310__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNOTE310__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	    this.name = new string[]{name};
 	}
 

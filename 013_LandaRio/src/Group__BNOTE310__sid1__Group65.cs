@@ -1,5 +1,4 @@
 using System;
-using Mep;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;

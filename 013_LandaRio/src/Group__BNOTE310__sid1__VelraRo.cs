@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BNOTE310__sid1__VelraRo : Group {
 public Group__BNOTE310__sid1__VelraRo() {}
 public Group__BNOTE310__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo) :
-this(formRoot, parent, null, nodeNo) { this.name = new string[]{ name}; }
+this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{ name}; }
 public Group__BNOTE310__sid1__VelraRo(Form formRoot, Section parent, String[] names, int nodeNo) :
 base(formRoot, parent, names, nodeNo) {this.subNode = new Section[] {
 new Endless__BNOTE310__sid1__VelraRo__Endless1(formRoot, this, "Endless1", 185), 

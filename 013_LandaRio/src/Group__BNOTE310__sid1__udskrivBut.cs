@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BNOTE310__sid1__udskrivBut : Group {
 public Group__BNOTE310__sid1__udskrivBut() {}
 public Group__BNOTE310__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo) :
-this(formRoot, parent, null, nodeNo) { this.name = new string[]{ name}; }
+this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{ name}; }
 public Group__BNOTE310__sid1__udskrivBut(Form formRoot, Section parent, String[] names, int nodeNo) :
 base(formRoot, parent, names, nodeNo) {this.subNode = new Section[] {
 new Attr(formRoot, this, "Test", 195, Type.typeBool), 

@@ -1,7 +1,4 @@
-using BzLib;
 using LandaRio.Delf.Base;
-using Runtime;
-using static Base.Globals;
 
 public class Group__BNOTE702__sid1__udskrivBut : Group {
     

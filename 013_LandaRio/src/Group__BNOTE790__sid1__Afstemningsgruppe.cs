@@ -8,7 +8,7 @@ public class Group__BNOTE790__sid1__Afstemningsgruppe : Group {
 	/// Wraps the single name in an array after the array constructor has run.
 	/// </summary>
 	public Group__BNOTE790__sid1__Afstemningsgruppe(Form formRoot, Section parent,
-			string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+			string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] ss = { name };
 		this.name = ss;
 	}

@@ -6,7 +6,7 @@ public class Group__BPR1009__sid1__Group2 : Group
   {
   }
 
-  public Group__BPR1009__sid1__Group2 (Form formRoot, Section parent, System.String name, System.Int32 nodeNo) : this (formRoot, parent, null, nodeNo)
+  public Group__BPR1009__sid1__Group2 (Form formRoot, Section parent, System.String name, System.Int32 nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
   {
     System.String[] tmp;
     {

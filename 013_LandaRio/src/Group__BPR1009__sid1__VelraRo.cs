@@ -15,7 +15,7 @@ public
 	Group__BPR1009__sid1__VelraRo(Form formRoot, Section parent,
 	                                 string name,
 	                                 int nodeNo)
-       : this(formRoot, parent, null, nodeNo)
+       : this(formRoot, parent, (string[])null, nodeNo)
 {
 	this.name = new string[1] { name };
 }

@@ -1,13 +1,14 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form section holding the connect button; its handler writes the row manager's result back into
 /// attribute 17.
 /// </summary>
 public class Group__BPR1011__sid1__VelraRo : Group {
   public Group__BPR1011__sid1__VelraRo() {}
-  public Group__BPR1011__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo ) {
+  public Group__BPR1011__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo ) {
     this.name = new string[] {name};
   }
   public Group__BPR1011__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base( formRoot, parent, names, nodeNo ) {

@@ -1,12 +1,14 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form section holding the print button; the print result lands in the boolean attribute "Test".
 /// </summary>
 public class Group__BPR1011__sid1__udskrivBut : Group {
   public Group__BPR1011__sid1__udskrivBut() {}
-  public Group__BPR1011__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo ) {
+  public Group__BPR1011__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo ) {
     this.name = new string[] {name};
   }
   /// <summary>

@@ -2,6 +2,8 @@
 
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group holding the ValueRows list, its endless table and the row-manager field; buildRef wires

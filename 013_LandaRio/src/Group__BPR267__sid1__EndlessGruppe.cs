@@ -13,7 +13,7 @@ public class Group__BPR267__sid1__EndlessGruppe : Group
     /// given name.
     /// </summary>
     public Group__BPR267__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo)
-        :this(formRoot, parent, null, nodeNo)
+        :this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names={name};
         this.name=names;

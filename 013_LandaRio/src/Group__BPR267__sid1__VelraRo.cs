@@ -11,7 +11,7 @@ public class Group__BPR267__sid1__VelraRo : Group
     /// Passes a null name array, then stores the single name as a one-element array.
     /// </summary>
     public Group__BPR267__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-        :this(formRoot, parent, null, nodeNo)
+        :this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names={name};
         this.name=names;

@@ -10,7 +10,7 @@ public Group__BPR271__sid1__VelraRo( Form formRoot
              , string name
              , int nodeNo
              )
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 {
 	this.name = new string[]{name};
 }

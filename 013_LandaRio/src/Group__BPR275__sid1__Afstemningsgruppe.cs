@@ -1,7 +1,5 @@
 using System.Drawing.Printing;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.BaseControls;
-using LandaRio.Delf.Base.PageRenderers;
 
 
 public class Group__BPR275__sid1__Afstemningsgruppe : LandaRio.Delf.Base.Group{

@@ -8,7 +8,7 @@ public class Group__BPR300__sid1__EndlessGruppe : Group {
   public Group__BPR300__sid1__EndlessGruppe(): base() {
   }
 
-  public Group__BPR300__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+  public Group__BPR300__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
   }
 

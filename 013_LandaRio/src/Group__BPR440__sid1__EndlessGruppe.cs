@@ -17,7 +17,7 @@ public class Group__BPR440__sid1__EndlessGruppe
 	/// the name is wrapped in a one-element array here.
 	/// </summary>
 	public Group__BPR440__sid1__EndlessGruppe(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names_1;
 		{

@@ -16,7 +16,7 @@ public class Group__BPR440__sid1__VelraRo
 	/// runs with null.
 	/// </summary>
 	public Group__BPR440__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names_1;
 		{

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //
 // This file contains:
@@ -11,7 +13,7 @@ public class Group__BPR450__sid1__Afstemningsgruppe : Group
 	public Group__BPR450__sid1__Afstemningsgruppe() : base()
 	{
 	}
-	public Group__BPR450__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BPR450__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Group holding the account value rows, the endless row list and the row-manager field; formulas
 /// are wired in buildRef, not in the constructors.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Group with a row list and a standard button that links account rows to the row manager.
 /// </summary>

@@ -1,9 +1,9 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Expressions;
-using LandaRio.Delf.Base.Actions;
-using LandaRio.Delf.Base.Loops;
 using System;
 using System.Windows.Forms;
+using Form = LandaRio.Delf.Base.Form;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Section with a test flag and a button whose click prints the note lines and stores the result in

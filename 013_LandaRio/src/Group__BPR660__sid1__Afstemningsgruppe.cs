@@ -12,7 +12,7 @@ public class Group__BPR660__sid1__Afstemningsgruppe: Group
    /// array.
    /// </summary>
    public Group__BPR660__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo):
-      this(formRoot, parent, null, nodeNo)
+      this(formRoot, parent, (string[])null, nodeNo)
    {
       this.name = new[] { name };
    }

@@ -8,7 +8,7 @@ public class Group__BRINOLOR08__sid1__Group3
    }
 
    public Group__BRINOLOR08__sid1__Group3(Form formRoot, Section parent, string name, int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
    {
       string[] dummy1;
       string[] dummy2 = new string[]{name};

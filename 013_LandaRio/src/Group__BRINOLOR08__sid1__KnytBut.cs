@@ -5,7 +5,7 @@ public class Group__BRINOLOR08__sid1__KnytBut : Group
     public Group__BRINOLOR08__sid1__KnytBut() { }
 	
     public Group__BRINOLOR08__sid1__KnytBut( Form formRoot, Section parent, string name, int nodeNo )
-		: this ( formRoot, parent, null, nodeNo )
+		: this ( formRoot, parent, (string[])null, nodeNo )
     {
         this.name = new string[] { name };
     }

@@ -8,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Group__BSPECPERSINDKUDL__sid1__sletalt: Group {
     public Group__BSPECPERSINDKUDL__sid1__sletalt(): base() {}
     public Group__BSPECPERSINDKUDL__sid1__sletalt(Form formRoot, Section parent, string name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+    this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name }; }
 
     /// <summary>
     /// Holds a single standard button as its only child; names is passed to the base unchanged.

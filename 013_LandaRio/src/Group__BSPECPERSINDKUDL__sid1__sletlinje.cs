@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BSPECPERSINDKUDL__sid1__sletlinje: Group {
     public Group__BSPECPERSINDKUDL__sid1__sletlinje(): base() {}
     public Group__BSPECPERSINDKUDL__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+    this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name }; }
 
     public Group__BSPECPERSINDKUDL__sid1__sletlinje(Form formRoot, Section parent, string[] names, int nodeNo):
     base(formRoot, parent, names, nodeNo) {

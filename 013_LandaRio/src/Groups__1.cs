@@ -12,7 +12,7 @@ public class Group__BSPECMAIN__sid1__Group2 : Group {
   /// one-element array.
   /// </summary>
   public Group__BSPECMAIN__sid1__Group2(LandaRio.Delf.Base.Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { 
+    this(formRoot, parent, (string[])null, nodeNo) { 
       string[] array = {name};
       this.name = array;
   }
@@ -48,7 +48,7 @@ public class Group__BSPECMAIN__sid2__GetDisp : Group {
   public Group__BSPECMAIN__sid2__GetDisp() {}
 
   public Group__BSPECMAIN__sid2__GetDisp(LandaRio.Delf.Base.Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { 
+    this(formRoot, parent, (string[])null, nodeNo) { 
       string[] array = {name};
       this.name = array;
   }
@@ -75,7 +75,7 @@ public class Group__BSTAMDATA__sid1__Nyt_ArNyPeriode : Group {
   public Group__BSTAMDATA__sid1__Nyt_ArNyPeriode() {}
 
   public Group__BSTAMDATA__sid1__Nyt_ArNyPeriode(LandaRio.Delf.Base.Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { 
+    this(formRoot, parent, (string[])null, nodeNo) { 
       string[] array = {name};
       this.name = array;
   }
@@ -109,7 +109,7 @@ public class Group__BTESTNOTE__sid1__Group1 : Group {
   public Group__BTESTNOTE__sid1__Group1() {}
 
   public Group__BTESTNOTE__sid1__Group1(LandaRio.Delf.Base.Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { 
+    this(formRoot, parent, (string[])null, nodeNo) { 
       string[] array = {name};
       this.name = array;
   }
@@ -160,7 +160,7 @@ public class Group__BTESTNOTE__sid1__velraRo : Group {
   public Group__BTESTNOTE__sid1__velraRo() {}
 
   public Group__BTESTNOTE__sid1__velraRo(LandaRio.Delf.Base.Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { 
+    this(formRoot, parent, (string[])null, nodeNo) { 
       string[] array = {name};
       this.name = array;
   }

@@ -1,4 +1,4 @@
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
 
 public class Page__B1149__sid2 : Page {

@@ -7,7 +7,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// its fields as child nodes in subNode. Each child gets a number that is unique and ascending
 /// within the page: 20 for the first attribute, up to 537 for the last field.
 /// </summary>
-public class Page__B1159__sid1 : Page {
+public partial class Page__B1159__sid1 : Page {
    /// <summary>
    /// This constructor only writes a trace line to the console. It never fills subNode or the
    /// attribute range, so a page built this way has no children from this class.

@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using Delf.Global;
-using LandaRio.Delf.DelfNode;
 
 public partial class Page__BENRA__sid1 : Page
 {

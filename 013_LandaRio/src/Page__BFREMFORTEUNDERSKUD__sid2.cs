@@ -7,7 +7,7 @@ public class Page__BFREMFORTEUNDERSKUD__sid2: Page {
         Console.WriteLine("Loading Page__BFREMFORTEUNDERSKUD__sid2");
     }
 public Page__BFREMFORTEUNDERSKUD__sid2(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
   string[] names = {name};
   this.name = names;
   // The bounds 65 and 125 must match the attribute numbers used in buildRef and the values written

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using Mep;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;

@@ -18,7 +18,7 @@ public class Page__BPERSONFRADRAG1__sid4: Page
     /// Convenience overload that wraps a single name. firstAttrNo and lastAttrNo must bracket every
     /// attribute number registered by the other constructor (379 to 495).
     /// </summary>
-    public Page__BPERSONFRADRAG1__sid4(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo)
+    public Page__BPERSONFRADRAG1__sid4(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
     {
         var nameArray = new String[1];
 

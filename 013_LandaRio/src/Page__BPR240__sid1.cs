@@ -5,7 +5,7 @@ public class Page__BPR240__sid1 : Page  {
      System.Console.WriteLine("Loading Page__BPR240__sid1");
    }
    public Page__BPR240__sid1(Form formRoot, Section parent, System.String name, System.Int32 nodeNo)
- : this( formRoot, parent, null, nodeNo )
+ : this( formRoot, parent, (string[])null, nodeNo )
  { string[] nameArray = new string[1];
    nameArray[0]  = name;
    this.name = nameArray;

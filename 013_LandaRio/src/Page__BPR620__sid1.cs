@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Access;
-using LandaRio.Delf.Base.Util;
 using System;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Page whose attribute numbers run from 49 to 183. The seven page attributes take 49 to 55, and
 /// the 64 fields take 56 to 183 at two numbers each.
 /// </summary>
-public class Page__BTEXT__sid1 : Page {
+public partial class Page__BTEXT__sid1 : Page {
     public Page__BTEXT__sid1() {
         // The parameterless constructor builds no sub-nodes and sets no number range.
         Console.WriteLine("Loading Page__BTEXT__sid1");

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 
 public class Group__BPR230__sid1__EndlessGruppe : Group {
@@ -9,7 +11,7 @@ public class Group__BPR230__sid1__EndlessGruppe : Group {
   /// Delegates with a null name array, then sets a one-element array holding the given name.
   /// </summary>
   public Group__BPR230__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] namesAux = { name };
     this.name = namesAux;
   }
@@ -134,7 +136,7 @@ public class Group__BPR230__sid1__VelraRo : Group {
   public Group__BPR230__sid1__VelraRo() {}
   
   public Group__BPR230__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] namesAux = { name };
     this.name = namesAux;
   }
@@ -168,7 +170,7 @@ public class Group__BPR230__sid1__udskrivBut : Group {
   public Group__BPR230__sid1__udskrivBut() {}
   
   public Group__BPR230__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] namesAux = { name };
     this.name = namesAux;
   }

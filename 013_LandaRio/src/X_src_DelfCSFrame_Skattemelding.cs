@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BPR162__sid1__EndlessGruppe : Group {
     public Group__BPR162__sid1__EndlessGruppe() {}
     public Group__BPR162__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo)
-	:this(formRoot, parent, null, nodeNo) {
+	:this(formRoot, parent, (string[])null, nodeNo) {
     string[] names_ = {name};
 	this.name = names_;
     }
@@ -69,7 +69,7 @@ public class Group__BPR162__sid1__EndlessGruppe : Group {
 public class Group__BPR162__sid1__VelraRo : Group {
     public Group__BPR162__sid1__VelraRo() {}
     public Group__BPR162__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-	:this(formRoot, parent, null, nodeNo) {
+	:this(formRoot, parent, (string[])null, nodeNo) {
     string[] names_ = {name};
 	this.name = names_;
     }
@@ -101,7 +101,7 @@ public class Group__BPR162__sid1__VelraRo : Group {
 public class Group__BPR162__sid1__udskrivBut : Group {
     public Group__BPR162__sid1__udskrivBut() {}
     public Group__BPR162__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo)
-	:this(formRoot, parent, null, nodeNo) {
+	:this(formRoot, parent, (string[])null, nodeNo) {
     string[] names_ = {name};
 	this.name = names_;
     }
