@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// is built per row from attr[8] and a running counter.
 /// </summary>
 public class Endless__B1217__sid2__Endless1: Endless {
-  public Endless__B1217__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo ) : this(formRoot, parent, null , nodeNo) {
+  public Endless__B1217__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo ) : this(formRoot, parent, (string[])null , nodeNo) {
     var _ = new string[1];_[0]=name;this.name = _;
   }
 

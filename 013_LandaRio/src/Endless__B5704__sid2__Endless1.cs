@@ -12,7 +12,7 @@ public class Endless__B5704__sid2__Endless1 : Endless
 	/// replaced, not merged.
 	/// </summary>
 	public Endless__B5704__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] array = new string[1];
 		array[0] = name;

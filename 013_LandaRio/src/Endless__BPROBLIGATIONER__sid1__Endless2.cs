@@ -9,7 +9,7 @@ public partial class Endless__BPROBLIGATIONER__sid1__Endless2 : Endless
 	/// Wraps the single name in a one-element array and chains to the array constructor, so the
 	/// sub-nodes are built before the name array is replaced here.
 	/// </summary>
-	public Endless__BPROBLIGATIONER__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Endless__BPROBLIGATIONER__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

@@ -7,7 +7,7 @@ public class Endless__BSOA__sid3__Endless3 : Endless {
     /// Passes null names to the main constructor and then puts the single name in place, so the
     /// base never sees the name.
     /// </summary>
-    public Endless__BSOA__sid3__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BSOA__sid3__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] n = { name };
         this.name = n;
     }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Currency field whose sub-attributes take consecutive node numbers after nodeNo, with "value"

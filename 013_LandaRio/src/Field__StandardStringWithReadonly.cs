@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Text field with a readOnly flag that defaults to 0, unlike the other flags, which default to 1.

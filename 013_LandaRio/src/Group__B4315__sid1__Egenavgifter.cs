@@ -13,7 +13,7 @@ public class Group__B4315__sid1__Egenavgifter : LandaRio.Delf.Base.Group
 	{
 	}
 
-	public Group__B4315__sid1__Egenavgifter( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+	public Group__B4315__sid1__Egenavgifter( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 	{
 		String[] nameArray = { name };
 		this.name = nameArray;

@@ -14,7 +14,7 @@ public class Group__BBSK__sid1__F8__Tidigare__1 : global::LandaRio.Delf.Base.Gro
 		string name,
 		int    nodeNo
 	)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _name = new string[]{name};
 		this.name = _name;

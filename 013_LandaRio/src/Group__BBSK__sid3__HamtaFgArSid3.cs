@@ -13,7 +13,7 @@ public class Group__BBSK__sid3__HamtaFgArSid3 : global::LandaRio.Delf.Base.Group
 		string name,
 		int    nodeNo
 	)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _name = new string[]{name};
 		this.name = _name;

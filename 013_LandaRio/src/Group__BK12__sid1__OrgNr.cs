@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BK12__sid1__OrgNr : Group
 {
   public Group__BK12__sid1__OrgNr () {}
-  public Group__BK12__sid1__OrgNr (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__BK12__sid1__OrgNr (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp0 = new string[1]{name};
     this.name = tmp0;

@@ -5,7 +5,7 @@ public  class Group__BK__sid1__K__Skatt10 : Group {
   }
 
   public Group__BK__sid1__K__Skatt10(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string [1] { name }; 
   }
 

@@ -10,7 +10,7 @@ public Group__BK__sid1__Utdeln__Totalt(
 	Form formRoot
 	, Section parent
 	, string name
-	, int nodeNo): this(formRoot, parent, null, nodeNo)
+	, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{ string[] newName = {name}; this.name = newName; }
 public Group__BK__sid1__Utdeln__Totalt(
 	Form formRoot

@@ -11,7 +11,7 @@ public class Group__BNSA1__sid1__Fore__Efter__70 : Group
   }
 
   public Group__BNSA1__sid1__Fore__Efter__70(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

@@ -8,7 +8,7 @@ public class Group__BSPECDATA__sid1__SorteringII : Group {
 	}
 
 	public Group__BSPECDATA__sid1__SorteringII(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

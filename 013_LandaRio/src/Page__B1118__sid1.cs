@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// input fields, each owning a block of attribute numbers. The blocks run without gaps from 20 to
 /// 374, so the numbers are positional and not free to reuse.
 /// </summary>
-public class Page__B1118__sid1:Page {
+public partial class Page__B1118__sid1:Page {
 
 // Constructors
 

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using DelfClient;
 
 public partial class Page__B1151__sid1: Page {
 

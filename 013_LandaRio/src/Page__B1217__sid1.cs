@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Page for one form sheet. Its child nodes take the numbered attribute range 19 to 170, and every
 /// number in that range belongs to exactly one node.
 /// </summary>
-public class Page__B1217__sid1 : Page {
+public partial class Page__B1217__sid1 : Page {
   public Page__B1217__sid1() {
     Console.WriteLine("Loading Page__B1217__sid1");
   }

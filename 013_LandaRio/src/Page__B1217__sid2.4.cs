@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B1217__sid2 : Page {
+public partial class Page__B1217__sid2 : Page {
 	private void anothermethod0() {
 		Attr[] Attrs = formRoot.attr;
 		// When Attrs[244] is false, this picks entry 1 of Attrs[208]; otherwise it uses a cached

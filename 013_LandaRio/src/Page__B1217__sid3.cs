@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// One page of the return. It registers fields numbered 472 to 570 and, in buildRef, sets the
 /// formula and the dependents of each one.

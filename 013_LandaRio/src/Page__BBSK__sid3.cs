@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// A form page whose subNode array and attr slots 410..549 must stay aligned: each field

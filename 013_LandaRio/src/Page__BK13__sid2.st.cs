@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Delf.Base;
-using Delf.Ssp.Extensions;
 
 public class Page__BK13__sid2 : LandaRio.Delf.Base.Page {
 

@@ -18,7 +18,7 @@ public class Page__BSOA__sid1 : Page
     /// Chains with null names, then stores the single name as a one-element array. The attribute
     /// range is set here, after the base constructor has run.
     /// </summary>
-    public Page__BSOA__sid1 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+    public Page__BSOA__sid1 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
     {
       string[] nameArray = {name};
       this.name = nameArray;

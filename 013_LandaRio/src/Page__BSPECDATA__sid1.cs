@@ -1,5 +1,4 @@
 #pragma warning disable 162
-using Mep;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;

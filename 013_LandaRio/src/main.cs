@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating holdings rows. Field attributes sit one slot above each field's node number (1006 to
