@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Form__BVIRKFORDELDKUDL : Form 	{
 	/// <summary>

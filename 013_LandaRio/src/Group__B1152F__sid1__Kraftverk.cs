@@ -5,7 +5,7 @@ public class Group__B1152F__sid1__Kraftverk : Group {
 	public Group__B1152F__sid1__Kraftverk() {; }
 
 	 public Group__B1152F__sid1__Kraftverk(Form formRoot,Section parent,string name,int nodeNo)
-	    : this(formRoot, parent, null, nodeNo) {
+	    : this(formRoot, parent, (string[])null, nodeNo) {
 	     this.name = new string[] { name };
 	}
 

@@ -1,9 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 public class Group__BPR1012__sid1__Afstemningsgruppe : Group {
   public Group__BPR1012__sid1__Afstemningsgruppe() {}
-  public Group__BPR1012__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo ) {
+  public Group__BPR1012__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo ) {
     this.name = new string[] {name};
   }
   public Group__BPR1012__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base( formRoot, parent, names, nodeNo ) {

@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that replaces attr[17] with what BKConnectToAccountRowManager returns for it when

@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group whose handler stores the result of PrintNoteLines in the Test attribute.

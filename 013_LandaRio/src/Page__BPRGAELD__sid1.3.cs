@@ -1,4 +1,4 @@
-public class Page__BPRGAELD__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BPRGAELD__sid1 : LandaRio.Delf.Base.Page {
 
     /// <summary>
     /// Sets the expressions, restrictions and observers for this page's attributes. Observer lists

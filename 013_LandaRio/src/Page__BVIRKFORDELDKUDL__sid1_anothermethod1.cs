@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public partial class Page__BVIRKFORDELDKUDL__sid1 : Page
 {

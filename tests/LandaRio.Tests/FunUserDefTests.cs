@@ -60,6 +60,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void PointerHeldAsAnExpressionCallsItsFunction()
+        {
+            Expr f = FunUserDef.Makelist_353;
+            Assert.Equal("[x, x]", new ExprFun(f, new Expr[] { ValueInt.New(2), ValueString.New("x") }).eval(new Env(null)).show());
+        }
+
+        [Fact]
         public void BodiesWrittenFromTheNameFollowTheirRule()
         {
             Assert.Equal("[3, 2, 1]", Call(FunUserDef.Reverse_650, new[] { 1, 2, 3 }));

@@ -7,12 +7,15 @@ namespace LandaRio.Delf.Base
     /// over its parameters VariableLocal(0), VariableLocal(1), … The body is bound after the
     /// pointer is made (FunUserDef's static constructor), so a body may call itself.
     /// </summary>
-    public class FunPtr
+    public class FunPtr : Expr
     {
         public readonly string name;
         public Expr funPtr;
 
         public FunPtr(string name) { this.name = name; }
+
+        /// <summary>Some generated files hold a pointer as an expression; evaluated, it is a call without arguments.</summary>
+        public override Value eval(Env env) { return new ExprFun(this).eval(env); }
     }
 
     /// <summary>
@@ -30,6 +33,9 @@ namespace LandaRio.Delf.Base
         readonly Expr[] args;
 
         public ExprFun(FunPtr fun, params Expr[] args) { this.fun = fun; this.args = args; }
+
+        /// <summary>A call through a pointer held as an expression.</summary>
+        public ExprFun(Expr fun, Expr[] args) : this((FunPtr)fun, args) {}
 
         public override Value eval(Env env)
         {
