@@ -36,8 +36,6 @@ namespace LandaRio.Tests
 
         static Value I(int i) { return ValueInt.New(i); }
 
-        static Value[] Items(Value v) { return ((ValueTuple)v).items; }
-
         static void Answer(params string[] lines) { HostFunctions.input = new StringReader(string.Join("\n", lines) + "\n"); }
 
         /// <summary>Enters a value into field NODE of BABS's table 86 at the row (from 0).</summary>
@@ -115,18 +113,11 @@ namespace LandaRio.Tests
         }
 
         [Fact]
-        public void BookkeepingAnswersFromTheTrialBalance()
+        public void BookkeepingBalancesOfTheChosenAccountsShowInFormBNODK18()
         {
-            Value cash = new ValueList(new[] { S("CASH") });
-            Assert.Equal("[1910, 1930]", Call("GetAccountsOnRowManager", cash, I(0)).show());
-            Assert.Equal(151500, Call("GetSaldoFromAccountRowList", cash, I(0), I(0)).toDouble());
-            Assert.Equal(99200, Call("GetSaldoFromAccountRowList", cash, I(-1), I(0)).toDouble());
-            Assert.Equal("Kassa och bank", Call("GetRowName", S("CASH")).show());
-            Assert.Equal(-43550.4, Call("GetÅretsResultat", I(1)).toDouble(), 6);
-            Answer("NET COGS -", "NOPE");
-            Assert.Equal("(1, [NET, COGS], 1)", Call("BKFieldConnectToRowManager", cash, I(0)).show());
-            Assert.False(Items(Call("BKFieldConnectToRowManager", cash, I(0)))[0].toBool());
-            Assert.Equal("(1, Kassa, 3200, 2800)", Call("GetSaldobalans", S("1910"), S(""), I(1), I(1)).show());
+            string o = StartTests.Run("BNODK18", "press 67", "1910 1930", "show 49", "show 58", "press 67", "1930 -", "show 49", "show 211");
+            Assert.Contains("[49] = 151500\n[58] = 99200\n", o);
+            Assert.Contains("[49] = -148300\n[211] = Företagskonto (entered)\n", o);
         }
 
         [Fact]

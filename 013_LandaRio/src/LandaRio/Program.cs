@@ -43,7 +43,8 @@ namespace LandaRio
             TextWriter old = ExprExtFun.output;
             ExprExtFun.output = output;
             HostFunctions.input = input;
-            Form form = null;
+            Form form = null, books = new BookkeepingStateForm();
+            Form.openForms.Add(books);
             try
             {
                 form = open(t);
@@ -62,6 +63,7 @@ namespace LandaRio
             {
                 ExprExtFun.output = old;
                 Form.openForms.Remove(form);
+                Form.openForms.Remove(books);
             }
             return 0;
         }

@@ -135,7 +135,7 @@ namespace LandaRio.Delf.Base
         public void check(Env env)
         {
             if (!Expr.evalOf(condition, env).toBool()) return;
-            foreach (Expr a in actions) if (a != null) Expr.evalOf(a, env);
+            Attr.together(() => { foreach (Expr a in actions) if (a != null) Expr.evalOf(a, env); });
         }
     }
 

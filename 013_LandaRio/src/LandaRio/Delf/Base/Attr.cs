@@ -150,9 +150,28 @@ namespace LandaRio.Delf.Base
             {
                 Env env = envAt(row);
                 foreach (Restriction r in restrictions.ToArray()) r.check(env);
-                wakeObservers(env);
+                if (holding > 0) held.Add(new KeyValuePair<Attr, int>(this, row));
+                else wakeObservers(env);
             }
             finally { formRoot.depth--; }
+        }
+
+        static int holding;
+        static readonly List<KeyValuePair<Attr, int>> held = new List<KeyValuePair<Attr, int>>();
+
+        /// <summary>
+        /// Runs a restriction's actions together: the observers of what they change are woken after
+        /// the last of them (a flag lowered before a value is cached does not recompute it first).
+        /// </summary>
+        public static void together(Action run)
+        {
+            holding++;
+            try { run(); }
+            finally { holding--; }
+            if (holding > 0) return;
+            KeyValuePair<Attr, int>[] wake = held.Distinct().ToArray();
+            held.Clear();
+            foreach (KeyValuePair<Attr, int> c in wake) c.Key.wakeObservers(c.Key.envAt(c.Value));
         }
 
         public void wakeObservers(Env env)

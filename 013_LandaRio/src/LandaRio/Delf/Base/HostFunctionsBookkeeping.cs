@@ -95,4 +95,22 @@ namespace LandaRio.Delf.Base
             return tuple(ValueBool.New(answer != null && unknown == null), list(chosen), ValueBool.New(words.LastOrDefault() == "-"));
         }
     }
+
+    /// <summary>
+    /// Stand-in for form number 2 of the host program, which no file of the source holds: forms fetch
+    /// their balances only while its attributes 38, 39 and 40 hold, and only forms that call the
+    /// bookkeeping functions read them. They hold while the trial balance has accounts. The console
+    /// start opens this form beside the user's form.
+    /// </summary>
+    public class BookkeepingStateForm : Form
+    {
+        public BookkeepingStateForm() : base(null, null, new[] { "Bookkeeping", "", "" }, 0)
+        {
+            formNo = 2;
+            node = new Section[41];
+            attr = new Attr[41];
+            int ready = HostFunctions.books.Accounts.Count > 0 ? 1 : 0;
+            for (int n = 38; n <= 40; n++) new Attr(this, this, "Ready" + n, n, Type.typeBool, ready);
+        }
+    }
 }
