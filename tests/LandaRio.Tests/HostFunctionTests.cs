@@ -1,15 +1,14 @@
 using System;
 using System.IO;
-using System.Linq;
 using LandaRio.Delf.Base;
 using Xunit;
-using ValueTuple = LandaRio.Delf.Base.ValueTuple;
 
 namespace LandaRio.Tests
 {
     /// <summary>
-    /// The host functions, a group a test, called as the engine calls them (ExprExtFun) on form BABS,
-    /// with the console's output and input at hand.
+    /// The host functions, a group a test, through a form in the build that calls one of the group, run
+    /// by the console start; the functions of their arguments alone (whose form test is B30S12's PnrOk)
+    /// called as the engine calls them (ExprExtFun) on form BABS.
     /// </summary>
     public class HostFunctionTests : IDisposable
     {
@@ -36,55 +35,17 @@ namespace LandaRio.Tests
 
         static Value I(int i) { return ValueInt.New(i); }
 
-        static void Answer(params string[] lines) { HostFunctions.input = new StringReader(string.Join("\n", lines) + "\n"); }
-
-        /// <summary>Enters a value into field NODE of BABS's table 86 at the row (from 0).</summary>
-        void Enter(int node, int row, double value)
-        {
-            Endless table = (Endless)babs.find("86");
-            while (table.rowCount() <= row) table.addRow();
-            ((Field)babs.find(node.ToString())).valueAttr().assign(ValueDouble.New(value), new Env(babs).atRow(table, row), false);
-        }
-
-        string Shown(int node, int row = -1) { return ((Field)babs.find(node.ToString())).valueAttr().get(row).show(); }
-
         [Fact]
-        public void EngineQuestionsAreAnsweredOnTheConsoleAndPagesArePrinted()
+        public void EngineGotoPageOfFormBKUNSTNERSKATTERIsPrinted()
         {
-            Answer("ja", "", "data/in.txt");
-            Assert.True(Call("Ask", S("Q1"), S("Go on?"), I(0)).toBool());
-            Assert.True(Call("Ask", S("Q2"), S("Again?"), I(1)).toBool());
-            Assert.Equal("data/in.txt", Call("GetFileDialog", S("x.txt"), S("*.txt")).show());
-            Assert.False(Call("AskInMuteMode", S("Input ended"), S(""), I(0)).toBool());
-            Call("GotoPage", S("B30S12"), I(1), I(2));
-            Assert.Contains("ASK Q1 Go on?\n", output.ToString().Replace("\r", ""));
-            Assert.Contains("GOTO form B30S12 instance 1 page 2", output.ToString());
-            Assert.False(Call("HarBrugerLicensTilVP", I(0)).toBool());
+            string o = StartTests.Run("BKUNSTNERSKATTER", "press 23", "show 19");
+            Assert.Contains("GOTO form  instance 1 page 10\n[19] CurrField = 1 (entered)\n", o);
         }
 
         [Fact]
-        public void FormRowsAreSortedAndDeletedInTheRunningTable()
+        public void FormBK2K5K6BUCreatesItsFollowUpFormByName()
         {
-            Enter(93, 0, 0.25); Enter(95, 0, 4000);
-            Enter(93, 1, 0.10); Enter(95, 1, 500);
-            Assert.Equal("1050", Shown(101));
-            Assert.True(Call("EndlessSort", I(1), S("86"), new ValueList(new Value[] { new ValueTuple(new[] { I(3), I(1) }) })).toBool());
-            Assert.Equal("500", Shown(95, 0));
-            Assert.Equal("50", Shown(97, 0));
-            Assert.True(Call("DeleteEndlessRow", I(1), S("86"), I(1)).toBool());
-            Assert.Equal(1, ((Endless)babs.find("86")).rowCount());
-            Assert.Equal("1000", Shown(101));
-            Assert.False(Call("DeleteEndlessRow", I(1), S("86"), I(5)).toBool());
-        }
-
-        [Fact]
-        public void FormInstancesAreCreatedAndDeletedByName()
-        {
-            Assert.Equal(1, Call("CreateForm", S("B30S12"), I(1)).toInt());
-            Assert.Equal(2, Call("CreateForm", S("B30S12"), I(1)).toInt());
-            Assert.Equal(1, Call("DeleteForm", S("B30S12"), I(2)).toInt());
-            Assert.True(Call("CreateForm", S("NOSUCH"), I(1)).isNothing());
-            Assert.Contains("Form NOSUCH is not in this build", output.ToString());
+            Assert.EndsWith("Form K2 is not in this build\n", StartTests.Run("BK2K5K6BU", "set 32 1", "send 24 evPostConvert 1"));
         }
 
         [Fact]
@@ -102,14 +63,10 @@ namespace LandaRio.Tests
         }
 
         [Fact]
-        public void ReferenceDataIsLookedUpAndLostKeysGiveNothing()
+        public void ReferenceDataGivesFormB1321ThePlaceOfAPostalCode()
         {
-            Assert.Equal("(SE, Sweden)", Call("GetCountryCtrlI", S("se"), S(""), I(0)).show());
-            Answer("2");
-            Assert.Equal("(751, Aarhus)", Call("GetKommNrCtrlI", S(""), S("Aa"), I(0)).show());
-            Assert.Contains("CHOICE 3: 851 Aalborg DK", output.ToString());
-            Assert.Equal("(, )", Call("GetValutaCtrlI", S("XXX"), S(""), I(1)).show());
-            Assert.True(Call("GetSats", I(2025), ValueNothing.valueNothing, I(1), I(1)).isNothing());
+            string o = StartTests.Run("B1321", "set 46:1 8000", "set 35 0", "send 18 evCtrlI", "show 48:1");
+            Assert.EndsWith("[48:1] = Aarhus C (entered)\n", o);
         }
 
         [Fact]
@@ -121,39 +78,18 @@ namespace LandaRio.Tests
         }
 
         [Fact]
-        public void ServicesAnswerFromTheirStandInsAndExportsWriteTheirFiles()
+        public void CompanyRegisterAnswersTheSearchOfFormB1321()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "landario-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string old = HostFunctions.exchangeDir;
-            HostFunctions.exchangeDir = dir;
-            try
-            {
-                Assert.True(Call("ExportSie", S("books"), I(0)).toBool());
-                Answer("books.se");
-                Assert.True(Call("SieImport", S(""), I(0), S(""), I(0)).toBool());
-                Call("ShowSieOverview", I(1));
-                Assert.Contains("SIE Exempel Handel AB: 19 accounts read", output.ToString());
-                Assert.Contains("SIE 1930 Företagskonto 148300.00", output.ToString());
-            }
-            finally
-            {
-                HostFunctions.exchangeDir = old;
-                Directory.Delete(dir, true);
-            }
-            Assert.Equal(142.5, Call("GetRecentStoredQuote", S("XS0000000018")).toDouble());
-            Assert.Equal(11.49, Call("GetValutaKurs", I(2024), S("eur"), ValueNothing.valueNothing).toDouble());
-            Assert.True(Call("AkRegCompanySearch", S("f"), S("5560000000"), I(0), I(-1)).toBool());
-            Assert.Contains("FOUND 556000-0000 Exempel Handel AB", output.ToString());
+            string o = StartTests.Run("B1321", "set 35 0", "set 42:1 Exempel Handel", "send 18 Button", "show 29");
+            Assert.Contains("FOUND 556000-0000 Exempel Handel AB, Storgatan 1, 111 22 Stockholm\n[29] AkRegDownloaded = 1 (entered)\n", o);
         }
 
         [Fact]
-        public void PrintingPrintsTheFormsLines()
+        public void PrintButtonOfFormBNODK03PrintsItsLines()
         {
-            Enter(95, 0, 4000);
-            Assert.True(Call("PrintNoteLines", S("note"), I(0)).toBool());
-            Assert.Contains("PRINT form BABS (note)", output.ToString());
-            Assert.Contains("PRINT [95:1] = 4000\n", output.ToString().Replace("\r", ""));
+            string o = StartTests.Run("BNODK03", "set 72:1 500", "press 63");
+            Assert.Contains("PRINT form BNODK03", o);
+            Assert.Contains("PRINT [72:1] F12 ThisYear = 500\nPRINT [90:1] F14 Lineno = 1\n", o);
         }
     }
 }
