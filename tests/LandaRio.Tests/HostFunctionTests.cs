@@ -65,7 +65,7 @@ namespace LandaRio.Tests
         [Fact]
         public void ReferenceDataGivesFormB1321ThePlaceOfAPostalCode()
         {
-            string o = StartTests.Run("B1321", "set 46:1 8000", "set 35 0", "send 18 evCtrlI", "show 48:1");
+            string o = StartTests.Run("B1321", "set 46:1 8000", "send 18 evCtrlI", "show 48:1");
             Assert.EndsWith("[48:1] = Aarhus C (entered)\n", o);
         }
 
@@ -80,7 +80,7 @@ namespace LandaRio.Tests
         [Fact]
         public void CompanyRegisterAnswersTheSearchOfFormB1321()
         {
-            string o = StartTests.Run("B1321", "set 35 0", "set 42:1 Exempel Handel", "send 18 Button", "show 29");
+            string o = StartTests.Run("B1321", "set 42:1 Exempel Handel", "send 18 Button", "show 29");
             Assert.Contains("FOUND 556000-0000 Exempel Handel AB, Storgatan 1, 111 22 Stockholm\n[29] AkRegDownloaded = 1 (entered)\n", o);
         }
 

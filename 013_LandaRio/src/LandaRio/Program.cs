@@ -15,7 +15,7 @@ namespace LandaRio
         const string Help =
             "pages                     list the pages with their fields: [node] id caption = value\n" +
             "show FIELD[:ROW]          one field (by node number or id; ROW from 1 in a table)\n" +
-            "set FIELD[:ROW] VALUE     enter a value (an empty VALUE clears it)\n" +
+            "set FIELD[:ROW] VALUE     enter a value (an empty VALUE clears it; ROW becomes the current row)\n" +
             "unset FIELD[:ROW]         drop the entered value: the field is computed again\n" +
             "add TABLE                 add a row to a repeating table\n" +
             "press FIELD               press a button (sends the event Button)\n" +
@@ -111,6 +111,8 @@ namespace LandaRio
                         Value v = a.type == null ? ValueString.New(w.Length > 1 ? w[1] : "") : a.type.parseValue(w.Length > 1 ? w[1] : "");
                         if (v is ValueUndefined) throw new ArgumentException("Not a value of type " + a.type.name + ": " + w[1]);
                         a.assign(v, env, false);
+                        // Entering a value in a row puts the cursor there: the table's CurrRow (from 0).
+                        if (row >= 0) ((Attr)a.endless.subNode[3]).assign(ValueInt.New(row), new Env(form), false);
                     }
                     output.WriteLine(field(a, row));
                     break;
