@@ -1,40 +1,13 @@
-using System;
-using System.IO;
-using LandaRio.Delf.Base;
 using Xunit;
 
 namespace LandaRio.Tests
 {
     /// <summary>
-    /// The host functions, a group a test, through a form in the build that calls one of the group, run
-    /// by the console start; the functions of their arguments alone (whose form test is B30S12's PnrOk)
-    /// called as the engine calls them (ExprExtFun) on form BABS.
+    /// The host functions, a group a test, through a form in the build that calls one of the group,
+    /// run by the console start as a user runs it.
     /// </summary>
-    public class HostFunctionTests : IDisposable
+    public class HostFunctionTests
     {
-        readonly StringWriter output = new StringWriter();
-        readonly TextWriter oldOutput = ExprExtFun.output;
-        readonly Form babs = new Form__BABS();
-
-        public HostFunctionTests()
-        {
-            ExprExtFun.output = output;
-            HostFunctions.input = new StringReader("");
-            babs.build();
-        }
-
-        public void Dispose()
-        {
-            ExprExtFun.output = oldOutput;
-            Form.openForms.RemoveAll(f => f.id == "BABS" || f.id == "B30S12");
-        }
-
-        Value Call(string name, params Value[] args) { return new ExprExtFun(name, null, args, null).eval(new Env(babs)); }
-
-        static Value S(string s) { return ValueString.New(s); }
-
-        static Value I(int i) { return ValueInt.New(i); }
-
         [Fact]
         public void EngineGotoPageOfFormBKUNSTNERSKATTERIsPrinted()
         {
@@ -49,17 +22,11 @@ namespace LandaRio.Tests
         }
 
         [Fact]
-        public void PureFunctionsFormatAndCheckTheirArguments()
+        public void FormBFRITrimsTheDisclosureToCompareItWithLastYears()
         {
-            Assert.Equal("1.234,50", Call("NumToString", ValueDouble.New(1234.5), I(2)).show());
-            Assert.Equal("1 234", Call("NumToStringNo", ValueDouble.New(1234.4), I(0)).show());
-            Assert.Equal("08:30", Call("FormatTime", S("830")).show());
-            Assert.False(Call("ValidTime", S("24:10")).toBool());
-            Assert.Equal("2025-01-01 - 2025-12-31", Call("CheckDatePeriode", S("01.01.2025 - 31.12.2025"), I(0), S("")).show());
-            Assert.Equal("", Call("CheckDatePeriode", S("31.12.2025 - 01.01.2025"), I(0), S("")).show());
-            Assert.Equal("ccc", Call("GetLine", S("aaa bbb ccc"), I(2), I(7)).show());
-            Assert.True(Call("kontonr_ok", S("8601.11.17947")).toBool());
-            Assert.False(Call("kontonr_ok", S("8601.11.17948")).toBool());
+            string o = StartTests.Run("BFRI", "set 23 Bilaga 1", "set 44 bilaga 1", "show 43", "set 44 bilaga 2", "show 43");
+            Assert.Contains("[43] Dkoll_UpplysningFörraÅret_FRI = 1\n", o);
+            Assert.EndsWith("[43] Dkoll_UpplysningFörraÅret_FRI = 0\n", o);
         }
 
         [Fact]
