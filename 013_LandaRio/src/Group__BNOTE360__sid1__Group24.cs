@@ -10,7 +10,7 @@ public class Group__BNOTE360__sid1__Group24 : Group {
 	/// reused.
 	/// </summary>
 	public Group__BNOTE360__sid1__Group24(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo) {
+		this(formRoot, parent, (string[])null, nodeNo) {
 		
 		string[] tmp = {name};
 		this.name = tmp;

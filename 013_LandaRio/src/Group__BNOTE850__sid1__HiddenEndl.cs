@@ -8,7 +8,7 @@ public class Group__BNOTE850__sid1__HiddenEndl : Group {
   /// The name is set after the full constructor runs, which receives null names.
   /// </summary>
   public Group__BNOTE850__sid1__HiddenEndl(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
 

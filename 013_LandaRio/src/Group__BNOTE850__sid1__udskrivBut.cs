@@ -5,7 +5,7 @@ public class Group__BNOTE850__sid1__udskrivBut : Group {
   public Group__BNOTE850__sid1__udskrivBut() {}
 
   public Group__BNOTE850__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
 

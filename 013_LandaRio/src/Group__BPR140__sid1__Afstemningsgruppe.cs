@@ -1,4 +1,3 @@
-using Mep;
 using LandaRio.Delf.Base;
 
 public class Group__BPR140__sid1__Afstemningsgruppe : Group {

@@ -8,7 +8,7 @@ public class Group__BPR980__sid1__endless2MoveUp : Group {
     /// Passes null names to the array overload, then wraps the single name into a one-element
     /// array.
     /// </summary>
-    public Group__BPR980__sid1__endless2MoveUp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BPR980__sid1__endless2MoveUp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

@@ -15,7 +15,7 @@ public class Page__BKB__sid3: Page
 	/// afterwards. It also fixes the page's attribute range at 45..162, which covers every
 	/// attribute number used in buildRef.
 	/// </summary>
-	public Page__BKB__sid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Page__BKB__sid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] aName = new string[]{name};
     this.name = aName;

@@ -11,7 +11,7 @@ public class Page__BKB__sid7: Page
   /// buildRef, so the range must change together with those numbers.
   /// </summary>
   public Page__BKB__sid7(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot,parent,null,nodeNo)
+    : this(formRoot,parent,(string[])null,nodeNo)
   {
     string[] names = new string[] { name };
     this.name = names;

@@ -18,6 +18,7 @@ namespace LandaRio.Tests
             Assert.Empty(actions);
             Assert.True(new ExprAddInt(ValueLost.valueLost, I(1)).eval(env).isNothing());
             Assert.Equal("2", new ExprIf(null, I(1), I(2)).eval(env).show());
+            Assert.True(new ExprIf(ValueBool.New(false), I(1)).eval(env).isNothing());
             Assert.True(new ExprMulDouble(null, I(3)).eval(env).isNothing());
         }
 

@@ -43,6 +43,8 @@ namespace LandaRio.Delf.Base
         /// <summary>Fills the column a reference finds when the action runs.</summary>
         public ActionAssignColumn(AttrRef aref, Expr list, bool unlock) { this.aref = aref; this.list = list; this.unlock = unlock; }
 
+        public ActionAssignColumn(AttrRef aref, Expr list) : this(aref, list, false) {}
+
         public override Value eval(Env env)
         {
             Value[] values = itemsOf(evalOf(list, env));

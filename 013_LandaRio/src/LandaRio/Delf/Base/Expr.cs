@@ -84,6 +84,9 @@ namespace LandaRio.Delf.Base
 
         public ExprIf(Expr cond, Expr then, Expr otherwise) { this.cond = cond; this.then = then; this.otherwise = otherwise; }
 
+        /// <summary>Without an else branch the value is Nothing when the condition does not hold.</summary>
+        public ExprIf(Expr cond, Expr then) : this(cond, then, null) {}
+
         public override Value eval(Env env) { return evalOf(evalOf(cond, env).toBool() ? then : otherwise, env); }
     }
 

@@ -9,6 +9,11 @@ namespace LandaRio.Delf.Base
         public TypeDouble(int decimals, string name) : base(decimals, name) {}
     }
 
+    /// <summary>The type of texts (Type.typeString), as the generated files name it.</summary>
+    public class TypeString : TypeTxt
+    {
+    }
+
     /// <summary>The other typed forms of ExprAny2String.</summary>
     public class ExprBool2String : ExprAny2String { public ExprBool2String(Expr a) : base(a) {} }
 

@@ -19,7 +19,7 @@ namespace LandaRio.Delf.Base
         public static readonly TypeDouble typeAmount = new TypeDouble(2, "amount");
         public static readonly Type typePercent = new TypePercent();
         public static readonly Type typeShare = new TypeStdReal(4, "share");
-        public static readonly Type typeString = new TypeTxt();
+        public static readonly TypeString typeString = new TypeString();
         public static readonly Type typeSsn = new TypeTxt("ssn");
         public static readonly Type typeDate = new TypeDate();
 

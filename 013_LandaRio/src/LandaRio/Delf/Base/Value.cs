@@ -71,6 +71,8 @@ namespace LandaRio.Delf.Base
             valueInt1995 = new ValueInt(1995), valueInt1996 = new ValueInt(1996), valueInt1997 = new ValueInt(1997),
             valueInt1998 = new ValueInt(1998), valueInt1999 = new ValueInt(1999), valueInt2000 = new ValueInt(2000),
             valueInt2147483647 = new ValueInt(int.MaxValue);
+        // The unlimited MaxRows of a table, under the names the generated files give it.
+        public static readonly ValueInt valueIntMax = valueInt2147483647, valuePosInfinity = valueInt2147483647;
 
         public readonly int value;
 
