@@ -18,7 +18,7 @@ public class Endless__B1223S__sid1__Endless1:Endless
 	/// <param name="parent">the node above in the Composite pattern</param>
 	/// <param name="name">the name attribute</param>
 	/// <param name="nodeNo">The node number</param>
-	public Endless__B1223S__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, null, nodeNo)
+	public Endless__B1223S__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The chained constructor passes null for the names, so the single name is wrapped into a
 		// one-element array and set after the base constructor has run.

@@ -9,7 +9,7 @@ public class Endless__B1223S__sid2__Endless3 : Endless
 	/// The single name goes through the array constructor as null, and the name array is filled in
 	/// only after the subnodes exist.
 	/// </summary>
-	public Endless__B1223S__sid2__Endless3(Form formRoot, Section parent, String name, int nodeNo):this(formRoot,parent,null,nodeNo)
+	public Endless__B1223S__sid2__Endless3(Form formRoot, Section parent, String name, int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new String[]{name};
 	}

@@ -9,7 +9,7 @@ public class Group__BBRB__sid1__Prim2025 : Group {
 
     public Group__BBRB__sid1__Prim2025() {
     }
-    public Group__BBRB__sid1__Prim2025(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BBRB__sid1__Prim2025(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 
         this.name = new string[]{name}; 
     }

@@ -16,7 +16,7 @@ public class Group__BBRB__sid1__Prim_eravdrag : Group {
     /// Delegates with a null name array, then wraps the single name so both constructors leave name
     /// as an array.
     /// </summary>
-    public Group__BBRB__sid1__Prim_eravdrag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BBRB__sid1__Prim_eravdrag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name}; 
     }
     public Group__BBRB__sid1__Prim_eravdrag(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
