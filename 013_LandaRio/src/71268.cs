@@ -1,6 +1,8 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BS23__sid1__Sverige : Group
 {

@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BFA2__sid34__UtnyttjEftFG : Group {
     public Group__BFA2__sid34__UtnyttjEftFG() {
     }
-    public Group__BFA2__sid34__UtnyttjEftFG(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid34__UtnyttjEftFG(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }
@@ -73,7 +73,7 @@ public class Group__BFA2__sid34__UtnyttjEftFG : Group {
 public class Group__BFA2__sid34__UtnyttjForFG : Group {
     public Group__BFA2__sid34__UtnyttjForFG() {
     }
-    public Group__BFA2__sid34__UtnyttjForFG(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid34__UtnyttjForFG(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

@@ -4,7 +4,7 @@ internal partial class Cache {
 	/// refer to each value by its field name, so renaming or removing a field breaks every caller
 	/// that uses it.
 	/// </summary>
-	public static class c21 {
+	public static partial class c21 {
 		/// <summary>
 		/// Form identifier, in the same style as "N3B-1", "N6-1", "N7-1" and "N8-1" further down.
 		/// </summary>

@@ -7,7 +7,7 @@ partial class Cache
     /// class is first used, and the fields are public and writable, so assigning to one changes it
     /// for every caller for the rest of the run.
     /// </summary>
-    public static class c22
+    public static partial class c22
     {
         /// <summary>
         /// The leading letter of each field name follows the stored type: s for strings, f for

@@ -11,7 +11,7 @@ public class Group__BNODK13__sid1__VelraRo : LandaRio.Delf.Base.Group
   { }
   ///<i> Name is the section name, nodeNo is the absolute node# in the delf file
   public Group__BNODK13__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
 	// The chained constructor passes null names, and the single name is put in only after the base
 	// constructor has already run.
@@ -61,7 +61,7 @@ public class Group__BNODK13__sid1__UdskiftBut : LandaRio.Delf.Base.Group
   { }
   ///<i> Name is the section name, nodeNo is the absolute node# in the delf file
   public Group__BNODK13__sid1__UdskiftBut(Form formRoot, Section parent, String name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
 	this.name = new String[1]{name};
   }

@@ -10,7 +10,7 @@ public class Endless__BDKOLL__sid1__Endless1 : Endless
     /// This constructor wraps a single name into the names array after the main constructor has
     /// run.
     /// </summary>
-    public Endless__BDKOLL__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+    public Endless__BDKOLL__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
     { 
         string[] str = {name}; this.name = str;
     }
@@ -72,7 +72,7 @@ public class Endless__BDKOLL__sid1__Endless1 : Endless
 /// </summary>
 public class Endless__BDKOLL__sid2__Endless1 : Endless 
 {
-    public Endless__BDKOLL__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+    public Endless__BDKOLL__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
     { 
         string[] str = {name}; this.name = str;
     }
@@ -169,7 +169,7 @@ public class Endless__BDKOLL__sid2__Endless1 : Endless
 /// </summary>
 public class Endless__BEXPORT__sid1__Endless1 : Endless 
 {
-    public Endless__BEXPORT__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+    public Endless__BEXPORT__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
     { 
         string[] str = {name}; this.name = str;
     }
@@ -227,7 +227,7 @@ public class Endless__BEXPORT__sid1__Endless1 : Endless
 /// </summary>
 public class Endless__BEXPORTSRU__sid1__Endless1 : Endless 
 {
-    public Endless__BEXPORTSRU__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+    public Endless__BEXPORTSRU__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
     { 
         string[] str = {name}; this.name = str;
     }
@@ -279,7 +279,7 @@ public class Endless__BEXPORTSRU__sid1__Endless1 : Endless
 /// </summary>
 public class Endless__BEXPORTSRU__sid1__Endless2 : Endless 
 {
-    public Endless__BEXPORTSRU__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+    public Endless__BEXPORTSRU__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
     { 
         string[] str = {name}; this.name = str;
     }

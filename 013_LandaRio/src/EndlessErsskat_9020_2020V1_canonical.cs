@@ -8,7 +8,7 @@ public class Endless__BFNODK14__sid1__Saldo5__Endless6 : Endless
 	/// A single name is wrapped into the one-element array the other constructor expects.
 	/// </summary>
 	public Endless__BFNODK14__sid1__Saldo5__Endless6(Form formRoot, Section parent, String name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{ 
 		this.name = new String[]{name};
 	}
@@ -132,7 +132,7 @@ new ExprIf(new ExprAnythingIn(new VariableAttr(attr[687],true)), new ExprAddInt(
 public class Endless__BFNODK14__sid1__Saldo6__Endless7 : Endless
 {
 	public Endless__BFNODK14__sid1__Saldo6__Endless7(Form formRoot, Section parent, String name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{ 
 		this.name = new String[]{name};
 	}

@@ -6,7 +6,7 @@ public class Endless__B1052S__sid2__Endless1 : Endless {
 	/// name.
 	/// </summary>
 	public Endless__B1052S__sid2__Endless1(Form formRoot
-		, Section parent, string name, int nodeNo) : this(formRoot, parent,  null,  nodeNo)  {
+		, Section parent, string name, int nodeNo) : this(formRoot, parent,  (string[])null,  nodeNo)  {
 		string[] names = { name};
 		this.name = names;
 	}

@@ -10,7 +10,7 @@ public class Endless__B1150__sid1__Post1__Endless1 : Endless {
 /// Passes null names to the main constructor, then wraps the single name in a one-element array.
 /// </summary>
 public Endless__B1150__sid1__Post1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
 }
 

@@ -10,7 +10,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__B1189__sid1__Endless2:Endless {
 
    public Endless__B1189__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo): 
-      this(formRoot, parent, null, nodeNo) {
+      this(formRoot, parent, (string[])null, nodeNo) {
       string[] namesTmp = {name};
       this.name = namesTmp;
    }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row section with amount, text, choice, date and currency fields; its row-control
 /// attributes occupy form attribute slots 71 to 74 and the section itself is form node 70.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row section with a name and a personal identity number; row-control attributes use
 /// slots 34 to 37 and the section is form node 33.

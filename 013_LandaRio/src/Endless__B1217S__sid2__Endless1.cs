@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// names of the group above, without the identifier and sum fields.
 /// </summary>
 public class Endless__B1217S__sid2__Endless1: Endless {
-  public Endless__B1217S__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo ) : this(formRoot, parent, null , nodeNo) {
+  public Endless__B1217S__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo ) : this(formRoot, parent, (string[])null , nodeNo) {
     var _ = new string[1];_[0]=name;this.name = _;
   }
 

@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1224__sid7__Endless1 : Endless
 {
-	public Endless__B1224__sid7__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot,parent,null,nodeNo)
+	public Endless__B1224__sid7__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new String[]{name};
 	}

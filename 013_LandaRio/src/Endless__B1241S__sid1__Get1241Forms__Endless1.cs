@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1241S__sid1__Get1241Forms__Endless1 : Endless
 {

@@ -11,7 +11,7 @@ public class Endless__B30S04__sid11__Endless11
   /// one name in an array.
   /// </summary>
   public Endless__B30S04__sid11__Endless11(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,  string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = (new string[]{name});
   }

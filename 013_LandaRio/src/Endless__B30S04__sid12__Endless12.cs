@@ -6,7 +6,7 @@ public class Endless__B30S04__sid12__Endless12
   : LandaRio.Delf.Base.Endless
 {
   public Endless__B30S04__sid12__Endless12(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,  string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = (new string[]{name});
   }

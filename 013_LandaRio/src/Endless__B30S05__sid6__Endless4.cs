@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating-row section: slots 0-3 are the row-count controls (RowCount, MinRows, MaxRows,
 /// CurrRow), slots 4-13 the typed fields of one row.

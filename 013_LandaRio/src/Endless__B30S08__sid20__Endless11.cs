@@ -13,7 +13,7 @@ public class Endless__B30S08__sid20__Endless11 : Endless {
     public Endless__B30S08__sid20__Endless11(Form formRoot, 
                     Section parent, 
                     String name, 
-                    int nodeNo) : this(formRoot, parent, null, nodeNo) 
+                    int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
                     {
                         String[] t = {name};
                         this.name = t;

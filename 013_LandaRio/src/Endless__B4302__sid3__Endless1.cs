@@ -4,7 +4,7 @@ using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B4302__sid3__Endless1 : Endless {
 		public Endless__B4302__sid3__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-							: this(formRoot, parent, null, nodeNo) {
+							: this(formRoot, parent, (string[])null, nodeNo) {
 			// The single name is wrapped in an array after chaining, since the array constructor
 			// received null.
 			string[] _name = {name};

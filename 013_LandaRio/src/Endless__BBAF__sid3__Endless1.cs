@@ -8,7 +8,7 @@ public class Endless__BBAF__sid3__Endless1 : Endless
     /// The single name is set after the chained constructor runs with null names.
     /// </summary>
     public Endless__BBAF__sid3__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] names = new String[] { name };
         this.name = names;

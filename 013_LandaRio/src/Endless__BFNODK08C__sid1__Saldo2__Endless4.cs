@@ -4,6 +4,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 

@@ -10,7 +10,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BFNODK14__sid1__Saldo21__Endless22 : Endless
 {
     public Endless__BFNODK14__sid1__Saldo21__Endless22(Form formRoot, Section parent, string name, int nodeNo):
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// </summary>
 public class Endless__BFNODK14__sid1__Saldo29__Endless30:Endless{
   public Endless__BFNODK14__sid1__Saldo29__Endless30(Form formRoot,Section parent,string name
-,int nodeNo):this(formRoot,parent,null,nodeNo)
+,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
    {
       this.name=new string[]{  name };
    }

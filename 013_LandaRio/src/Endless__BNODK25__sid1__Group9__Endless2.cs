@@ -8,7 +8,7 @@ public class Endless__BNODK25__sid1__Group9__Endless2
 	: Endless
 {
 	public Endless__BNODK25__sid1__Group9__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name= names;

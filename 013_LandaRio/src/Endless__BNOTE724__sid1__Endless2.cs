@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose rows compute line totals from a quantity, a price and a rate, with a
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BNOTE724__sid1__Endless2 : Endless {
 public Endless__BNOTE724__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo) :
-         this(formRoot, parent, null, nodeNo) {
+         this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] {name};
 }
 

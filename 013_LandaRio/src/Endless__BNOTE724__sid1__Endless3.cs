@@ -1,12 +1,13 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose rows hold a text, a currency amount and a line number.
 /// </summary>
 public class Endless__BNOTE724__sid1__Endless3 : Endless {
 public Endless__BNOTE724__sid1__Endless3(Form formRoot, Section parent, String name, int nodeNo) :
-         this(formRoot, parent, null, nodeNo) {
+         this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] {name};
 }
 

@@ -5,7 +5,7 @@ public class Endless__BNOTE725__sid1__Endless2 : Endless {
 	/// The single-name form passes null names up the chain and then replaces the name array with a
 	/// one-element array, so the name is set only after the base constructor has run.
 	/// </summary>
-	public Endless__BNOTE725__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BNOTE725__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	string[] names = {name};
 	this.name = names;
 	}

@@ -4,7 +4,7 @@ public class Endless__BNOTE725__sid1__Endless3 : Endless {
 	/// <summary>
 	/// The name is assigned after the base constructor has received null names.
 	/// </summary>
-	public Endless__BNOTE725__sid1__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BNOTE725__sid1__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	string[] names = {name};
 	this.name = names;
 	}

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Row group with a single choice field, using attributes 125 to 130 under node 124.
 /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group whose rows hold a text field and four currency fields; one value switches
 /// between two stored attributes by a form setting.

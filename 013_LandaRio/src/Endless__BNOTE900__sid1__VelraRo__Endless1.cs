@@ -9,7 +9,7 @@ public class Endless__BNOTE900__sid1__VelraRo__Endless1 : Endless
 {
 
 public Endless__BNOTE900__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo)
+   this(formRoot, parent, (string[])null, nodeNo)
 {
   String[] tmp0; tmp0 = new String[] { name };
   this.name = tmp0;

@@ -1,6 +1,7 @@
 //<automatic generated>
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose own node is formRoot.node[51]; its control attributes are attr[52..55]

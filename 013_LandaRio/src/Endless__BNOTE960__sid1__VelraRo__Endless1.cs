@@ -1,6 +1,7 @@
 //<automatic generated>
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose node is formRoot.node[77]; its control attributes are attr[78..81].

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Endless__BPR1008__sid1__Group2__Endless2: Endless {
   public Endless__BPR1008__sid1__Group2__Endless2(Form formRoot,
      Section parent, string name, int nodeNo) : this(formRoot, parent, 
-    null, nodeNo) {this.name = (new string[]{name});}
+    (string[])null, nodeNo) {this.name = (new string[]{name});}
 
   public Endless__BPR1008__sid1__Group2__Endless2(Form formRoot,
       Section parent, string[] names, int nodeNo) : base(formRoot, 
@@ -144,7 +144,7 @@ public class Endless__BPR1008__sid1__Group2__Endless2: Endless {
 public class Endless__BPR1008__sid1__VelraRo__Endless1: Endless {
   public Endless__BPR1008__sid1__VelraRo__Endless1(Form formRoot,
      Section parent, string name, int nodeNo) : this(formRoot, parent, 
-    null, nodeNo) {this.name = (new string[]{name});}
+    (string[])null, nodeNo) {this.name = (new string[]{name});}
 
   public Endless__BPR1008__sid1__VelraRo__Endless1(Form formRoot,
       Section parent, string[] names, int nodeNo) : base(formRoot, 

@@ -10,7 +10,7 @@ public class Endless__BPR1014__sid1__Group2__Endless2 : Endless {
                                              Section parent,
                                              string name,
                                              int nodeNo ) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
     // The single name is wrapped in an array because the chained constructor has already run with
     // null names and only the array form is stored.
     string[] tmp;

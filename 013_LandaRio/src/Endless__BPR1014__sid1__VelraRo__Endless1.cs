@@ -9,7 +9,7 @@ public class Endless__BPR1014__sid1__VelraRo__Endless1 : Endless {
                                                    Section parent,
                                                    string name,
                                                    int nodeNo ) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
     // Wraps the single name because the chained constructor has already stored null names.
     string[] tmp;
 

@@ -9,7 +9,7 @@ public class Endless__BPR1015__sid1__Group2__Endless2 : Endless {
                                              Section parent,
                                              string name,
                                              int nodeNo ) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
     // Wraps the single name because the chained constructor stored null names.
     string[] tmp;
 

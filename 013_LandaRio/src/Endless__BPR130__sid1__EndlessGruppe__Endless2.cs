@@ -15,7 +15,7 @@ public class Endless__BPR130__sid1__EndlessGruppe__Endless2: Endless {
     /// <param name="name">Name of this node</param>
     /// <param name="nodeNo">Node number</param>
     public Endless__BPR130__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, 
-          string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+          string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       // The chained constructor passes null names, so the single name is wrapped into an array
       // only after the base has run.
       this.name = new string[]{ name};

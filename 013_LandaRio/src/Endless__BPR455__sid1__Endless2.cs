@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BPR455__sid1__Endless2 : Endless {
 
-   public Endless__BPR455__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Endless__BPR455__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[] { name };
    }
 

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BPR461__sid1__Endless4 : Endless {
     public Endless__BPR461__sid1__Endless4(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = new string[] {name};
         this.name = names;
     }

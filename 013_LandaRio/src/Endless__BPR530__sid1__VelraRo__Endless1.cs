@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Endless__BPR530__sid1__VelraRo__Endless1 : Endless 
 {
     //================================== Constructor:
-     public Endless__BPR530__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+     public Endless__BPR530__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
         // Wraps the single name in a one-element array so both constructors store names the same
         // way.
         string[] b; { string[] tmp_DELF_0 = new string[1]; tmp_DELF_0[0] = name; b = tmp_DELF_0; } //Convert to array

@@ -8,7 +8,7 @@ public class Endless__BPR625__sid1__Endless2:Endless
   /// The single-name overload passes null names to the array constructor, then sets the name
   /// afterwards.
   /// </summary>
-  public Endless__BPR625__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, null, nodeNo)
+  public Endless__BPR625__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
     { String[] name_=new String[]{name};this.name = name_; 
     }
   /// <summary>
@@ -131,7 +131,7 @@ public class Endless__BPR625__sid1__Endless2:Endless
     }
 }public class Endless__BPR625__sid1__EndlessPRHenlaeg:Endless
   { 
-  public Endless__BPR625__sid1__EndlessPRHenlaeg(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, null, nodeNo)
+  public Endless__BPR625__sid1__EndlessPRHenlaeg(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
     { String[] name_=new String[]{name};this.name = name_; 
     }
   /// <summary>
@@ -240,7 +240,7 @@ public class Endless__BPR625__sid1__Endless2:Endless
     }
 }public class Endless__BPR625__sid1__VelraRo__Endless1:Endless
   { 
-  public Endless__BPR625__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, null, nodeNo)
+  public Endless__BPR625__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
     { String[] name_=new String[]{name};this.name = name_; 
     }
   /// <summary>

@@ -9,7 +9,7 @@ public class Endless__BPRAKTIER__sid1__Endless1: Endless
     /// the chained call passes null for the names.
     /// </summary>
     public Endless__BPRAKTIER__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] names;
         { String[] _ = { name }; names = _; }this.name = names;

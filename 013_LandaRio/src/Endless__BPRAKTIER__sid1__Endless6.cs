@@ -2,6 +2,7 @@
 
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPRAKTIER__sid1__Endless6 : Endless {
 
@@ -10,7 +11,7 @@ public class Endless__BPRAKTIER__sid1__Endless6 : Endless {
   /// constructor has run, so the base constructor receives null names.
   /// </summary>
   public Endless__BPRAKTIER__sid1__Endless6(Form formRoot, Section parent,
-      String name, int nodeNo): this(formRoot, parent, null, nodeNo)
+      String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = { name };
     base.name = tmp;    

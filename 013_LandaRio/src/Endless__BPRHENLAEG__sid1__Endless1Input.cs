@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPRHENLAEG__sid1__Endless1Input : LandaRio.Delf.Base.Endless {
 	public Endless__BPRHENLAEG__sid1__Endless1Input(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :

@@ -9,7 +9,7 @@ public class Endless__BPRVIRKSFRAVIRK__sid2__Endless1 : Endless {
 	/// Wraps the single name in an array and passes null on to the array constructor, then sets the
 	/// name field afterwards.
 	/// </summary>
-	public  Endless__BPRVIRKSFRAVIRK__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public  Endless__BPRVIRKSFRAVIRK__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] {name};
 	}
 

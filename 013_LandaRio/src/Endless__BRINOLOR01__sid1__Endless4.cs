@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group whose rows hold an account field, a currency amount and a running row
 /// number; all row logic is wired up in buildRef.

@@ -7,7 +7,7 @@ public class Endless__BRINOLOR05__sid1__Endless1: Endless {
     /// <summary>
     /// Chains with null names, then replaces them with a one-element array holding the given name.
     /// </summary>
-    public Endless__BRINOLOR05__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BRINOLOR05__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names = { name }; 
 
         this.name = names;

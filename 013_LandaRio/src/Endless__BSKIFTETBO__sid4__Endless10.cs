@@ -3,7 +3,7 @@ public class Endless__BSKIFTETBO__sid4__Endless10 : LandaRio.Delf.Base.Endless {
 	/// A single name is wrapped in a one-item array and stored after the array constructor runs.
 	/// The array constructor gets null for the names.
 	/// </summary>
-	public Endless__BSKIFTETBO__sid4__Endless10(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+	public Endless__BSKIFTETBO__sid4__Endless10(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
 	string[] names__loc;
 	names__loc = new string[]{name};
 	this.name = names__loc;}

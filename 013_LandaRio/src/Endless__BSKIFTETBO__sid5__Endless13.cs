@@ -11,7 +11,7 @@ public class Endless__BSKIFTETBO__sid5__Endless13:Endless
 /// The single name is put in a one-element array, so both constructors store names the same way.
 /// </summary>
 public Endless__BSKIFTETBO__sid5__Endless13 (Form formRoot, Section parent, string name, int nodeNo):
- this (formRoot, parent, null, nodeNo)
+ this (formRoot, parent, (string[])null, nodeNo)
 {
 this.name = new string[]{name};
 } // constructor for old tranpilers

@@ -7,7 +7,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// summary text and numbers each row.
 /// </summary>
 public class Endless__BSPEC561__sid1__Endless2: Endless {
-    public Endless__BSPEC561__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Endless__BSPEC561__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
     }
 

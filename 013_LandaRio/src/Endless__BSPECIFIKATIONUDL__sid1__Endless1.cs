@@ -8,7 +8,7 @@ public class Endless__BSPECIFIKATIONUDL__sid1__Endless1 : Endless {
   /// The single name is wrapped into an array because the other constructor and the base class take
   /// a name list.
   /// </summary>
-  public Endless__BSPECIFIKATIONUDL__sid1__Endless1(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Endless__BSPECIFIKATIONUDL__sid1__Endless1(Form formRoot, Section parent, String name, Int32 nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names = new String[1];
     names[0] = name;
     this.name = names;

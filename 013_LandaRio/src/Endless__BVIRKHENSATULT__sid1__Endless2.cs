@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 // ENDLESS
 public class Endless__BVIRKHENSATULT__sid1__Endless2: Endless

@@ -8,7 +8,7 @@ public class Form__BFS : LandaRio.Delf.Base.Form {
   /// <summary>
   /// The default constructor delegates with a null root and name, using node number 1.
   /// </summary>
-  public Form__BFS(): this(null, null, null, 1) {
+  public Form__BFS(): this(null, null, (string[])null, 1) {
   }
 
   public Form__BFS(int dummy) {
@@ -18,7 +18,7 @@ public class Form__BFS : LandaRio.Delf.Base.Form {
   /// <summary>
   /// The name passed here replaces the default name array set in the base constructor.
   /// </summary>
-  public Form__BFS(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Form__BFS(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] {name};
   }
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Time field without the R75 codes. It uses only nodeNo+1 and nodeNo+2.

@@ -15,7 +15,7 @@ public class Endless__BRGVPA__sid1__Endless2 : Endless
   /// with null names. The base constructor therefore never sees this name.
   /// </summary>
   public  Endless__BRGVPA__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new String [] { name };
         }
@@ -135,7 +135,7 @@ public class Endless__BRGVPA__sid1__Endless2 : Endless
 public class Endless__BSECDATA__sid1__VpQuotesListbox : Endless
 {
   public  Endless__BSECDATA__sid1__VpQuotesListbox(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new String [] { name };
         }
@@ -220,7 +220,7 @@ public class Endless__BSECDATA__sid1__VpQuotesListbox : Endless
 public class Endless__BSECDATA__sid1__VpTransactionsListbox : Endless
 {
   public  Endless__BSECDATA__sid1__VpTransactionsListbox(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new String [] { name };
         }

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Form__B1241 : Form {
 
 
-  public Form__B1241() : this(null, null, null, 1) {
+  public Form__B1241() : this(null, null, (string[])null, 1) {
   }
 
   public Form__B1241(int dummy) {

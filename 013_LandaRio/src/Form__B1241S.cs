@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Form__B1241S : Form {
 
 
-  public Form__B1241S() : this(null, null, null, 1) {
+  public Form__B1241S() : this(null, null, (string[])null, 1) {
   }
 
   public Form__B1241S(int dummy) {

@@ -6,7 +6,7 @@ public class Form__BSUMUTG : Form
     /// Parameterless construction builds a standalone root form at node slot 1 with no formRoot,
     /// parent or name.
     /// </summary>
-    public Form__BSUMUTG() : this(null, null, null, 1)
+    public Form__BSUMUTG() : this(null, null, (string[])null, 1)
     {
     }
     /// <summary>

@@ -19,7 +19,7 @@ public class Form__BUG : LandaRio.Delf.Base.Form
         Console.WriteLine("Loading Form__BUG");
     }
     public Form__BUG(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The single name replaces the null name list passed to the main constructor. This form's
         // own constructor then resets name to "BUG" anyway.
@@ -246,7 +246,7 @@ public class Group__B1013__sid1__Post3 : LandaRio.Delf.Base.Group
     {
     }
     public Group__B1013__sid1__Post3(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }
@@ -331,7 +331,7 @@ public class Group__B1013__sid1__Slektsforhold : LandaRio.Delf.Base.Group
     {
     }
     public Group__B1013__sid1__Slektsforhold(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

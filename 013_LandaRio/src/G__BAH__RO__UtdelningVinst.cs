@@ -8,7 +8,7 @@ public class Group__BAH__sid1__Sortera : Group {
 	/// This chains to the array constructor with null names, then wraps the single name in a
 	/// one-element array.
 	/// </summary>
-	public Group__BAH__sid1__Sortera(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAH__sid1__Sortera(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names = {name};
 		this.name = _names;
 	}
@@ -56,7 +56,7 @@ public class Group__BAH__sid1__Tabort : Group {
 	public Group__BAH__sid1__Tabort() {
 	}
 
-	public Group__BAH__sid1__Tabort(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAH__sid1__Tabort(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names = {name};
 		this.name = _names;
 	}
@@ -115,7 +115,7 @@ public class Group__BAH__sid1__UppdateraKurser : Group {
 	public Group__BAH__sid1__UppdateraKurser() {
 	}
 
-	public Group__BAH__sid1__UppdateraKurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAH__sid1__UppdateraKurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names = {name};
 		this.name = _names;
 	}
@@ -181,7 +181,7 @@ public class Group__BAH__sid1__UppdateraSlutkurser : Group {
 	public Group__BAH__sid1__UppdateraSlutkurser() {
 	}
 
-	public Group__BAH__sid1__UppdateraSlutkurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAH__sid1__UppdateraSlutkurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names = {name};
 		this.name = _names;
 	}
@@ -246,7 +246,7 @@ public class Group__BAH__sid10__G_aTillAktieslag : Group {
 	public Group__BAH__sid10__G_aTillAktieslag() {
 	}
 
-	public Group__BAH__sid10__G_aTillAktieslag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAH__sid10__G_aTillAktieslag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names = {name};
 		this.name = _names;
 	}

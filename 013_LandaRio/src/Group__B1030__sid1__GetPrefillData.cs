@@ -9,7 +9,7 @@ public class Group__B1030__sid1__GetPrefillData : Group
     /// The single name is wrapped in a one-element array after chaining with null names, so both
     /// constructors leave the group with a name array.
     /// </summary>
-    public Group__B1030__sid1__GetPrefillData (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+    public Group__B1030__sid1__GetPrefillData (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -9,7 +9,7 @@ public class Group__B1084__sid1__Post100 : Group {
 	/// Wraps the single name in a one-element array after delegating, so the names passed to base
 	/// are null here.
 	/// </summary>
-	public Group__B1084__sid1__Post100(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__B1084__sid1__Post100(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] nameArray = {name};
 		this.name = nameArray;
 	}

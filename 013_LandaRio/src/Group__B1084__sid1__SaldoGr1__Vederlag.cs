@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__B1084__sid1__SaldoGr1__Vederlag : Group {
 	public Group__B1084__sid1__SaldoGr1__Vederlag() {}
-	public Group__B1084__sid1__SaldoGr1__Vederlag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__B1084__sid1__SaldoGr1__Vederlag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] nameArray = {name};
 		this.name = nameArray;
 	}

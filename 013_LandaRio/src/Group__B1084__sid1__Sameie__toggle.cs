@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__B1084__sid1__Sameie__toggle : Group {
 	public Group__B1084__sid1__Sameie__toggle() {}
-	public Group__B1084__sid1__Sameie__toggle(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__B1084__sid1__Sameie__toggle(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] nameArray = {name};
 		this.name = nameArray;
 	}

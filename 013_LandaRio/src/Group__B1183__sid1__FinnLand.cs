@@ -14,7 +14,7 @@ public class Group__B1183__sid1__FinnLand : LandaRio.Delf.Base.Group {
     /// names, so this.name is set only after the subnodes exist.
     /// </summary>
     public Group__B1183__sid1__FinnLand(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         string[] nameList = new string[] {
                 name};
         this.name = nameList;

@@ -9,7 +9,7 @@ public class Group__B1183__sid1__FinnPostSted1 : LandaRio.Delf.Base.Group {
     }
     
     public Group__B1183__sid1__FinnPostSted1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         string[] nameList = new string[] {
                 name};
         this.name = nameList;

@@ -16,7 +16,7 @@ public class Group__B1189__sid1__FinnLand : Group
   /// </summary>
   public Group__B1189__sid1__FinnLand(Form formRoot, Section parent, string name,
     int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

@@ -11,7 +11,7 @@ public class Group__B1189__sid1__Group3 : Group
 
   public Group__B1189__sid1__Group3(Form formRoot, Section parent, string name,
     int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

@@ -16,7 +16,7 @@ public  class Group__B1189__sid2__Feltkryss44A: Group
 	/// Runs the array constructor with null names first, then stores the single name, so this.name
 	/// is never left null.
 	/// </summary>
-	public Group__B1189__sid2__Feltkryss44A(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__B1189__sid2__Feltkryss44A(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

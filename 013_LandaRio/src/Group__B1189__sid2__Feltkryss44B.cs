@@ -12,7 +12,7 @@ public  class Group__B1189__sid2__Feltkryss44B: Group
 	}
 
 
-	public Group__B1189__sid2__Feltkryss44B(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__B1189__sid2__Feltkryss44B(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

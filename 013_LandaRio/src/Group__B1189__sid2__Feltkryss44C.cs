@@ -11,7 +11,7 @@ public  class Group__B1189__sid2__Feltkryss44C: Group
 	}
 
 
-	public Group__B1189__sid2__Feltkryss44C(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__B1189__sid2__Feltkryss44C(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

@@ -11,7 +11,7 @@ public  class Group__B1197__sid1__Group1: Group
 	}
 
 
-	public Group__B1197__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__B1197__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

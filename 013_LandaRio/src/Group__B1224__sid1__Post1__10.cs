@@ -6,7 +6,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__B1224__sid1__Post1__10: Group {
   public Group__B1224__sid1__Post1__10() {}
   public Group__B1224__sid1__Post1__10(Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
         String[] a = { name };
         this.name = a;
   }

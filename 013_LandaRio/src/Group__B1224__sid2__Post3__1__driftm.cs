@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__B1224__sid2__Post3__1__driftm: Group {
   public Group__B1224__sid2__Post3__1__driftm() {}
   public Group__B1224__sid2__Post3__1__driftm(Form formRoot, Section parent, String name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
         String[] a = { name };
         this.name = a;
   }

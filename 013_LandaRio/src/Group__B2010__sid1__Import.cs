@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Import group; PF4 asks for confirmation before importing bookkeeping data.
 /// </summary>

@@ -7,7 +7,7 @@ public class Group__B2196__sid1__F8__EK__IB : Group {
   public Group__B2196__sid1__F8__EK__IB() : base() {
   }
 
-  public Group__B2196__sid1__F8__EK__IB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__B2196__sid1__F8__EK__IB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

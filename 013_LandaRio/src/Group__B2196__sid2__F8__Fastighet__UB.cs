@@ -8,7 +8,7 @@ public class Group__B2196__sid2__F8__Fastighet__UB : Group
           , Section parent
           , string name
           , int nodeNo)
-          : this(formRoot, parent, null, nodeNo)
+          : this(formRoot, parent, (string[])null, nodeNo)
       {
             this.name = new string[] { name };
       }

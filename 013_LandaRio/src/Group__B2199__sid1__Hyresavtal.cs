@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group for two linked yes/no radio fields. Attributes 73 to 80 belong to the first choice and 82
@@ -12,7 +14,7 @@ public class Group__B2199__sid1__Hyresavtal : Group {
   /// Chains to the array constructor with null names, then replaces them with a one-element array
   /// holding the given name.
   /// </summary>
-  public Group__B2199__sid1__Hyresavtal(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__B2199__sid1__Hyresavtal(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names = {name};
     this.name = names;
   }

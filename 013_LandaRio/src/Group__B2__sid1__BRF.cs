@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Screen group holding one conditional checkbox field; its Set handler can delete two dependent
 /// forms after the user confirms.

@@ -14,7 +14,7 @@ public class Group__B3__sid1__BAV : Group
   {
   }
   public Group__B3__sid1__BAV(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = { name };
     this.name = names;

@@ -16,7 +16,7 @@ public class Group__B4314__sid1__ToggleExpmedel : LandaRio.Delf.Base.Group
 	/// <summary>
 	/// Single-name overload chains with null names, then wraps the name in a one-element array.
 	/// </summary>
-	public Group__B4314__sid1__ToggleExpmedel( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+	public Group__B4314__sid1__ToggleExpmedel( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 	{
 		String[] nameArray = { name };
 		this.name = nameArray;

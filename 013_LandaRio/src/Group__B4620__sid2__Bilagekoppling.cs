@@ -16,7 +16,7 @@ public class Group__B4620__sid2__Bilagekoppling : Group
     /// a one-element array.
     /// </summary>
     public Group__B4620__sid2__Bilagekoppling(Form formRoot, Section parent, string name, int nodeNo) : 
-                this(formRoot, parent, null, nodeNo)
+                this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1];
         this.name[0] = name;

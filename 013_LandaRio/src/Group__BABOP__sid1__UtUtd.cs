@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Same pattern as the limit group, but fills 150 from column 906 of table 154, with the row chosen
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BABOP__sid1__UtUtd : Group {
 	public Group__BABOP__sid1__UtUtd() {}
-	public Group__BABOP__sid1__UtUtd(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BABOP__sid1__UtUtd(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		String[] s = new String[1];
 		s[0] = name;
 		this.name = s;

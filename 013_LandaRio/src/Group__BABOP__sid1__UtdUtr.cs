@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group pairing the limit field 145 (node 144) with a button field (node 146); PF8 fills the limit
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BABOP__sid1__UtdUtr : Group {
 	public Group__BABOP__sid1__UtdUtr() {}
-	public Group__BABOP__sid1__UtdUtr(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BABOP__sid1__UtdUtr(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		String[] s = new String[1];
 		s[0] = name;
 		this.name = s;

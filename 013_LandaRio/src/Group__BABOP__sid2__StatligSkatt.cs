@@ -13,7 +13,7 @@ public class Group__BABOP__sid2__StatligSkatt : Group {
   /// one-element array, so the base sees null names.
   /// </summary>
   public Group__BABOP__sid2__StatligSkatt (Form formRoot, Section parent, string name, int nodeNo) :
-  this (formRoot, parent, null, nodeNo) {
+  this (formRoot, parent, (string[])null, nodeNo) {
     string[] nameArray = new string[1];
     nameArray[0] = name;
     this.name = nameArray;

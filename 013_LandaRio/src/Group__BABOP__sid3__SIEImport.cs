@@ -8,7 +8,7 @@ public class Group__BABOP__sid3__SIEImport : Group {
   }
 
   public Group__BABOP__sid3__SIEImport (Form formRoot, Section parent, string name, int nodeNo) :
-  this (formRoot, parent, null, nodeNo) {
+  this (formRoot, parent, (string[])null, nodeNo) {
     string[] nameArray = new string[1];
     nameArray[0] = name;
     this.name = nameArray;

@@ -9,7 +9,7 @@ public class Group__BAHAS__sid1__G_aTillAHASista : LandaRio.Delf.Base.Group
     {
     }
     public Group__BAHAS__sid1__G_aTillAHASista(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -9,7 +9,7 @@ public class Group__BAH__sid1__Analys2 : Group
     {
     }
 
-    public Group__BAH__sid1__Analys2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BAH__sid1__Analys2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Form group holding two fields, a standard button field and a conditional boolean, wired to
@@ -12,7 +13,7 @@ public Group__BBILF__sid2__Tj_enstemil(){}
 /// Single-name overload wraps the name in a one-element array after chaining with null names.
 /// </summary>
 public Group__BBILF__sid2__Tj_enstemil(Form formRoot,Section parent,
- string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 {
  string[] nameCopy = {name};
  this.name = nameCopy;

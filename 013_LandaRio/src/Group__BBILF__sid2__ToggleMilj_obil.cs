@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Two radio booleans that act as a mutually exclusive yes/no pair, attributes 168 and 171.
@@ -8,7 +10,7 @@ public class Group__BBILF__sid2__ToggleMilj_obil:Group
 {
 public Group__BBILF__sid2__ToggleMilj_obil(){}
 public Group__BBILF__sid2__ToggleMilj_obil(Form formRoot,Section parent,
- string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 {
  string[] nameCopy = {name};
  this.name = nameCopy;

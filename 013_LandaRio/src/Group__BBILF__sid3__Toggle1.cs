@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Three conditional radio booleans forming a one-of-three choice: 218, 221 and 224.
@@ -8,7 +10,7 @@ public class Group__BBILF__sid3__Toggle1:Group
 {
 public Group__BBILF__sid3__Toggle1(){}
 public Group__BBILF__sid3__Toggle1(Form formRoot,Section parent,
- string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 {
  string[] nameCopy = {name};
  this.name = nameCopy;

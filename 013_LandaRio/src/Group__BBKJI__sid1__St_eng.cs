@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 using System;public class Group__BBKJI__sid1__St_eng:Group
 {
  public Group__BBKJI__sid1__St_eng():base(){}
- public Group__BBKJI__sid1__St_eng(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ public Group__BBKJI__sid1__St_eng(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
  {
   String[] ss={name};
   this.name=ss;

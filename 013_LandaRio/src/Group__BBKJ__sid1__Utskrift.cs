@@ -8,7 +8,7 @@ using System;public class Group__BBKJ__sid1__Utskrift:Group
  /// <summary>
  /// Chains with null names, then wraps the single name in a one-element array.
  /// </summary>
- public Group__BBKJ__sid1__Utskrift(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ public Group__BBKJ__sid1__Utskrift(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
  {
   String[] ss={name};
   this.name=ss;

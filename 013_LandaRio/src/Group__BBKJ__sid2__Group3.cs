@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 using System;public class Group__BBKJ__sid2__Group3:Group
 {
  public Group__BBKJ__sid2__Group3():base(){}
- public Group__BBKJ__sid2__Group3(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ public Group__BBKJ__sid2__Group3(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
  {
   String[] ss={name};
   this.name=ss;

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 using System;public class Group__BBKJ__sid2__Grupp1:Group
 {
  public Group__BBKJ__sid2__Grupp1():base(){}
- public Group__BBKJ__sid2__Grupp1(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+ public Group__BBKJ__sid2__Grupp1(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
  {
   String[] ss={name};
   this.name=ss;

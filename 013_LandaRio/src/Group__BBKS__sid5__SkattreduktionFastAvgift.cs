@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 public class  Group__BBKS__sid5__SkattreduktionFastAvgift : Group
 {
 	public  Group__BBKS__sid5__SkattreduktionFastAvgift() : base() {}
-	public  Group__BBKS__sid5__SkattreduktionFastAvgift(Form formRoot, Section parent, string name, int nodeNo) : this ( formRoot, parent, null, nodeNo ) {
+	public  Group__BBKS__sid5__SkattreduktionFastAvgift(Form formRoot, Section parent, string name, int nodeNo) : this ( formRoot, parent, (string[])null, nodeNo ) {
 		this.name = new string[] { name };
 	}
 	public  Group__BBKS__sid5__SkattreduktionFastAvgift(Form formRoot, Section parent, string[] names, int nodeNo) : base ( formRoot, parent, names, nodeNo )

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group holding one currency amount field and one button field, with a "PF8" handler that
 /// fills the amount from a sum of four other entries.

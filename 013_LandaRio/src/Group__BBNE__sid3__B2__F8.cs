@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group with one currency amount field and one button field; "PF8" fills the amount from the
 /// sum of four other entries.

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Attachment-link group: a list of numbers in attr 395 is deduplicated and range-checked, and
 /// setting it sends "Set" to the radio field at node 392.

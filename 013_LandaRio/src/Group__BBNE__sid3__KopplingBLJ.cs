@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Attachment-link group like KopplingBI: the list in attr 402 is cleaned and range-checked, and
 /// linking sends "Set" to the radio field at node 399.

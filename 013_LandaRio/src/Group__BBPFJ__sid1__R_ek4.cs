@@ -4,7 +4,7 @@ public Group__BBPFJ__sid1__R_ek4()
   {}
 
 /* Inherited constructor */
-public Group__BBPFJ__sid1__R_ek4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+public Group__BBPFJ__sid1__R_ek4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
    {
     // The single name is wrapped in an array after the chained constructor has run with null
     // names.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 // Section
 public class Group__BCHKABPWC__sid1__PopUp10: Group

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BCHKABPWC__sid1__PopUp13 : Group {
   public Group__BCHKABPWC__sid1__PopUp13() {}

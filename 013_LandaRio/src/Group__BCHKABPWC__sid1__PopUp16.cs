@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One form group: the boolean attribute PopUp16 (node 183) plus two radio boolean fields (nodes

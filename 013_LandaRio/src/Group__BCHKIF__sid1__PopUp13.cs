@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Pop-up group whose own flag (slot 118) mirrors slot 121 and raises a message whenever it becomes
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BCHKIF__sid1__PopUp13:Group {
 public Group__BCHKIF__sid1__PopUp13() {}
-public Group__BCHKIF__sid1__PopUp13(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) { String[] names = {name}; this.name=names; }
+public Group__BCHKIF__sid1__PopUp13(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) { String[] names = {name}; this.name=names; }
 
 public Group__BCHKIF__sid1__PopUp13(Form formRoot, Section parent, String[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
 subNode=new Section[2];

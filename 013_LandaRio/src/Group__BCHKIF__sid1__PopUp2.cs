@@ -1,12 +1,13 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Same layout as PopUp13 on slots 129 to 139, with item list 2153. Slot 131 also copies 2125.
 /// </summary>
 public class Group__BCHKIF__sid1__PopUp2:Group {
 public Group__BCHKIF__sid1__PopUp2() {}
-public Group__BCHKIF__sid1__PopUp2(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) { String[] names = {name}; this.name=names; }
+public Group__BCHKIF__sid1__PopUp2(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) { String[] names = {name}; this.name=names; }
 
 public Group__BCHKIF__sid1__PopUp2(Form formRoot, Section parent, String[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
 subNode=new Section[2];

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Same layout on slots 141 to 151, with item list 162. Slot 143 reads PopUp2's 133, so PopUp2 must
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BCHKIF__sid1__PopUp3:Group {
 public Group__BCHKIF__sid1__PopUp3() {}
-public Group__BCHKIF__sid1__PopUp3(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) { String[] names = {name}; this.name=names; }
+public Group__BCHKIF__sid1__PopUp3(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) { String[] names = {name}; this.name=names; }
 
 public Group__BCHKIF__sid1__PopUp3(Form formRoot, Section parent, String[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
 subNode=new Section[2];

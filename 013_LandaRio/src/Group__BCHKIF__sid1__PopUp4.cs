@@ -12,7 +12,7 @@ public class Group__BCHKIF__sid1__PopUp4 : Group
     /// <summary>
     /// Chains with null names, then stores the single name as a one-element array.
     /// </summary>
-    public Group__BCHKIF__sid1__PopUp4(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo )
+    public Group__BCHKIF__sid1__PopUp4(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo )
     {
         string[] names = new string[]{name};
         this.name = names;

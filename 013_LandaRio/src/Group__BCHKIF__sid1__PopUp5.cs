@@ -9,7 +9,7 @@ public class Group__BCHKIF__sid1__PopUp5 : Group
 
     public Group__BCHKIF__sid1__PopUp5() {}
 
-    public Group__BCHKIF__sid1__PopUp5(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo )
+    public Group__BCHKIF__sid1__PopUp5(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo )
     {
         string[] names = new string[]{name};
         this.name = names;

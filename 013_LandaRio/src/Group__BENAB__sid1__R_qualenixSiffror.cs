@@ -7,6 +7,7 @@ using FunMep = Cache.c2;
 using FunTextAndDoc = Cache.c22;
 using FunExportToXml = Cache.c23;
 using FunFilter = Cache.c25;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Two hidden Boolean triggers, 146 and 147, keep figure 149 in step depending on the sign of the
@@ -21,7 +22,7 @@ public class Group__BENAB__sid1__R_qualenixSiffror: Group
 	public
 	Group__BENAB__sid1__R_qualenixSiffror(
 		Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] nameArr = { name };
 		this.name = nameArr;

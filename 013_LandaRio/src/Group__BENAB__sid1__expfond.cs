@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BENAB__sid1__expfond : Group
 {
 	public Group__BENAB__sid1__expfond() { }
-	public Group__BENAB__sid1__expfond(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] a = { name }; this.name = a; }
+	public Group__BENAB__sid1__expfond(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] a = { name }; this.name = a; }
 	public Group__BENAB__sid1__expfond(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		// Child fields take node numbers 50, 52 and 54; buildRef configures attr[51], attr[53],

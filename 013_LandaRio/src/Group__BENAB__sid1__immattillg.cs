@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BENAB__sid1__immattillg : Group
 {
 	public Group__BENAB__sid1__immattillg() { }
-	public Group__BENAB__sid1__immattillg(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] a = { name }; this.name = a; }
+	public Group__BENAB__sid1__immattillg(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] a = { name }; this.name = a; }
 	public Group__BENAB__sid1__immattillg(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		// Fields get node numbers 58 and 61, which own attr[59]/attr[60] and attr[62]/attr[63];

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BENAB__sid1__kassabank : Group
 {
 	public Group__BENAB__sid1__kassabank() { }
-	public Group__BENAB__sid1__kassabank(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] a = { name }; this.name = a; }
+	public Group__BENAB__sid1__kassabank(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] a = { name }; this.name = a; }
 	public Group__BENAB__sid1__kassabank(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		// Same layout as the intangible-assets group, with node numbers 65 and 68 owning

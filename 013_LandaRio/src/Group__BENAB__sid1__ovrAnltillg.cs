@@ -8,7 +8,7 @@ public class Group__BENAB__sid1__ovrAnltillg : Group {
     public Group__BENAB__sid1__ovrAnltillg() {
     }
     public Group__BENAB__sid1__ovrAnltillg(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         // The names overload passes null, so the name array is only set here, after the other
         // constructor has run.
         this.name = new string[] { name };

@@ -8,7 +8,7 @@ public class Group__BENAB__sid1__ovrfordr : Group {
     public Group__BENAB__sid1__ovrfordr() {
     }
     public Group__BENAB__sid1__ovrfordr(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
     public Group__BENAB__sid1__ovrfordr(Form formRoot, Section parent, string[] names, int nodeNo)

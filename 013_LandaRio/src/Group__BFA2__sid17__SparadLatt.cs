@@ -9,7 +9,7 @@ public Group__BFA2__sid17__SparadLatt(){}
 /// Delegates with null names, then wraps the single name so the name array is set after the base
 /// constructor runs.
 /// </summary>
-public Group__BFA2__sid17__SparadLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+public Group__BFA2__sid17__SparadLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 string[] names={name};
 this.name=names;
 }

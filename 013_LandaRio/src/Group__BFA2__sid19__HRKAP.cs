@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Computes HR (1608) and KAP (1609) as two candidate deferral amounts; 1611 is the larger of the
@@ -11,7 +12,7 @@ public class Group__BFA2__sid19__HRKAP
     public Group__BFA2__sid19__HRKAP()
         : base() {}
     public Group__BFA2__sid19__HRKAP(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = new string[0 + 1];
         names[0] = name;

@@ -9,7 +9,7 @@ public class Group__BFA2__sid20__SparadLatt : Group {
 
 	public Group__BFA2__sid20__SparadLatt() {}
 
-	public Group__BFA2__sid20__SparadLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid20__SparadLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

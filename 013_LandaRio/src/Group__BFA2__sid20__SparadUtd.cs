@@ -9,7 +9,7 @@ public class Group__BFA2__sid20__SparadUtd : Group {
 
 	public Group__BFA2__sid20__SparadUtd() {}
 
-	public Group__BFA2__sid20__SparadUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid20__SparadUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

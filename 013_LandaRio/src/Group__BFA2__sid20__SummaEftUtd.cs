@@ -9,7 +9,7 @@ public class Group__BFA2__sid20__SummaEftUtd : Group {
 
 	public Group__BFA2__sid20__SummaEftUtd() {}
 
-	public Group__BFA2__sid20__SummaEftUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid20__SummaEftUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

@@ -14,7 +14,7 @@ public class Group__BFA2__sid24__SparadUtd : Group {
       int nodeNo) : this(
          formRoot,
          parent,
-         null,
+         (string[])null,
          nodeNo) {
      // The delegated constructor got null for the names, so the single name is wrapped into an
      // array here.

@@ -23,7 +23,7 @@ public class Group__BFA2__sid28__HRKAP : Group
                                     String name,
                                     Int32 nodeNo)
                                         :
-                                        this(formRoot, parent, null, nodeNo)
+                                        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[] {name};
     }

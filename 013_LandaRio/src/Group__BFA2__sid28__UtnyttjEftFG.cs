@@ -24,7 +24,7 @@ public class Group__BFA2__sid28__UtnyttjEftFG : Group {
      * @param nodeNo The node number of this part
      */
   public Group__BFA2__sid28__UtnyttjEftFG(Form formRoot, Section parent, String name, 
-        int nodeNo) : this(formRoot, parent, null, nodeNo) {
+        int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
      this.name = new String[] { name };
   }
 

@@ -1,6 +1,7 @@
 using LandaRio.Delf.Base;
 using System;
 using System.CodeDom;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group of two computed currency amounts and a third currency field; buildRef wires their
@@ -12,7 +13,7 @@ public class Group__BFA2__sid30__HRKAP : Group
   /// <summary>
   /// Single-name overload: chains with a null name list, then replaces it with a one-element array.
   /// </summary>
-  public Group__BFA2__sid30__HRKAP(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BFA2__sid30__HRKAP(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

@@ -1,6 +1,8 @@
 using LandaRio.Delf.Base;
 using System;
 using System.CodeDom;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group pairing a radio choice field with a currency field for a saved amount carried forward.
@@ -8,7 +10,7 @@ using System.CodeDom;
 public class Group__BFA2__sid30__SparadUtd : Group
 {
   public Group__BFA2__sid30__SparadUtd() { }
-  public Group__BFA2__sid30__SparadUtd(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BFA2__sid30__SparadUtd(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

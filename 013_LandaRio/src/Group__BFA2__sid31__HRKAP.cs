@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 //
 // Grupp i macka Fält: 1:a sidan/Ekonomi:Tillkommande belopp/HRKAP
@@ -21,7 +22,7 @@ public class Group__BFA2__sid31__HRKAP : Group
 			Section parent, 
 			String name, 
 			int nodeNo) :
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] newName = { name };
 		this.name = newName;

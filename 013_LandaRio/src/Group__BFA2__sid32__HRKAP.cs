@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group for the deduction basis; owns attrs 3211 and 3212 and a currency field 3213, and
 /// computes 3214 as the larger of the two.

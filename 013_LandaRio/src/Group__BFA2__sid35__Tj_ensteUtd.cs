@@ -6,7 +6,7 @@ public class Group__BFA2__sid35__Tj_ensteUtd : Group
         : base()
     {
     }
-    public Group__BFA2__sid35__Tj_ensteUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid35__Tj_ensteUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tempArray = { name };
         this.name = tempArray;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Rule group for the saved-dividend block. The constructors only create the child nodes; all
@@ -14,7 +15,7 @@ public class Group__BFA2__sid4__Sput : Group {
     /// Wraps the single name in a one-element array. The chained constructor first receives null
     /// for the names, and this body then assigns the array.
     /// </summary>
-    public Group__BFA2__sid4__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid4__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] nameString = new String[1];
         nameString[0] = name;
         this.name = nameString;

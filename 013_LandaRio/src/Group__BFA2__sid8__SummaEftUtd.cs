@@ -1,9 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 public class Group__BFA2__sid8__SummaEftUtd : Group {
 	public Group__BFA2__sid8__SummaEftUtd() :  base() {}
 
-	public Group__BFA2__sid8__SummaEftUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid8__SummaEftUtd(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] nameArr = {name};
 		this.name = nameArr;
 	}

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page group for entries where the third zipped column (inpBelAr[okodTypav]) is true. It builds
@@ -14,7 +15,7 @@ public class Group__BFA2__sid9__UtnyttjEftFG : Group {
   /// The name is assigned after chaining with a null name array, so the base constructor never sees
   /// it.
   /// </summary>
-  public Group__BFA2__sid9__UtnyttjEftFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BFA2__sid9__UtnyttjEftFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

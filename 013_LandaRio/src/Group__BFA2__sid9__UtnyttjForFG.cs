@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Counterpart of the EftFG group for entries where the third zipped column (inpBelAr[okodTypav])
@@ -12,7 +13,7 @@ public class Group__BFA2__sid9__UtnyttjForFG : Group {
   /// <summary>
   /// The name is set after chaining with a null name array, as in the other constructor.
   /// </summary>
-  public Group__BFA2__sid9__UtnyttjForFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BFA2__sid9__UtnyttjForFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form section whose fields derive a housing benefit value (attribute 63), the employer
@@ -14,7 +15,7 @@ public class Group__BFM__sid1__Bostadsf_orm_an: Group
    /// The single-name overload builds the section through the array overload with no names, then
    /// stores the one name as a one-element array.
    /// </summary>
-   public Group__BFM__sid1__Bostadsf_orm_an(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+   public Group__BFM__sid1__Bostadsf_orm_an(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
    {  
       string[] s = {name};
       this.name = s;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form section for the meal benefit. Attribute 80 is the benefit value, 82 is that value plus the
@@ -12,7 +13,7 @@ public class Group__BFM__sid1__Kostf_orm_an: Group
    /// <summary>
    /// Wraps the single name into a one-element array after chaining with no names.
    /// </summary>
-   public Group__BFM__sid1__Kostf_orm_an(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+   public Group__BFM__sid1__Kostf_orm_an(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
    {  
       string[] s = {name};
       this.name = s;

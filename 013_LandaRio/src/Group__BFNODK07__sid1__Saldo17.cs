@@ -20,7 +20,7 @@ public class Group__BFNODK07__sid1__Saldo17 : Group
     /// names.
     /// </summary>
     public Group__BFNODK07__sid1__Saldo17(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1];
         this.name[0] = name;

@@ -11,7 +11,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BFNODK08C__sid1__HiddenEndl4 : Group {
 	public Group__BFNODK08C__sid1__HiddenEndl4() {
 	}
-	public Group__BFNODK08C__sid1__HiddenEndl4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFNODK08C__sid1__HiddenEndl4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] name_arr = {name};
 		this.name = name_arr;
 	}

@@ -6,7 +6,7 @@ public class Group__BFNODK50__sid1__Group2 : Group
     /// Wraps the single name into a one-element array and passes it to the array constructor.
     /// </summary>
     public Group__BFNODK50__sid1__Group2( Form formRoot, Section parent, string name, int nodeNo )
-	: this( formRoot, parent, null, nodeNo ) {
+	: this( formRoot, parent, (string[])null, nodeNo ) {
 		string[] tmp;
 		{string[] nameArray = {name};
 		tmp = nameArray;}

@@ -12,7 +12,7 @@ public class Group__BHBIP__sid1__FramtidaSkatt5 : Group {
 	{
 	}
 
-	public Group__BHBIP__sid1__FramtidaSkatt5(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BHBIP__sid1__FramtidaSkatt5(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[]{name};
 
 	}

@@ -16,7 +16,7 @@ public class Group__BHBIP__sid1__OverDekl: Group {
 	 /// replacing them with a one-element array.
 	 /// </summary>
 	 public Group__BHBIP__sid1__OverDekl(Form formRoot, Section parent, string name, int nodeNo) :
-	   this(formRoot, parent, null, nodeNo)
+	   this(formRoot, parent, (string[])null, nodeNo)
 	 {	 string[] names  =  {name};
 	    this.name = names;
 	 }

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group holding the button that converts the form to a preliminary return and the flag controlling
@@ -8,7 +10,7 @@ using LandaRio.Delf.Base;
 public class Group__BHBRP__sid1__Nydebitering : Group {
 	public Group__BHBRP__sid1__Nydebitering() : base() {}
 
-	public Group__BHBRP__sid1__Nydebitering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BHBRP__sid1__Nydebitering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _a = { name };
 		this.name = _a;
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group for the two conditional currency fields whose values are tied together through the Set
@@ -8,7 +10,7 @@ using LandaRio.Delf.Base;
 public class Group__BHBRP__sid1__Uttag : Group {
 	public Group__BHBRP__sid1__Uttag() : base() {}
 
-	public Group__BHBRP__sid1__Uttag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BHBRP__sid1__Uttag(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _a = { name };
 		this.name = _a;
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group with the import button that loads accounting data after confirmation.
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Group__BHBRP__sid2__Import : Group {
 	public Group__BHBRP__sid2__Import() : base() {}
 
-	public Group__BHBRP__sid2__Import(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BHBRP__sid2__Import(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _a = { name };
 		this.name = _a;
 	}

@@ -5,7 +5,7 @@ public class Group__BJMK__sid1__ToggleGift : Group {
   }
 
   public Group__BJMK__sid1__ToggleGift(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string [1] { name }; 
   }
 

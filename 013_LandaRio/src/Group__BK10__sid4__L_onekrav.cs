@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <remarks>Description of Group__BK10__sid4__L_onekrav.</remarks>
 public class Group__BK10__sid4__L_onekrav : Group
@@ -11,7 +13,7 @@ public Group__BK10__sid4__L_onekrav()
 
 /// <remarks>Constructor.</remarks>
 public Group__BK10__sid4__L_onekrav(Form formRoot, Section parent, String name, int nodeNo) :
-	this(formRoot, parent, null, nodeNo)
+	this(formRoot, parent, (string[])null, nodeNo)
 		{
 		this.name = new string[] { name };
 		}

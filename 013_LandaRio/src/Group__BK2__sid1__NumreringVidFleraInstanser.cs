@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 public class Group__BK2__sid1__NumreringVidFleraInstanser : Group
 {
   public Group__BK2__sid1__NumreringVidFleraInstanser () {}
-  public Group__BK2__sid1__NumreringVidFleraInstanser (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__BK2__sid1__NumreringVidFleraInstanser (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp0 = new string[1]{name};
     this.name = tmp0;

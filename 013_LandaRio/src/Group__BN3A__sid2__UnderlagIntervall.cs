@@ -9,7 +9,7 @@ public class Group__BN3A__sid2__UnderlagIntervall : Group {
   }
   public Group__BN3A__sid2__UnderlagIntervall(Form formRoot, Section parent,
                                               string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] t_names = { name };
     this.name = t_names;
   }

@@ -8,7 +8,7 @@ public class Group__BN3A__sid2__Utg_aendeJIV : Group {
   }
   public Group__BN3A__sid2__Utg_aendeJIV(Form formRoot, Section parent,
                                          string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] t_names = { name };
     this.name = t_names;
   }

@@ -12,7 +12,7 @@ public class Group__BN3A__sid3__JivPkt82 : Group {
     /// Chains to the array constructor with null names, then replaces them with a one-element array
     /// holding the given name.
     /// </summary>
-    public Group__BN3A__sid3__JivPkt82(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BN3A__sid3__JivPkt82(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] n1 = {name};
         this.name = n1;
     }

@@ -7,7 +7,7 @@ public class Group__BN3A__sid6__Rensa : Group {
     public Group__BN3A__sid6__Rensa() {
     }
     
-    public Group__BN3A__sid6__Rensa(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BN3A__sid6__Rensa(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] n1 = {name};
         this.name = n1;
     }

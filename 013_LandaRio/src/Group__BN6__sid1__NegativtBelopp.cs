@@ -8,7 +8,7 @@ public class Group__BN6__sid1__NegativtBelopp : Group {
   public Group__BN6__sid1__NegativtBelopp() {
   }
   public Group__BN6__sid1__NegativtBelopp(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     // Wraps the single name so both constructors store names as an array.
     string[] n_n_1 = {name};
     this.name = n_n_1;

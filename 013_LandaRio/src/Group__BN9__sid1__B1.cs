@@ -9,7 +9,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// </summary>
 public class Group__BN9__sid1__B1 : Group {
 	public Group__BN9__sid1__B1(): base(){}
-	public Group__BN9__sid1__B1(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo) {
+	public Group__BN9__sid1__B1(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) {
 		string[] nameArr={name};this.name=nameArr;
 	}
 	/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BN9__sid2__RensaOrgNr : Group {
   public Group__BN9__sid2__RensaOrgNr() { }

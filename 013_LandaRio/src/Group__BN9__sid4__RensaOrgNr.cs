@@ -9,7 +9,7 @@ public Group__BN9__sid4__RensaOrgNr()
 {
 }
 
-public Group__BN9__sid4__RensaOrgNr(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+public Group__BN9__sid4__RensaOrgNr(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 {
 	string[] nn = new string[] { name };
 	this.name = nn;

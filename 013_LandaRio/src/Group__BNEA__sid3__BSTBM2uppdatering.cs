@@ -6,7 +6,7 @@ public class Group__BNEA__sid3__BSTBM2uppdatering : LandaRio.Delf.Base.Group {
 public Group__BNEA__sid3__BSTBM2uppdatering () {
 }
 public Group__BNEA__sid3__BSTBM2uppdatering (LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :
-this(formRoot, parent, null, nodeNo) {
+this(formRoot, parent, (string[])null, nodeNo) {
 this.name = new string[] {name};
 }
 public Group__BNEA__sid3__BSTBM2uppdatering (LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) :

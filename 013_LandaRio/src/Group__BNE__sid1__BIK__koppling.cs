@@ -14,7 +14,7 @@ public Group__BNE__sid1__BIK__koppling()
 /// names first.
 /// </summary>
 public Group__BNE__sid1__BIK__koppling(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names=new string[1];
     names[0]=name;
     this.name=names;

@@ -10,7 +10,7 @@ public Group__BNE__sid1__BNE__koppling()
   }
 
 public Group__BNE__sid1__BNE__koppling(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names=new string[1];
     names[0]=name;
     this.name=names;

@@ -13,7 +13,7 @@ public class Group__BNE__sid2__Overforing: Group
   /// constructor therefore sees a null names array.
   /// </summary>
   public Group__BNE__sid2__Overforing(Form formRoot, Section parent, string name, int nodeNo)
-    :this(formRoot, parent, null, nodeNo)
+    :this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[]{ name };
   }

@@ -13,7 +13,7 @@ public class Group__BNE__sid2__OverforingPerson1 : Group {
   /// Wraps the single name in an array. null is passed on and then replaced by that array.
   /// </summary>
   public Group__BNE__sid2__OverforingPerson1(Form formRoot, Section parent, String name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     String[] name_0 = {name};
     this.name = name_0;
   }

@@ -11,7 +11,7 @@ public class Group__BNE__sid3__BMBST1uppdatering : Group
 	{
 	}
 
-	public Group__BNE__sid3__BMBST1uppdatering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNE__sid3__BMBST1uppdatering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = {name};
 		this.name = names;

@@ -11,7 +11,7 @@ public class Group__BNE__sid3__BMUuppdatering : Group
 	{
 	}
 
-	public Group__BNE__sid3__BMUuppdatering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNE__sid3__BMUuppdatering(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = {name};
 		this.name = names;

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Changed-address group with derived Yes, No and YesNo attributes plus two boolean fields and a

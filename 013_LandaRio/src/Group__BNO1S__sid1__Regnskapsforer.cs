@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Accountant block; every field is prefilled from the head of a list attribute elsewhere in the

@@ -18,7 +18,7 @@ public class Group__BNODK01__sid1__SaldoBut2 : Group
 	/// </summary>
 	public Group__BNODK01__sid1__SaldoBut2(Form formRoot, Section parent, 
 				string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) 
+			this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[]{name};
 	}

@@ -14,7 +14,7 @@ public class Group__BNODK02__sid1__SaldoEndless2 : Group
 
 	public Group__BNODK02__sid1__SaldoEndless2(Form formRoot, Section parent, 
 				string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) 
+			this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[]{name};
 	}

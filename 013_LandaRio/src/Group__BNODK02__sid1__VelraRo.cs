@@ -13,7 +13,7 @@ public class Group__BNODK02__sid1__VelraRo : Group
 
 	public Group__BNODK02__sid1__VelraRo(Form formRoot, Section parent, 
 				string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) 
+			this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[]{name};
 	}

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;// строка добавлена автоматиче
 public class Group__BNODK10B__sid1__Group124 : Group {
    public Group__BNODK10B__sid1__Group124() {
    }
-   public Group__BNODK10B__sid1__Group124(Form formRoot, Section parent, string name,int nodeNo) : this(formRoot, parent, null,nodeNo) {
+   public Group__BNODK10B__sid1__Group124(Form formRoot, Section parent, string name,int nodeNo) : this(formRoot, parent, (string[])null,nodeNo) {
       this.name=new string[] {name};
    }
    /// <summary>

@@ -4,7 +4,7 @@ public class Group__BNODK10B__sid1__Group132 : Group {
   public Group__BNODK10B__sid1__Group132() {
   }
   public Group__BNODK10B__sid1__Group132(Form formRoot, Section parent,
-    string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] tmp1 = { name };
     this.name = tmp1;
   }

@@ -12,7 +12,7 @@ using LandaRio.Delf.Base;
       public Group__BNODK10B__sid1__Group139(Form formRoot,
                                              Section parent,
                                              string name,
-                                             int nodeNo):this(formRoot,parent,null,nodeNo)
+                                             int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
       {
          string[] names_=new string []{name};
          this.name=names_;

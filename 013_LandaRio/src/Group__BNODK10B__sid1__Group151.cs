@@ -11,7 +11,7 @@ public class Group__BNODK10B__sid1__Group151 : Group
     }
 
     public Group__BNODK10B__sid1__Group151(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] tempVar0 = new String[1];
         tempVar0[0] = name;

@@ -5,7 +5,7 @@ public class Group__BNODK10B__sid1__Group164 : Group {
   }
   public Group__BNODK10B__sid1__Group164(Form formRoot, Section parent
 , string name, int nodeNo) : this(formRoot, parent
-, null, nodeNo) {
+, (string[])null, nodeNo) {
     string[] helpNames;
     helpNames = new string[] {name};
     this.name = helpNames;

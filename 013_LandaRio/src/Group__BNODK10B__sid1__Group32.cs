@@ -14,7 +14,7 @@ public class Group__BNODK10B__sid1__Group32 : Group {
                                         Section parent,
                                         String name,
                                         int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
   }
 

@@ -8,7 +8,7 @@ public class Group__BNODK10B__sid1__Group47 : Group {
     public Group__BNODK10B__sid1__Group47(
 		Form formRoot, Section parent,
 		string name,
-		int nodeNo) : this(formRoot, parent, null, nodeNo) {
+		int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[]{name};
     }
     	

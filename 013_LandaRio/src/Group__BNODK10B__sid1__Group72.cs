@@ -17,7 +17,7 @@ public Group__BNODK10B__sid1__Group72() {
 /// that one-element array.
 /// </summary>
 public Group__BNODK10B__sid1__Group72(Form formRoot, Section parent, String name, int nodeNo)
- : this(formRoot, parent, null, nodeNo) {
+ : this(formRoot, parent, (string[])null, nodeNo) {
 String[] names;
 names = new String[]{name};
 this.name = names;

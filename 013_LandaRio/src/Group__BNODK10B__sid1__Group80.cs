@@ -14,7 +14,7 @@ public class Group__BNODK10B__sid1__Group80: Group {
 
 	///<summary> Constructor Without Strings</summary>
 	public Group__BNODK10B__sid1__Group80(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		// names is passed as null to the chained constructor and set only after it returns.
 		string[] strArr = {name};
 		this.name = strArr;

@@ -9,7 +9,7 @@ public class Group__BNODK10B__sid1__Group84 : Group {
   }
 
   public Group__BNODK10B__sid1__Group84(Form formRoot, Section parent, String name, int nodeNo) 
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name};
   }
 

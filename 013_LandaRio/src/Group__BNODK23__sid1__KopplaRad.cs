@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 // BNODK23 [BKRowManager:BKRowManager]
 // TYPE: FORM
 public class Group__BNODK23__sid1__KopplaRad : Group
@@ -12,7 +13,7 @@ public class Group__BNODK23__sid1__KopplaRad : Group
     {
     }
     public Group__BNODK23__sid1__KopplaRad(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The single name is wrapped in a one-element array because the chained constructor passed
         // null for names.

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 // BNODK23 [BKRowManager:BKRowManager]
 // TYPE: FORM
 public class Group__BNODK23__sid1__PrintButton : Group
@@ -12,7 +14,7 @@ public class Group__BNODK23__sid1__PrintButton : Group
     /// null for names.
     /// </summary>
     public Group__BNODK23__sid1__PrintButton(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1] { name };
     }

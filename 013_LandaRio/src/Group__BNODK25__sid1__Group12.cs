@@ -6,7 +6,7 @@ public class Group__BNODK25__sid1__Group12: Group {
 	/// Passes null names to the main constructor, then replaces them with a one-element array
 	/// holding the given name.
 	/// </summary>
-	public Group__BNODK25__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public Group__BNODK25__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 			string[] nms;
 			nms = new string [1];
 			nms[0] = name;

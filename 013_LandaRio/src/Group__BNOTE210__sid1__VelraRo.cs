@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNOTE210__sid1__VelraRo : Group {
     public Group__BNOTE210__sid1__VelraRo() {}
@@ -8,7 +9,7 @@ public class Group__BNOTE210__sid1__VelraRo : Group {
     /// Runs the array constructor with null names first, then replaces them with a one-element
     /// array, so the base constructor never sees the name.
     /// </summary>
-    public Group__BNOTE210__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE210__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

@@ -1,10 +1,12 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE210__sid1__udskrivBut : Group {
     public Group__BNOTE210__sid1__udskrivBut() {}
     
-    public Group__BNOTE210__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE210__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

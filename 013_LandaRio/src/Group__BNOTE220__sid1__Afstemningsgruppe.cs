@@ -1,10 +1,12 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE220__sid1__Afstemningsgruppe : Group {
     public Group__BNOTE220__sid1__Afstemningsgruppe() {}
     
-    public Group__BNOTE220__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE220__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

@@ -5,7 +5,7 @@ public class Group__BNOTE226__sid1__Group72 : Group {
     public Group__BNOTE226__sid1__Group72() {}
 
     public Group__BNOTE226__sid1__Group72( Form formRoot, Section parent, string name, int nodeNo )
-    : this( formRoot, parent, null, nodeNo ) {
+    : this( formRoot, parent, (string[])null, nodeNo ) {
         this.name = new string[]{name};
     }
 

@@ -4,7 +4,7 @@ public class Group__BNOTE405__sid1__VelraRo: Group {
 
   public Group__BNOTE405__sid1__VelraRo() {}
 
-  public Group__BNOTE405__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {this.name = new string[] { name };}
+  public Group__BNOTE405__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[] { name };}
 
   public Group__BNOTE405__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {

@@ -4,7 +4,7 @@ public class Group__BNOTE405__sid1__udskrivBut: Group {
 
   public Group__BNOTE405__sid1__udskrivBut() {}
 
-  public Group__BNOTE405__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {this.name = new string[] { name };}
+  public Group__BNOTE405__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[] { name };}
 
   public Group__BNOTE405__sid1__udskrivBut(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {

@@ -8,7 +8,7 @@ public class Group__BNOTE430__sid1__Group42: Group  {
 public Group__BNOTE430__sid1__Group42(): base() {}
 
 
-public Group__BNOTE430__sid1__Group42(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null, nodeNo)  {
+public Group__BNOTE430__sid1__Group42(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null, nodeNo)  {
 { string[] tmpNames= { name }; this.name= tmpNames; }}
 
 public Group__BNOTE430__sid1__Group42(Form formRoot, Section parent, String []names, int nodeNo): base(formRoot,parent, names, nodeNo) {

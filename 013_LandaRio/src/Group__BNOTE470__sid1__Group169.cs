@@ -11,7 +11,7 @@ public class Group__BNOTE470__sid1__Group169 : Group
 	/// array.
 	/// </summary>
 	public Group__BNOTE470__sid1__Group169(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

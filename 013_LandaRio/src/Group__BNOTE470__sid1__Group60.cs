@@ -12,7 +12,7 @@ public class Group__BNOTE470__sid1__Group60 : Group
 	/// Passes null names to the base constructor and sets the single name afterwards, so the base
 	/// constructor never sees this name.
 	/// </summary>
-	public Group__BNOTE470__sid1__Group60(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE470__sid1__Group60(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] {name};
 	}

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 // <summary>
 // Class for representing the subform 'BNOTE535/Box2b'

@@ -3,7 +3,7 @@ public class Group__BNOTE550__sid1__Group42: Group
 {
     public Group__BNOTE550__sid1__Group42() {}
     public Group__BNOTE550__sid1__Group42(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] {name};
     }

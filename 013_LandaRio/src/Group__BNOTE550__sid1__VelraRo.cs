@@ -12,7 +12,7 @@ public class Group__BNOTE550__sid1__VelraRo : Group
 	}
 
 	public Group__BNOTE550__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNOTE750__sid1__VelraRo : Group {
 

@@ -10,7 +10,7 @@ public class Group__BNOTE800__sid1__HiddenEndl : Group {
     /// Single-name overload; wraps the name into a one-element array after the array constructor
     /// has run with null.
     /// </summary>
-    public Group__BNOTE800__sid1__HiddenEndl(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE800__sid1__HiddenEndl(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] array;
         array = [name];
         this.name = array;

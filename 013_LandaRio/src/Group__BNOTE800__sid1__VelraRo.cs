@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 public class Group__BNOTE800__sid1__VelraRo : Group {
     public Group__BNOTE800__sid1__VelraRo() {
     }
-    public Group__BNOTE800__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE800__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] array;
         array = [name];
         this.name = array;

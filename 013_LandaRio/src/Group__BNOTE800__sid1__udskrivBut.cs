@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 public class Group__BNOTE800__sid1__udskrivBut : Group {
     public Group__BNOTE800__sid1__udskrivBut() {
     }
-    public Group__BNOTE800__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE800__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] array;
         array = [name];
         this.name = array;

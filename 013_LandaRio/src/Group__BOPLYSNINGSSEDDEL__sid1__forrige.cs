@@ -8,7 +8,7 @@ public class Group__BOPLYSNINGSSEDDEL__sid1__forrige : LandaRio.Delf.Base.Group
             LandaRio.Delf.Base.Section parent,
             string name,
             int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
     {
             string[] tmpName = {name};
             this.name = tmpName;

@@ -41,7 +41,7 @@ public class Group__BPGI__sid1__CtrlIgruppen0 : Group {
 		attr[59].setExpr(new VariableAttr(attr[50]));
 		attr[61].setExpr(ValueNothing.valueNothing);
 	}
-	public  Group__BPGI__sid1__CtrlIgruppen0(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public  Group__BPGI__sid1__CtrlIgruppen0(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		string []xname={name};
 		this.name=xname;
 	}

@@ -39,7 +39,7 @@ public class Group__BPGI__sid1__CtrlIgruppen10 : Group {
 		attr[69].setExpr(new VariableAttr(attr[64]));
 		attr[71].setExpr(ValueNothing.valueNothing);
 	}
-	public  Group__BPGI__sid1__CtrlIgruppen10(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public  Group__BPGI__sid1__CtrlIgruppen10(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		string []xname={name};
 		this.name=xname;
 	}

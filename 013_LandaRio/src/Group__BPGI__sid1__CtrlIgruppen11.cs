@@ -39,7 +39,7 @@ public class Group__BPGI__sid1__CtrlIgruppen11 : Group {
 		attr[79].setExpr(new VariableAttr(attr[74]));
 		attr[81].setExpr(ValueNothing.valueNothing);
 	}
-	public  Group__BPGI__sid1__CtrlIgruppen11(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public  Group__BPGI__sid1__CtrlIgruppen11(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		string []xname={name};
 		this.name=xname;
 	}

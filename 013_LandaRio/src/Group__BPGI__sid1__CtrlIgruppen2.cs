@@ -37,7 +37,7 @@ public class Group__BPGI__sid1__CtrlIgruppen2 : Group {
 		attr[89].setExpr(new VariableAttr(attr[83]));
 		attr[91].setExpr(new VariableAttr(attr[84]));
 	}
-	public  Group__BPGI__sid1__CtrlIgruppen2(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public  Group__BPGI__sid1__CtrlIgruppen2(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		string []xname={name};
 		this.name=xname;
 	}

@@ -13,7 +13,7 @@ public class Group__BPR1008__sid1__VelraRo : Group {
   /// Single-name overload: chains with null names, then wraps the one name in a one-element array.
   /// </summary>
   public Group__BPR1008__sid1__VelraRo(Form formRoot, Section parent, string  name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

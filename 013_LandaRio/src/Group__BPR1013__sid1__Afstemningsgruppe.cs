@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Reconciliation group: it picks default account lines by mode, loads rows with their values, sums

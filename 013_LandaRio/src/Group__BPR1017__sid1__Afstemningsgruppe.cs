@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 public class Group__BPR1017__sid1__Afstemningsgruppe : LandaRio.Delf.Base.Group {
    public Group__BPR1017__sid1__Afstemningsgruppe() {}
-   public Group__BPR1017__sid1__Afstemningsgruppe(LandaRio.Delf.Base.Form formRoot,  LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Group__BPR1017__sid1__Afstemningsgruppe(LandaRio.Delf.Base.Form formRoot,  LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 string[] names0 = new string[1];
 names0 [0] = name;
 this.name = names0;

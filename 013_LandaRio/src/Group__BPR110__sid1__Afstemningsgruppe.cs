@@ -13,7 +13,7 @@ public class Group__BPR110__sid1__Afstemningsgruppe : Group {
     /// names.
     /// </summary>
     public Group__BPR110__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -8,7 +8,7 @@ public class Group__BPR110__sid1__Endless2MoveDownGroup : Group {
     public Group__BPR110__sid1__Endless2MoveDownGroup() { }
 
     public Group__BPR110__sid1__Endless2MoveDownGroup(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -8,7 +8,7 @@ public class Group__BPR110__sid1__Endless2MoveUpGroup : Group {
     public Group__BPR110__sid1__Endless2MoveUpGroup() { }
 
     public Group__BPR110__sid1__Endless2MoveUpGroup(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -1,5 +1,7 @@
 using LandaRio.Delf.Base;
 using System;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Form section whose button prints note lines and keeps whether printing succeeded in Test.

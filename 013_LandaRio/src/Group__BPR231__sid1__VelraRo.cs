@@ -7,7 +7,7 @@ public class Group__BPR231__sid1__VelraRo : Group {
 	public Group__BPR231__sid1__VelraRo() {}
 
 	public Group__BPR231__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo): this(
-			formRoot, parent, null, nodeNo) {
+			formRoot, parent, (string[])null, nodeNo) {
 		var names = new [] {name};
 		this.name = names;
 	}

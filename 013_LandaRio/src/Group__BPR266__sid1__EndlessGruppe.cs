@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 public class Group__BPR266__sid1__EndlessGruppe : Group {
   public  Group__BPR266__sid1__EndlessGruppe() {}
   /// <summary>
@@ -8,7 +10,7 @@ public class Group__BPR266__sid1__EndlessGruppe : Group {
   public  Group__BPR266__sid1__EndlessGruppe(Form formRoot, Section parent, string name, 
               int nodeNo) : this(formRoot,
          parent,
-         null,
+         (string[])null,
          nodeNo)
          {
              string[] namesTemp;

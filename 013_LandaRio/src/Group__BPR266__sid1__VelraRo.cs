@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BPR266__sid1__VelraRo : Group {
   public  Group__BPR266__sid1__VelraRo() {}
   /// <summary>
@@ -7,7 +8,7 @@ public class Group__BPR266__sid1__VelraRo : Group {
   /// </summary>
   public  Group__BPR266__sid1__VelraRo(Form formRoot, Section parent, 
               string name, int nodeNo) : this(formRoot, parent, 
-                                              null, nodeNo) {
+                                              (string[])null, nodeNo) {
     string[] names;
     names = new String[] {name};
     this.name = names;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 public class Group__BPR266__sid1__udskrivBut : Group {
   public  Group__BPR266__sid1__udskrivBut() {}
   /// <summary>
@@ -7,7 +9,7 @@ public class Group__BPR266__sid1__udskrivBut : Group {
   /// </summary>
   public  Group__BPR266__sid1__udskrivBut(Form formRoot, Section parent, 
               string name, int nodeNo) : this(formRoot, parent, 
-                                              null, nodeNo) {
+                                              (string[])null, nodeNo) {
     string[] names;
     names = new String[] {name};
     this.name = names;

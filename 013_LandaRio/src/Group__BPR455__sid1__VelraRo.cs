@@ -7,7 +7,7 @@ public class Group__BPR455__sid1__VelraRo : Group
 {
        public Group__BPR455__sid1__VelraRo(){}
         public Group__BPR455__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-                : this(formRoot, parent, null, nodeNo) {string[] ans = {name}; this.name = ans;}
+                : this(formRoot, parent, (string[])null, nodeNo) {string[] ans = {name}; this.name = ans;}
 
         public Group__BPR455__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
            subNode = new Section[2];

@@ -8,7 +8,7 @@ public class Group__BPR460__sid1__Afstemningsgruppe : Group
 {
        public Group__BPR460__sid1__Afstemningsgruppe(){}
         public Group__BPR460__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo)
-                : this(formRoot, parent, null, nodeNo) {string[] ans = {name}; this.name = ans;}
+                : this(formRoot, parent, (string[])null, nodeNo) {string[] ans = {name}; this.name = ans;}
 
         public Group__BPR460__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
            subNode = new Section[4];

@@ -10,7 +10,7 @@ public class Group__BPR625__sid1__VelraRo : Group {
   public Group__BPR625__sid1__VelraRo() : base() {
   }
   
-  public Group__BPR625__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BPR625__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Print group whose button event stores the result of PrintNoteLines in attribute 100.

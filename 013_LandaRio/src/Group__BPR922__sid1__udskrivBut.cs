@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Section with the button that prints note lines and keeps the outcome in attr 110.

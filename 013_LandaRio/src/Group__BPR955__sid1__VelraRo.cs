@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form section holding the link button; its click replaces attr[17] with the result of
@@ -10,7 +11,7 @@ public class Group__BPR955__sid1__VelraRo: Group {
    /// <summary>
    /// Single-name overload wraps the name in a one-element array after chaining with null names.
    /// </summary>
-   public Group__BPR955__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+   public Group__BPR955__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
       String[] s = { name };
       this.name = s;
    }

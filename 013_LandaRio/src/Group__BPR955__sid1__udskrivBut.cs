@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Form section holding the print button; its click stores the boolean result of PrintNoteLines in
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BPR955__sid1__udskrivBut: Group {
    public Group__BPR955__sid1__udskrivBut() {}
-   public Group__BPR955__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+   public Group__BPR955__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
       String[] s = { name };
       this.name = s;
    }

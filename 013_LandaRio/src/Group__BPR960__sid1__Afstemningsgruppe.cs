@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Reconciliation section: derives account lists from the type in attr[160], fetches rows from the
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BPR960__sid1__Afstemningsgruppe: Group {
    public Group__BPR960__sid1__Afstemningsgruppe() {}
-   public Group__BPR960__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+   public Group__BPR960__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
       String[] s = { name };
       this.name = s;
    }

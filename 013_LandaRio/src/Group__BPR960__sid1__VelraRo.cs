@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BPR960__sid1__VelraRo : Group {
 	public Group__BPR960__sid1__VelraRo() {}
-	public Group__BPR960__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)  {
+	public Group__BPR960__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)  {
 		this.name = new string[] {name};
 	}
 	public Group__BPR960__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -23,7 +23,7 @@ public class Group__BPR960__sid1__endless2MoveUp : Group {
   (Form formRoot, Section parent, string name
   , int nodeNo
   )
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {this.name = new string[]{name};}
 
 

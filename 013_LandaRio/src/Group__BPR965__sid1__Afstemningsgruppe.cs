@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BPR965__sid1__Afstemningsgruppe : Group {
 	public Group__BPR965__sid1__Afstemningsgruppe() {}
-	public Group__BPR965__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)  {
+	public Group__BPR965__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)  {
 		this.name = new string[] {name};
 	}
 	public Group__BPR965__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -15,7 +15,7 @@ public class Group__BPRINPUT__sid6__hopkapital : Group {
     /// before the name is set.
     /// </summary>
     public Group__BPRINPUT__sid6__hopkapital(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

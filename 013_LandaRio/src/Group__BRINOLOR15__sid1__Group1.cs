@@ -12,7 +12,7 @@ public class Group__BRINOLOR15__sid1__Group1 : Group
 	/// sets name.
 	/// </summary>
 	public Group__BRINOLOR15__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo)
-			: this(formRoot, parent, null, nodeNo)
+			: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string [] names_ = {name};
 		this.name = names_;

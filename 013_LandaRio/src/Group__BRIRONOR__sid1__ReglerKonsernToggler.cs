@@ -11,7 +11,7 @@ public class Group__BRIRONOR__sid1__ReglerKonsernToggler: Group {
   /// afterwards.
   /// </summary>
   public Group__BRIRONOR__sid1__ReglerKonsernToggler(Form formRoot, Section parent, string name,int nodeNo)
-  : this(formRoot, parent, null, nodeNo)
+  : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[]{name};
   }

@@ -10,7 +10,7 @@ public class Group__BS19__sid7__Sj_omansskatt:Group
 	/// Passes null for the names to the array constructor, then replaces them with the single name.
 	/// </summary>
 	public Group__BS19__sid7__Sj_omansskatt(Form  formRoot, Section parent, string  name,int nodeNo):
-		this(formRoot, parent,null,nodeNo) 
+		this(formRoot, parent,(string[])null,nodeNo) 
 	{ 
 		this.name = new string[] {name};
 	} 

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BS24__sid1__Sverige : Group {
     public Group__BS24__sid1__Sverige() {
     }
-    public Group__BS24__sid1__Sverige(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BS24__sid1__Sverige(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new String[] { name };
     }
     public Group__BS24__sid1__Sverige(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

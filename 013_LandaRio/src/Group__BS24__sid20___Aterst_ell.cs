@@ -8,7 +8,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BS24__sid20___Aterst_ell : Group {
     public Group__BS24__sid20___Aterst_ell() {
     }
-    public Group__BS24__sid20___Aterst_ell(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BS24__sid20___Aterst_ell(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new String[] { name };
     }
     public Group__BS24__sid20___Aterst_ell(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -8,7 +8,7 @@ public class Group__BS25__sid1__Sverige : Group
     { }
 
     public Group__BS25__sid1__Sverige(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tmpNames = { name };
         this.name = tmpNames;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group for attr[157] to attr[167]; it keeps attr[167] above the largest of attr[194], attr[201]

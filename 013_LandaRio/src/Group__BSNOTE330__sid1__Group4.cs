@@ -2,6 +2,8 @@ using System;
 
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BSNOTE330__sid1__Group4: Group {
 
@@ -9,7 +11,7 @@ public class Group__BSNOTE330__sid1__Group4: Group {
   }
 
   public Group__BSNOTE330__sid1__Group4(Form formRoot,Section parent,string name,int nodeNo) : 
-      this(formRoot,parent,null,nodeNo) {
+      this(formRoot,parent,(string[])null,nodeNo) {
     this.name=new string[]{name}
     ;
   }

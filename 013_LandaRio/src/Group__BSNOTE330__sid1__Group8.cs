@@ -11,7 +11,7 @@ public class Group__BSNOTE330__sid1__Group8 : Group
   public Group__BSNOTE330__sid1__Group8(): base()
   {
   }
-  public Group__BSNOTE330__sid1__Group8(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BSNOTE330__sid1__Group8(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new String[]{name};
   }

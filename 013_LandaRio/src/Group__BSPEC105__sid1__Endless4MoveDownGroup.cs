@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BSPEC105__sid1__Endless4MoveDownGroup : Group
 {

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BSPEC105__sid1__Endless4MoveUpGroup : Group {
 	public Group__BSPEC105__sid1__Endless4MoveUpGroup () {}
-	public Group__BSPEC105__sid1__Endless4MoveUpGroup (Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public Group__BSPEC105__sid1__Endless4MoveUpGroup (Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		this.name = new string[] {name};
 	}
 	public Group__BSPEC105__sid1__Endless4MoveUpGroup (Form formRoot,Section parent,string[] names,int nodeNo) : base(formRoot,parent,names,nodeNo) {

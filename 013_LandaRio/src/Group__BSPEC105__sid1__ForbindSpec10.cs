@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //COBOL-name: "GROUP_BSPEC105_SID1_FORBINDSPEC10"
 //Node loc: (335, 48) - (688, 278)
@@ -17,7 +18,7 @@ public class Group__BSPEC105__sid1__ForbindSpec10 : Group {
 	/// constructor never receives the single name.
 	/// </summary>
 	public Group__BSPEC105__sid1__ForbindSpec10(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[]{name};
 	}
 

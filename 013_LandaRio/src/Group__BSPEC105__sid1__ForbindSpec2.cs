@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //COBOL-name: "GROUP_BSPEC105_SID1_FORBINDSPEC2"
 //Node loc: (335, 20) - (673, 266)
@@ -16,7 +17,7 @@ public class Group__BSPEC105__sid1__ForbindSpec2 : Group {
 	/// Chains with null names, then stores the single name as a one-element array.
 	/// </summary>
 	public Group__BSPEC105__sid1__ForbindSpec2(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[]{name};
 	}
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //COBOL-name: "GROUP_BSPEC105_SID1_FORBINDSPEC3"
 //Node loc: (335, 34) - (689, 278)
@@ -16,7 +17,7 @@ public class Group__BSPEC105__sid1__ForbindSpec3 : Group {
 	/// Chains with null names, then wraps the given name in a one-element array.
 	/// </summary>
 	public Group__BSPEC105__sid1__ForbindSpec3(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[]{name};
 	}
 

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BSPEC105__sid1__Group12 : Group {
 	public Group__BSPEC105__sid1__Group12(): base() {}
-	public Group__BSPEC105__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+	public Group__BSPEC105__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[1];
 		this.name[0] = name;
 	}

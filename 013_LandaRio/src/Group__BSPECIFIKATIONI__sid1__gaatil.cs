@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 public class Group__BSPECIFIKATIONI__sid1__gaatil : Group
 {
     public Group__BSPECIFIKATIONI__sid1__gaatil() { }
-    public Group__BSPECIFIKATIONI__sid1__gaatil(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = { name }; this.name = names; }
+    public Group__BSPECIFIKATIONI__sid1__gaatil(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = { name }; this.name = names; }
     public Group__BSPECIFIKATIONI__sid1__gaatil(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
     {
         subNode = new Section[0];

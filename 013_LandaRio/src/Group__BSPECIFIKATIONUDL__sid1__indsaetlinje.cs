@@ -1,4 +1,5 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that inserts a line by raising the line count in a[40] by one; it holds a single
@@ -10,7 +11,7 @@ public class Group__BSPECIFIKATIONUDL__sid1__indsaetlinje : Group {
   }
 
   public Group__BSPECIFIKATIONUDL__sid1__indsaetlinje(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

@@ -1,4 +1,5 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that clears every line of the table and resets the line count to zero.
@@ -9,7 +10,7 @@ public class Group__BSPECIFIKATIONUDL__sid1__sletalt : Group {
   }
 
   public Group__BSPECIFIKATIONUDL__sid1__sletalt(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

@@ -1,4 +1,5 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that inserts a line on this form by raising the line count in a[48] by one.
@@ -9,7 +10,7 @@ public class Group__BSPECIPERSUAMUDL__sid1__indsaetlinje : Group {
   }
 
   public Group__BSPECIPERSUAMUDL__sid1__indsaetlinje(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

@@ -1,4 +1,6 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Button group with no subnodes that jumps to a page computed from the number in a[9].
@@ -9,7 +11,7 @@ public class Group__BSPECIPERSUAMUDL__sid1__jubilaeum : Group {
   }
 
   public Group__BSPECIPERSUAMUDL__sid1__jubilaeum(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

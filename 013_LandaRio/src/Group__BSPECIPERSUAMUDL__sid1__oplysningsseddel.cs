@@ -1,4 +1,6 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Button group that jumps to a fixed related form page.
@@ -9,7 +11,7 @@ public class Group__BSPECIPERSUAMUDL__sid1__oplysningsseddel : Group {
   }
 
   public Group__BSPECIPERSUAMUDL__sid1__oplysningsseddel(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

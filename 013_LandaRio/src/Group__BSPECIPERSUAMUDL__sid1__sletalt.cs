@@ -1,4 +1,5 @@
 using System; using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that clears all lines on this form and resets the count in a[48].
@@ -9,7 +10,7 @@ public class Group__BSPECIPERSUAMUDL__sid1__sletalt : Group {
   }
 
   public Group__BSPECIPERSUAMUDL__sid1__sletalt(Form formRoot, Section parent, string name, int nodeNo) 
-       : this(formRoot, parent, null, nodeNo) { 
+       : this(formRoot, parent, (string[])null, nodeNo) { 
     this.name = new string[]{ name }; 
   }
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 
 public class Group__BSTAMDATA__sid1__BegraensetSkplPerson1:Group

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group with one button that undoes the year-end import for the record identified by attribute 9

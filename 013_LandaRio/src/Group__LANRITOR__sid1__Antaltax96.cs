@@ -24,7 +24,7 @@ public class Group__LANRITOR__sid1__Antaltax96
         : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo)
     {
         this.name = new string[] {name};

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Button group that adds a new property to the list in attr[879] and opens its page.
@@ -10,7 +12,7 @@ public class Group__LANRITOR__sid5__SkapaFastighet : Group
   {}
   
   public Group__LANRITOR__sid5__SkapaFastighet(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Button group that removes the selected property (attr[880]) from the list in attr[879].
@@ -10,7 +12,7 @@ public class Group__LANRITOR__sid5__TaBortFastighet : Group
   {}
   
   public Group__LANRITOR__sid5__TaBortFastighet(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__MIRATIA__sid24__OKOver :Group {
 	public Group__MIRATIA__sid24__OKOver() : base() {}
-	public Group__MIRATIA__sid24__OKOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {string[] b = new string[] {name};this.name = b;}
+	public Group__MIRATIA__sid24__OKOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {string[] b = new string[] {name};this.name = b;}
 	public Group__MIRATIA__sid24__OKOver(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[1];
 		subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f19, 1424);

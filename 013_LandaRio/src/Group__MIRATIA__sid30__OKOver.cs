@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form group holding one standard button whose "Button" handler copies the computed position
@@ -14,7 +15,7 @@ public class Group__MIRATIA__sid30__OKOver : Group {
    /// is stored like the multi-name form.
    /// </summary>
    public Group__MIRATIA__sid30__OKOver(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
 
       String[] names = { name };
       this.name = names;

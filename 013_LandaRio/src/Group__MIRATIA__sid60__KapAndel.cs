@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group holding two true/false radio fields whose values are derived from the ratio attr 4078
 /// / attr 4081 compared with threshold Cache.c18.f8708; attr 4090 is true below it and attr 4092 at

@@ -11,7 +11,7 @@ public class Group__MIRATIA__sid72__KapAndel : Group
     }
 
     public Group__MIRATIA__sid72__KapAndel(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

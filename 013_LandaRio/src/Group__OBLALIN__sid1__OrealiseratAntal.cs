@@ -4,7 +4,7 @@ public class Group__OBLALIN__sid1__OrealiseratAntal : Group {
     public Group__OBLALIN__sid1__OrealiseratAntal () {
     }
 
-    public Group__OBLALIN__sid1__OrealiseratAntal (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+    public Group__OBLALIN__sid1__OrealiseratAntal (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
             this.name = new string [] {name};
     }
 

@@ -15,7 +15,7 @@ public class Group__PRINOTIX__sid1__PopUp10 : Group {
 			Section parent,
 			string name,
 			int    nodeNo):
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The single name is stored as a one-element array so it matches the string[] constructor.
 		string[] ns = {name};

@@ -15,7 +15,7 @@ public class Group__PRINOTIX__sid1__PopUp12 : Group {
 			Section parent,
 			string name,
 			int    nodeNo):
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] ns = {name};
 		this.name = ns;

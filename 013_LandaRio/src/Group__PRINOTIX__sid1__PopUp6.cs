@@ -14,7 +14,7 @@ public class Group__PRINOTIX__sid1__PopUp6 : Group {
     /// Wraps the single name in a one-element array after the array constructor has built the
     /// subnodes.
     /// </summary>
-    public Group__PRINOTIX__sid1__PopUp6(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo){
+    public Group__PRINOTIX__sid1__PopUp6(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
 		String[] s = { name };
 		this.name = s;
     }

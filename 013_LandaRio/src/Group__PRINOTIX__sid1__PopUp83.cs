@@ -9,7 +9,7 @@ public class Group__PRINOTIX__sid1__PopUp83 : Group {
     
     public Group__PRINOTIX__sid1__PopUp83() {}
     
-    public Group__PRINOTIX__sid1__PopUp83(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo){
+    public Group__PRINOTIX__sid1__PopUp83(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
 		String[] s = { name };
 		this.name = s;
     }

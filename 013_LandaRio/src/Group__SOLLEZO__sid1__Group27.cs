@@ -9,7 +9,7 @@ public class Group__SOLLEZO__sid1__Group27 : Group
     /// <summary>
     /// Single-name overload: chains with null names, then wraps the name in a one-element array.
     /// </summary>
-    public Group__SOLLEZO__sid1__Group27(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__SOLLEZO__sid1__Group27(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = { name };
         this.name = names;

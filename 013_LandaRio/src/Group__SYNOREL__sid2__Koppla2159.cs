@@ -9,7 +9,7 @@ public  class Group__SYNOREL__sid2__Koppla2159 : Group {
   /// constructor stored.
   /// </summary>
   public Group__SYNOREL__sid2__Koppla2159(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string [1] { name }; 
   }
 

@@ -5,7 +5,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BNOTE535__sid1__VelraRo: Group {
 	public Group__BNOTE535__sid1__VelraRo() {}
 	public Group__BNOTE535__sid1__VelraRo(Form formRoot, Section parent, String name, int nodeNo) 
-	  : this(formRoot, parent, null, nodeNo) {
+	  : this(formRoot, parent, (string[])null, nodeNo) {
 	  // The single name is wrapped in an array because the base constructor stores names as an
 	  // array.
 	  String[] xx = {name}; 
@@ -48,7 +48,7 @@ public class Group__BNOTE535__sid1__VelraRo: Group {
 public class Group__BNOTE535__sid1__udskrivBut: Group {
 	public Group__BNOTE535__sid1__udskrivBut() {}
 	public Group__BNOTE535__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo) 
-	  : this(formRoot, parent, null, nodeNo) {
+	  : this(formRoot, parent, (string[])null, nodeNo) {
 	  String[] xx = {name}; 
 	  this.name = xx;
 	}
@@ -85,7 +85,7 @@ public class Group__BNOTE535__sid1__udskrivBut: Group {
 public class Group__BNOTE540__sid1__Afstemningsgruppe: Group {
 	public Group__BNOTE540__sid1__Afstemningsgruppe() {}
 	public Group__BNOTE540__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) 
-	  : this(formRoot, parent, null, nodeNo) {
+	  : this(formRoot, parent, (string[])null, nodeNo) {
 	  String[] xx = {name}; 
 	  this.name = xx;
 	}

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
                                         // Master.Pages.B1179.Page.D1241.F1241
 public class Group__B1179__sid2__Post253 : Group {
     public Group__B1179__sid2__Post253() {}
-    public Group__B1179__sid2__Post253(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1179__sid2__Post253(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1179__sid2__Post253(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -32,7 +32,7 @@ public class Group__B1179__sid2__Post253 : Group {
 }
 public class Group__B1179__sid2__Post256 : Group {
     public Group__B1179__sid2__Post256() {}
-    public Group__B1179__sid2__Post256(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1179__sid2__Post256(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1179__sid2__Post256(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -58,7 +58,7 @@ public class Group__B1179__sid2__Post256 : Group {
 }
 public class Group__B1179__sid2__Post257 : Group {
     public Group__B1179__sid2__Post257() {}
-    public Group__B1179__sid2__Post257(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1179__sid2__Post257(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1179__sid2__Post257(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -86,7 +86,7 @@ public class Group__B1179__sid2__Post257 : Group {
 }
 public class Group__B1179__sid2__Post259 : Group {
     public Group__B1179__sid2__Post259() {}
-    public Group__B1179__sid2__Post259(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1179__sid2__Post259(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1179__sid2__Post259(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -106,7 +106,7 @@ public class Group__B1179__sid2__Post259 : Group {
 }
 public class Group__B1179__sid2__Post284 : Group {
     public Group__B1179__sid2__Post284() {}
-    public Group__B1179__sid2__Post284(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1179__sid2__Post284(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1179__sid2__Post284(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -126,7 +126,7 @@ public class Group__B1179__sid2__Post284 : Group {
 }
 public class Group__B1183__sid1__AkRegAdressType : Group {
     public Group__B1183__sid1__AkRegAdressType() {}
-    public Group__B1183__sid1__AkRegAdressType(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1183__sid1__AkRegAdressType(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1183__sid1__AkRegAdressType(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -174,7 +174,7 @@ public class Group__B1183__sid1__AkRegAdressType : Group {
 }
 public class Group__B1183__sid1__AkRegAdressType2 : Group {
     public Group__B1183__sid1__AkRegAdressType2() {}
-    public Group__B1183__sid1__AkRegAdressType2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1183__sid1__AkRegAdressType2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1183__sid1__AkRegAdressType2(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
@@ -216,7 +216,7 @@ public class Group__B1183__sid1__AkRegAdressType2 : Group {
 }
 public class Group__B1183__sid1__AkRegGetCompany : Group {
     public Group__B1183__sid1__AkRegGetCompany() {}
-    public Group__B1183__sid1__AkRegGetCompany(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1183__sid1__AkRegGetCompany(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Group__B1183__sid1__AkRegGetCompany(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BRINOLOR15__sid1__KnytBut : Group {
     public Group__BRINOLOR15__sid1__KnytBut() {

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page covering attributes 1013 through 1245. Its fields are sub-nodes, and buildRef attaches

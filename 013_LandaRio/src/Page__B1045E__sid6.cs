@@ -12,7 +12,7 @@ public class Page__B1045E__sid6 : Page {
     }
 
     public Page__B1045E__sid6(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
 
         string[] newNames;
 

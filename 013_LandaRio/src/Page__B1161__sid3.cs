@@ -21,7 +21,7 @@ public class Page__B1161__sid3 : Page
 
 	//  standard constructor
 	public Page__B1161__sid3(Form formRoot, Section parent, String name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo) 
+		: this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[] { name };
 		// Bounds 775 and 784 reappear as the auxiliary expressions of subNode[0] and subNode[1] in

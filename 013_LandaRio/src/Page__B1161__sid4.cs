@@ -21,7 +21,7 @@ public class Page__B1161__sid4 : Page
 
 	//  standard constructor
 	public Page__B1161__sid4(Form formRoot, Section parent, String name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo) 
+		: this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[] { name };
 		// Bounds 786 and 795 reappear as the auxiliary expressions of subNode[0] and subNode[1] in

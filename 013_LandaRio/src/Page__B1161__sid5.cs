@@ -21,7 +21,7 @@ public class Page__B1161__sid5 : Page
 
 	//  standard constructor
 	public Page__B1161__sid5(Form formRoot, Section parent, String name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo) 
+		: this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new String[] { name };
 		// Bounds 797 and 806 reappear as the auxiliary expressions of subNode[0] and subNode[1] in

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1189__sid2: Page {
 	public Page__B1189__sid2() {
@@ -9,7 +10,7 @@ public class Page__B1189__sid2: Page {
 	/// Keeps the first and last attr numbers at 385 and 431. They must match the numbers given in
 	/// the constructor below and the setExpr calls at the end of buildRef.
 	/// </summary>
-	public Page__B1189__sid2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+	public Page__B1189__sid2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
 	    this.name = new string[1] {name};
 		// These numbers must cover every attr from 385 to 431 that is set up in buildRef.
 		firstAttrNo = 385;

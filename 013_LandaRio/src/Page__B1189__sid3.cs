@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1189__sid3: Page {
 	public Page__B1189__sid3() {
@@ -9,7 +10,7 @@ public class Page__B1189__sid3: Page {
 	/// Keeps the first and last attr numbers at 433 and 440. They must match the setExpr calls at
 	/// the end of buildRef.
 	/// </summary>
-	public Page__B1189__sid3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+	public Page__B1189__sid3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
 	    this.name = new string[1] {name};
 		// The attr range is 433 to 440 and covers the eight page attrs.
 		firstAttrNo = 433;

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1217S__sid1 : Page
 {

@@ -14,7 +14,7 @@ public class Page__B1224__sid5 : Page {
 	/// constructor and in buildRef.
 	/// </summary>
 	public Page__B1224__sid5(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo) {
+		this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] {name};
 		this.firstAttrNo = 685;
 		this.lastAttrNo = 691;

@@ -10,7 +10,7 @@ public class Page__B1224__sid6 : Page {
 		Console.WriteLine("Loading Page__B1224__sid6");
 	}
 	public Page__B1224__sid6(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo) {
+		this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] {name};
 		this.firstAttrNo = 693;
 		this.lastAttrNo = 732;

@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 using System.Runtime.Serialization.Formatters.Binary;
+using Type = LandaRio.Delf.Base.Type;
 
 
 public class Page__B2011__sid4 : Page {

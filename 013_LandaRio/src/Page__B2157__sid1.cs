@@ -1,11 +1,12 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B2157__sid1: Page {
   public Page__B2157__sid1() {
     Console.WriteLine("Loading Page__B2157__sid1");
   }
-  public Page__B2157__sid1(Form formRoot, Section parent, String name, int nodeNo): this (formRoot, parent, null, nodeNo){
+  public Page__B2157__sid1(Form formRoot, Section parent, String name, int nodeNo): this (formRoot, parent, (string[])null, nodeNo){
     String[] namea = {name};
     this.name = namea;
     // This range is read as attributes 26 through 148. It must agree with the numbers passed to

@@ -13,7 +13,7 @@ public Page__B2703__sid2() {
 /// Calls the array constructor with null names and only then stores the single name. The attribute
 /// range is set afterwards, so the page covers slots 46 to 196.
 /// </summary>
-public Page__B2703__sid2(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo){
+public Page__B2703__sid2(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
      String[] tmpNames = {name};
      this.name = tmpNames;
      firstAttrNo = 46;

@@ -13,7 +13,7 @@ public class Page__B30S04__sid3 : Page {
   /// Wraps the single name in a one-element array, then fixes the attribute range to 96..132 so the
   /// page owns those slots in formRoot.attr.
   /// </summary>
-  public Page__B30S04__sid3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+  public Page__B30S04__sid3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
     string[] name_1;
     {
       string[] _b1 = new String[1];

@@ -11,7 +11,7 @@ public class Page__B30S04__sid6 : Page {
   /// <summary>
   /// Wraps the single name in a one-element array and fixes the attribute range to 202..234.
   /// </summary>
-  public Page__B30S04__sid6(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+  public Page__B30S04__sid6(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
     string[] name_1;
     {
       string[] _b1 = new String[1];

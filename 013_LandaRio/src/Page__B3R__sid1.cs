@@ -19,7 +19,7 @@ public class Page__B3R__sid1 : Page {
     /// </summary>
     public Page__B3R__sid1(Form formRoot, Section parent, 
             String name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         String[] nameArray = new String[1];
         nameArray[0] = name;
         this.name = nameArray;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BABRA__sid1 : Page {
 	/// <summary>
 	/// Wires this page's derived fields. Each setObserver lists the fields to recompute when this

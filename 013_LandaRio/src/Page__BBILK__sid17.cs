@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Page 17 of the form, which owns attribute numbers 1171 to 1197; the layout matches page 16 but
 /// has seventeen sub-nodes and different formulas.

@@ -11,7 +11,7 @@ public class Page__BBNE__sid3 : Page {
   /// The name is wrapped into a one-item array. The attr range 379 to 587 must match the first and
   /// last attr numbers used by the sub nodes and the values set at the end of buildRef.
   /// </summary>
-  public Page__BBNE__sid3(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) { 
+  public Page__BBNE__sid3(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { 
     String[] arrN = { name };
     this.name = arrN;
 

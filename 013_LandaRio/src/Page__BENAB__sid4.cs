@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 // This file has been automatically generated. Don't change!
 public class Page__BENAB__sid4:Page {

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BENAB__sid5 : Page {
 	public Page__BENAB__sid5() { Console.WriteLine("Loading Page__BENAB__sid5"); }

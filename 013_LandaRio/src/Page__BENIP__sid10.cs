@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /* WARNING!  This is a machine-generated file; editing it is probably a baaaad idea!  */
 

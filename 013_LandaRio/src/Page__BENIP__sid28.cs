@@ -17,7 +17,7 @@ public class Page__BENIP__sid28 : Page {
 	Section     parent,
 	string      name,
 	int         nodeNo) :
-		this(formRoot,parent,null,nodeNo)
+		this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name = new String[] {name};
 		firstAttrNo = 4043;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Page of a form: builds its attribute and field nodes, then in buildRef wires each attribute's
 /// formula and the attributes that must recompute when it changes.

@@ -1,6 +1,7 @@
 using System;  
 using LandaRio.Delf.Base;  
 using LandaRio.Delf.Base;  
+using Type = LandaRio.Delf.Base.Type;
   
 /// <summary>
 /// Page node whose attributes occupy slots 40 to 67 of the form-wide attr array; each sub-node
@@ -15,7 +16,7 @@ public class Page__BFNODK60__sid1 : Page {
     // Page__BFNODK60__sid1(Form formRoot, Section parent, String name, int nodeNo)  
     public Page__BFNODK60__sid1(Form formRoot, Section parent, String name,  
                                      int nodeNo)  
-    : this(formRoot, parent, null, nodeNo){  
+    : this(formRoot, parent, (string[])null, nodeNo){  
         // The names-array constructor runs first with null, so the single name is wrapped here
         // afterwards and replaces that null.
         String[] names = new String[] { name };  

@@ -9,7 +9,7 @@ Console.WriteLine("Loading Page__BINK1__sid12");
 }
 
 public Page__BINK1__sid12(Form formRoot, Section parent, string name, int nodeNo)
- : this(formRoot,parent,null,  nodeNo)
+ : this(formRoot,parent,(string[])null,  nodeNo)
 {
     // This constructor sets the bounds 1668 to 1709, which every attr index used in buildRef must
     // fall within.

@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
  /// </summary>
  public class Page__BNEA__sid7 : Page {
   public Page__BNEA__sid7() { Console.WriteLine("Loading Page__BNEA__sid7"); }
-  public Page__BNEA__sid7(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Page__BNEA__sid7(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] lNames = {name};
     this.name = lNames;
     firstAttrNo = 687;

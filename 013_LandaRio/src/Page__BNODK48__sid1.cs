@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 public class Page__BNODK48__sid1 : Page
@@ -14,7 +15,7 @@ public class Page__BNODK48__sid1 : Page
 	/// whatever that constructor left.
 	/// </summary>
 	public Page__BNODK48__sid1(Form formRoot, Section parent, String name, int nodeNo):
-	    this(formRoot, parent, null, nodeNo)
+	    this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] { name } ;
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__BNOTE710__sid1 : Page {
     public Page__BNOTE710__sid1 () {
         Console.WriteLine ("Loading Page__BNOTE710__sid1"); 

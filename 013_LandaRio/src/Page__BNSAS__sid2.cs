@@ -17,7 +17,7 @@ public class Page__BNSAS__sid2: Page {
   //* Called from Form constructor for all top level pages
 
   public Page__BNSAS__sid2(Form formRoot, Section parent, string name, int nodeNo)
-                                   : this(formRoot, parent, null, nodeNo) {
+                                   : this(formRoot, parent, (string[])null, nodeNo) {
     string[] tName = {name};
     this.name = tName;;
     // This page owns attributes 96 through 138; buildRef below assigns expressions only inside

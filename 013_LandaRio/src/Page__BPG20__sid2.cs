@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One page of the form, whose attributes occupy numbers 169 to 508 in the form-wide attribute

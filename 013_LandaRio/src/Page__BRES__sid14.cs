@@ -9,7 +9,7 @@ public class Page__BRES__sid14 : Page {
         System.Console.WriteLine("Loading Page__BRES__sid14");
     }
     public Page__BRES__sid14(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] _names = { name };
         this.name = _names;
         firstAttrNo = 798;

@@ -8,7 +8,7 @@ public class Page__BRES__sid15 : Page {
         System.Console.WriteLine("Loading Page__BRES__sid15");
     }
     public Page__BRES__sid15(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] _names = { name };
         this.name = _names;
         firstAttrNo = 830;

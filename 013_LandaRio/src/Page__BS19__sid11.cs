@@ -1,3 +1,4 @@
+using Type = LandaRio.Delf.Base.Type;
 using System;using LandaRio.Delf.Base;public class Page__BS19__sid11:Page {public Page__BS19__sid11(){Console.WriteLine("Loading Page__BS19__sid11");}public Page__BS19__sid11(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo){string[] n={name};this.name=n;firstAttrNo=937;lastAttrNo=1018;}public
 Page__BS19__sid11(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo){subNode=new Section[44];subNode[0]=new Attr(formRoot,this,"FirstAttrNo",937,Type.typeInt,1);subNode[1]=new Attr(formRoot,this,"LastAttrNo",938,Type.typeInt,2);subNode[2]=new
 Attr(formRoot,this,"PageIsVisible",939,Type.typeBool);subNode[3]=new Attr(formRoot,this,"PageIsFocused",940,Type.typeBool);subNode[4]=new Attr(formRoot,this,"CurrField",941,Type.typeInt);subNode[5]=new

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// A form page whose attributes 389 to 466 are wired in buildRef into sums of assessed values,

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BS22__sid19 : Page {
     public Page__BS22__sid19() {
@@ -8,7 +9,7 @@ public class Page__BS22__sid19 : Page {
     /// <summary>
     /// A single name is wrapped in an array. The page owns attributes 1309 to 1338.
     /// </summary>
-    public Page__BS22__sid19(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, null, nodeNo) {
+    public Page__BS22__sid19(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
         firstAttrNo = 1309;
         lastAttrNo = 1338;

@@ -9,7 +9,7 @@ public class Page__BS23__sid2 : Page {
     Console.WriteLine("Loading Page__BS23__sid2");
   }
     /* Definition of Page(0x30) */
-    public Page__BS23__sid2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+    public Page__BS23__sid2(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[] { name };
         firstAttrNo = 216;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__BS25__sid2 : Page
 {
 	public Page__BS25__sid2() {Console.WriteLine("Loading Page__BS25__sid2");}

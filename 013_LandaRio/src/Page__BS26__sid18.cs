@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Rules for page 18: income sums, a deduction with a floor tied to Prisbasbelopp_148, and the

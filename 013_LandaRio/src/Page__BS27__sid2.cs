@@ -6,7 +6,7 @@ public class Page__BS27__sid2 : Page
 public Page__BS27__sid2() { System.Console.WriteLine("Loading Page__BS27__sid2"); }
 
 public Page__BS27__sid2(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
 {
     var names = new string[1]; names[0] = name ; this.name = names;
     // Attribute numbers 236 to 298 belong to this page, and buildRef relies on that range.

@@ -18,7 +18,7 @@ public class Page__BSIE__sid2 : Page
   /// also sets firstAttrNo and lastAttrNo after the base constructor has run, so these values are
   /// the ones that stick.
   /// </summary>
-  public Page__BSIE__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Page__BSIE__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
      string[] names = { name };
      this.name = names;

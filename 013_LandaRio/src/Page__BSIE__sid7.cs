@@ -15,7 +15,7 @@ public class Page__BSIE__sid7 : LandaRio.Delf.Base.Page
 /// Single-name overload: the chained constructor receives null names, so the name array is set
 /// afterwards, and the attribute range is recorded for the engine.
 /// </summary>
-public Page__BSIE__sid7( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+public Page__BSIE__sid7( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 { 
   string[] names = new string[] { name };
   this.name = names;

@@ -11,7 +11,7 @@ public class Page__BSIE__sid8 : LandaRio.Delf.Base.Page
 		Console.WriteLine( "Loading Page__BSIE__sid8" );
 	}
 
-public Page__BSIE__sid8( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+public Page__BSIE__sid8( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 { 
   string[] names = new string[] { name };
   this.name = names;

@@ -1,6 +1,7 @@
 #pragma warning disable 162
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BSKATTEKORT__sid4: Page {
 	public Page__BSKATTEKORT__sid4() {
@@ -8,7 +9,7 @@ public class Page__BSKATTEKORT__sid4: Page {
 	}
 
 	public Page__BSKATTEKORT__sid4(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 		firstAttrNo = 390;
 		lastAttrNo = 475;

@@ -10,7 +10,7 @@ public class Page__BSUMUTG__sid1 : Page {
     /// <summary>
     /// Chains to the names constructor with null names, then replaces them with the single name.
     /// </summary>
-    public Page__BSUMUTG__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BSUMUTG__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
         // Must match the absolute numbers written in buildRef and the 25 to 60 span of the A[]
         // indexes used there.
@@ -116,7 +116,7 @@ public class Page__BT1__sid1 : Page {
     /// <summary>
     /// Chains to the names constructor with null names, then replaces them with the single name.
     /// </summary>
-    public Page__BT1__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BT1__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
         // Must match the 50 to 94 range set at the end of buildRef.
         firstAttrNo = 50;

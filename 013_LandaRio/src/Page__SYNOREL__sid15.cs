@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// A form page whose attributes run from 1030 to 1109. Currency fields feed a running total (1046),

@@ -4,7 +4,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Page__SYNOREL__sid27 : Page {
 
 	public Page__SYNOREL__sid27() {Console.WriteLine("Loading Page__SYNOREL__sid27");}
-	public Page__SYNOREL__sid27(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Page__SYNOREL__sid27(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// This range must cover every attribute number used by the fields below and in buildRef.
 		this.name = new string[]{name}; firstAttrNo = 1984; lastAttrNo = 2061;

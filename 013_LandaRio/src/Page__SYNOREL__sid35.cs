@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__SYNOREL__sid35 : Page {
   public Page__SYNOREL__sid35() {
@@ -10,7 +11,7 @@ public class Page__SYNOREL__sid35 : Page {
   /// 2695 has to agree with the numbers used in buildRef.
   /// </summary>
   public Page__SYNOREL__sid35(Form formRoot, Section parent, string name,
-      int nodeNo) : this(formRoot, parent, null, nodeNo) {
+      int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
     this.firstAttrNo = 2618;
     this.lastAttrNo = 2695;

@@ -6,7 +6,7 @@ public class Group__BPR180__sid1__EndlessGruppe : Group
   // Constructors ..................................
   public Group__BPR180__sid1__EndlessGruppe() : base() {}
   public Group__BPR180__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot,parent,null,nodeNo) { this.name = new string[] {name}; }
+      : this(formRoot,parent,(string[])null,nodeNo) { this.name = new string[] {name}; }
   public Group__BPR180__sid1__EndlessGruppe(Form formRoot, Section parent, 
                                      string[] names, int nodeNo)
       : base(formRoot,parent,names,nodeNo)
@@ -329,7 +329,7 @@ public class Group__BPR180__sid1__VelraRo : Group
   // Constructors ..................................
   public Group__BPR180__sid1__VelraRo() : base() {}
   public Group__BPR180__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot,parent,null,nodeNo) { this.name = new string[] {name}; }
+      : this(formRoot,parent,(string[])null,nodeNo) { this.name = new string[] {name}; }
   public Group__BPR180__sid1__VelraRo(Form formRoot, Section parent, 
                                      string[] names, int nodeNo)
       : base(formRoot,parent,names,nodeNo)
@@ -370,7 +370,7 @@ public class Group__BPR180__sid1__udskrivBut : Group
   // Constructors ..................................
   public Group__BPR180__sid1__udskrivBut() : base() {}
   public Group__BPR180__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo) 
-      : this(formRoot,parent,null,nodeNo) { this.name = new string[] {name}; }
+      : this(formRoot,parent,(string[])null,nodeNo) { this.name = new string[] {name}; }
   public Group__BPR180__sid1__udskrivBut(Form formRoot, Section parent, 
                                      string[] names, int nodeNo)
       : base(formRoot,parent,names,nodeNo)

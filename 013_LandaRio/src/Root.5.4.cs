@@ -9,7 +9,7 @@ public class Endless__B30S08__sid17__Endless14
  :  Endless
 {   public Endless__B30S08__sid17__Endless14(
         Form formRoot, Section parent, string name, int nodeNo)
-    :this(formRoot, parent, null, nodeNo)
+    :this(formRoot, parent, (string[])null, nodeNo)
     {   this.name = new string[] {name};
     }
     public Endless__B30S08__sid17__Endless14(
@@ -178,7 +178,7 @@ public class Endless__B30S08__sid18__Endless15
  :  Endless
 {   public Endless__B30S08__sid18__Endless15(
         Form formRoot, Section parent, string name, int nodeNo)
-    :this(formRoot, parent, null, nodeNo)
+    :this(formRoot, parent, (string[])null, nodeNo)
     {   this.name = new string[] {name};
     }
     public Endless__B30S08__sid18__Endless15(

@@ -11,7 +11,7 @@ public class Group__BSPEC105__sid1__Endless3MoveDownGroup:Group {
                                                       string name,
                                                       int nodeNo):this(formRoot,
                                                                        parent,
-                                                                       null,
+                                                                       (string[])null,
                                                                        nodeNo) {
                                                                        string[] sa = {
                                                                          name

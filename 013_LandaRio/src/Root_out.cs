@@ -14,7 +14,7 @@ public class Page__B30S08__sid15 : Page {
     /// single given name. The page's attributes occupy ids 701 through 747. The next page starts at
     /// 749, so 748 is left free.
     /// </summary>
-    public Page__B30S08__sid15(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+    public Page__B30S08__sid15(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
         // Constructor (for instances).
         String[] names = {name};
         this.name = names;
@@ -91,7 +91,7 @@ public class Page__B30S08__sid16 : Page {
     public Page__B30S08__sid16() {
         Console.WriteLine("Loading Page__B30S08__sid16");
     }
-    public Page__B30S08__sid16(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+    public Page__B30S08__sid16(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
         // Constructor (for instances).
         String[] names = {name};
         this.name = names;
@@ -156,7 +156,7 @@ public class Page__B30S08__sid17 : Page {
     public Page__B30S08__sid17() {
         Console.WriteLine("Loading Page__B30S08__sid17");
     }
-    public Page__B30S08__sid17(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+    public Page__B30S08__sid17(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
         // Constructor (for instances).
         String[] names = {name};
         this.name = names;
@@ -219,7 +219,7 @@ public class Page__B30S08__sid18 : Page {
     public Page__B30S08__sid18() {
         Console.WriteLine("Loading Page__B30S08__sid18");
     }
-    public Page__B30S08__sid18(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+    public Page__B30S08__sid18(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
         // Constructor (for instances).
         String[] names = {name};
         this.name = names;
@@ -282,7 +282,7 @@ public class Page__B30S08__sid19 : Page {
     public Page__B30S08__sid19() {
         Console.WriteLine("Loading Page__B30S08__sid19");
     }
-    public Page__B30S08__sid19(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+    public Page__B30S08__sid19(Form formRoot, Section parent, String name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
         // Constructor (for instances).
         String[] names = {name};
         this.name = names;

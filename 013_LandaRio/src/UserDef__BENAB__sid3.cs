@@ -7,7 +7,7 @@ public class Group__BENAB__sid3__Expmedel : Group {
 	/// Names are passed as null and then set to a one-element array, so both constructors end with
 	/// the same name layout.
 	/// </summary>
-	public Group__BENAB__sid3__Expmedel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BENAB__sid3__Expmedel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] n = new string[] { name };
 		this.name = (n);
 	}
@@ -81,7 +81,7 @@ attr[325].setExpr(new ExprIf(new ExprAndBool(new ExprGeDouble(new VariableAttr(a
 public class Group__BENAB__sid3__OKOver : Group {
 	public Group__BENAB__sid3__OKOver() {
 	}
-	public Group__BENAB__sid3__OKOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BENAB__sid3__OKOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] n = new string[] { name };
 		this.name = (n);
 	}

@@ -13,7 +13,7 @@ public class Group__B1120S__sid1__Slett1120 : Group
     /// names.
     /// </summary>
     public Group__B1120S__sid1__Slett1120(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
             String[] s = new String[1];
             s[0] = name;
@@ -119,7 +119,7 @@ public class Group__B1122__sid1__FinnPostSted : Group
     /// names.
     /// </summary>
     public Group__B1122__sid1__FinnPostSted(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
             String[] s = new String[1];
             s[0] = name;
@@ -301,7 +301,7 @@ public class Group__B1122__sid1__Post6 : Group
     /// names.
     /// </summary>
     public Group__B1122__sid1__Post6(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
             String[] s = new String[1];
             s[0] = name;

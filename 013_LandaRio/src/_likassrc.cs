@@ -4,7 +4,7 @@ public class Group__GARRANIX__sid5__SkapaL_an : Group
 {
     public Group__GARRANIX__sid5__SkapaL_an() {}
     public Group__GARRANIX__sid5__SkapaL_an(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }
@@ -79,7 +79,7 @@ public class Group__GARRANIX__sid5__TaBortL_an : Group
 {
     public Group__GARRANIX__sid5__TaBortL_an() {}
     public Group__GARRANIX__sid5__TaBortL_an(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }
@@ -125,7 +125,7 @@ public class Group__GARRANIX__sid5__Uppdateraber_ekning : Group
 {
     public Group__GARRANIX__sid5__Uppdateraber_ekning() {}
     public Group__GARRANIX__sid5__Uppdateraber_ekning(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }
@@ -187,7 +187,7 @@ public class Group__GARRANIX__sid6__Barnbidrag : Group
 {
     public Group__GARRANIX__sid6__Barnbidrag() {}
     public Group__GARRANIX__sid6__Barnbidrag(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }
@@ -251,7 +251,7 @@ public class Group__GARRANIX__sid7__KnappSkattereduktion : Group
 {
     public Group__GARRANIX__sid7__KnappSkattereduktion() {}
     public Group__GARRANIX__sid7__KnappSkattereduktion(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

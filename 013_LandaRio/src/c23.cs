@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 internal partial class Cache
 {
-    public static class c23
+    public static partial class c23
     {
         /// <summary>
         /// Every field in this class is a public static that is not readonly, so assigning to one

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 /// in buildRef.
 /// </summary>
 public class Endless__B30S11__sid8__Endless8 : Endless {
-  public Endless__B30S11__sid8__Endless8(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
+  public Endless__B30S11__sid8__Endless8(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
 
   public Endless__B30S11__sid8__Endless8(Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new LandaRio.Delf.Base.Section[9];
@@ -93,7 +93,7 @@ public class Endless__B30S11__sid8__Endless8 : Endless {
 /// Same layout as the section above, shifted to slots 296 to 316, with one more string field.
 /// </summary>
 public class Endless__B30S11__sid9__Endless5 : Endless {
-  public Endless__B30S11__sid9__Endless5(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
+  public Endless__B30S11__sid9__Endless5(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = new string[1]; names[0] = name; this.name = names; }
 
   public Endless__B30S11__sid9__Endless5(Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new LandaRio.Delf.Base.Section[10];

@@ -8,7 +8,7 @@ class Group__BNOTE430__sid1__Group65: Group {
      /// </summary>
      public Group__BNOTE430__sid1__Group65(Form formRoot,Section parent,
                         string name,int nodeNo): this(formRoot,parent,
-                                                      null,nodeNo) {
+                                                      (string[])null,nodeNo) {
           string[] nameArray={name};
           this.name=nameArray;
      }

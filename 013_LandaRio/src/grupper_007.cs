@@ -1,6 +1,8 @@
 #pragma warning disable 690, 649
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BK8__sid1__BFU : Group
 {

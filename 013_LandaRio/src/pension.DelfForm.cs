@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__B1197__sid2__Endless1 : Endless {
 
 public Endless__B1197__sid2__Endless1(Form formRoot, Section parent, String name, int nodeNo)
- : this(formRoot, parent, null, nodeNo) {
+ : this(formRoot, parent, (string[])null, nodeNo) {
   String[] b; {
    String[] d={name};
    b=d;

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BBN6__sid1__Fastighetsv_erde : Group {
   public Group__BBN6__sid1__Fastighetsv_erde() {}
   public Group__BBN6__sid1__Fastighetsv_erde(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }
@@ -51,7 +51,7 @@ public class Group__BBN6__sid1__Fastighetsv_erde : Group {
 public class Group__BBN6__sid1__FN6uppdatering : Group {
   public Group__BBN6__sid1__FN6uppdatering() {}
   public Group__BBN6__sid1__FN6uppdatering(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }
@@ -128,7 +128,7 @@ public class Group__BBN6__sid1__FN6uppdatering : Group {
 public class Group__BBN6__sid1__HuvudAndel : Group {
   public Group__BBN6__sid1__HuvudAndel() {}
   public Group__BBN6__sid1__HuvudAndel(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }

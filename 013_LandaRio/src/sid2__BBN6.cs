@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BBN6__sid2__Fastighetsv_erde : Group {
   public Group__BBN6__sid2__Fastighetsv_erde() {}
   public Group__BBN6__sid2__Fastighetsv_erde(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }
@@ -44,7 +44,7 @@ public class Group__BBN6__sid2__Fastighetsv_erde : Group {
 public class Group__BBN6__sid2__FN6uppdatering : Group {
   public Group__BBN6__sid2__FN6uppdatering() {}
   public Group__BBN6__sid2__FN6uppdatering(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }

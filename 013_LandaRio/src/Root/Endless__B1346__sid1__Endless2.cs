@@ -10,7 +10,7 @@ namespace Root
 /// </summary>
 public class Endless__B1346__sid1__Endless2 : Endless
     {
-		public Endless__B1346__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+		public Endless__B1346__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 		{
 			this.name = new string[] { name };
 		}
