@@ -7,7 +7,7 @@ public class Group__BENRP__sid1__Nydebitering : Group
    /// The single-name overload wraps the name into a one-element array after delegating.
    /// </summary>
    public Group__BENRP__sid1__Nydebitering(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BENRP__sid1__Nydebitering(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       
@@ -64,7 +64,7 @@ public class Group__BENRP__sid1__Uttag : Group
 {
    public Group__BENRP__sid1__Uttag() {}
    public Group__BENRP__sid1__Uttag(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BENRP__sid1__Uttag(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       
@@ -164,7 +164,7 @@ public class Group__BENRP__sid1__Uttag2 : Group
 {
    public Group__BENRP__sid1__Uttag2() {}
    public Group__BENRP__sid1__Uttag2(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BENRP__sid1__Uttag2(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       
@@ -206,7 +206,7 @@ public class Group__BENRP__sid1__Uttag3 : Group
 {
    public Group__BENRP__sid1__Uttag3() {}
    public Group__BENRP__sid1__Uttag3(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BENRP__sid1__Uttag3(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       
@@ -253,7 +253,7 @@ public class Group__BENRP__sid2__Import : Group
 {
    public Group__BENRP__sid2__Import() {}
    public Group__BENRP__sid2__Import(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BENRP__sid2__Import(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       
@@ -301,7 +301,7 @@ public class Group__BFA2__sid1__AnteckningarFALSE : Group
 {
    public Group__BFA2__sid1__AnteckningarFALSE() {}
    public Group__BFA2__sid1__AnteckningarFALSE(Form formRoot, Section parent, string name, int nodeNo) 
-   : this(formRoot, parent,  null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
+   : this(formRoot, parent,  (string[])null,  nodeNo) { string[] __tmp = {name}; this.name = __tmp; }
    public Group__BFA2__sid1__AnteckningarFALSE(Form formRoot, Section parent, string[] names, int nodeNo) 
    : base( formRoot, parent, names, nodeNo) {
       

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using Type = LandaRio.Delf.Base.Type;
 public class Endless__B1213__sid1__PostA1__Endless2
    : Endless
 {

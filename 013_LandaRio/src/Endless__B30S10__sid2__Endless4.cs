@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Endless__B30S10__sid2__Endless4 : Endless
 {
   public Endless__B30S10__sid2__Endless4(Form formRoot, Section parent, string name, int nodeNo)
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
   {
     names = new string[] { name };
   }

@@ -1,6 +1,7 @@
 using System;
 using Object = System.Object;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose four control attributes (row count, min, max, current row) are
@@ -12,7 +13,7 @@ public class Endless__B30S11__sid13__Endless17 : Endless {
   /// Delegates with a null name array, then replaces it with a one-element array holding the given
   /// name.
   /// </summary>
-  public Endless__B30S11__sid13__Endless17(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Endless__B30S11__sid13__Endless17(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names = new String[] { name };
         this.name = names;
   }

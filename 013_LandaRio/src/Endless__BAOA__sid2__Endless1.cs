@@ -7,7 +7,7 @@ public class Endless__BAOA__sid2__Endless1 : Endless
 	/// the names and then assigning the name afterwards.
 	/// </summary>
 	public Endless__BAOA__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo):
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		var names = new[] { name };
 		this.name = names;

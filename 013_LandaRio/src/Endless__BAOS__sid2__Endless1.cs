@@ -7,7 +7,7 @@ public class Endless__BAOS__sid2__Endless1 : Endless {
 /// constructor has run. It passes null to that constructor, so the base sees no names during
 /// construction.
 /// </summary>
-public Endless__BAOS__sid2__Endless1( Form formRoot, Section parent, String name, Int32 nodeNo ) : this( formRoot, parent, null, nodeNo ) {String[] names1;
+public Endless__BAOS__sid2__Endless1( Form formRoot, Section parent, String name, Int32 nodeNo ) : this( formRoot, parent, (string[])null, nodeNo ) {String[] names1;
     String[] names2 = {name};
     names1 = names2;
     this.name = names1;

@@ -10,7 +10,7 @@ public class Endless__BAOS__sid4__Endless5 : Endless
 	/// afterwards.
 	/// </summary>
 	public Endless__BAOS__sid4__Endless5(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name };
 		this.name = names;

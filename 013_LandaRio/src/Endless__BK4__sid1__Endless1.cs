@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Endless__BK4__sid1__Endless1 : Endless
 {
     public Endless__BK4__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
     {
         // A single name is wrapped into the array form that the other constructor expects. A null
         // name stays null.

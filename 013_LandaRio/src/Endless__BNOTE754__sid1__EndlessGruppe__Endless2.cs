@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group whose row attributes live in the form-wide attr array at indexes 68 to 84,
 /// all tied back to node 67 as their row-group parent.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Hidden row group for currency values; its attributes sit at indexes 107 to 122 with node 106 as
 /// parent.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 // Version 1.0.0.0
 
 public class Endless__BPRHENLAEG__sid1__Endless6OutputKap__1:Endless

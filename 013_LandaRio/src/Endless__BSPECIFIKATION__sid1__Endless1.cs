@@ -10,7 +10,7 @@ public partial class Endless__BSPECIFIKATION__sid1__Endless1: Endless
 
 	// Constructor(s).
 
-	public Endless__BSPECIFIKATION__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+	public Endless__BSPECIFIKATION__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
 	    // Wraps the single name in a one-element array after the array constructor has run with
 	    // null names.
 	    string[] tmpName = {name};

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BVIRKMELLEMREGNING__sid1__Endless2 : Endless
 {
    public Endless__BVIRKMELLEMREGNING__sid1__Endless2(Form formRoot, Section parent, String name, int nodeNo)
-      :this(formRoot, parent, null, nodeNo)
+      :this(formRoot, parent, (string[])null, nodeNo)
    {
       // Wraps the single name so both constructors store names as an array.
       String[] tmp = {name};

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BVIRKOVERSIGTKAO__sid1__Endless1 : Endless
 {
    public Endless__BVIRKOVERSIGTKAO__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-      :this(formRoot, parent, null, nodeNo)
+      :this(formRoot, parent, (string[])null, nodeNo)
    {
       String[] tmp = {name};
       this.name = tmp;

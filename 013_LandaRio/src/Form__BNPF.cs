@@ -14,7 +14,7 @@ public Form__BNPF(int dummy)
 {
     Console.WriteLine ("Loading Form__BNPF"); 
 }
-public Form__BNPF(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+public Form__BNPF(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
 {
     this.name=new string[] {name};
 }

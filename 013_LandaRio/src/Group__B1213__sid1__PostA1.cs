@@ -12,7 +12,7 @@ public class Group__B1213__sid1__PostA1 : Group
 	/// </summary>
 	public Group__B1213__sid1__PostA1(Form formRoot, Section parent
 		, string name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

@@ -7,7 +7,7 @@ public class Group__B2159__sid1__R_ekenskapsAr : Group {
   public Group__B2159__sid1__R_ekenskapsAr() : base() {
   }
 
-  public Group__B2159__sid1__R_ekenskapsAr(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__B2159__sid1__R_ekenskapsAr(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

@@ -1,13 +1,15 @@
 using System;
 
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group for the rented-out toggle (field 91) and the start and end dates (fields 94 and 97).
 /// </summary>
 public class Group__B2199__sid1__TidUthyrdToggle : Group {
   public Group__B2199__sid1__TidUthyrdToggle() { }
-  public Group__B2199__sid1__TidUthyrdToggle(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__B2199__sid1__TidUthyrdToggle(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names = {name};
     this.name = names;
   }

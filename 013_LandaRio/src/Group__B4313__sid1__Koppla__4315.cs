@@ -9,7 +9,7 @@ public class Group__B4313__sid1__Koppla__4315: Group {
 
 
    public Group__B4313__sid1__Koppla__4315(Form formRoot, Section parent, String name, int nodeNo)
-       :this(formRoot, parent, null, nodeNo) {
+       :this(formRoot, parent, (string[])null, nodeNo) {
       this.name=new String[]{name};
    }
 

@@ -6,7 +6,7 @@ public class Group__B4620__sid2__ToggleAktiv: Group {
    public Group__B4620__sid2__ToggleAktiv() {
    }
 
-   public Group__B4620__sid2__ToggleAktiv(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Group__B4620__sid2__ToggleAktiv(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string [] {name};
    }
 

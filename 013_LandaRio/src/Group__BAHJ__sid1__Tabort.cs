@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 [System.CodeDom.Compiler.GeneratedCode("LandaRio.Delf", "2026.4.0.0"), System.Diagnostics.DebuggerNonUserCodeAttribute(), System.Diagnostics.CodeAnalysis.SuppressMessage("System.Design","CA1053", Justification="This class is called by the Form SortPerson1 and needs to expose the sub forms")]
 public partial class Group__BAHJ__sid1__Tabort : Group

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 public class  Group__BBLA__sid1__AvtalSAFLO : Group
 {
 	public  Group__BBLA__sid1__AvtalSAFLO() : base() {}
-	public  Group__BBLA__sid1__AvtalSAFLO(Form formRoot, Section parent, string name, int nodeNo) : this ( formRoot, parent, null, nodeNo ) {
+	public  Group__BBLA__sid1__AvtalSAFLO(Form formRoot, Section parent, string name, int nodeNo) : this ( formRoot, parent, (string[])null, nodeNo ) {
 		this.name = new string[] { name };
 	}
 	public  Group__BBLA__sid1__AvtalSAFLO(Form formRoot, Section parent, string[] names, int nodeNo) : base ( formRoot, parent, names, nodeNo )

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BNODK10B__sid1__Group63 : Group {
   public Group__BNODK10B__sid1__Group63() {
   }
-  public Group__BNODK10B__sid1__Group63(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BNODK10B__sid1__Group63(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] strs = new string[] { name };
     this.name = strs;
   }

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE535__sid1__Group24 : Group {
   public Group__BNOTE535__sid1__Group24() : base() { // For reflection

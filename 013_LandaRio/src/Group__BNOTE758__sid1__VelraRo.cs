@@ -8,7 +8,7 @@ public class Group__BNOTE758__sid1__VelraRo : Group {
   public Group__BNOTE758__sid1__VelraRo() {
   }
   public Group__BNOTE758__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

@@ -8,7 +8,7 @@ public class Group__BNOTE758__sid1__udskrivBut : Group {
   public Group__BNOTE758__sid1__udskrivBut() {
   }
   public Group__BNOTE758__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

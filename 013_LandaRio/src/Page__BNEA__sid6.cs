@@ -12,7 +12,7 @@ using Type = LandaRio.Delf.Base.Type;
   /// The name is passed on as null and set afterwards as a one-element array; the range is also set
   /// here, after the array constructor has run.
   /// </summary>
-  public Page__BNEA__sid6(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Page__BNEA__sid6(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] lNames = {name};
     this.name = lNames;
     firstAttrNo = 657;

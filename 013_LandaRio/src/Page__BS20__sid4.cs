@@ -17,7 +17,7 @@ using Type = LandaRio.Delf.Base.Type;
       /// attribute range only after the main constructor has run.
       /// </summary>
       public Page__BS20__sid4(Form formRoot, Section parent, string name, int nodeNo):
-      	this(formRoot, parent, null, nodeNo) {
+      	this(formRoot, parent, (string[])null, nodeNo) {
           string[] _names = {name};
           this.name = _names;
           // These bounds must match the FirstAttrNo and LastAttrNo attributes, which buildRef also

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 public class Endless__BAOA__sid3__Endless3 : Endless{
-	public Endless__BAOA__sid3__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent,null,nodeNo){
+	public Endless__BAOA__sid3__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent,(string[])null,nodeNo){
 		string[] name_p_t_3_0;
 		name_p_t_3_0 = new string[]{name};
 		this.name = name_p_t_3_0;
@@ -171,7 +171,7 @@ public class Endless__BAOA__sid3__Endless3 : Endless{
 }
 
 public class Endless__BAOA__sid3__Endless4 : Endless{
-	public Endless__BAOA__sid3__Endless4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent,null,nodeNo){
+	public Endless__BAOA__sid3__Endless4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent,(string[])null,nodeNo){
 		string[] name_p_t_4_0;
 		name_p_t_4_0 = new string[]{name};
 		this.name = name_p_t_4_0;
