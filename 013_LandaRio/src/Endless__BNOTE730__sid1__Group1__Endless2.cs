@@ -27,9 +27,9 @@ public class Endless__BNOTE730__sid1__Group1__Endless2 : Endless
 				new Attr(formRoot, this, "MinRows", 68, Type.typeInt, 1),
 				new Attr(formRoot, this, "MaxRows", 69, Type.typeInt, Int32.MaxValue),
 				new Attr(formRoot, this, "CurrRow", 70, Type.typeInt),
-				new Field__EngStandardString(formRoot, this, Cache.c1.f49, 71),
-				new Field__StandardCurrency(formRoot, this, Cache.c1.f150, 76),
-				new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 79),
+				new Field__EngStandardString(formRoot, this, Cache.c1.f49, 71, 0),
+				new Field__StandardCurrency(formRoot, this, Cache.c1.f150, 76, 0),
+				new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 79, 0),
 				new Field__StandardAmount(formRoot, this, new String[] {"F25", "EndlessRowCount", ""}, 82)
 				};
 	}

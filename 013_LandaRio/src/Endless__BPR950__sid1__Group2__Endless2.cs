@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR950__sid1__Group2__Endless2 : Endless {
 
 public Endless__BPR950__sid1__Group2__Endless2(Form formRoot, Section parent, String name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
   this.name = new String[] {name};
 }
 
@@ -20,9 +20,9 @@ public Endless__BPR950__sid1__Group2__Endless2(Form formRoot, Section parent, St
     new Attr(formRoot, this, "MinRows", 75, Type.typeInt, 1),
     new Attr(formRoot, this, "MaxRows", 76, Type.typeInt, Int32.MaxValue),
     new Attr(formRoot, this, "CurrRow", 77, Type.typeInt),
-    new Field__EngStandardString(formRoot, this, Cache.c1.f162, 78),
-    new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 83),
-    new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 86),
+    new Field__EngStandardString(formRoot, this, Cache.c1.f162, 78, 0),
+    new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 83, 0),
+    new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 86, 0),
     new Field__StandardAmount(formRoot, this, Cache.c1.f52, 89)
   };
 } // Endless__BPR950__sid1__Group2__Endless2

@@ -10,7 +10,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BNOTE730__sid1__Afstemningsgruppe: Group
 {
   public Group__BNOTE730__sid1__Afstemningsgruppe() {}
-  public Group__BNOTE730__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)  {
+  public Group__BNOTE730__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)  {
     String[] names_15 = new String[] {name};
     this.name = names_15;
   }

@@ -7,7 +7,7 @@ public class Group__BNOTE730__sid1__Group10 : Group
     }
 
     public Group__BNOTE730__sid1__Group10(Form formRoot, Section parent, string name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -12,10 +12,10 @@ public class Group__BPR950__sid1__Afstemningsgruppe : Group {
     public Group__BPR950__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo)
         : base(formRoot, parent, names, nodeNo) {
         subNode = new Section[4];
-        subNode[0] = new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 49);
+        subNode[0] = new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 49, 0);
         subNode[1] = new Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f150, 52);
-        subNode[2] = new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59);
-        subNode[3] = new Field__StandardString(formRoot, this, Cache.c1.f40, 62);
+        subNode[2] = new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0);
+        subNode[3] = new Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0);
 
     }
     public override void buildRef() {

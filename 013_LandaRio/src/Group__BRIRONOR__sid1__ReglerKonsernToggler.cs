@@ -20,9 +20,9 @@ public class Group__BRIRONOR__sid1__ReglerKonsernToggler: Group {
   : base(formRoot, parent, names, nodeNo)
   {
     subNode = new Section[4];
-    subNode[0] = new Field__RadioBoolean(formRoot, this, Cache.c1.f117, 57);
-    subNode[1] = new Field__RadioBoolean(formRoot, this, Cache.c2.f643, 60);
-    subNode[2] = new Field__RadioBoolean(formRoot, this, Cache.c2.f644, 63);
+    subNode[0] = new Field__RadioBoolean(formRoot, this, Cache.c1.f117, 57, 0);
+    subNode[1] = new Field__RadioBoolean(formRoot, this, Cache.c2.f643, 60, 0);
+    subNode[2] = new Field__RadioBoolean(formRoot, this, Cache.c2.f644, 63, 0);
     subNode[3] = new Field__StandardString(formRoot, this, new string[]{"F217","","25944"}, 66);
   }
 

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BRIRONOR__sid1__ReglerToggle: Group {
   public Group__BRIRONOR__sid1__ReglerToggle(){}
   public Group__BRIRONOR__sid1__ReglerToggle(Form formRoot, Section parent, string name,int nodeNo)
-  : this(formRoot, parent, null, nodeNo)
+  : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[]{name};
   }
@@ -16,10 +16,10 @@ public class Group__BRIRONOR__sid1__ReglerToggle: Group {
   : base(formRoot, parent, names, nodeNo)
   {
     subNode = new Section[4];
-    subNode[0] = new Field__RadioBoolean(formRoot, this, Cache.c1.f115, 69);
-    subNode[1] = new Field__RadioBoolean(formRoot, this, Cache.c2.f615, 72);
+    subNode[0] = new Field__RadioBoolean(formRoot, this, Cache.c1.f115, 69, 0);
+    subNode[1] = new Field__RadioBoolean(formRoot, this, Cache.c2.f615, 72, 0);
     subNode[2] = new Field__StandardString(formRoot, this, new string[]{"F249","","25021"}, 75);
-    subNode[3] = new Field__RadioBoolean(formRoot, this, Cache.c2.f661, 77);
+    subNode[3] = new Field__RadioBoolean(formRoot, this, Cache.c2.f661, 77, 0);
   }
 
   public override void buildRef(){

@@ -180,9 +180,9 @@ public class Endless__BNOTE870__sid1__EndlessGruppe__Endless2 : LandaRio.Delf.Ba
         subNode[1] = new LandaRio.Delf.Base.Attr(formRoot, this, "MinRows", 69, LandaRio.Delf.Base.Type.typeInt, 1);
         subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 70, LandaRio.Delf.Base.Type.typeInt, int.MaxValue);
         subNode[3] = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrRow", 71, LandaRio.Delf.Base.Type.typeInt);
-        subNode[4] = new Field__EngStandardString(formRoot, this, Cache.c1.f146, 72);
-        subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 77);
-        subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 80);
+        subNode[4] = new Field__EngStandardString(formRoot, this, Cache.c1.f146, 72, 0);
+        subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 77, 0);
+        subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 80, 0);
         // attr[84] is the numbered row counter configured at the end of buildRef.
         subNode[7] = new Field__StandardAmount(formRoot, this, new string[] {"F14", "EndlessRowCount", ""}, 83);
     }
