@@ -25,6 +25,9 @@ public class Field__BKStringWithAccountList : Field
 		subNode[5] = new Attr(formRoot, this, "oldValue", nodeNo + 6, Type.typeString);
 	}
 
+	// The four-argument form takes the same numbers (its callers leave as many).
+	public Field__BKStringWithAccountList(Form formRoot, Section parent, string[] names, int nodeNo) : this(formRoot, parent, names, nodeNo, 0) {}
+
 	public override void buildRef()
 	{
 		// Only the shortcut hash is built; no expressions or observers are attached.

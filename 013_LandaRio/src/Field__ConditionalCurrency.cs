@@ -56,6 +56,8 @@ public class Field__ConditionalCurrency : Field
 	//      Den här koden kommer att bli auto-genererad av BuildEngine
 	//      Ev ändring av koden kommer att skrivas över av nästa byggning
 	//
+	public Field__ConditionalCurrency(Form formRoot, Section parent, string[] names, int nodeNo, bool b) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, true); }
+
 	public override void buildRef() {
 		// Refererar i subNode, hash of and short-cut to all subNodes
 		initSubNodeHashShortCut();

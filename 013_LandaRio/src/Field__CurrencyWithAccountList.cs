@@ -28,6 +28,9 @@ public class Field__CurrencyWithAccountList : Field
 		subNode[7] = new Attr(formRoot, this, "oldValue", nodeNo + 8, Type.typeCurrency);
 	}
 
+	// The four-argument form takes the same numbers (its callers leave as many).
+	public Field__CurrencyWithAccountList(Form formRoot, Section parent, string[] names, int nodeNo) : this(formRoot, parent, names, nodeNo, 0) {}
+
 	public override void buildRef()
 	{
 		// Only the shortcut hash is built; no expressions or observers are attached.

@@ -47,6 +47,8 @@ public  class Field__GroupBoolean : Field
 			new Attr(formRoot, this, "t", nodeNo +4, Type.typeInt)
 		};
 	}
+		public Field__GroupBoolean(Form formRoot, Section parent, string[] names, int nodeNo, bool b) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, true); }
+
 		/// <summary>
 		/// Runs after subNode is filled so the shortcut lookup sees every attribute.
 		/// </summary>

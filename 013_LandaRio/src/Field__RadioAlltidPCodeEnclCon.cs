@@ -24,6 +24,18 @@ public  class Field__RadioAlltidPCodeEnclCon : Field
 			new AttrInt(formRoot, this, "enabled", nodeNo +5, Type.typeBool, 1)
 		};
 	}
+		// Without the int the field has no enabled flag.
+		public Field__RadioAlltidPCodeEnclCon(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+		{
+			subNode = new Section[]
+			{
+				new Attr(formRoot, this, "PossibleForms", nodeNo +1, Cache.c1.t38),
+				new AttrInt(formRoot, this, "EnclosureSerie", nodeNo +2, Type.typeInt, 0),
+				new Attr(formRoot, this, "value", nodeNo +3, Cache.c2.t724),
+				new Attr(formRoot, this, "bilnr", nodeNo +4, Cache.c2.t724)
+			};
+		}
+
 		public override void buildRef()
 	{
 		base.initSubNodeHashShortCut();

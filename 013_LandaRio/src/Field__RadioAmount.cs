@@ -14,6 +14,8 @@ public  class Field__RadioAmount : Field
 			new Attr(formRoot, this, "value", nodeNo +1, Type.typeAmount)
 		};
 	}
+		public Field__RadioAmount(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, false); }
+
 		public override void buildRef()
 	{
 		base.initSubNodeHashShortCut();

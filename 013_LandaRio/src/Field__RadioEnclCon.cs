@@ -22,6 +22,18 @@ public class Field__RadioEnclCon : Field
 		};
 	}
 
+	// Without the int the field has no enabled flag.
+	public Field__RadioEnclCon(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+	{
+		subNode = new Section[]
+		{
+			new Attr(formRoot, this, "PossibleForms", nodeNo + 1, Cache.c1.t38),
+			new AttrInt(formRoot, this, "EnclosureSerie", nodeNo + 2, Type.typeInt, 0),
+			new Attr(formRoot, this, "value", nodeNo + 3, Cache.c2.t724),
+			new Attr(formRoot, this, "bilnr", nodeNo + 4, Cache.c2.t724)
+		};
+	}
+
 	/// <summary>
 	/// Indexes the five sub-values for lookup by name.
 	/// </summary>

@@ -20,6 +20,8 @@ public class Field__RadioIfLockedStringInput : Field
 		};
 	}
 
+	public Field__RadioIfLockedStringInput(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, false); }
+
 	public override void buildRef()
 	{
 		initSubNodeHashShortCut();

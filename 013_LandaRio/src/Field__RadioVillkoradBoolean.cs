@@ -24,6 +24,12 @@ public class Field__RadioVillkoradBoolean : Field
         this.subNode = tSubNode;
     }
     
+    // Without the int the field has no enabled flag: its callers leave it one number.
+    public Field__RadioVillkoradBoolean(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
+    {
+        subNode = new Section[] { new Attr(formRoot, this, "value", nodeNo+1, Type.typeBool) };
+    }
+
     /// <summary>
     /// Relies on subNode already being assigned by a constructor.
     /// </summary>

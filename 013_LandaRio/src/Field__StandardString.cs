@@ -22,6 +22,8 @@ public class Field__StandardString: Field {
     Section[] sl = new Section[]{new Attr(formRoot, this, "value", nodeNo+1, Type.typeString),new AttrInt(formRoot, this, "visible", nodeNo+2, Type.typeBool, 1)}; 
     subNode = sl;
   }
+  public Field__StandardString(Form formRoot, Section parent, string[] names, int nodeNo, bool b) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, true); }
+
   /// <summary>
   /// Builds the name lookup over subNode, so it must run after subNode is assigned.
   /// </summary>

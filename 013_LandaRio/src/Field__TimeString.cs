@@ -24,6 +24,9 @@ new AttrInt(formRoot, this, "doMsg", nodeNo+2, Type.typeBool, 1)
 
 
 
+  // The int form takes the same numbers as this one: its callers leave no number for a flag.
+  public Field__TimeString(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo) {}
+
   public override void buildRef()
   {
     initSubNodeHashShortCut();

@@ -9,6 +9,8 @@ public class Field__TodayDate: Field {
     Section[] sl = new Section[]{new Attr(formRoot, this, "value", nodeNo+1, Type.typeDate)}; 
     subNode = sl;
   }
+  public Field__TodayDate(Form formRoot, Section parent, string[] names, int nodeNo, char c) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, false, true); }
+
   public override void buildRef() {
     base.initSubNodeHashShortCut();
   }

@@ -15,6 +15,11 @@ public class Field__VillkoradCurrencyUtanMeddelande : LandaRio.Delf.Base.Field {
 														, new LandaRio.Delf.Base.AttrInt(formRoot, this, "enabled"     , nodeNo + 2, LandaRio.Delf.Base.Type.typeBool, 1)
 		};
 	} // VillkoradCurrencyUtanMeddelande()
+	// Without the int the field has no enabled flag: its callers leave it one number.
+	public Field__VillkoradCurrencyUtanMeddelande(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
+		subNode = new Section[] { new Attr(formRoot, this, "value", nodeNo + 1, LandaRio.Delf.Base.Type.typeCurrency) };
+	}
+
 	/// <summary>
 	/// Builds the name lookup for the two sub-nodes.
 	/// </summary>

@@ -14,6 +14,8 @@ public class Field__VillkoradPercent : LandaRio.Delf.Base.Field {
 														, new LandaRio.Delf.Base.AttrInt(formRoot, this, "doMsg"       , nodeNo + 2, LandaRio.Delf.Base.Type.typeBool, 1)
 		};
 	} // VillkoradPercent()
+	public Field__VillkoradPercent(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, false); }
+
 	/// <summary>
 	/// Builds the name lookup for "value" and "doMsg".
 	/// </summary>

@@ -13,6 +13,8 @@ public class Field__YearAmount : LandaRio.Delf.Base.Field {
 		subNode = new LandaRio.Delf.Base.Section[] { new LandaRio.Delf.Base.Attr(formRoot, this, "value"         , nodeNo + 1, LandaRio.Delf.Base.Type.typeAmount)
 		};
 	} // YearAmount()
+	public Field__YearAmount(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, false); }
+
 	/// <summary>
 	/// Builds the name lookup over the single "value" node.
 	/// </summary>

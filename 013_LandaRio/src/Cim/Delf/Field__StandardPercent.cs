@@ -39,6 +39,8 @@ namespace Cim.Delf
             this.subNode = ___subNode__;
         }
 
+        public Field__StandardPercent(Form formRoot, Section parent, string[] names, int nodeNo, bool b) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, true); }
+
         /// <summary>
         /// Indexes the subnodes this instance holds.
         /// </summary>

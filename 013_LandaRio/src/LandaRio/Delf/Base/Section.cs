@@ -102,7 +102,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>A field: its attributes (value, enabled, visible, …) are its sub-nodes.</summary>
-    public class Field : Section
+    public partial class Field : Section
     {
         public Field() {}
 
