@@ -72,12 +72,12 @@ public class Form__B1219 : Form {
 		subNode[17] = new Page__B1219__sid1(this, this, "sid1", 19);
 		// Keeps direct references to the subNodes that buildRef writes through or that the base
 		// class reads by field.
-		__FormDep = subNode[4];
-		__FormDepNotUnusedConstants = subNode[5];
-		_ChildList = subNode[6];
-		_MultNo = subNode[7];
-		_RootNo = subNode[8];
-		_Enclosure = subNode[15];
+		__FormDep = (Attr)subNode[4];
+		__FormDepNotUnusedConstants = (Attr)subNode[5];
+		_ChildList = (Attr)subNode[6];
+		_MultNo = (Attr)subNode[7];
+		_RootNo = (Attr)subNode[8];
+		_Enclosure = (Attr)subNode[15];
 	}
 	public override void buildRef() {
 		Attr[]	a = formRoot.attr;

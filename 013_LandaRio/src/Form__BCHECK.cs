@@ -71,16 +71,16 @@ public class Form__BCHECK : Form {
 
 
     /* Set-up shortcuts to special attributes */
-		__FormDep = subNode[4];
+		__FormDep = (Attr)subNode[4];
 		// These shortcut indices are positions in subNode, not node numbers. Index 5 is node 7,
 		// because the first four entries are the requires/excludes/min/max headers. Reordering
 		// subNode breaks every shortcut.
-		__FormDepNotUnusedConstants = subNode[5];
-		_Enclosure = subNode[6];
-		_MultNo = subNode[7];
-		_RootNo = subNode[8];
+		__FormDepNotUnusedConstants = (Attr)subNode[5];
+		_Enclosure = (Attr)subNode[6];
+		_MultNo = (Attr)subNode[7];
+		_RootNo = (Attr)subNode[8];
 		// subNode[19] is ChildList, node 21.
-		_ChildList = subNode[19];
+		_ChildList = (Attr)subNode[19];
 	}
 	/* Init buildRef under formRoot */
 	public override void buildRef() {

@@ -29,15 +29,15 @@ public class Group__BPR132__sid1__EndlessGruppe : Group {
       new EventHandler("Button",null,0,new Expr[] {
         new ExprLocBind(
           new LocBind(3,new ExprExtFun("BKFieldConnectToRowManager",Cache.c1.t169,new Expr[] {
-            new VariableAttr(attr[86].ar),
-            new ExprAndBool(new VariableAttr(attr[24].ar),new ExprNot(new VariableAttr(attr[26].ar)))
+            new VariableAttr(attr[86].attrRef),
+            new ExprAndBool(new VariableAttr(attr[24].attrRef),new ExprNot(new VariableAttr(attr[26].attrRef)))
           },Cache.c1.ta170)),
           new ActionList(new Expr[] {
             new ExprIf(
               new VariableLocal(0),
               new ActionList(new Expr[] {
-                new ActionAssign(attr[86].ar,new VariableLocal(1),false),
-                new ActionAssign(attr[87].ar,new VariableLocal(2),false)
+                new ActionAssign(attr[86].attrRef,new VariableLocal(1),false),
+                new ActionAssign(attr[87].attrRef,new VariableLocal(2),false)
               }),
               new ActionList(Cache.c1.ea18)
             )
@@ -49,7 +49,7 @@ public class Group__BPR132__sid1__EndlessGruppe : Group {
     // zero second value is dropped when the indexed flags say so, otherwise kept. With no link in
     // attr 86 the table is an empty list.
     attr[66].setExpr(
-      new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86].ar)),ValueInt.valueInt0),
+      new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86].attrRef)),ValueInt.valueInt0),
         new ExprForall(
           new ExprOrBool(new ExprNeqDouble(new ExprSecond(new VariableLocal(0)),ValueInt.valueInt0),new ExprNeqDouble(new ExprThird(new VariableLocal(0)),ValueInt.valueInt0)),
           new ExprIf(
@@ -69,7 +69,7 @@ public class Group__BPR132__sid1__EndlessGruppe : Group {
             new ExprIf(new ExprEqqDouble(new ExprSecond(new VariableLocal(0)),ValueInt.valueInt0),ValueNothing.valueNothing,new VariableLocal(0)),
             new VariableLocal(0)
           ),
-          new VariableAttr(attr[88].ar),
+          new VariableAttr(attr[88].attrRef),
           false
         ),
         new ExprList(new Expr[0] {}) /*else*/
@@ -80,20 +80,20 @@ public class Group__BPR132__sid1__EndlessGruppe : Group {
     // get a list of zeros of the same length. With no link those paired columns are instead filled
     // with ones for the old count in attr 68.
     attr[66].setRestriction(new Restriction(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[] { ValueInt.New(1) },Cache.c1.ta14),new Expr[] {
-      new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86].ar)),ValueInt.valueInt0),
+      new ExprIf(new ExprGtInt(new ExprLength(new VariableAttr(attr[86].attrRef)),ValueInt.valueInt0),
         new ActionList(new Expr[] {
-          new ActionAssign(attr[68].ar,new ExprLength(new VariableAttr(attr[66].ar)),false),
-          new ActionAssignColumn(attr[73].ar,new ExprMap(new ExprFirst(new VariableLocal(0)),new VariableAttr(attr[66].ar)),false),
-          new ActionAssignColumn(attr[74].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].ar)),ValueInt.New(0) }),false),
-          new ActionAssignColumn(attr[76].ar,new ExprMap(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[66].ar)),false),
-          new ActionAssignColumn(attr[77].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].ar)),ValueInt.New(0) }),false),
-          new ActionAssignColumn(attr[79].ar,new ExprMap(new ExprThird(new VariableLocal(0)),new VariableAttr(attr[66].ar)),false),
-          new ActionAssignColumn(attr[80].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].ar)),ValueInt.New(0) }),false)
+          new ActionAssign(attr[68].attrRef,new ExprLength(new VariableAttr(attr[66].attrRef)),false),
+          new ActionAssignColumn(attr[73].attrRef,new ExprMap(new ExprFirst(new VariableLocal(0)),new VariableAttr(attr[66].attrRef)),false),
+          new ActionAssignColumn(attr[74].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].attrRef)),ValueInt.New(0) }),false),
+          new ActionAssignColumn(attr[76].attrRef,new ExprMap(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[66].attrRef)),false),
+          new ActionAssignColumn(attr[77].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].attrRef)),ValueInt.New(0) }),false),
+          new ActionAssignColumn(attr[79].attrRef,new ExprMap(new ExprThird(new VariableLocal(0)),new VariableAttr(attr[66].attrRef)),false),
+          new ActionAssignColumn(attr[80].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new ExprLength(new VariableAttr(attr[66].attrRef)),ValueInt.New(0) }),false)
         }),
         new ActionList(new Expr[] {
-          new ActionAssignColumn(attr[74].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].ar),ValueInt.New(1) }),false),
-          new ActionAssignColumn(attr[77].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].ar),ValueInt.New(1) }),false),
-          new ActionAssignColumn(attr[80].ar,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].ar),ValueInt.New(1) }),false)
+          new ActionAssignColumn(attr[74].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].attrRef),ValueInt.New(1) }),false),
+          new ActionAssignColumn(attr[77].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].attrRef),ValueInt.New(1) }),false),
+          new ActionAssignColumn(attr[80].attrRef,new ExprFun(FunUserDef.Makelist_406,new Expr[] { new VariableAttr(attr[68].attrRef),ValueInt.New(1) }),false)
         })
       )
     }));
@@ -102,45 +102,45 @@ public class Group__BPR132__sid1__EndlessGruppe : Group {
     // changes, and the fetch in attr 88 clears it again.
     attr[85].setExpr(0);  
     attr[85].setObserver(new AttrRef[] {
-      attr[88].ar  
+      attr[88].attrRef  
     });
     attr[86].setExpr(new ExprList(new Expr[] {
           Cache.c10.s4693  
         }));  
     // Changing the linked field marks the data as needing a fresh fetch.
     attr[86].setRestriction(new Restriction(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[] { ValueInt.New(1) },Cache.c1.ta14),new Expr[] {
-        new ActionAssign(attr[85].ar,ValueInt.New(1),false)
+        new ActionAssign(attr[85].attrRef,ValueInt.New(1),false)
       }));
       attr[86].setObserver(new AttrRef[] {
-      attr[88].ar
-      ,attr[66].ar
-      ,attr[48].ar
+      attr[88].attrRef
+      ,attr[66].attrRef
+      ,attr[48].attrRef
       });
     attr[87].setExpr(1);  
     // Changing attr 87 also forces a fresh fetch.
     attr[87].setRestriction(new Restriction(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[] { ValueInt.New(1) },Cache.c1.ta14),new Expr[] {
-        new ActionAssign(attr[85].ar,ValueInt.New(1),false)
+        new ActionAssign(attr[85].attrRef,ValueInt.New(1),false)
       }));
-    attr[87].setObserver(attr[88].ar);
+    attr[87].setObserver(attr[88].attrRef);
     // The external fetch runs only while the dirty flag and the indexed switch are both set.
     // Otherwise attr 88 returns the last result cached in attr 89, so unchanged inputs do not call
     // the row manager again.
     attr[88].setExpr(
       new ExprIf(
-        new ExprAndBool(new VariableAttr(attr[85].ar),new VariableAttr(new AttrRefWithIndex(2,38,7,ValueInt.valueInt1))),
-        new ExprExtFun("GetAccountsAndValueOnRowManager",Cache.c1.t173,new Expr[] { new VariableAttr(attr[86].ar),new VariableAttr(attr[87].ar),ValueInt.New(0),ValueInt.New(0) },Cache.c1.ta174),
-        new VariableAttr(attr[89].ar)  
+        new ExprAndBool(new VariableAttr(attr[85].attrRef),new VariableAttr(new AttrRefWithIndex(2,38,7,ValueInt.valueInt1))),
+        new ExprExtFun("GetAccountsAndValueOnRowManager",Cache.c1.t173,new Expr[] { new VariableAttr(attr[86].attrRef),new VariableAttr(attr[87].attrRef),ValueInt.New(0),ValueInt.New(0) },Cache.c1.ta174),
+        new VariableAttr(attr[89].attrRef)  
       )
     );
     // Clearing the flag before caching means the next evaluation reads attr 89 instead of fetching
     // again, until attr 86 or 87 changes.
-    attr[88].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[85].ar),new VariableAttr(new AttrRefWithIndex(2,38,7,ValueInt.valueInt1))),new Expr[] {
-        new ActionAssign(attr[85].ar,ValueInt.New(0),false),
-        new ActionAssign(attr[89].ar,new VariableAttr(attr[88].ar),false)
+    attr[88].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[85].attrRef),new VariableAttr(new AttrRefWithIndex(2,38,7,ValueInt.valueInt1))),new Expr[] {
+        new ActionAssign(attr[85].attrRef,ValueInt.New(0),false),
+        new ActionAssign(attr[89].attrRef,new VariableAttr(attr[88].attrRef),false)
       }));
-    attr[88].setObserver(attr[66].ar);
+    attr[88].setObserver(attr[66].attrRef);
     // The cache starts empty, so attr 88 is nothing until the first fetch.
     attr[89].setExpr(ValueNothing.valueNothing);  
-    attr[89].setObserver(attr[88].ar);
+    attr[89].setObserver(attr[88].attrRef);
   }
 }

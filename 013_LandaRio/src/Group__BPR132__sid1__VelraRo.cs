@@ -25,8 +25,8 @@ public class Group__BPR132__sid1__VelraRo : Group {
     // Group
     eventHandler = new EventHandler[] {
       new EventHandler("Button",null,0,new Expr[] {
-          new ActionAssign(attr[17].ar,new ExprExtFun("BKConnectToAccountRowManager",Cache.c1.t110,new Expr[] {
-                new VariableAttr(attr[17].ar)
+          new ActionAssign(attr[17].attrRef,new ExprExtFun("BKConnectToAccountRowManager",Cache.c1.t110,new Expr[] {
+                new VariableAttr(attr[17].attrRef)
               },Cache.c3.ta1038),false)
       })
     };

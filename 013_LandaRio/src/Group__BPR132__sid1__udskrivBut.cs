@@ -25,9 +25,9 @@ public class Group__BPR132__sid1__udskrivBut : Group {
     // Group
     eventHandler = new EventHandler[] {
       new EventHandler("Button",null,0,new Expr[] {
-          new ActionAssign(attr[101].ar,new ExprExtFun("PrintNoteLines",Type.typeBool,new Expr[] {
+          new ActionAssign(attr[101].attrRef,new ExprExtFun("PrintNoteLines",Type.typeBool,new Expr[] {
                 Cache.c5.s2451,
-                new VariableAttr(attr[9].ar)
+                new VariableAttr(attr[9].attrRef)
               },Cache.c3.ta1041),false)
       })
     };

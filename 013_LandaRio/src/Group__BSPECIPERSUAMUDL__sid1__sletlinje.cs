@@ -64,7 +64,7 @@ public class Group__BSPECIPERSUAMUDL__sid1__sletlinje : LandaRio.Delf.Base.Group
         LandaRio.Delf.Base.Expr[] lc = by;
         int ld = 4;
         string le = "ChangeCurrFld";
-        LandaRio.Delf.Base.TypeInt lf = LandaRio.Delf.Base.Type.typeInt;
+        LandaRio.Delf.Base.TypeInt lf = (LandaRio.Delf.Base.TypeInt)LandaRio.Delf.Base.Type.typeInt;
         LandaRio.Delf.Base.Expr[] @do = new LandaRio.Delf.Base.Expr[1];
         @do[0] = new LandaRio.Delf.Base.VariableAttr(((LandaRio.Delf.Base.AttrRef)(b[29])));
         // Fills the last slot of the same array that the ActionList wraps, so it runs after the

@@ -97,7 +97,7 @@ public class
     LandaRio.Delf.Base.Expr[] tmp_eventHandler_14 = tmp_eventHandler_13;
     int tmp_eventHandler_15 = 6;
     string tmp_eventHandler_16 = "ChangeCurrFld";
-    LandaRio.Delf.Base.TypeInt tmp_eventHandler_17 = LandaRio.Delf.Base.Type.typeInt;
+    LandaRio.Delf.Base.TypeInt tmp_eventHandler_17 = (LandaRio.Delf.Base.TypeInt)LandaRio.Delf.Base.Type.typeInt;
     LandaRio.Delf.Base.Expr[] tmp_eventHandler_18 = new LandaRio.Delf.Base.Expr[1];
     tmp_eventHandler_18[0] = new LandaRio.Delf.Base.VariableAttr(attr[29]);
     // The focus change runs last, after the columns and counter are updated, and uses the field

@@ -311,12 +311,12 @@ public class Page__B1139__sid2 : Page {
         // characters 1-2 of 208; e.g. a text starting "3004" gives day 30, month 4.
         ExprYear nw = new ExprYear((Expr)Cache.c1.f91);
         string nx = "StrToInt";
-        TypeInt ny = Type.typeInt;
+        TypeInt ny = (TypeInt)Type.typeInt;
         v = new Expr[1];
         v[0] = new ExprSubstring((Expr)new VariableAttr((AttrRef)b[208]), (Expr)ValueInt.valueInt3, (Expr)ValueInt.valueInt2);
         ExprExtFun nz = new ExprExtFun(nx, (Type)ny, v, Cache.c1.ta145);
         string oa = "StrToInt";
-        TypeInt ob = Type.typeInt;
+        TypeInt ob = (TypeInt)Type.typeInt;
         v = new Expr[1];
         v[0] = new ExprSubstring((Expr)new VariableAttr((AttrRef)b[208]), (Expr)ValueInt.valueInt1, (Expr)ValueInt.valueInt2);
         ExprAndBool oc = new ExprAndBool((Expr)nt, (Expr)new ExprAndBool((Expr)nu, (Expr)new ExprLtDate((Expr)nv, (Expr)new ExprTriNewDate((Expr)nw, (Expr)nz, (Expr)new ExprExtFun(oa, (Type)ob, v, Cache.c1.ta145)))));
@@ -381,12 +381,12 @@ public class Page__B1139__sid2 : Page {
         VariableAttr pb = new VariableAttr((AttrRef)b[280]);
         ExprYear pc = new ExprYear((Expr)Cache.c1.f91);
         string pd = "StrToInt";
-        TypeInt pe = Type.typeInt;
+        TypeInt pe = (TypeInt)Type.typeInt;
         v = new Expr[1];
         v[0] = new ExprSubstring((Expr)new VariableAttr((AttrRef)b[208]), (Expr)ValueInt.valueInt3, (Expr)ValueInt.valueInt2);
         ExprExtFun pf = new ExprExtFun(pd, (Type)pe, v, Cache.c1.ta145);
         string pg = "StrToInt";
-        TypeInt ph = Type.typeInt;
+        TypeInt ph = (TypeInt)Type.typeInt;
         v = new Expr[1];
         v[0] = new ExprSubstring((Expr)new VariableAttr((AttrRef)b[208]), (Expr)ValueInt.valueInt1, (Expr)ValueInt.valueInt2);
         ExprNot pi = new ExprNot((Expr)new ExprAndBool((Expr)pa, (Expr)new ExprLtDate((Expr)pb, (Expr)new ExprTriNewDate((Expr)pc, (Expr)pf, (Expr)new ExprExtFun(pg, (Type)ph, v, Cache.c1.ta145)))));

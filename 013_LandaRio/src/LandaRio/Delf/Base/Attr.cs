@@ -174,7 +174,7 @@ namespace LandaRio.Delf.Base
             foreach (KeyValuePair<Attr, int> c in wake) c.Key.wakeObservers(c.Key.envAt(c.Value));
         }
 
-        public void wakeObservers(Env env)
+        public new void wakeObservers(Env env)
         {
             foreach (AttrRef o in observers.ToArray()) o.wake(env);
         }

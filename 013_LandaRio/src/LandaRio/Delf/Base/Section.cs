@@ -8,7 +8,7 @@ namespace LandaRio.Delf.Base
     /// A node of a form's tree: the form, a page, a group, a repeating table, a field or an
     /// attribute. Each registers itself in formRoot.node under its node number.
     /// </summary>
-    public class Section
+    public partial class Section
     {
         public Form formRoot;
         public Section parent;
