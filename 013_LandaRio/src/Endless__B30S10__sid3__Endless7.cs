@@ -9,7 +9,7 @@ public class Endless__B30S10__sid3__Endless7 : Endless
   public Endless__B30S10__sid3__Endless7(Form formRoot, Section parent, string name, int nodeNo)
     : this (formRoot, parent, (string[])null, nodeNo)
   {
-    names = new string[] { name };
+    this.name = new string[] { name };
   }
 
   public Endless__B30S10__sid3__Endless7(Form formRoot, Section parent, string[] names, int nodeNo)

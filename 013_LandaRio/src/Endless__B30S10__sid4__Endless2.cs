@@ -22,12 +22,12 @@ public class Endless__B30S10__sid4__Endless2 : Endless
         this.subNode[1] = new Attr(formRoot, this, "MinRows", 132, Type.typeInt, 1);
         this.subNode[2] = new Attr(formRoot, this, "MaxRows", 133, Type.typeInt, int.MaxValue);
         this.subNode[3] = new Attr(formRoot, this, "CurrRow", 134, Type.typeInt);
-        this.subNode[4] = new Field__StandardBoolean(formRoot, this, "Protected", 135);
-        this.subNode[5] = new Field__StandardString(formRoot, this, "Label", 137);
-        this.subNode[6] = new Field__StandardCurrency(formRoot, this, "RowTotal", 139);
-        this.subNode[7] = new Field__StandardCurrency(formRoot, this, "AmountDeclared", 141);
-        this.subNode[8] = new Field__StandardCurrency(formRoot, this, "AmountCounted", 143);
-        this.subNode[9] = new Field__StandardAmount(formRoot, this, "AmountToCount", 145, 0);
+        this.subNode[4] = new Field__StandardBoolean(formRoot, this, new[] { "Protected" }, 135);
+        this.subNode[5] = new Field__StandardString(formRoot, this, new[] { "Label" }, 137);
+        this.subNode[6] = new Field__StandardCurrency(formRoot, this, new[] { "RowTotal" }, 139);
+        this.subNode[7] = new Field__StandardCurrency(formRoot, this, new[] { "AmountDeclared" }, 141);
+        this.subNode[8] = new Field__StandardCurrency(formRoot, this, new[] { "AmountCounted" }, 143);
+        this.subNode[9] = new Field__StandardAmount(formRoot, this, new[] { "AmountToCount" }, 145, 0);
     }
 
     public override void buildRef()

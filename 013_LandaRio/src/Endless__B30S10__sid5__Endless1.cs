@@ -21,11 +21,11 @@ public class Endless__B30S10__sid5__Endless1 : Endless
         this.subNode[1] = new Attr(formRoot, this, "MinRows", 166, Type.typeInt, 1);
         this.subNode[2] = new Attr(formRoot, this, "MaxRows", 167, Type.typeInt, int.MaxValue);
         this.subNode[3] = new Attr(formRoot, this, "CurrRow", 168, Type.typeInt);
-        this.subNode[4] = new Field__StandardBoolean(formRoot, this, "Protected", 169);
-        this.subNode[5] = new Field__StandardString(formRoot, this, "Label", 171);
-        this.subNode[6] = new Field__StandardCurrency(formRoot, this, "RowTotal", 173);
-        this.subNode[7] = new Field__StandardCurrency(formRoot, this, "AmountToCount", 175);
-        this.subNode[8] = new Field__StandardAmount(formRoot, this, "AmountDeclared", 177, 0);
+        this.subNode[4] = new Field__StandardBoolean(formRoot, this, new[] { "Protected" }, 169);
+        this.subNode[5] = new Field__StandardString(formRoot, this, new[] { "Label" }, 171);
+        this.subNode[6] = new Field__StandardCurrency(formRoot, this, new[] { "RowTotal" }, 173);
+        this.subNode[7] = new Field__StandardCurrency(formRoot, this, new[] { "AmountToCount" }, 175);
+        this.subNode[8] = new Field__StandardAmount(formRoot, this, new[] { "AmountDeclared" }, 177, 0);
     }
 
     public override void buildRef()

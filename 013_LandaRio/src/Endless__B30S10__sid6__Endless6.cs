@@ -20,13 +20,13 @@ public class Endless__B30S10__sid6__Endless6 : Endless
         this.subNode[1] = new Attr(formRoot, this, "MinRows", 198, Type.typeInt, 1);
         this.subNode[2] = new Attr(formRoot, this, "MaxRows", 199, Type.typeInt, int.MaxValue);
         this.subNode[3] = new Attr(formRoot, this, "CurrRow", 200, Type.typeInt);
-        this.subNode[4] = new Field__StandardBoolean(formRoot, this, "Obsolete", 201);
-        this.subNode[5] = new Field__StandardString(formRoot, this, "Label", 203);
-        this.subNode[6] = new Field__StandardCurrency(formRoot, this, "RecordedAmount", 205);
-        this.subNode[7] = new Field__StandardCurrency(formRoot, this, "MinLimit", 207);
+        this.subNode[4] = new Field__StandardBoolean(formRoot, this, new[] { "Obsolete" }, 201);
+        this.subNode[5] = new Field__StandardString(formRoot, this, new[] { "Label" }, 203);
+        this.subNode[6] = new Field__StandardCurrency(formRoot, this, new[] { "RecordedAmount" }, 205);
+        this.subNode[7] = new Field__StandardCurrency(formRoot, this, new[] { "MinLimit" }, 207);
         // Slot indices 0 to 3 must stay the control attributes, because buildRef flags them by
         // position.
-        this.subNode[8] = new Field__StandardAmount(formRoot, this, "MaxLimit", 209, 0);
+        this.subNode[8] = new Field__StandardAmount(formRoot, this, new[] { "MaxLimit" }, 209, 0);
     }
 
     public override void buildRef()

@@ -14,9 +14,9 @@ public class Group__BNOTE535__sid1__Group24 : Group {
     // which buildRef wires by index, so the constructor order and these base numbers must stay in
     // step with the indices used there.
     subNode = new Section[] {
-      new Field__CurrencyWithAccountRowList(formRoot, this, "mp_pmCurrencyWithAccountRowListDebet", 383, 0),
-      new Field__CurrencyWithAccountRowList(formRoot, this, "mp_pmCurrencyWithAccountRowListCredit", 393, 0),
-      new Field__StandardBitBtn(formRoot, this, "C_button1", 403),
+      new Field__CurrencyWithAccountRowList(formRoot, this, new[] { "mp_pmCurrencyWithAccountRowListDebet" }, 383, 0),
+      new Field__CurrencyWithAccountRowList(formRoot, this, new[] { "mp_pmCurrencyWithAccountRowListCredit" }, 393, 0),
+      new Field__StandardBitBtn(formRoot, this, new[] { "C_button1" }, 403),
     };
   }
   public override void buildRef() {

@@ -182,7 +182,7 @@ public class Page__BENRF__sid19 : LandaRio.Delf.Base.Page {
         attr[1432].setExpr((Expr)ValueNothing.valueNothing);
         attr[1432].Decimals = 0;
         attr[1432].setObserver(new AttrRef[]{attr[1393], attr[481]});
-        ((Attr)subNode[0]).setExpr(attr[1367].NodeNo);
-        ((Attr)subNode[1]).setExpr(attr[1432].NodeNo);
+        ((Attr)subNode[0]).setExpr(attr[1367].nodeNo);
+        ((Attr)subNode[1]).setExpr(attr[1432].nodeNo);
     }
 }

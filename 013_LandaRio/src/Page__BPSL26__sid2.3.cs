@@ -23,7 +23,7 @@ public partial class Page__BPSL26__sid2 : Page
     // below would let an observer point at a field whose own expression is not yet set.
     for (int i = 0 ; i < subNode.Length ; i += 1)
       {
-      Page p = subNode[i];
+      Section p = subNode[i];
       p.buildRef();
       }
     // Fixed constants and empty values. These fields take no inputs, so they set no observers and

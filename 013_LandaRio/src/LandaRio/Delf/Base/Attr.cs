@@ -10,14 +10,14 @@ namespace LandaRio.Delf.Base
     /// is locked: recomputation leaves it until it is unlocked. Inside a repeating table
     /// (EndlessParent) the attribute holds one value a row.
     /// </summary>
-    public class Attr : Section
+    public partial class Attr : Section
     {
         public Type type;
         public Expr expr;
         /// <summary>Decimals a computed number is rounded to; -1 leaves it.</summary>
         public int Decimals = -1;
         /// <summary>The repeating table; the generated files set it from formRoot.node with or without a cast.</summary>
-        public Section EndlessParent { get { return endless; } set { endless = value as Endless; } }
+        public new Section EndlessParent { get { return endless; } set { endless = value as Endless; } }
         public Endless endless;
         readonly List<Restriction> restrictions = new List<Restriction>();
         readonly List<AttrRef> observers = new List<AttrRef>();

@@ -30,12 +30,33 @@ namespace LandaRio.Delf.Base
 
         public AttrRef getRef(int instance) { return getRef(ValueInt.New(instance)); }
 
+        /// <summary>The number of an attribute node in formRoot.attr (its node number).</summary>
+        public int attrNo { get { return nodeNo; } }
+
+        /// <summary>The repeating table of an attribute node; some forms set it through a Section.</summary>
+        public Section EndlessParent
+        {
+            get { Attr a = this as Attr; return a == null ? null : a.EndlessParent; }
+            set { Attr a = this as Attr; if (a != null) a.EndlessParent = value; }
+        }
+
+        /// <summary>The attributes of the form, by number.</summary>
+        public Attr[] getAttr() { return formRoot.attr; }
+
+        /// <summary>The nodes of the form, by number.</summary>
+        public Section[] getNode() { return formRoot.node; }
+
         /// <summary>Wakes the observers of an attribute node; the tables call it on their RowCount to recompute one row.</summary>
         public void wakeObservers(Env env)
         {
             Attr a = this as Attr;
             if (a != null) a.wakeObservers(env);
         }
+    }
+
+    public partial class Attr
+    {
+        public void setDecimals(int decimals) { Decimals = decimals; }
     }
 
     /// <summary>
