@@ -21,9 +21,9 @@ public class Endless__B1213__sid1__PostA1__Endless2
       // buildRef later uses into formRoot.attr.
       subNode = new Section[25];
 
-      subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 29, Type.typeInt, new ValueInt(1));
-      subNode[1] = new Attr(formRoot, this, "MinRows", 30, Type.typeInt, new ValueInt(1));
-      subNode[2] = new Attr(formRoot, this, "MaxRows", 31, Type.typeInt, new ValueInt(int.MaxValue));
+      subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 29, Type.typeInt, 1);
+      subNode[1] = new Attr(formRoot, this, "MinRows", 30, Type.typeInt, 1);
+      subNode[2] = new Attr(formRoot, this, "MaxRows", 31, Type.typeInt, int.MaxValue);
       subNode[3] = new Attr(formRoot, this, "CurrRow", 32, Type.typeInt);
       subNode[4] = new Field__StandardSSN(formRoot, this, new string[] { "F149", "", "29056" }, 33);
       subNode[5] = new Field__StandardString(formRoot, this, new string[] { "F150", "", "28911" }, 35);

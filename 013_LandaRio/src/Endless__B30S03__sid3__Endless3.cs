@@ -24,10 +24,10 @@ public Endless__B30S03__sid3__Endless3(Form formRoot, Section parent, System.Str
   // The fields in slots 4 to 12 use even node numbers from 104 to 120. The odd numbers after each
   // one are the attributes wired up in buildRef.
   this.subNode = new Section[13];
-  this.subNode[00] = new AttrRowCount(formRoot, this, "RowCount", (System.Int32)  100, Type.typeInt, (System.Int64)  1L);
-  this.subNode[01] = new Attr(formRoot, this, "MinRows", (System.Int32)  101, Type.typeInt, (System.Int64)  1L);
+  this.subNode[00] = new AttrRowCount(formRoot, this, "RowCount", (System.Int32)  100, Type.typeInt, (System.Int32)  1);
+  this.subNode[01] = new Attr(formRoot, this, "MinRows", (System.Int32)  101, Type.typeInt, (System.Int32)  1);
   // int.MaxValue, so the table has no practical upper row limit.
-  this.subNode[02] = new Attr(formRoot, this, "MaxRows", (System.Int32)  102, Type.typeInt, (System.Int64)  2147483647L);
+  this.subNode[02] = new Attr(formRoot, this, "MaxRows", (System.Int32)  102, Type.typeInt, (System.Int32)  2147483647);
   this.subNode[03] = new Attr(formRoot, this, "CurrRow", (System.Int32)  103, Type.typeInt);
   this.subNode[04] = new Field__StandardBoolean(formRoot, this, Cache.c1.f52, (System.Int32)  104)
   ;

@@ -6,7 +6,7 @@ public class Endless__BNODK01__sid1__SaldoBut1__Endless2 : LandaRio.Delf.Base.En
         subNode[0] = new LandaRio.Delf.Base.AttrRowCount(formRoot, this, "RowCount", 64, LandaRio.Delf.Base.Type.typeInt, 1);
         subNode[1] = new LandaRio.Delf.Base.Attr(formRoot, this, "MinRows", 65, LandaRio.Delf.Base.Type.typeInt, 1);
         subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 66, LandaRio.Delf.Base.Type.typeInt, int.MaxValue);
-        subNode[3] = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrRow", 67, LandaRio.Delf.Base.Type.typeInt, null);
+        subNode[3] = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrRow", 67, LandaRio.Delf.Base.Type.typeInt);
         subNode[4] = new Field__StandardString(formRoot, this, Cache.c1.f147, 68);
         subNode[5] = new Field__CurrencyWithAccountList(formRoot, this, new string[]{"F11", "ThisYear", ""}, 70, 0);
         subNode[6] = new Field__CurrencyWithAccountList(formRoot, this, new string[]{"F12", "PrevYear", ""}, 79, 0);

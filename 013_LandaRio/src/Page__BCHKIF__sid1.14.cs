@@ -161,7 +161,7 @@ public partial class Page__BCHKIF__sid1 : LandaRio.Delf.Base.Page
 		attrs[2280].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(attrs[2280])), new ActionAssign(attrs[2279], (new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(attrs[2279]))), new ExprOrBool(new VariableAttr(attrs[2280]), new ExprOrBool(new VariableAttr(attrs[2281]), ValueInt.New(0))))), false), new ActionAssign(attrs[2280], ValueInt.New(0), true))); // destination 
 		// Besides its own tuple, this mirror notifies a selection-based reference. The four
 		// numbers are passed through as they stand.
-		attrs[2280].setObserver(new Attr[] { attrs[2285], new AttrRefWithSelection(142, 40, 2, 7) });
+		attrs[2280].setObserver(new AttrRef[] { attrs[2285], new AttrRefWithSelection(142, 40, 2, 7) });
 		attrs[2281].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(attrs[2275])), false)))); 
 		attrs[2281].setObserver(new Attr[] { attrs[2286], attrs[2283] });
 		attrs[2282].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(attrs[2275])), false)))); 
@@ -208,7 +208,7 @@ public partial class Page__BCHKIF__sid1 : LandaRio.Delf.Base.Page
 		attrs[2311].setExpr(new VariableAttr(attrs[2310]));
 		attrs[2311].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(attrs[2311])), new ActionAssign(attrs[2310], (new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(attrs[2310]))), new ExprOrBool(new VariableAttr(attrs[2311]), new ExprOrBool(new VariableAttr(attrs[2312]), ValueInt.New(0))))), false), new ActionAssign(attrs[2311], ValueInt.New(0), true))); // destination 
 		// Same selection-reference notification as at 2280, with a different second argument.
-		attrs[2311].setObserver(new Attr[] { attrs[2316], new AttrRefWithSelection(142, 41, 2, 7) });
+		attrs[2311].setObserver(new AttrRef[] { attrs[2316], new AttrRefWithSelection(142, 41, 2, 7) });
 		// This group pairs with the outside tuple 198 and reports back to 194 and 195.
 		attrs[2312].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(attrs[198])), false)))); 
 		attrs[2312].setObserver(new Attr[] { attrs[2317], attrs[2314] });
