@@ -84,7 +84,7 @@ public class Endless__B1030P3210__sid1__Endless1 : Endless {
     attr[ 31].EndlessParent = (Endless)formRoot.node[28];
     attr[ 32].setExpr(ValueNothing.valueNothing);
     attr[ 32].EndlessParent = (Endless)formRoot.node[28];
-    attr[ 34].setExpr(new ValueBool(0));
+    attr[ 34].setExpr(new ValueBool(false));
     attr[ 34].EndlessParent = (Endless)formRoot.node[28];
     // Every attribute whose expression reads this flag is listed as an observer, so a change
     // re-evaluates them; leaving one out would leave it stale.
@@ -93,7 +93,7 @@ public class Endless__B1030P3210__sid1__Endless1 : Endless {
                                                         ,new EndlessInfo(attr[ 43],2)
                                                         ,new EndlessInfo(attr[ 40],2)
                                                         ,new EndlessInfo(attr[ 37],2)});
-    attr[ 36].setExpr(new ValueBool(0));
+    attr[ 36].setExpr(new ValueBool(false));
     attr[ 36].EndlessParent = (Endless)formRoot.node[28];
     // This flag feeds the same four conditions as the flag above, so it wakes the same rows.
     attr[ 36].setObserver(new AttrRef[]{new EndlessInfo(attr[ 49],2)

@@ -19,7 +19,7 @@ public class Endless__B1109__sid2__Endless1 : LandaRio.Delf.Base.Endless {
 		subNode = new LandaRio.Delf.Base.Section[11]{	
 		new LandaRio.Delf.Base.AttrRowCount(formRoot,this,"RowCount",305,LandaRio.Delf.Base.Type.typeInt, 1),
 		new LandaRio.Delf.Base.Attr(formRoot,this,"MinRows",306,LandaRio.Delf.Base.Type.typeInt, 1),
-		new LandaRio.Delf.Base.Attr(formRoot,this,"MaxRows",307,LandaRio.Delf.Base.Type.typeInt, Int32.MaxValue),
+		new LandaRio.Delf.Base.Attr(formRoot,this,"MaxRows",307,LandaRio.Delf.Base.Type.typeInt, int.MaxValue),
 		new LandaRio.Delf.Base.Attr(formRoot,this,"CurrRow",308,LandaRio.Delf.Base.Type.typeInt),
 		new Field__StandardSSN(formRoot,this, Cache.c1.f132,309),		new Field__StandardString(formRoot,this, Cache.c1.f197,311),		new Field__StandardSSN(formRoot,this, new string[] {"F83","","36676"},313),		new Field__StandardSSN(formRoot,this, new string[] {"F84","","36677"},315),		new Field__StandardString(formRoot,this, new string[] {"F51","","36678"},317),		new Field__StandardPercent(formRoot,this, new string[] {"F53","","36679"},319),		new Field__StandardCurrency(formRoot,this, new string[] {"F54","","36680"},321)		};
 	}
@@ -49,7 +49,7 @@ attr[305].setExpr(1);
 attr[305].EndlessParent=(LandaRio.Delf.Base.Endless)formRoot.node[304];
 attr[306].setExpr(1);
 attr[306].EndlessParent=(LandaRio.Delf.Base.Endless)formRoot.node[304];
-attr[307].setExpr(Int32.MaxValue);
+attr[307].setExpr(int.MaxValue);
 attr[307].EndlessParent=(LandaRio.Delf.Base.Endless)formRoot.node[304];
 attr[308].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
 attr[308].EndlessParent=(LandaRio.Delf.Base.Endless)formRoot.node[304];

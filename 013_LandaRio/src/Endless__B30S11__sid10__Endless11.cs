@@ -76,14 +76,14 @@ public class Endless__B30S11__sid10__Endless11 : Endless {
 
 
        // Attr 343 copies attr 345 by default and stays editable through its restriction.
-       attr[ 343].setExpr(new VariableAttr(attr[345],isInNest:false));
+       attr[ 343].setExpr(new VariableAttr(attr[345]));
        attr[343].EndlessParent=(Endless)(formRoot.node[329]);
        attr[343].Decimals=0;
        // Any positive value is replaced by its negation, so 250 is stored as -250; empty, zero and
        // negative values are left as they are.
-       attr[ 343].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[343],isInNest:false))
-                        ,new ExprGtDouble(new VariableAttr(attr[343],isInNest:false),ValueInt.valueInt0))
-                        ,new Expr[] {new ActionAssign(attr[343],new ExprUminusDouble(new VariableAttr(attr[343],isInNest:false)),false)}));
+       attr[ 343].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[343]))
+                        ,new ExprGtDouble(new VariableAttr(attr[343]),ValueInt.valueInt0))
+                        ,new Expr[] {new ActionAssign(attr[343],new ExprUminusDouble(new VariableAttr(attr[343])),false)}));
 
 
        attr[ 345].setExpr(ValueNothing.valueNothing);
@@ -103,7 +103,7 @@ public class Endless__B30S11__sid10__Endless11 : Endless {
        attr[347].EndlessParent=(Endless)(formRoot.node[329]);
 
 
-       attr[ 348].setExpr(new VariableAttr(attr[335],isInNest:false));
+       attr[ 348].setExpr(new VariableAttr(attr[335]));
        attr[348].EndlessParent=(Endless)(formRoot.node[329]);
 
 

@@ -93,11 +93,11 @@ public class Endless__B30S11__sid1__Endless6 : Endless {
        // When the flag is set and attr 47 holds a value, this sums the first element of every
        // zipped pair in the other section whose second element equals attr 47. Example: pairs
        // (100,3),(50,5),(20,3) with attr 47 = 3 give 120. Otherwise attr 43 is copied.
-       attr[ 39].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[31],isInNest:false),new ExprNotEmpty(new VariableAttr(attr[47],isInNest:false)))
-                        ,new ExprSum(new ExprForall(new ExprEqqInt(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[47],isInNest:false))
+       attr[ 39].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[31]),new ExprNotEmpty(new VariableAttr(attr[47])))
+                        ,new ExprSum(new ExprForall(new ExprEqqInt(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[47]))
                         ,new ExprFirst(new VariableLocal(0))
                         ,new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(13,7326,7,ValueInt.valueInt1)),new VariableAttr(new AttrRefWithIndex(13,7305,7,ValueInt.valueInt1))}),false))
-                        ,new VariableAttr(attr[43],isInNest:false)));
+                        ,new VariableAttr(attr[43])));
        attr[39].EndlessParent=(Endless)(formRoot.node[25]);
         attr[39].Decimals=0;
 
@@ -105,11 +105,11 @@ public class Endless__B30S11__sid1__Endless6 : Endless {
 
        // Same rule as attr 39, but it sums a different column of the other section, with attr 45
        // as the fallback.
-       attr[ 41].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[31],isInNest:false),new ExprNotEmpty(new VariableAttr(attr[47],isInNest:false)))
-                        ,new ExprSum(new ExprForall(new ExprEqqInt(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[47],isInNest:false))
+       attr[ 41].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[31]),new ExprNotEmpty(new VariableAttr(attr[47])))
+                        ,new ExprSum(new ExprForall(new ExprEqqInt(new ExprSecond(new VariableLocal(0)),new VariableAttr(attr[47]))
                         ,new ExprFirst(new VariableLocal(0))
                         ,new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(13,7329,7,ValueInt.valueInt1)),new VariableAttr(new AttrRefWithIndex(13,7305,7,ValueInt.valueInt1))}),false))
-                        ,new VariableAttr(attr[45],isInNest:false)));
+                        ,new VariableAttr(attr[45])));
        attr[41].EndlessParent=(Endless)(formRoot.node[25]);
         attr[41].Decimals=0;
 
@@ -154,7 +154,7 @@ public class Endless__B30S11__sid1__Endless6 : Endless {
 
 
        // Attr 48 mirrors the row flag.
-       attr[ 48].setExpr(new VariableAttr(attr[31],isInNest:false));
+       attr[ 48].setExpr(new VariableAttr(attr[31]));
        attr[48].EndlessParent=(Endless)(formRoot.node[25]);
 
 

@@ -20,7 +20,7 @@ public class Endless__BAOA__sid2__Endless1 : Endless
 		subNode = new Section[26];
 		subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 436, Type.typeInt, 1);
 		subNode[1] = new Attr(formRoot, this, "MinRows", 437, Type.typeInt, 1);
-		subNode[2] = new Attr(formRoot, this, "MaxRows", 438, Type.typeInt, Int32.MaxValue);
+		subNode[2] = new Attr(formRoot, this, "MaxRows", 438, Type.typeInt, int.MaxValue);
 		subNode[3] = new Attr(formRoot, this, "CurrRow", 439, Type.typeInt);
 		subNode[4] = new Field__StandardString(formRoot, this, new[] { "F2", "", "17745" }, 440);
 		subNode[5] = new Field__StandardCurrency(formRoot, this, new[] { "F1", "", "12153" }, 442, 0);
@@ -73,7 +73,7 @@ public class Endless__BAOA__sid2__Endless1 : Endless
 		attr[436].EndlessParent = formRoot.node[435];
 		attr[437].setExpr(1);
 		attr[437].EndlessParent = formRoot.node[435];
-		attr[438].setExpr(Int32.MaxValue);
+		attr[438].setExpr(int.MaxValue);
 		attr[438].EndlessParent = formRoot.node[435];
 		attr[439].setExpr(ValueNothing.valueNothing);
 		attr[439].EndlessParent = formRoot.node[435];

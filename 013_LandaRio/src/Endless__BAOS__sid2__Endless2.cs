@@ -103,24 +103,24 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 				new ExprAndBool(
 					new ExprNot(
 						new ExprExtFun("DateOk", Type.typeBool, 
-							new VariableAttr(attr[267], false)
-						, Cache.c1.ta34)
+							new Expr[]{new VariableAttr(attr[267], false)
+						}, Cache.c1.ta34)
 					),
 					new ExprAnythingIn(
 						new VariableAttr(attr[267], false)
 					)
 				),
 				new ExprExtFun("Msg", Type.typeBool, 
-					Cache.c1.s28,Cache.c1.s35,Cache.c1.s90
-				, Cache.c1.ta30),
+					new Expr[]{Cache.c1.s28,Cache.c1.s35,Cache.c1.s90
+				}, Cache.c1.ta30),
 				new ActionAssign(attr[267], ValueNothing.valueNothing)
 			),
 			new Restriction(
 				new ExprAndBool(
 					new ExprAndBool(
 						new ExprExtFun("DateOk", Type.typeBool, 
-							new VariableAttr(attr[267], false)
-						, Cache.c1.ta34),
+							new Expr[]{new VariableAttr(attr[267], false)
+						}, Cache.c1.ta34),
 						new ExprAnythingIn(
 							new VariableAttr(attr[267], false)
 						)
@@ -136,8 +136,8 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 					ValueInt.New(1),new ActionList(
 						new Expr[]{
 							new ExprExtFun("Msg", Type.typeBool, 
-								Cache.c1.s377,Cache.c10.s4834,Cache.c10.s4835
-							, Cache.c1.ta30),
+								new Expr[]{Cache.c1.s377,Cache.c10.s4834,Cache.c10.s4835
+							}, Cache.c1.ta30),
 							new ActionAssign(attr[268], ValueInt.New(0))
 						}
 					),new ActionList(Cache.c1.ea12)
@@ -203,8 +203,8 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 					ValueInt.valueInt0
 				),
 				new ActionAssign(attr[270], new ExprExtFun("EvaluateTimeString", Type.typeString, 
-						new VariableAttr(attr[270], false)
-					, Cache.c1.ta145)
+						new Expr[]{new VariableAttr(attr[270], false)
+					}, Cache.c1.ta145)
 				)
 			)
 		);
@@ -250,16 +250,16 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 					),
 					new ExprNot(
 						new ExprExtFun("PnrOk", Type.typeBool, 
-							new VariableAttr(attr[278], false)
-						, Cache.c1.ta27)
+							new Expr[]{new VariableAttr(attr[278], false)
+						}, Cache.c1.ta27)
 					)
 				),
 				new ExprIf(
 					ValueInt.New(1),new ActionList(
 						new Expr[]{
 							new ExprExtFun("Msg", Type.typeBool, 
-								Cache.c1.s28,Cache.c1.s29,ValueString.valueString0
-							, Cache.c1.ta30)
+								new Expr[]{Cache.c1.s28,Cache.c1.s29,ValueString.valueString0
+							}, Cache.c1.ta30)
 						}
 					),new ActionList(Cache.c1.ea12)
 				)
@@ -363,16 +363,16 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 					),
 					new ExprNot(
 						new ExprExtFun("PnrOk", Type.typeBool, 
-							new VariableAttr(attr[290], false)
-						, Cache.c1.ta27)
+							new Expr[]{new VariableAttr(attr[290], false)
+						}, Cache.c1.ta27)
 					)
 				),
 				new ExprIf(
 					ValueInt.New(1),new ActionList(
 						new Expr[]{
 							new ExprExtFun("Msg", Type.typeBool, 
-								Cache.c1.s28,Cache.c1.s29,ValueString.valueString0
-							, Cache.c1.ta30)
+								new Expr[]{Cache.c1.s28,Cache.c1.s29,ValueString.valueString0
+							}, Cache.c1.ta30)
 						}
 					),new ActionList(Cache.c1.ea12)
 				)
@@ -431,9 +431,9 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 		// attr[317] is an option lookup keyed by the value in attr[261]; the fields that depend on
 		// it observe it and are re-evaluated whenever the selection changes.
 		attr[317].setExpr(new ExprExtFun("GetTelnezoOptionValue", Type.typeString, 
-				Cache.c10.i4999,Cache.c1.s227,
+				new Expr[]{Cache.c10.i4999,Cache.c1.s227,
 				new VariableAttr(attr[261], false)
-			, Cache.c2.ta530));
+			}, Cache.c2.ta530));
 		attr[317].EndlessParent = formRoot.node[255];
 		attr[317].setObserver(
 			new AttrRefWithSelection(132,1608,2,7),
@@ -470,9 +470,9 @@ public class Endless__BAOS__sid2__Endless2 : Endless {
 		// attr[321] looks up attr[281] in a second option table, and attr[319] observes it so that
 		// the fallback above is re-evaluated.
 		attr[321].setExpr(new ExprExtFun("GetTelnezoOptionValue", Type.typeString, 
-				Cache.c10.i4853,Cache.c1.s227,
+				new Expr[]{Cache.c10.i4853,Cache.c1.s227,
 				new VariableAttr(attr[281], false)
-			, Cache.c2.ta530));
+			}, Cache.c2.ta530));
 		attr[321].EndlessParent = formRoot.node[255];
 		attr[321].setObserver(new EndlessInfo(attr[319], 2));
 	}

@@ -50,11 +50,11 @@ public class Endless__BK4__sid4__Endless1 : Endless
     ((Attr) subNode[3]).EndlessCtrl = true;
     // Row limits default to one row minimum and no practical maximum; MinRows and RowCount both
     // start at 1.
-    attr[754].setExpr((Expr) 1);
+    attr[754].setExpr(ValueInt.New(1));
     attr[754].EndlessParent = (Endless) formRoot.node[753];
-    attr[755].setExpr((Expr) 1);
+    attr[755].setExpr(ValueInt.New(1));
     attr[755].EndlessParent = (Endless) formRoot.node[753];
-    attr[756].setExpr((Expr) int.MaxValue);
+    attr[756].setExpr(ValueInt.New(int.MaxValue));
     attr[756].EndlessParent = (Endless) formRoot.node[753];
     attr[757].setExpr((Expr) ValueNothing.valueNothing);
     attr[757].EndlessParent = (Endless) formRoot.node[753];

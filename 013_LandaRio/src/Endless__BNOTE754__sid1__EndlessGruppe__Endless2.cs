@@ -69,7 +69,7 @@ public class Endless__BNOTE754__sid1__EndlessGruppe__Endless2: Endless
 		attr[73].setRestriction(
 			new Restriction(
 				new ExprAndBool(
-					new ExprExtFun("IsEvalOn", Type.typeBool, new ValueInt(1), Cache.c1.ta14),
+					new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{new ValueInt(1)}, Cache.c1.ta14),
 					new ExprIsLocked(new VariableAttr(attr[73]))
 				),
 				new ExprIf(

@@ -67,7 +67,7 @@ public class Endless__BNOTE754__sid1__HiddenEndl__Endless3: Endless
 		attr[112].setRestriction(
 			new Restriction(
 				new ExprAndBool(
-					new ExprExtFun("IsEvalOn", Type.typeBool, new ValueInt(1), Cache.c1.ta14),
+					new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{new ValueInt(1)}, Cache.c1.ta14),
 					new ExprIsLocked(new VariableAttr(attr[112]))
 				),
 				new ExprIf(

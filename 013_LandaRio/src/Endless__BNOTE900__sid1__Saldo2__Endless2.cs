@@ -21,7 +21,7 @@ public class Endless__BNOTE900__sid1__Saldo2__Endless2 : LandaRio.Delf.Base.Endl
 		// Int32.MaxValue, so in practice there is no upper bound.
 		subNode[0] = new LandaRio.Delf.Base.AttrRowCount(formRoot, this, "RowCount", 95, LandaRio.Delf.Base.Type.typeInt, 1);
 		subNode[1] = new LandaRio.Delf.Base.Attr(formRoot, this, "MinRows", 96, LandaRio.Delf.Base.Type.typeInt, 1);
-		subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 97, LandaRio.Delf.Base.Type.typeInt, Int32.MaxValue);
+		subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 97, LandaRio.Delf.Base.Type.typeInt, int.MaxValue);
 		subNode[3] = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrRow", 98, LandaRio.Delf.Base.Type.typeInt);
 		subNode[4] = new Field__BKStringWithAccountList(formRoot, this, new string[] {"F20", "tekst", ""}, 99, 0);
 		subNode[5] = new Field__CurrencyWithAccountList(formRoot, this, new string[] {"F21", "ThisYear", ""}, 106, 0);
@@ -50,7 +50,7 @@ public class Endless__BNOTE900__sid1__Saldo2__Endless2 : LandaRio.Delf.Base.Endl
 		attr[95].EndlessParent = (LandaRio.Delf.Base.Endless) formRoot.node[94];
 		attr[96].setExpr(1);
 		attr[96].EndlessParent = (LandaRio.Delf.Base.Endless) formRoot.node[94];
-		attr[97].setExpr(Int32.MaxValue);
+		attr[97].setExpr(int.MaxValue);
 		attr[97].EndlessParent = (LandaRio.Delf.Base.Endless) formRoot.node[94];
 		attr[98].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
 		attr[98].EndlessParent = (LandaRio.Delf.Base.Endless) formRoot.node[94];

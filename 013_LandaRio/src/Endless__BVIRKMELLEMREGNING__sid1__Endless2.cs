@@ -72,7 +72,7 @@ attr[66].setExpr(ValueNothing.valueNothing);
 attr[66].EndlessParent = (Endless) formRoot.node[57];
 attr[66].Decimals = 0;
 attr[66].setObserver(attr[81]);
-attr[68].setExpr(new ExprFun((Expr)FunUserDef.PosValue_251, ValueNothing.valueNothing));
+attr[68].setExpr(new ExprFun(FunUserDef.PosValue_251, ValueNothing.valueNothing));
 attr[68].EndlessParent = (Endless) formRoot.node[57];
 attr[68].Decimals = 0;
 // A negative locked value, while evaluation is on, shows a message and clears the field to nothing
@@ -81,7 +81,7 @@ attr[68].setRestriction(new Restriction(new ExprAndBool(new ExprAndBool(new Expr
 attr[68].setObserver(new AttrRef[] {attr[83], new AttrRefWithSelection(136, 170, 2, 7)});
 attr[69].setExpr(new VariableAttr(attr[73], false));
 attr[69].EndlessParent = (Endless) formRoot.node[57];
-attr[71].setExpr(new ExprFun((Expr)FunUserDef.PosValue_251, ValueNothing.valueNothing));
+attr[71].setExpr(new ExprFun(FunUserDef.PosValue_251, ValueNothing.valueNothing));
 attr[71].EndlessParent = (Endless) formRoot.node[57];
 attr[71].Decimals = 0;
 attr[71].setRestriction(new Restriction(new ExprAndBool(new ExprAndBool(new ExprLtDouble(new VariableAttr(attr[71], false), ValueInt.valueInt0), new ExprIsLocked(new VariableAttr(attr[71], false))), new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New(1)}, Cache.c1.ta306)), new Expr[] {new ExprExtFun("Msg", Type.typeBool, new Expr[] {Cache.c4.s1607, Cache.c4.s1608, ValueString.valueString0}, Cache.c1.ta236), new ActionAssign(attr[71], ValueNothing.valueNothing, false)}));

@@ -87,7 +87,7 @@ attr[47].Decimals = 0;
 attr[47].setObserver(attr[1302]);
 // Attr 49 is the absolute difference between attr 43 times attr 174 and attr 45, never below zero
 // and always defined.
-attr[49].setExpr(new ExprMakeDefined(new ExprMaxDouble(ValueInt.valueInt0, new ExprFun((Expr)FunUserDef.Abs_238, new ExprSubDouble(new ExprMulDouble(new VariableAttr(attr[43], false), new VariableAttr(attr[174])), new VariableAttr(attr[45], false))))));
+attr[49].setExpr(new ExprMakeDefined(new ExprMaxDouble(ValueInt.valueInt0, new ExprFun(FunUserDef.Abs_238, new ExprSubDouble(new ExprMulDouble(new VariableAttr(attr[43], false), new VariableAttr(attr[174])), new VariableAttr(attr[45], false))))));
 attr[49].EndlessParent = (Endless) formRoot.node[33];
 attr[49].Decimals = 0;
 attr[49].setObserver(attr[1304]);

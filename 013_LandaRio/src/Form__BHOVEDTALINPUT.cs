@@ -96,7 +96,7 @@ public class Form__BHOVEDTALINPUT : Form {
         // Slot 6 is _FormDep. Its observers are listed in descending order and end at slot 7, so a
         // change here notifies nearly every field of the form, including the second dependency
         // slot.
-        attr[6].setExpr((Value)0);
+        attr[6].setExpr(ValueInt.New(0));
         attr[6].setObserver(new AttrRef[] {
             attr[399],
             attr[398],
@@ -382,7 +382,7 @@ public class Form__BHOVEDTALINPUT : Form {
         });
         // Slot 7 is _FormDepNotUnusedConstants. It notifies a narrower subset of fields than slot
         // 6 and also slot 9, MultNo.
-        attr[7].setExpr((Value)0);
+        attr[7].setExpr(ValueInt.New(0));
         attr[7].setObserver(new AttrRef[] {
             attr[398],
             attr[394],
@@ -584,12 +584,12 @@ public class Form__BHOVEDTALINPUT : Form {
             attr[11],
             attr[9]
         });
-        attr[8].setExpr((Value)0);
+        attr[8].setExpr(ValueInt.New(0));
         // Slot 9 is MultNo, the instance number. Besides local fields, its observers include
         // selected attributes on other forms, so renumbering an instance triggers recalculation
         // outside this form. Each selection reference gives a form number first and then an
         // attribute number.
-        attr[9].setExpr((Value)0);
+        attr[9].setExpr(ValueInt.New(0));
         attr[9].setObserver(new AttrRef[] {
             new AttrRefWithSelection(145, 58, 2, 1),
             new AttrRefWithSelection(145, 202, 2, 1),
@@ -614,7 +614,7 @@ public class Form__BHOVEDTALINPUT : Form {
             attr[236],
             attr[234]
         });
-        attr[10].setExpr((Value)0);
+        attr[10].setExpr(ValueInt.New(0));
         // ChildList starts as an empty list rather than nothing, so consumers can iterate it
         // without a null check.
         attr[11].setExpr(new ExprList(new Expr[0]));
@@ -623,7 +623,7 @@ public class Form__BHOVEDTALINPUT : Form {
         attr[12].setExpr(ValueNothing.valueNothing);
         attr[13].setExpr(ValueNothing.valueNothing);
         // Slot 14 is SletMigSelvIndtastSelvangivelse, the delete flag, and it defaults to 0.
-        attr[14].setExpr((Value)0);
+        attr[14].setExpr(ValueInt.New(0));
         // The restriction applies only when the external IsEvalOn check with argument 1 returns
         // true and attribute 155 on form 136, at index 7, is true. Its action calls DeleteForm
         // with this instance's MultNo, so the deletion targets the instance that holds the flag.

@@ -166,10 +166,10 @@ public class Form__BPR200 : Form {
     // captions, as a column, to slot 96.
     attr[17].setRestriction(new Restriction(
       new ExprExtFun("IsEvalOn", Type.typeBool, 
-        ValueInt.New(1)), 
+        new Expr[]{ValueInt.New(1)}, null), 
         new ActionAssign(attr[91], new ExprLength(new VariableAttr(attr[17])), false),
         new ActionAssignColumn(attr[96], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, 
-          new VariableAttr(attr[17])), false)));
+          new Expr[]{new VariableAttr(attr[17])}, null), false)));
     // Slots 62, 54 and 29 are recalculated when the account rows change; slot 29 derives
     // IsIncomeStatement from them.
     attr[17].setObserver(new AttrRef[3]{
@@ -187,7 +187,7 @@ public class Form__BPR200 : Form {
     attr[23].setRestriction(new Restriction(
       new ExprAndBool(
         new ExprExtFun("IsEvalOn", Type.typeBool, 
-          ValueInt.New(1)), new ExprIsLocked(new VariableAttr(attr[23]))), 
+          new Expr[]{ValueInt.New(1)}, null), new ExprIsLocked(new VariableAttr(attr[23]))), 
         new ActionAssign(attr[150], new VariableAttr(attr[23]), false),
         new ActionAssign(attr[23], ValueInt.New(0), true)));
     attr[24].setExpr(0);
@@ -196,7 +196,7 @@ public class Form__BPR200 : Form {
     attr[27].setExpr(0);
     // NoteOtherInstance defaults to -1, formed as the negation of one.
     attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
-    attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new VariableAttr(attr[17])));
+    attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[]{new VariableAttr(attr[17])}, null));
     attr[30].setExpr(1);
     attr[31].setExpr(0);
     attr[32].setExpr(0);

@@ -110,7 +110,7 @@ public class Form__BPR455 : Form {
 		attr[17].setExpr(ValueNothing.valueNothing);
 		// While evaluation is on, a change to the account rows writes their count into attr[51]
 		// and their captions, column-wise, into attr[56].
-		attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ActionAssign(attr[51], new ExprLength(new VariableAttr(attr[17])), false), new ActionAssignColumn(attr[56], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new VariableAttr(attr[17]), Cache.c3.ta1038), false)));
+		attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ActionAssign(attr[51], new ExprLength(new VariableAttr(attr[17])), false), new ActionAssignColumn(attr[56], new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[]{new VariableAttr(attr[17])}, Cache.c3.ta1038), false)));
 		attr[17].setObserver(attr[29]);
 		attr[18].setExpr(ValueNothing.valueNothing);
 		attr[19].setExpr(0);
@@ -124,7 +124,7 @@ public class Form__BPR455 : Form {
 		// Rule runs only while evaluation is on and the caption is locked: the caption is copied
 		// into attr[227], then attr[23] is reset to 0, with the final flag true unlike the other
 		// assignments.
-		attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[23]))), new ActionAssign(attr[227], new VariableAttr(attr[23]), false), new ActionAssign(attr[23], ValueInt.New(0), true)));
+		attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[23]))), new ActionAssign(attr[227], new VariableAttr(attr[23]), false), new ActionAssign(attr[23], ValueInt.New(0), true)));
 		attr[24].setExpr(0);
 		attr[25].setExpr(0);
 		attr[26].setExpr(0);
@@ -133,7 +133,7 @@ public class Form__BPR455 : Form {
 		attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
 		// IsIncomeStatement comes from the account rows, which is why attr[17] lists attr[29] as
 		// its observer.
-		attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new VariableAttr(attr[17]), Cache.c3.ta1038));
+		attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", Type.typeBool, new Expr[]{new VariableAttr(attr[17])}, Cache.c3.ta1038));
 		attr[30].setExpr(1);
 		attr[31].setExpr(0);
 		// When NotConnectedHaveNoteNumber changes, attr[48], attr[47] and attr[46] recalculate.

@@ -74,8 +74,8 @@ public class Group__B2159__sid1__R_ekenskapsAr : Group {
     attr[39].setExpr(ValueNothing.valueNothing);
     // A non-empty date that fails DateOk against ta25 shows the message and is cleared. An empty
     // value is accepted. Any entered value sends Set 5 to node 38.
-    attr[39].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new VariableAttr(attr[39]), Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[39]))), new Expr[] {
-      new ExprExtFun("Msg", Type.typeBool, Cache.c1.s26, Cache.c1.s27, Cache.c1.s28, Cache.c1.ta29),
+    attr[39].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new Expr[]{new VariableAttr(attr[39])}, Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[39]))), new Expr[] {
+      new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s26, Cache.c1.s27, Cache.c1.s28}, Cache.c1.ta29),
       new ActionAssign(attr[39], ValueNothing.valueNothing)
     }), new Restriction(new ExprAnythingIn(new VariableAttr(attr[39])), new ActionSend(node[38], "Set", ValueInt.valueInt5)));
     // attr[42] is checked against attr[39] below, so it must be rechecked when attr[39] changes.
@@ -84,11 +84,11 @@ public class Group__B2159__sid1__R_ekenskapsAr : Group {
     attr[42].setExpr(ValueNothing.valueNothing);
     // The third rule runs only for a valid, non-empty end date. If ExprRYear rejects the pair of
     // attr[39] and attr[42], a separate message is shown and only the end date is cleared.
-    attr[42].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new VariableAttr(attr[42]), Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[42]))), new Expr[] {
-      new ExprExtFun("Msg", Type.typeBool, Cache.c1.s26, Cache.c1.s27, Cache.c1.s28, Cache.c1.ta29),
+    attr[42].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new Expr[]{new VariableAttr(attr[42])}, Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[42]))), new Expr[] {
+      new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s26, Cache.c1.s27, Cache.c1.s28}, Cache.c1.ta29),
       new ActionAssign(attr[42], ValueNothing.valueNothing)
-    }), new Restriction(new ExprAnythingIn(new VariableAttr(attr[42])), new ActionSend(node[41], "Set", ValueInt.valueInt6)), new Restriction(new ExprAndBool(new ExprAndBool(new ExprExtFun("DateOk", Type.typeBool, new VariableAttr(attr[42]), Cache.c1.ta25), new ExprAnythingIn(new VariableAttr(attr[42]))), new ExprNot(new ExprRYear(new VariableAttr(attr[39]), new VariableAttr(attr[42])))), new Expr[] {
-      new ExprExtFun("Msg", Type.typeBool, Cache.c1.s143, new ExprAddString(Cache.c1.s362, Cache.c1.s363), Cache.c1.s371, Cache.c1.ta29),
+    }), new Restriction(new ExprAnythingIn(new VariableAttr(attr[42])), new ActionSend(node[41], "Set", ValueInt.valueInt6)), new Restriction(new ExprAndBool(new ExprAndBool(new ExprExtFun("DateOk", Type.typeBool, new Expr[]{new VariableAttr(attr[42])}, Cache.c1.ta25), new ExprAnythingIn(new VariableAttr(attr[42]))), new ExprNot(new ExprRYear(new VariableAttr(attr[39]), new VariableAttr(attr[42])))), new Expr[] {
+      new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s143, new ExprAddString(Cache.c1.s362, Cache.c1.s363), Cache.c1.s371}, Cache.c1.ta29),
       new ActionAssign(attr[42], ValueNothing.valueNothing)
     }));
     attr[43].setExpr(new ExprNot(new VariableAttr(attr[35])));

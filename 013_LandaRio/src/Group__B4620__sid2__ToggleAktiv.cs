@@ -37,7 +37,7 @@ public class Group__B4620__sid2__ToggleAktiv: Group {
       a[238].setRestriction(new Restriction(
 	     new ExprAndBool(
 		new ExprAndBool(
-		   new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), c1.ta127),
+		   new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, c1.ta127),
 		   new ExprGtInt(
 		      new ExprLength(new VariableAttr(new AttrRefWithIndex(52, 35, 4, new VariableAttr(a[221])))),
 		      ValueInt.valueInt0)),

@@ -62,7 +62,7 @@ public partial class Group__BAHJ__sid1__Sortera : Group
 								new ActionAssignColumn(
 									(AttrRef) attr[260],
 									new ExprForall(
-										ValueInt.New((long) 1),
+										ValueInt.New((int) 1),
 										new ExprSelect(
 											new ExprSecond(
 												new VariableLocal((byte) 1)),

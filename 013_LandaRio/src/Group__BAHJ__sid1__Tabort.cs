@@ -80,7 +80,7 @@ public partial class Group__BAHJ__sid1__Tabort : Group
 																new ExprSelect(
 																	new VariableLocal((byte) 0),
 																	new VariableAttr((AttrRef) attr[260])))),
-														ValueInt.New((long) 1)),
+														ValueInt.New((int) 1)),
 													new ExprFun(
 														FunUserDef.Ask_765,
 														new Expr[] {

@@ -34,7 +34,7 @@ public class Group__BFK5__sid2__TakbeloppKvot : Group
 		// Capped amount: when attr[173] is set, a ceiling is present and the denominator attr[172]
 		// is positive, the result is ceiling * numerator / denominator, rounded. Otherwise it is
 		// ceiling * attr[175]. Example: 3000000 * 1 / 4 = 750000.
-		attr[170].setExpr(new ExprIf((new ExprAndBool((new ExprAndBool((new VariableAttr(attr[173])), (new ExprAnythingIn(new VariableAttr(attr[174]))))), (new ExprGtInt(new VariableAttr(attr[172]), ValueInt.valueInt0)))), (new ExprRound1((new ExprDivDouble((new ExprMulDouble(new VariableAttr(attr[174]), new VariableAttr(attr[171]))), new VariableAttr(attr[172])))), (new ExprMulDouble(new VariableAttr(attr[174]), new VariableAttr(attr[175]))))));
+		attr[170].setExpr(new ExprIf((new ExprAndBool((new ExprAndBool((new VariableAttr(attr[173])), (new ExprAnythingIn(new VariableAttr(attr[174]))))), (new ExprGtInt(new VariableAttr(attr[172]), ValueInt.valueInt0)))), (new ExprRound1((new ExprDivDouble((new ExprMulDouble(new VariableAttr(attr[174]), new VariableAttr(attr[171]))), new VariableAttr(attr[172]))))), (new ExprMulDouble(new VariableAttr(attr[174]), new VariableAttr(attr[175])))));
 		// Zero decimals, so the amount is held as a whole number.
 		attr[170].Decimals = 0;
 		// Recalculating the amount also updates attr[182], which exposes it only under the

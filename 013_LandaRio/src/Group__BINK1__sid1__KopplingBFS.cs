@@ -80,7 +80,7 @@ new ExprFun(FunUserDef.LargestIn_701,
 new VariableAttr(attr[245])),
 Cache.c1.i70),
 
-new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,Cache.c1.s71,ValueString.valueString0,Cache.c1.ta29),
+new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,Cache.c1.s71,ValueString.valueString0},Cache.c1.ta29),
 
 new ActionAssign(attr[245],
 ValueInt.New(0),true)),
@@ -92,7 +92,7 @@ new ExprFun(FunUserDef.LargestIn_701,
 new VariableAttr(attr[245])),
 ValueInt.valueInt1),
 
-new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,Cache.c1.s72,ValueString.valueString0,Cache.c1.ta29),
+new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,Cache.c1.s72,ValueString.valueString0},Cache.c1.ta29),
 
 new ActionAssign(attr[245],
 ValueInt.New(0),true)));

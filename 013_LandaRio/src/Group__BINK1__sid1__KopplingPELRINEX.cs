@@ -40,7 +40,7 @@ public class Group__BINK1__sid1__KopplingPELRINEX:Group{
 new ExprIf(
 new ExprAndBool(
 new ExprAndBool(
-new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta127),
+new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta127),
 
 new ExprEqqInt(
 new VariableLocal(				0),
@@ -131,7 +131,7 @@ new ExprFun(FunUserDef.LargestIn_701,
 new VariableAttr(attr[252])),
 Cache.c1.i70),
 
-new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,Cache.c1.s71,ValueString.valueString0,Cache.c1.ta29),
+new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,Cache.c1.s71,ValueString.valueString0},Cache.c1.ta29),
 
 new ActionAssign(attr[252],
 ValueInt.New(0),true)),
@@ -143,7 +143,7 @@ new ExprFun(FunUserDef.LargestIn_701,
 new VariableAttr(attr[252])),
 ValueInt.valueInt1),
 
-new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,Cache.c1.s72,ValueString.valueString0,Cache.c1.ta29),
+new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,Cache.c1.s72,ValueString.valueString0},Cache.c1.ta29),
 
 new ActionAssign(attr[252],
 ValueInt.New(0),true)));

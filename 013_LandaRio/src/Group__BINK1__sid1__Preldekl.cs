@@ -42,7 +42,7 @@ Cache.c18.s8519),
 
 new ActionList(
 new ActionSend(new AttrRefWithIndex(50,54,7,ValueInt.valueInt1),"Set",Cache.c18.i8520),
-new ExprExtFun("GotoPage",Type.typeBool,Cache.c15.s7387,ValueInt.valueInt1,ValueInt.valueInt1,Cache.c1.ta101)),
+new ExprExtFun("GotoPage",Type.typeBool,new Expr[]{Cache.c15.s7387,ValueInt.valueInt1,ValueInt.valueInt1},Cache.c1.ta101)),
 
 new ActionList(				Cache.c1.ea33)))};
 		// The button field carries no value.

@@ -86,7 +86,7 @@ public class Group__BNE__sid1__BSK__koppling : Group
 	      new Restriction(new ExprGtInt(new ExprFun(FunUserDef.LargestIn_701,
 			    new VariableAttr(attr[236])
 			  ), Cache.c1.i70),
-			  new ExprExtFun("Msg", Type.typeBool, Cache.c1.s60, Cache.c1.s71, ValueString.valueString0, Cache.c1.ta29),
+			  new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s60, Cache.c1.s71, ValueString.valueString0}, Cache.c1.ta29),
 			  new ActionAssign(attr[236],
 				ValueInt.New(0),
 true)
@@ -94,7 +94,7 @@ true)
 	      new Restriction(new ExprLtInt(new ExprFun(FunUserDef.LargestIn_701,
 			    new VariableAttr(attr[236])
 			  ), ValueInt.valueInt1),
-			  new ExprExtFun("Msg", Type.typeBool, Cache.c1.s60, Cache.c1.s72, ValueString.valueString0, Cache.c1.ta29),
+			  new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s60, Cache.c1.s72, ValueString.valueString0}, Cache.c1.ta29),
 			  new ActionAssign(attr[236],
 				ValueInt.New(0),
 true)

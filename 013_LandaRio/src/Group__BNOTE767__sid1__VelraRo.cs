@@ -47,6 +47,6 @@ public class Group__BNOTE767__sid1__VelraRo : Group
 		};
 		attr[133].setExpr(ValueNothing.valueNothing);
 		// Yields attr[26] when attr[24] is set; otherwise it is always 1.
-		attr[134].setExpr(new ExprIf(new VariableAttr(attr[24]), new VariableAttr(attr[26]), ValueInt.New(1u)));
+		attr[134].setExpr(new ExprIf(new VariableAttr(attr[24]), new VariableAttr(attr[26]), ValueInt.New(1)));
 	}
 }

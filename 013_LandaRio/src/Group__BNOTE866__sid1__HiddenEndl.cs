@@ -66,8 +66,8 @@ public class Group__BNOTE866__sid1__HiddenEndl : Group {
           new VariableAttr(attr[78]),
           new VariableAttr(attr[81])))},
       new ExprExtFun("JoinConsolidatedAndMother", Cache.c5.t2304,
-        new VariableLocal(0),
-        new VariableLocal(1),
+        new Expr[]{new VariableLocal(0),
+        new VariableLocal(1)},
         Cache.c5.ta2307)),
     ValueNothing.valueNothing));
     // When evaluation is on, attr 95 gets the merged row count and each tuple position is copied
@@ -76,7 +76,7 @@ public class Group__BNOTE866__sid1__HiddenEndl : Group {
     attr[93].setRestriction(
   new Restriction(
     new ExprExtFun("IsEvalOn", Type.typeBool,
-      ValueInt.New(1),
+      new Expr[]{ValueInt.New(1)},
       Cache.c1.ta14),
     new Expr[7] {
       new ActionAssign(attr[95],

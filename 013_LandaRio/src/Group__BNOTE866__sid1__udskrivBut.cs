@@ -42,8 +42,8 @@ public class Group__BNOTE866__sid1__udskrivBut : Group {
         new ActionAssign(attr[123],
       new ExprExtFun("PrintNoteLines",
       Type.typeBool,
-      Cache.c5.s2451,
-      new VariableAttr(attr[9]),
+      new Expr[]{Cache.c5.s2451,
+      new VariableAttr(attr[9])},
       Cache.c3.ta1041), false)
         })
     };

@@ -27,12 +27,12 @@ public partial class Page__B1123__sid3: Page
       {
          // These plain constants and empty values are the starting contents of simple fields that
          // have no rule of their own.
-         localAttr[774].setExpr((Expr)(1));
-         localAttr[775].setExpr((Expr)(2));
+         localAttr[774].setExpr(ValueInt.New(1));
+         localAttr[775].setExpr(ValueInt.New(2));
          localAttr[776].setExpr((Expr)(ValueNothing.valueNothing));
          localAttr[777].setExpr((Expr)(ValueNothing.valueNothing));
          localAttr[778].setExpr((Expr)(ValueNothing.valueNothing));
-         localAttr[779].setExpr((Expr)(3));
+         localAttr[779].setExpr(ValueInt.New(3));
          localAttr[780].setExpr((Expr)(new ExprList()));
          localAttr[782].setExpr((Expr)(ValueNothing.valueNothing));
          // Decimals is set to zero so this field holds whole numbers only.
@@ -54,7 +54,7 @@ public partial class Page__B1123__sid3: Page
          // 1064 is recomputed from this flag. It shares that observer with the partner flag 832.
          localAttr[784].setObserver((AttrRef)localAttr[1064]);
          // The lock starts at 0, so a fresh pair can still become active.
-         localAttr[785].setExpr((Expr)(0));
+         localAttr[785].setExpr(ValueInt.New(0));
          // Changing the lock re-evaluates the flag, because the flag's expression reads the lock.
          localAttr[785].setObserver((AttrRef)localAttr[784]);
          // The number starts at -1 so that it is below any real value in the paired field until
@@ -94,7 +94,7 @@ public partial class Page__B1123__sid3: Page
             }));
          // 1066 is shared with the partner flag 836.
          localAttr[804].setObserver((AttrRef)localAttr[1066]);
-         localAttr[805].setExpr((Expr)(0));
+         localAttr[805].setExpr(ValueInt.New(0));
          localAttr[805].setObserver((AttrRef)localAttr[804]);
          // The number starts at -1 and is watched by 836 and 804.
          localAttr[806].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
@@ -120,7 +120,7 @@ public partial class Page__B1123__sid3: Page
             }));
          // 1068 is shared with the partner flag 840.
          localAttr[820].setObserver((AttrRef)localAttr[1068]);
-         localAttr[821].setExpr((Expr)(0));
+         localAttr[821].setExpr(ValueInt.New(0));
          localAttr[821].setObserver((AttrRef)localAttr[820]);
          localAttr[822].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[822].setObserver(new AttrRef[] {
@@ -137,7 +137,7 @@ public partial class Page__B1123__sid3: Page
             }));
          // 1056 watches this flag.
          localAttr[824].setObserver((AttrRef)localAttr[1056]);
-         localAttr[825].setExpr((Expr)(0));
+         localAttr[825].setExpr(ValueInt.New(0));
          localAttr[825].setObserver((AttrRef)localAttr[824]);
          localAttr[826].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          // 1052 and 824 re-check when 826 changes.
@@ -153,7 +153,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[827], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[828].setObserver((AttrRef)localAttr[1058]);
-         localAttr[829].setExpr((Expr)(0));
+         localAttr[829].setExpr(ValueInt.New(0));
          localAttr[829].setObserver((AttrRef)localAttr[828]);
          localAttr[830].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          // 1060 and 828 re-check when 830 changes.
@@ -171,7 +171,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[831], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[832].setObserver((AttrRef)localAttr[1064]);
-         localAttr[833].setExpr((Expr)(0));
+         localAttr[833].setExpr(ValueInt.New(0));
          localAttr[833].setObserver((AttrRef)localAttr[832]);
          localAttr[834].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          // 834 is watched by both flags of its pair, in the same way as 786.
@@ -187,7 +187,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[835], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[836].setObserver((AttrRef)localAttr[1066]);
-         localAttr[837].setExpr((Expr)(0));
+         localAttr[837].setExpr(ValueInt.New(0));
          localAttr[837].setObserver((AttrRef)localAttr[836]);
          localAttr[838].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[838].setObserver(new AttrRef[] {
@@ -202,7 +202,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[839], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[840].setObserver((AttrRef)localAttr[1068]);
-         localAttr[841].setExpr((Expr)(0));
+         localAttr[841].setExpr(ValueInt.New(0));
          localAttr[841].setObserver((AttrRef)localAttr[840]);
          localAttr[842].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[842].setObserver(new AttrRef[] {
@@ -217,7 +217,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[843], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[844].setObserver((AttrRef)localAttr[882]);
-         localAttr[845].setExpr((Expr)(0));
+         localAttr[845].setExpr(ValueInt.New(0));
          localAttr[845].setObserver((AttrRef)localAttr[844]);
          localAttr[846].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[846].setObserver(new AttrRef[] {
@@ -232,7 +232,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[847], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[848].setObserver((AttrRef)localAttr[882]);
-         localAttr[849].setExpr((Expr)(0));
+         localAttr[849].setExpr(ValueInt.New(0));
          localAttr[849].setObserver((AttrRef)localAttr[848]);
          localAttr[850].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[850].setObserver(new AttrRef[] {
@@ -250,7 +250,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[853], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[854].setObserver((AttrRef)localAttr[898]);
-         localAttr[855].setExpr((Expr)(0));
+         localAttr[855].setExpr(ValueInt.New(0));
          localAttr[855].setObserver((AttrRef)localAttr[854]);
          localAttr[856].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[856].setObserver(new AttrRef[] {
@@ -264,7 +264,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[857], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[858].setObserver((AttrRef)localAttr[898]);
-         localAttr[859].setExpr((Expr)(0));
+         localAttr[859].setExpr(ValueInt.New(0));
          localAttr[859].setObserver((AttrRef)localAttr[858]);
          localAttr[860].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[860].setObserver(new AttrRef[] {
@@ -279,7 +279,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[861], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[862].setObserver((AttrRef)localAttr[950]);
-         localAttr[863].setExpr((Expr)(0));
+         localAttr[863].setExpr(ValueInt.New(0));
          localAttr[863].setObserver((AttrRef)localAttr[862]);
          localAttr[864].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[864].setObserver(new AttrRef[] {
@@ -294,7 +294,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[865], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[866].setObserver((AttrRef)localAttr[952]);
-         localAttr[867].setExpr((Expr)(0));
+         localAttr[867].setExpr(ValueInt.New(0));
          localAttr[867].setObserver((AttrRef)localAttr[866]);
          localAttr[868].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[868].setObserver(new AttrRef[] {
@@ -309,7 +309,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[869], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[870].setObserver((AttrRef)localAttr[954]);
-         localAttr[871].setExpr((Expr)(0));
+         localAttr[871].setExpr(ValueInt.New(0));
          localAttr[871].setObserver((AttrRef)localAttr[870]);
          localAttr[872].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[872].setObserver(new AttrRef[] {
@@ -325,7 +325,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[873], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[874].setObserver((AttrRef)localAttr[904]);
-         localAttr[875].setExpr((Expr)(0));
+         localAttr[875].setExpr(ValueInt.New(0));
          localAttr[875].setObserver((AttrRef)localAttr[874]);
          localAttr[876].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[876].setObserver(new AttrRef[] {
@@ -340,7 +340,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[877], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[878].setObserver((AttrRef)localAttr[888]);
-         localAttr[879].setExpr((Expr)(0));
+         localAttr[879].setExpr(ValueInt.New(0));
          localAttr[879].setObserver((AttrRef)localAttr[878]);
          localAttr[880].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[880].setObserver(new AttrRef[] {
@@ -358,7 +358,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[883], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[884].setObserver((AttrRef)localAttr[890]);
-         localAttr[885].setExpr((Expr)(0));
+         localAttr[885].setExpr(ValueInt.New(0));
          localAttr[885].setObserver((AttrRef)localAttr[884]);
          localAttr[886].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[886].setObserver(new AttrRef[] {
@@ -386,7 +386,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[899], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[900].setObserver((AttrRef)localAttr[892]);
-         localAttr[901].setExpr((Expr)(0));
+         localAttr[901].setExpr(ValueInt.New(0));
          localAttr[901].setObserver((AttrRef)localAttr[900]);
          localAttr[902].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[902].setObserver(new AttrRef[] {
@@ -403,7 +403,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[905], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[906].setObserver((AttrRef)localAttr[888]);
-         localAttr[907].setExpr((Expr)(0));
+         localAttr[907].setExpr(ValueInt.New(0));
          localAttr[907].setObserver((AttrRef)localAttr[906]);
          localAttr[908].setExpr((Expr)(new ExprUminusInt((Expr)ValueInt.valueInt1)));
          localAttr[908].setObserver(new AttrRef[] {
@@ -418,7 +418,7 @@ public partial class Page__B1123__sid3: Page
                new ExprIf((Expr)(new ExprNeqInt((Expr)ValueInt.valueInt0, (Expr)ValueInt.valueInt0)), new ActionList(new ActionSend(localSec[909], "Set", (Expr)ValueInt.valueInt0)), new ActionList(Cache.c1.ea12))
             }));
          localAttr[910].setObserver((AttrRef)localAttr[890]);
-         localAttr[911].setExpr((Expr)(0));
+         localAttr[911].setExpr(ValueInt.New(0));
          localAttr[911].setObserver((AttrRef)localAttr[910]);
          // The remaining setup for this page continues in anothermethod0, after all the attributes
          // above have their rules.

@@ -8,23 +8,23 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         // group at b[1039] below, but the partner it reads is b[993] rather than a tuple built in
         // this method. This attribute is true when taking the first component over b[993] gives a
         // non-empty result.
-        b[1024].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[993])}), false))));
+        b[1024].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[993])}), false))));
         // Both b[1029] and b[1026] read b[1024], so both must stay in this observer list. If one
         // is dropped, that attribute keeps a stale value when the partner's first component
         // changes.
         b[1024].setObserver(new AttrRef[]{ b[1029], b[1026]});
         // Same test as b[1024], but over the second component of b[993], which is the partner's
         // lock state.
-        b[1025].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[993])}), false))));
+        b[1025].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[993])}), false))));
         // When the partner reports its lock state and b[1022] is not locked, b[1022] is forced to
         // 0. This keeps the two markers from both staying set.
-        b[1025].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1025]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1022])))), new Expr[]{ new ActionAssign(b[1022], ValueInt.New(((long) 0)), false)}));
+        b[1025].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1025]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1022])))), new Expr[]{ new ActionAssign(b[1022], ValueInt.New(((int) 0)), false)}));
         b[1026].setExpr(new VariableAttr(b[1024]));
         b[1026].setObserver(b[1027]);
         b[1027].setExpr(new VariableAttr(b[1026]));
         // b[1027] mirrors b[1024] through b[1026]. When it turns true and b[1022] is locked, the
         // lock marker is reset to 0. Otherwise the shared action list Cache.c1.ea33 runs instead.
-        b[1027].setRestriction(new Restriction(new VariableAttr(b[1027]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1022])), new ActionList(new Expr[]{ new ActionAssign(b[1022], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1027].setRestriction(new Restriction(new VariableAttr(b[1027]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1022])), new ActionList(new Expr[]{ new ActionAssign(b[1022], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         // Tuple published to the partner group: first the local value b[1023], then whether
         // b[1022] is locked. Partners read it only by position, so the order of the two elements
         // must not change.
@@ -54,21 +54,21 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         // the first term is true and the marker becomes true whatever the others hold. If it is
         // locked and b[1040] and b[1041] are both 0, the trailing 0 makes the result 0. The order
         // matters: b[1040] must still hold its value when the first assignment reads it.
-        b[1040].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1040])), new Expr[]{ new ActionAssign(b[1039], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1039]))), new ExprOrBool(new VariableAttr(b[1040]), new ExprOrBool(new VariableAttr(b[1041]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1040], ValueInt.New(((long) 0)), true)}));
+        b[1040].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1040])), new Expr[]{ new ActionAssign(b[1039], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1039]))), new ExprOrBool(new VariableAttr(b[1040]), new ExprOrBool(new VariableAttr(b[1041]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1040], ValueInt.New(((int) 0)), true)}));
         // b[1045] puts b[1040] into the published tuple, so it must hear about changes here.
         b[1040].setObserver(b[1045]);
         // True when the first component of the partner tuple b[1054] gives a non-empty result.
         // This reference to the other group's tuple, and the matching one at b[1050], is what
         // links the two groups both ways.
-        b[1041].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1054])}), false))));
+        b[1041].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1054])}), false))));
         // b[1046] and b[1043] both read b[1041].
         b[1041].setObserver(new AttrRef[]{ b[1046], b[1043]});
         // Reads the second component of b[1054], which is the partner's lock state.
-        b[1042].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1054])}), false))));
+        b[1042].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1054])}), false))));
         // If the partner reports its lock while this marker is unlocked, the marker is set to 0.
         // Since the partner's restriction at b[1051] does the same against this group, setting
         // either marker clears the other.
-        b[1042].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1042]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1039])))), new Expr[]{ new ActionAssign(b[1039], ValueInt.New(((long) 0)), false)}));
+        b[1042].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1042]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1039])))), new Expr[]{ new ActionAssign(b[1039], ValueInt.New(((int) 0)), false)}));
         // This copy, together with b[1044], places one extra step between the partner flag and the
         // restriction at b[1044]. That restriction therefore runs on a relayed value and does not
         // re-enter b[1041] directly.
@@ -77,7 +77,7 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1044].setExpr(new VariableAttr(b[1043]));
         // A locked local marker is reset to 0. Otherwise the shared action list Cache.c1.ea33
         // runs. Every group in this method reuses that same list.
-        b[1044].setRestriction(new Restriction(new VariableAttr(b[1044]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1039])), new ActionList(new Expr[]{ new ActionAssign(b[1039], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1044].setRestriction(new Restriction(new VariableAttr(b[1044]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1039])), new ActionList(new Expr[]{ new ActionAssign(b[1039], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         // Published tuple: (value of b[1040], locked b[1039]). The first element feeds the
         // partner's M+2 and the second feeds its M+3, so the positions must stay fixed.
         b[1045].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1040]), new ExprIsLocked(new VariableAttr(b[1039]))}));
@@ -91,19 +91,19 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1048].setExpr(((int) 0));
         b[1048].setObserver(new AttrRef[]{ b[1055], b[1051], b[1049], b[1054]});
         b[1049].setExpr(new VariableAttr(b[1048]));
-        b[1049].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1049])), new Expr[]{ new ActionAssign(b[1048], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1048]))), new ExprOrBool(new VariableAttr(b[1049]), new ExprOrBool(new VariableAttr(b[1050]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1049], ValueInt.New(((long) 0)), true)}));
+        b[1049].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1049])), new Expr[]{ new ActionAssign(b[1048], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1048]))), new ExprOrBool(new VariableAttr(b[1049]), new ExprOrBool(new VariableAttr(b[1050]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1049], ValueInt.New(((int) 0)), true)}));
         // b[1054] carries b[1049] in the published tuple.
         b[1049].setObserver(b[1054]);
         // Reads the first component of b[1045], the tuple published by the b[1039] group.
-        b[1050].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1045])}), false))));
+        b[1050].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1045])}), false))));
         b[1050].setObserver(new AttrRef[]{ b[1055], b[1052]});
-        b[1051].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1045])}), false))));
+        b[1051].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1045])}), false))));
         // Same mutual-reset rule as b[1042], applied in the other direction.
-        b[1051].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1051]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1048])))), new Expr[]{ new ActionAssign(b[1048], ValueInt.New(((long) 0)), false)}));
+        b[1051].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1051]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1048])))), new Expr[]{ new ActionAssign(b[1048], ValueInt.New(((int) 0)), false)}));
         b[1052].setExpr(new VariableAttr(b[1050]));
         b[1052].setObserver(b[1053]);
         b[1053].setExpr(new VariableAttr(b[1052]));
-        b[1053].setRestriction(new Restriction(new VariableAttr(b[1053]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1048])), new ActionList(new Expr[]{ new ActionAssign(b[1048], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1053].setRestriction(new Restriction(new VariableAttr(b[1053]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1048])), new ActionList(new Expr[]{ new ActionAssign(b[1048], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1054].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1049]), new ExprIsLocked(new VariableAttr(b[1048]))}));
         // b[1041] and b[1042] in the b[1039] group read this tuple.
         b[1054].setObserver(new AttrRef[]{ b[1042], b[1041]});
@@ -113,20 +113,20 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1059].setExpr(((int) 0));
         b[1059].setObserver(new AttrRef[]{ b[1066], b[1065], b[1062], b[1060]});
         b[1060].setExpr(new VariableAttr(b[1059]));
-        b[1060].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1060])), new Expr[]{ new ActionAssign(b[1059], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1059]))), new ExprOrBool(new VariableAttr(b[1060]), new ExprOrBool(new VariableAttr(b[1061]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1060], ValueInt.New(((long) 0)), true)}));
+        b[1060].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1060])), new Expr[]{ new ActionAssign(b[1059], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1059]))), new ExprOrBool(new VariableAttr(b[1060]), new ExprOrBool(new VariableAttr(b[1061]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1060], ValueInt.New(((int) 0)), true)}));
         // Besides b[1065], b[1060] is read by the plain copies b[1081], b[1091] and b[1102], and
         // by b[677], b[666] and b[656]. Every copy of b[1060] has to appear in this list or it
         // stops following the marker.
         b[1060].setObserver(new AttrRef[]{ b[1102], b[1091], b[1081], b[1065], b[677], b[666], b[656]});
         // Partner tuple for this group is b[1074].
-        b[1061].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1074])}), false))));
+        b[1061].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1074])}), false))));
         b[1061].setObserver(new AttrRef[]{ b[1066], b[1063]});
-        b[1062].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1074])}), false))));
-        b[1062].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1062]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1059])))), new Expr[]{ new ActionAssign(b[1059], ValueInt.New(((long) 0)), false)}));
+        b[1062].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1074])}), false))));
+        b[1062].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1062]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1059])))), new Expr[]{ new ActionAssign(b[1059], ValueInt.New(((int) 0)), false)}));
         b[1063].setExpr(new VariableAttr(b[1061]));
         b[1063].setObserver(b[1064]);
         b[1064].setExpr(new VariableAttr(b[1063]));
-        b[1064].setRestriction(new Restriction(new VariableAttr(b[1064]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1059])), new ActionList(new Expr[]{ new ActionAssign(b[1059], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1064].setRestriction(new Restriction(new VariableAttr(b[1064]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1059])), new ActionList(new Expr[]{ new ActionAssign(b[1059], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1065].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1060]), new ExprIsLocked(new VariableAttr(b[1059]))}));
         b[1065].setObserver(new AttrRef[]{ b[1071], b[1070]});
         b[1066].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1059])), new ExprIsLocked(new VariableAttr(b[1061]))));
@@ -134,19 +134,19 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1068].setExpr(((int) 0));
         b[1068].setObserver(new AttrRef[]{ b[1075], b[1071], b[1074], b[1069]});
         b[1069].setExpr(new VariableAttr(b[1068]));
-        b[1069].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1069])), new Expr[]{ new ActionAssign(b[1068], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1068]))), new ExprOrBool(new VariableAttr(b[1069]), new ExprOrBool(new VariableAttr(b[1070]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1069], ValueInt.New(((long) 0)), true)}));
+        b[1069].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1069])), new Expr[]{ new ActionAssign(b[1068], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1068]))), new ExprOrBool(new VariableAttr(b[1069]), new ExprOrBool(new VariableAttr(b[1070]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1069], ValueInt.New(((int) 0)), true)}));
         // Besides the local tuple, changes here are also pushed to an element reached by selection
         // rather than by a direct attribute reference. The same form appears for the groups at
         // b[1092], b[1136] and b[1158].
         b[1069].setObserver(new AttrRef[]{ b[1074], new AttrRefWithSelection(135, 34, 2, 7)});
-        b[1070].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1065])}), false))));
+        b[1070].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1065])}), false))));
         b[1070].setObserver(new AttrRef[]{ b[1075], b[1072]});
-        b[1071].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1065])}), false))));
-        b[1071].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1071]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1068])))), new Expr[]{ new ActionAssign(b[1068], ValueInt.New(((long) 0)), false)}));
+        b[1071].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1065])}), false))));
+        b[1071].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1071]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1068])))), new Expr[]{ new ActionAssign(b[1068], ValueInt.New(((int) 0)), false)}));
         b[1072].setExpr(new VariableAttr(b[1070]));
         b[1072].setObserver(b[1073]);
         b[1073].setExpr(new VariableAttr(b[1072]));
-        b[1073].setRestriction(new Restriction(new VariableAttr(b[1073]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1068])), new ActionList(new Expr[]{ new ActionAssign(b[1068], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1073].setRestriction(new Restriction(new VariableAttr(b[1073]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1068])), new ActionList(new Expr[]{ new ActionAssign(b[1068], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1074].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1069]), new ExprIsLocked(new VariableAttr(b[1068]))}));
         b[1074].setObserver(new AttrRef[]{ b[1062], b[1061]});
         b[1075].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1068])), new ExprIsLocked(new VariableAttr(b[1070]))));
@@ -160,17 +160,17 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1082].setExpr(((int) 0));
         b[1082].setObserver(new AttrRef[]{ b[1089], b[1088], b[1085], b[1083]});
         b[1083].setExpr(new VariableAttr(b[1082]));
-        b[1083].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1083])), new Expr[]{ new ActionAssign(b[1082], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1082]))), new ExprOrBool(new VariableAttr(b[1083]), new ExprOrBool(new VariableAttr(b[1084]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1083], ValueInt.New(((long) 0)), true)}));
+        b[1083].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1083])), new Expr[]{ new ActionAssign(b[1082], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1082]))), new ExprOrBool(new VariableAttr(b[1083]), new ExprOrBool(new VariableAttr(b[1084]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1083], ValueInt.New(((int) 0)), true)}));
         // b[1104], b[1114] and b[1125] are plain copies of b[1083] and must stay in this list.
         b[1083].setObserver(new AttrRef[]{ b[1125], b[1114], b[1104], b[1088]});
-        b[1084].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1098])}), false))));
+        b[1084].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1098])}), false))));
         b[1084].setObserver(new AttrRef[]{ b[1089], b[1086]});
-        b[1085].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1098])}), false))));
-        b[1085].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1085]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1082])))), new Expr[]{ new ActionAssign(b[1082], ValueInt.New(((long) 0)), false)}));
+        b[1085].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1098])}), false))));
+        b[1085].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1085]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1082])))), new Expr[]{ new ActionAssign(b[1082], ValueInt.New(((int) 0)), false)}));
         b[1086].setExpr(new VariableAttr(b[1084]));
         b[1086].setObserver(b[1087]);
         b[1087].setExpr(new VariableAttr(b[1086]));
-        b[1087].setRestriction(new Restriction(new VariableAttr(b[1087]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1082])), new ActionList(new Expr[]{ new ActionAssign(b[1082], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1087].setRestriction(new Restriction(new VariableAttr(b[1087]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1082])), new ActionList(new Expr[]{ new ActionAssign(b[1082], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1088].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1083]), new ExprIsLocked(new VariableAttr(b[1082]))}));
         b[1088].setObserver(new AttrRef[]{ b[1095], b[1094]});
         b[1089].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1082])), new ExprIsLocked(new VariableAttr(b[1084]))));
@@ -179,16 +179,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1092].setExpr(((int) 0));
         b[1092].setObserver(new AttrRef[]{ b[1099], b[1095], b[1098], b[1093]});
         b[1093].setExpr(new VariableAttr(b[1092]));
-        b[1093].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1093])), new Expr[]{ new ActionAssign(b[1092], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1092]))), new ExprOrBool(new VariableAttr(b[1093]), new ExprOrBool(new VariableAttr(b[1094]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1093], ValueInt.New(((long) 0)), true)}));
+        b[1093].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1093])), new Expr[]{ new ActionAssign(b[1092], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1092]))), new ExprOrBool(new VariableAttr(b[1093]), new ExprOrBool(new VariableAttr(b[1094]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1093], ValueInt.New(((int) 0)), true)}));
         b[1093].setObserver(new AttrRef[]{ b[1098], new AttrRefWithSelection(135, 35, 2, 7)});
-        b[1094].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1088])}), false))));
+        b[1094].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1088])}), false))));
         b[1094].setObserver(new AttrRef[]{ b[1099], b[1096]});
-        b[1095].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1088])}), false))));
-        b[1095].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1095]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1092])))), new Expr[]{ new ActionAssign(b[1092], ValueInt.New(((long) 0)), false)}));
+        b[1095].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1088])}), false))));
+        b[1095].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1095]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1092])))), new Expr[]{ new ActionAssign(b[1092], ValueInt.New(((int) 0)), false)}));
         b[1096].setExpr(new VariableAttr(b[1094]));
         b[1096].setObserver(b[1097]);
         b[1097].setExpr(new VariableAttr(b[1096]));
-        b[1097].setRestriction(new Restriction(new VariableAttr(b[1097]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1092])), new ActionList(new Expr[]{ new ActionAssign(b[1092], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1097].setRestriction(new Restriction(new VariableAttr(b[1097]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1092])), new ActionList(new Expr[]{ new ActionAssign(b[1092], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1098].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1093]), new ExprIsLocked(new VariableAttr(b[1092]))}));
         b[1098].setObserver(new AttrRef[]{ b[1085], b[1084]});
         b[1099].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1092])), new ExprIsLocked(new VariableAttr(b[1094]))));
@@ -201,16 +201,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1105].setExpr(((int) 0));
         b[1105].setObserver(new AttrRef[]{ b[1112], b[1111], b[1108], b[1106]});
         b[1106].setExpr(new VariableAttr(b[1105]));
-        b[1106].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1106])), new Expr[]{ new ActionAssign(b[1105], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1105]))), new ExprOrBool(new VariableAttr(b[1106]), new ExprOrBool(new VariableAttr(b[1107]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1106], ValueInt.New(((long) 0)), true)}));
+        b[1106].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1106])), new Expr[]{ new ActionAssign(b[1105], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1105]))), new ExprOrBool(new VariableAttr(b[1106]), new ExprOrBool(new VariableAttr(b[1107]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1106], ValueInt.New(((int) 0)), true)}));
         b[1106].setObserver(b[1111]);
-        b[1107].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1121])}), false))));
+        b[1107].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1121])}), false))));
         b[1107].setObserver(new AttrRef[]{ b[1112], b[1109]});
-        b[1108].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1121])}), false))));
-        b[1108].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1108]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1105])))), new Expr[]{ new ActionAssign(b[1105], ValueInt.New(((long) 0)), false)}));
+        b[1108].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1121])}), false))));
+        b[1108].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1108]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1105])))), new Expr[]{ new ActionAssign(b[1105], ValueInt.New(((int) 0)), false)}));
         b[1109].setExpr(new VariableAttr(b[1107]));
         b[1109].setObserver(b[1110]);
         b[1110].setExpr(new VariableAttr(b[1109]));
-        b[1110].setRestriction(new Restriction(new VariableAttr(b[1110]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1105])), new ActionList(new Expr[]{ new ActionAssign(b[1105], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1110].setRestriction(new Restriction(new VariableAttr(b[1110]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1105])), new ActionList(new Expr[]{ new ActionAssign(b[1105], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1111].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1106]), new ExprIsLocked(new VariableAttr(b[1105]))}));
         b[1111].setObserver(new AttrRef[]{ b[1118], b[1117]});
         b[1112].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1105])), new ExprIsLocked(new VariableAttr(b[1107]))));
@@ -220,16 +220,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1115].setExpr(((int) 0));
         b[1115].setObserver(new AttrRef[]{ b[1122], b[1118], b[1116], b[1121]});
         b[1116].setExpr(new VariableAttr(b[1115]));
-        b[1116].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1116])), new Expr[]{ new ActionAssign(b[1115], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1115]))), new ExprOrBool(new VariableAttr(b[1116]), new ExprOrBool(new VariableAttr(b[1117]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1116], ValueInt.New(((long) 0)), true)}));
+        b[1116].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1116])), new Expr[]{ new ActionAssign(b[1115], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1115]))), new ExprOrBool(new VariableAttr(b[1116]), new ExprOrBool(new VariableAttr(b[1117]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1116], ValueInt.New(((int) 0)), true)}));
         b[1116].setObserver(b[1121]);
-        b[1117].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1111])}), false))));
+        b[1117].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1111])}), false))));
         b[1117].setObserver(new AttrRef[]{ b[1122], b[1119]});
-        b[1118].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1111])}), false))));
-        b[1118].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1118]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1115])))), new Expr[]{ new ActionAssign(b[1115], ValueInt.New(((long) 0)), false)}));
+        b[1118].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1111])}), false))));
+        b[1118].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1118]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1115])))), new Expr[]{ new ActionAssign(b[1115], ValueInt.New(((int) 0)), false)}));
         b[1119].setExpr(new VariableAttr(b[1117]));
         b[1119].setObserver(b[1120]);
         b[1120].setExpr(new VariableAttr(b[1119]));
-        b[1120].setRestriction(new Restriction(new VariableAttr(b[1120]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1115])), new ActionList(new Expr[]{ new ActionAssign(b[1115], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1120].setRestriction(new Restriction(new VariableAttr(b[1120]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1115])), new ActionList(new Expr[]{ new ActionAssign(b[1115], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1121].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1116]), new ExprIsLocked(new VariableAttr(b[1115]))}));
         b[1121].setObserver(new AttrRef[]{ b[1108], b[1107]});
         b[1122].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1115])), new ExprIsLocked(new VariableAttr(b[1117]))));
@@ -240,18 +240,18 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1127].setExpr(((int) 0));
         b[1127].setObserver(new AttrRef[]{ b[1134], b[1133], b[1130], b[1128]});
         b[1128].setExpr(new VariableAttr(b[1127]));
-        b[1128].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1128])), new Expr[]{ new ActionAssign(b[1127], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1127]))), new ExprOrBool(new VariableAttr(b[1128]), new ExprOrBool(new VariableAttr(b[1129]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1128], ValueInt.New(((long) 0)), true)}));
+        b[1128].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1128])), new Expr[]{ new ActionAssign(b[1127], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1127]))), new ExprOrBool(new VariableAttr(b[1128]), new ExprOrBool(new VariableAttr(b[1129]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1128], ValueInt.New(((int) 0)), true)}));
         // b[952], b[881] and b[825] also depend on b[1128] and are notified along with the local
         // tuple.
         b[1128].setObserver(new AttrRef[]{ b[1133], b[952], b[881], b[825]});
-        b[1129].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1142])}), false))));
+        b[1129].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1142])}), false))));
         b[1129].setObserver(new AttrRef[]{ b[1134], b[1131]});
-        b[1130].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1142])}), false))));
-        b[1130].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1130]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1127])))), new Expr[]{ new ActionAssign(b[1127], ValueInt.New(((long) 0)), false)}));
+        b[1130].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1142])}), false))));
+        b[1130].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1130]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1127])))), new Expr[]{ new ActionAssign(b[1127], ValueInt.New(((int) 0)), false)}));
         b[1131].setExpr(new VariableAttr(b[1129]));
         b[1131].setObserver(b[1132]);
         b[1132].setExpr(new VariableAttr(b[1131]));
-        b[1132].setRestriction(new Restriction(new VariableAttr(b[1132]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1127])), new ActionList(new Expr[]{ new ActionAssign(b[1127], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1132].setRestriction(new Restriction(new VariableAttr(b[1132]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1127])), new ActionList(new Expr[]{ new ActionAssign(b[1127], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1133].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1128]), new ExprIsLocked(new VariableAttr(b[1127]))}));
         b[1133].setObserver(new AttrRef[]{ b[1139], b[1138]});
         b[1134].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1127])), new ExprIsLocked(new VariableAttr(b[1129]))));
@@ -259,16 +259,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1136].setExpr(((int) 0));
         b[1136].setObserver(new AttrRef[]{ b[1143], b[1139], b[1142], b[1137]});
         b[1137].setExpr(new VariableAttr(b[1136]));
-        b[1137].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1137])), new Expr[]{ new ActionAssign(b[1136], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1136]))), new ExprOrBool(new VariableAttr(b[1137]), new ExprOrBool(new VariableAttr(b[1138]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1137], ValueInt.New(((long) 0)), true)}));
+        b[1137].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1137])), new Expr[]{ new ActionAssign(b[1136], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1136]))), new ExprOrBool(new VariableAttr(b[1137]), new ExprOrBool(new VariableAttr(b[1138]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1137], ValueInt.New(((int) 0)), true)}));
         b[1137].setObserver(new AttrRef[]{ b[1142], new AttrRefWithSelection(135, 37, 2, 7)});
-        b[1138].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1133])}), false))));
+        b[1138].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1133])}), false))));
         b[1138].setObserver(new AttrRef[]{ b[1143], b[1140]});
-        b[1139].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1133])}), false))));
-        b[1139].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1139]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1136])))), new Expr[]{ new ActionAssign(b[1136], ValueInt.New(((long) 0)), false)}));
+        b[1139].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1133])}), false))));
+        b[1139].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1139]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1136])))), new Expr[]{ new ActionAssign(b[1136], ValueInt.New(((int) 0)), false)}));
         b[1140].setExpr(new VariableAttr(b[1138]));
         b[1140].setObserver(b[1141]);
         b[1141].setExpr(new VariableAttr(b[1140]));
-        b[1141].setRestriction(new Restriction(new VariableAttr(b[1141]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1136])), new ActionList(new Expr[]{ new ActionAssign(b[1136], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1141].setRestriction(new Restriction(new VariableAttr(b[1141]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1136])), new ActionList(new Expr[]{ new ActionAssign(b[1136], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1142].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1137]), new ExprIsLocked(new VariableAttr(b[1136]))}));
         b[1142].setObserver(new AttrRef[]{ b[1130], b[1129]});
         b[1143].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1136])), new ExprIsLocked(new VariableAttr(b[1138]))));
@@ -278,17 +278,17 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1147].setExpr(((int) 0));
         b[1147].setObserver(new AttrRef[]{ b[1154], b[1153], b[1150], b[1148]});
         b[1148].setExpr(new VariableAttr(b[1147]));
-        b[1148].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1148])), new Expr[]{ new ActionAssign(b[1147], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1147]))), new ExprOrBool(new VariableAttr(b[1148]), new ExprOrBool(new VariableAttr(b[1149]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1148], ValueInt.New(((long) 0)), true)}));
+        b[1148].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1148])), new Expr[]{ new ActionAssign(b[1147], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1147]))), new ExprOrBool(new VariableAttr(b[1148]), new ExprOrBool(new VariableAttr(b[1149]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1148], ValueInt.New(((int) 0)), true)}));
         // b[1169], b[1179] and b[1190] copy b[1128]'s counterpart b[1148] and must stay listed.
         b[1148].setObserver(new AttrRef[]{ b[1190], b[1179], b[1169], b[1153]});
-        b[1149].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1164])}), false))));
+        b[1149].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1164])}), false))));
         b[1149].setObserver(new AttrRef[]{ b[1154], b[1151]});
-        b[1150].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1164])}), false))));
-        b[1150].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1150]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1147])))), new Expr[]{ new ActionAssign(b[1147], ValueInt.New(((long) 0)), false)}));
+        b[1150].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1164])}), false))));
+        b[1150].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1150]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1147])))), new Expr[]{ new ActionAssign(b[1147], ValueInt.New(((int) 0)), false)}));
         b[1151].setExpr(new VariableAttr(b[1149]));
         b[1151].setObserver(b[1152]);
         b[1152].setExpr(new VariableAttr(b[1151]));
-        b[1152].setRestriction(new Restriction(new VariableAttr(b[1152]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1147])), new ActionList(new Expr[]{ new ActionAssign(b[1147], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1152].setRestriction(new Restriction(new VariableAttr(b[1152]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1147])), new ActionList(new Expr[]{ new ActionAssign(b[1147], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1153].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1148]), new ExprIsLocked(new VariableAttr(b[1147]))}));
         b[1153].setObserver(new AttrRef[]{ b[1161], b[1160]});
         b[1154].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1147])), new ExprIsLocked(new VariableAttr(b[1149]))));
@@ -304,16 +304,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1158].setExpr(((int) 0));
         b[1158].setObserver(new AttrRef[]{ b[1165], b[1161], b[1164], b[1159]});
         b[1159].setExpr(new VariableAttr(b[1158]));
-        b[1159].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1159])), new Expr[]{ new ActionAssign(b[1158], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1158]))), new ExprOrBool(new VariableAttr(b[1159]), new ExprOrBool(new VariableAttr(b[1160]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1159], ValueInt.New(((long) 0)), true)}));
+        b[1159].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1159])), new Expr[]{ new ActionAssign(b[1158], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1158]))), new ExprOrBool(new VariableAttr(b[1159]), new ExprOrBool(new VariableAttr(b[1160]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1159], ValueInt.New(((int) 0)), true)}));
         b[1159].setObserver(new AttrRef[]{ b[1164], new AttrRefWithSelection(135, 38, 2, 7)});
-        b[1160].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1153])}), false))));
+        b[1160].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1153])}), false))));
         b[1160].setObserver(new AttrRef[]{ b[1165], b[1162]});
-        b[1161].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1153])}), false))));
-        b[1161].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1161]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1158])))), new Expr[]{ new ActionAssign(b[1158], ValueInt.New(((long) 0)), false)}));
+        b[1161].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1153])}), false))));
+        b[1161].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1161]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1158])))), new Expr[]{ new ActionAssign(b[1158], ValueInt.New(((int) 0)), false)}));
         b[1162].setExpr(new VariableAttr(b[1160]));
         b[1162].setObserver(b[1163]);
         b[1163].setExpr(new VariableAttr(b[1162]));
-        b[1163].setRestriction(new Restriction(new VariableAttr(b[1163]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1158])), new ActionList(new Expr[]{ new ActionAssign(b[1158], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1163].setRestriction(new Restriction(new VariableAttr(b[1163]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1158])), new ActionList(new Expr[]{ new ActionAssign(b[1158], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1164].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1159]), new ExprIsLocked(new VariableAttr(b[1158]))}));
         b[1164].setObserver(new AttrRef[]{ b[1150], b[1149]});
         b[1165].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1158])), new ExprIsLocked(new VariableAttr(b[1160]))));
@@ -325,16 +325,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1170].setExpr(((int) 0));
         b[1170].setObserver(new AttrRef[]{ b[1177], b[1176], b[1173], b[1171]});
         b[1171].setExpr(new VariableAttr(b[1170]));
-        b[1171].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1171])), new Expr[]{ new ActionAssign(b[1170], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1170]))), new ExprOrBool(new VariableAttr(b[1171]), new ExprOrBool(new VariableAttr(b[1172]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1171], ValueInt.New(((long) 0)), true)}));
+        b[1171].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1171])), new Expr[]{ new ActionAssign(b[1170], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1170]))), new ExprOrBool(new VariableAttr(b[1171]), new ExprOrBool(new VariableAttr(b[1172]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1171], ValueInt.New(((int) 0)), true)}));
         b[1171].setObserver(b[1176]);
-        b[1172].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1186])}), false))));
+        b[1172].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1186])}), false))));
         b[1172].setObserver(new AttrRef[]{ b[1177], b[1174]});
-        b[1173].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1186])}), false))));
-        b[1173].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1173]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1170])))), new Expr[]{ new ActionAssign(b[1170], ValueInt.New(((long) 0)), false)}));
+        b[1173].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1186])}), false))));
+        b[1173].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1173]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1170])))), new Expr[]{ new ActionAssign(b[1170], ValueInt.New(((int) 0)), false)}));
         b[1174].setExpr(new VariableAttr(b[1172]));
         b[1174].setObserver(b[1175]);
         b[1175].setExpr(new VariableAttr(b[1174]));
-        b[1175].setRestriction(new Restriction(new VariableAttr(b[1175]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1170])), new ActionList(new Expr[]{ new ActionAssign(b[1170], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1175].setRestriction(new Restriction(new VariableAttr(b[1175]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1170])), new ActionList(new Expr[]{ new ActionAssign(b[1170], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1176].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1171]), new ExprIsLocked(new VariableAttr(b[1170]))}));
         b[1176].setObserver(new AttrRef[]{ b[1183], b[1182]});
         b[1177].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1170])), new ExprIsLocked(new VariableAttr(b[1172]))));
@@ -343,16 +343,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1180].setExpr(((int) 0));
         b[1180].setObserver(new AttrRef[]{ b[1187], b[1183], b[1181], b[1186]});
         b[1181].setExpr(new VariableAttr(b[1180]));
-        b[1181].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1181])), new Expr[]{ new ActionAssign(b[1180], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1180]))), new ExprOrBool(new VariableAttr(b[1181]), new ExprOrBool(new VariableAttr(b[1182]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1181], ValueInt.New(((long) 0)), true)}));
+        b[1181].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1181])), new Expr[]{ new ActionAssign(b[1180], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1180]))), new ExprOrBool(new VariableAttr(b[1181]), new ExprOrBool(new VariableAttr(b[1182]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1181], ValueInt.New(((int) 0)), true)}));
         b[1181].setObserver(b[1186]);
-        b[1182].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1176])}), false))));
+        b[1182].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1176])}), false))));
         b[1182].setObserver(new AttrRef[]{ b[1187], b[1184]});
-        b[1183].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1176])}), false))));
-        b[1183].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1183]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1180])))), new Expr[]{ new ActionAssign(b[1180], ValueInt.New(((long) 0)), false)}));
+        b[1183].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1176])}), false))));
+        b[1183].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1183]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1180])))), new Expr[]{ new ActionAssign(b[1180], ValueInt.New(((int) 0)), false)}));
         b[1184].setExpr(new VariableAttr(b[1182]));
         b[1184].setObserver(b[1185]);
         b[1185].setExpr(new VariableAttr(b[1184]));
-        b[1185].setRestriction(new Restriction(new VariableAttr(b[1185]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1180])), new ActionList(new Expr[]{ new ActionAssign(b[1180], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1185].setRestriction(new Restriction(new VariableAttr(b[1185]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1180])), new ActionList(new Expr[]{ new ActionAssign(b[1180], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1186].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1181]), new ExprIsLocked(new VariableAttr(b[1180]))}));
         b[1186].setObserver(new AttrRef[]{ b[1173], b[1172]});
         b[1187].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1180])), new ExprIsLocked(new VariableAttr(b[1182]))));
@@ -366,16 +366,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1193].setExpr(((int) 0));
         b[1193].setObserver(new AttrRef[]{ b[1200], b[1199], b[1196], b[1194]});
         b[1194].setExpr(new VariableAttr(b[1193]));
-        b[1194].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1194])), new Expr[]{ new ActionAssign(b[1193], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1193]))), new ExprOrBool(new VariableAttr(b[1194]), new ExprOrBool(new VariableAttr(b[1195]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1194], ValueInt.New(((long) 0)), true)}));
+        b[1194].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1194])), new Expr[]{ new ActionAssign(b[1193], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1193]))), new ExprOrBool(new VariableAttr(b[1194]), new ExprOrBool(new VariableAttr(b[1195]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1194], ValueInt.New(((int) 0)), true)}));
         b[1194].setObserver(b[1199]);
-        b[1195].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1209])}), false))));
+        b[1195].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1209])}), false))));
         b[1195].setObserver(new AttrRef[]{ b[1200], b[1197]});
-        b[1196].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1209])}), false))));
-        b[1196].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1196]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1193])))), new Expr[]{ new ActionAssign(b[1193], ValueInt.New(((long) 0)), false)}));
+        b[1196].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1209])}), false))));
+        b[1196].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1196]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1193])))), new Expr[]{ new ActionAssign(b[1193], ValueInt.New(((int) 0)), false)}));
         b[1197].setExpr(new VariableAttr(b[1195]));
         b[1197].setObserver(b[1198]);
         b[1198].setExpr(new VariableAttr(b[1197]));
-        b[1198].setRestriction(new Restriction(new VariableAttr(b[1198]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1193])), new ActionList(new Expr[]{ new ActionAssign(b[1193], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1198].setRestriction(new Restriction(new VariableAttr(b[1198]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1193])), new ActionList(new Expr[]{ new ActionAssign(b[1193], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1199].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1194]), new ExprIsLocked(new VariableAttr(b[1193]))}));
         b[1199].setObserver(new AttrRef[]{ b[1206], b[1205]});
         b[1200].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1193])), new ExprIsLocked(new VariableAttr(b[1195]))));
@@ -384,16 +384,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1203].setExpr(((int) 0));
         b[1203].setObserver(new AttrRef[]{ b[1210], b[1206], b[1204], b[1209]});
         b[1204].setExpr(new VariableAttr(b[1203]));
-        b[1204].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1204])), new Expr[]{ new ActionAssign(b[1203], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1203]))), new ExprOrBool(new VariableAttr(b[1204]), new ExprOrBool(new VariableAttr(b[1205]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1204], ValueInt.New(((long) 0)), true)}));
+        b[1204].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1204])), new Expr[]{ new ActionAssign(b[1203], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1203]))), new ExprOrBool(new VariableAttr(b[1204]), new ExprOrBool(new VariableAttr(b[1205]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1204], ValueInt.New(((int) 0)), true)}));
         b[1204].setObserver(b[1209]);
-        b[1205].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1199])}), false))));
+        b[1205].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1199])}), false))));
         b[1205].setObserver(new AttrRef[]{ b[1210], b[1207]});
-        b[1206].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1199])}), false))));
-        b[1206].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1206]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1203])))), new Expr[]{ new ActionAssign(b[1203], ValueInt.New(((long) 0)), false)}));
+        b[1206].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1199])}), false))));
+        b[1206].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1206]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1203])))), new Expr[]{ new ActionAssign(b[1203], ValueInt.New(((int) 0)), false)}));
         b[1207].setExpr(new VariableAttr(b[1205]));
         b[1207].setObserver(b[1208]);
         b[1208].setExpr(new VariableAttr(b[1207]));
-        b[1208].setRestriction(new Restriction(new VariableAttr(b[1208]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1203])), new ActionList(new Expr[]{ new ActionAssign(b[1203], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1208].setRestriction(new Restriction(new VariableAttr(b[1208]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1203])), new ActionList(new Expr[]{ new ActionAssign(b[1203], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1209].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1204]), new ExprIsLocked(new VariableAttr(b[1203]))}));
         b[1209].setObserver(new AttrRef[]{ b[1196], b[1195]});
         b[1210].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1203])), new ExprIsLocked(new VariableAttr(b[1205]))));
@@ -404,16 +404,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1215].setExpr(((int) 0));
         b[1215].setObserver(new AttrRef[]{ b[1222], b[1221], b[1218], b[1216]});
         b[1216].setExpr(new VariableAttr(b[1215]));
-        b[1216].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1216])), new Expr[]{ new ActionAssign(b[1215], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1215]))), new ExprOrBool(new VariableAttr(b[1216]), new ExprOrBool(new VariableAttr(b[1217]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1216], ValueInt.New(((long) 0)), true)}));
+        b[1216].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1216])), new Expr[]{ new ActionAssign(b[1215], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1215]))), new ExprOrBool(new VariableAttr(b[1216]), new ExprOrBool(new VariableAttr(b[1217]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1216], ValueInt.New(((int) 0)), true)}));
         b[1216].setObserver(b[1221]);
-        b[1217].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1230])}), false))));
+        b[1217].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1230])}), false))));
         b[1217].setObserver(new AttrRef[]{ b[1222], b[1219]});
-        b[1218].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1230])}), false))));
-        b[1218].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1218]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1215])))), new Expr[]{ new ActionAssign(b[1215], ValueInt.New(((long) 0)), false)}));
+        b[1218].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1230])}), false))));
+        b[1218].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1218]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1215])))), new Expr[]{ new ActionAssign(b[1215], ValueInt.New(((int) 0)), false)}));
         b[1219].setExpr(new VariableAttr(b[1217]));
         b[1219].setObserver(b[1220]);
         b[1220].setExpr(new VariableAttr(b[1219]));
-        b[1220].setRestriction(new Restriction(new VariableAttr(b[1220]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1215])), new ActionList(new Expr[]{ new ActionAssign(b[1215], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1220].setRestriction(new Restriction(new VariableAttr(b[1220]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1215])), new ActionList(new Expr[]{ new ActionAssign(b[1215], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1221].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1216]), new ExprIsLocked(new VariableAttr(b[1215]))}));
         b[1221].setObserver(new AttrRef[]{ b[1227], b[1226]});
         b[1222].setExpr(new ExprOrBool(new ExprIsLocked(new VariableAttr(b[1215])), new ExprIsLocked(new VariableAttr(b[1217]))));
@@ -422,16 +422,16 @@ public partial class Page__BCHKABPWC__sid1 : Page {
         b[1224].setExpr(((int) 0));
         b[1224].setObserver(new AttrRef[]{ b[1231], b[1227], b[1225], b[1230]});
         b[1225].setExpr(new VariableAttr(b[1224]));
-        b[1225].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1225])), new Expr[]{ new ActionAssign(b[1224], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1224]))), new ExprOrBool(new VariableAttr(b[1225]), new ExprOrBool(new VariableAttr(b[1226]), ValueInt.New(((long) 0))))), false), new ActionAssign(b[1225], ValueInt.New(((long) 0)), true)}));
+        b[1225].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1225])), new Expr[]{ new ActionAssign(b[1224], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1224]))), new ExprOrBool(new VariableAttr(b[1225]), new ExprOrBool(new VariableAttr(b[1226]), ValueInt.New(((int) 0))))), false), new ActionAssign(b[1225], ValueInt.New(((int) 0)), true)}));
         b[1225].setObserver(b[1230]);
-        b[1226].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1221])}), false))));
+        b[1226].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1221])}), false))));
         b[1226].setObserver(new AttrRef[]{ b[1231], b[1228]});
-        b[1227].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((long) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1221])}), false))));
-        b[1227].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1227]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1224])))), new Expr[]{ new ActionAssign(b[1224], ValueInt.New(((long) 0)), false)}));
+        b[1227].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(((int) 0))), ValueInt.New(((int) 1)), new ExprList(new Expr[]{ new VariableAttr(b[1221])}), false))));
+        b[1227].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(b[1227]), new ExprNot(new ExprIsLocked(new VariableAttr(b[1224])))), new Expr[]{ new ActionAssign(b[1224], ValueInt.New(((int) 0)), false)}));
         b[1228].setExpr(new VariableAttr(b[1226]));
         b[1228].setObserver(b[1229]);
         b[1229].setExpr(new VariableAttr(b[1228]));
-        b[1229].setRestriction(new Restriction(new VariableAttr(b[1229]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1224])), new ActionList(new Expr[]{ new ActionAssign(b[1224], ValueInt.New(((long) 0)), false)}), new ActionList(Cache.c1.ea33))}));
+        b[1229].setRestriction(new Restriction(new VariableAttr(b[1229]), new Expr[]{ new ExprIf(new ExprIsLocked(new VariableAttr(b[1224])), new ActionList(new Expr[]{ new ActionAssign(b[1224], ValueInt.New(((int) 0)), false)}), new ActionList(Cache.c1.ea33))}));
         b[1230].setExpr(new ExprTuple(new Expr[]{ new VariableAttr(b[1225]), new ExprIsLocked(new VariableAttr(b[1224]))}));
         b[1230].setObserver(new AttrRef[]{ b[1218], b[1217]});
         // The rules are set up in consecutive chunks, and the next chunk continues from here.

@@ -128,14 +128,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[90])})),
+		new VariableAttr(attr[90])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[90]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[90],
 		ValueNothing.valueNothing, false)}));
 		// Second restriction. It fires when the date is valid and non-empty but its year differs
@@ -148,7 +148,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[90])}),
+		new VariableAttr(attr[90])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[90]))),
 		new ExprAndBool(
@@ -181,7 +181,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[91],
 		ValueInt.New(0), false)}),
 		new ActionList(
@@ -283,14 +283,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[103])})),
+		new VariableAttr(attr[103])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[103]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[103],
 		ValueNothing.valueNothing, false)}));
 		attr[103].setRestriction(new Restriction(
@@ -298,7 +298,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[103])}),
+		new VariableAttr(attr[103])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[103]))),
 		new ExprAndBool(
@@ -331,7 +331,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[104],
 		ValueInt.New(0), false)}),
 		new ActionList(
@@ -426,14 +426,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[118])})),
+		new VariableAttr(attr[118])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[118]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[118],
 		ValueNothing.valueNothing, false)}));
 		attr[118].setRestriction(new Restriction(
@@ -441,7 +441,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[118])}),
+		new VariableAttr(attr[118])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[118]))),
 		new ExprAndBool(
@@ -474,7 +474,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[119],
 		ValueInt.New(0), false)}),
 		new ActionList(
@@ -616,14 +616,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[135])})),
+		new VariableAttr(attr[135])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[135]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[135],
 		ValueNothing.valueNothing, false)}));
 		// The same product as attr[133], but with no empty guard and no Abs_450.
@@ -641,14 +641,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[141])})),
+		new VariableAttr(attr[141])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[141]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[141],
 		ValueNothing.valueNothing, false)}));
 		attr[141].setRestriction(new Restriction(
@@ -656,7 +656,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[141])}),
+		new VariableAttr(attr[141])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[141]))),
 		new ExprAndBool(
@@ -689,7 +689,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[142],
 		ValueInt.New(0), false)}),
 		new ActionList(
@@ -743,7 +743,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[144])}))),
+		new VariableAttr(attr[144])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -752,7 +752,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[144].setObserver(attr[34]);
@@ -766,7 +766,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[148])}))),
+		new VariableAttr(attr[148])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -775,7 +775,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[148].setObserver(attr[40]);
@@ -788,7 +788,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[150])}))),
+		new VariableAttr(attr[150])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -797,7 +797,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[150].setObserver(attr[46]);
@@ -810,7 +810,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[152])}))),
+		new VariableAttr(attr[152])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -819,7 +819,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[152].setObserver(attr[52]);
@@ -835,7 +835,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[158])}))),
+		new VariableAttr(attr[158])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -844,7 +844,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[158].setObserver(attr[58]);
@@ -857,7 +857,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("PnrOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[160])}))),
+		new VariableAttr(attr[160])}, null))),
 		new Expr[]{
 		new ExprIf(
 		ValueInt.New(1),
@@ -866,7 +866,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s31,
-		Cache.c1.s32})}),
+		Cache.c1.s32}, null)}),
 		new ActionList(
 		Cache.c1.ea33))}));
 		attr[160].setObserver(attr[64]);
@@ -882,14 +882,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[164])})),
+		new VariableAttr(attr[164])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[164]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[164],
 		ValueNothing.valueNothing, false)}));
 		attr[164].setRestriction(new Restriction(
@@ -897,7 +897,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[164])}),
+		new VariableAttr(attr[164])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[164]))),
 		new ExprAndBool(
@@ -930,7 +930,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[165],
 		ValueInt.New(0), false)}),
 		new ActionList(
@@ -981,14 +981,14 @@ public class Page__BK15A__sid1:Page {
 		new ExprNot(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[167])})),
+		new VariableAttr(attr[167])}, null)),
 		new ExprAnythingIn(
 		new VariableAttr(attr[167]))),
 		new Expr[]{
 		new ExprExtFun("Msg", Type.typeBool,
 		new Expr[]{Cache.c1.s26,
 		Cache.c1.s27,
-		Cache.c1.s28}),
+		Cache.c1.s28}, null),
 		new ActionAssign(attr[167],
 		ValueNothing.valueNothing, false)}));
 		attr[167].setRestriction(new Restriction(
@@ -996,7 +996,7 @@ public class Page__BK15A__sid1:Page {
 		new ExprAndBool(
 		new ExprExtFun("DateOk", Type.typeBool,
 		new Expr[]{
-		new VariableAttr(attr[167])}),
+		new VariableAttr(attr[167])}, null),
 		new ExprAnythingIn(
 		new VariableAttr(attr[167]))),
 		new ExprAndBool(
@@ -1029,7 +1029,7 @@ public class Page__BK15A__sid1:Page {
 		Cache.c18.s8951,
 		new ExprInt2String(
 		Cache.c1.i141)),
-		Cache.c11.s5216)}),
+		Cache.c11.s5216)}, null),
 		new ActionAssign(attr[168],
 		ValueInt.New(0), false)}),
 		new ActionList(

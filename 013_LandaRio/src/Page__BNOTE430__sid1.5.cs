@@ -64,7 +64,7 @@ public partial class Page__BNOTE430__sid1: Page
             // is then reset to 0. The last argument of that reset differs from the first
             // assignment (true versus false), so the two writes are not treated the same way.
             all_0[1048].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool,
-                                ValueInt.New(1)),new ExprIsLocked(new VariableAttr(all_0[1048]))),
+                                new Expr[]{ValueInt.New(1)}, null),new ExprIsLocked(new VariableAttr(all_0[1048]))),
                     new Expr[] {new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1051], new VariableAttr(all_0[1048]),false)}),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1050], new VariableAttr(all_0[1048]),false)})),
@@ -101,7 +101,7 @@ public partial class Page__BNOTE430__sid1: Page
                                                     new VariableAttr(all_0[1068]),
                                                     new VariableAttr(all_0[1067])));
             all_0[1065].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool,
-                                ValueInt.New(1)),new ExprIsLocked(new VariableAttr(all_0[1065]))),
+                                new Expr[]{ValueInt.New(1)}, null),new ExprIsLocked(new VariableAttr(all_0[1065]))),
                     new Expr[] {new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1068], new VariableAttr(all_0[1065]),false)}),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1067], new VariableAttr(all_0[1065]),false)})),
@@ -154,7 +154,7 @@ public partial class Page__BNOTE430__sid1: Page
                                                     new VariableAttr(all_0[1095]),
                                                     new VariableAttr(all_0[1094])));
             all_0[1092].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool,
-                                ValueInt.New(1)),new ExprIsLocked(new VariableAttr(all_0[1092]))),
+                                new Expr[]{ValueInt.New(1)}, null),new ExprIsLocked(new VariableAttr(all_0[1092]))),
                     new Expr[] {new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1095], new VariableAttr(all_0[1092]),false)}),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1094], new VariableAttr(all_0[1092]),false)})),
@@ -300,7 +300,7 @@ public partial class Page__BNOTE430__sid1: Page
                                                     new VariableAttr(all_0[1198]),
                                                     new VariableAttr(all_0[1197])));
             all_0[1195].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool,
-                                ValueInt.New(1)),new ExprIsLocked(new VariableAttr(all_0[1195]))),
+                                new Expr[]{ValueInt.New(1)}, null),new ExprIsLocked(new VariableAttr(all_0[1195]))),
                     new Expr[] {new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1198], new VariableAttr(all_0[1195]),false)}),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1197], new VariableAttr(all_0[1195]),false)})),
@@ -315,7 +315,7 @@ public partial class Page__BNOTE430__sid1: Page
                                                     new VariableAttr(all_0[1203]),
                                                     new VariableAttr(all_0[1202])));
             all_0[1200].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool,
-                                ValueInt.New(1)),new ExprIsLocked(new VariableAttr(all_0[1200]))),
+                                new Expr[]{ValueInt.New(1)}, null),new ExprIsLocked(new VariableAttr(all_0[1200]))),
                     new Expr[] {new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1203], new VariableAttr(all_0[1200]),false)}),
                                                                             new ActionList(new Expr[]{new ActionAssign(all_0[1202], new VariableAttr(all_0[1200]),false)})),

@@ -77,7 +77,7 @@ public class Page__BNOTE960__sid1: Page {
         // When evaluation is on and the memo is locked, the typed value is moved into the text for
         // the current language (95 when the indexed flag is set, 94 otherwise) and the field is
         // then reassigned to 0, so the edit survives the next recompute of attr 93.
-        attr[93].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[93]))),
+        attr[93].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[93]))),
             new ExprList(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[95], new VariableAttr(attr[93]))), new ActionList(new ActionAssign(attr[94], new VariableAttr(attr[93])))), new ActionAssign(attr[93], ValueInt.New(0), true)
         )));
         attr[93].setObserver(attr[121], attr[96]);
@@ -90,7 +90,7 @@ public class Page__BNOTE960__sid1: Page {
         attr[98].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new VariableAttr(attr[101]), new VariableAttr(attr[100])));
         // Same locked-edit pattern as the memo: the value goes to 101 or 100 by language, then the
         // field is reassigned.
-        attr[98].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[98]))),
+        attr[98].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[98]))),
             new ExprList(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[101], new VariableAttr(attr[98]))), new ActionList(new ActionAssign(attr[100], new VariableAttr(attr[98])))), new ActionAssign(attr[98], ValueInt.New(0), true)
         )));
         attr[98].setObserver(attr[99]);
@@ -128,7 +128,7 @@ public class Page__BNOTE960__sid1: Page {
         attr[123].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new VariableAttr(attr[126]), new VariableAttr(attr[125])));
         // Same locked-edit pattern; with the flag set the value goes to 126, which otherwise
         // defaults to nothing.
-        attr[123].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[123]))),
+        attr[123].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[123]))),
             new ExprList(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[126], new VariableAttr(attr[123]))), new ActionList(new ActionAssign(attr[125], new VariableAttr(attr[123])))), new ActionAssign(attr[123], ValueInt.New(0), true)
         )));
         attr[123].setObserver(attr[124], attr[23]);
@@ -139,7 +139,7 @@ public class Page__BNOTE960__sid1: Page {
         attr[126].setObserver(attr[123]);
         attr[128].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new VariableAttr(attr[130]), new VariableAttr(attr[129])));
         // Same locked-edit pattern for the caption text, storing into 130 or 129.
-        attr[128].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[128]))),
+        attr[128].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[128]))),
             new ExprList(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[130], new VariableAttr(attr[128]))), new ActionList(new ActionAssign(attr[129], new VariableAttr(attr[128])))), new ActionAssign(attr[128], ValueInt.New(0), true)
         )));
         attr[128].setObserver(attr[131], attr[117]);

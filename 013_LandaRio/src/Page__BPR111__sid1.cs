@@ -119,12 +119,12 @@ public class Page__BPR111__sid1 : Page {
     for (int i = 0; i < subNode.Length; ++i) {
       subNode[i].buildRef();
     }
-    v[41].setExpr((ValueInt)1); // PageInfo.FirstAttrNo
-    v[42].setExpr((ValueInt)2); // PageInfo.LastAttrNo
+    v[41].setExpr(ValueInt.New(1)); // PageInfo.FirstAttrNo
+    v[42].setExpr(ValueInt.New(2)); // PageInfo.LastAttrNo
     v[43].setExpr(ValueNothing.valueNothing);
     v[44].setExpr(ValueNothing.valueNothing);
     v[45].setExpr(ValueNothing.valueNothing); // CurrField
-    v[46].setExpr((ValueInt)1); // pageNo
+    v[46].setExpr(ValueInt.New(1)); // pageNo
     v[47].setExpr(new ExprList(new Expr[] {
       Cache.c5.i2149,
       Cache.c5.i2453,
@@ -168,7 +168,7 @@ public class Page__BPR111__sid1 : Page {
     v[204].setExpr(new ExprAddInt(
       new ExprStringLength(new VariableAttr(v[203])),
       ValueInt.valueInt1));
-    v[206].setExpr((ValueInt)0);
+    v[206].setExpr(ValueInt.New(0));
     v[206].setObserver(new AttrRef[] { v[210], v[208] });
     // The flag in slot 206 selects which of two indexed sources to show. When the flag is set,
     // slot 208 takes index 387. When it equals exactly 1, slot 210 takes index 390. When it is 0,
@@ -207,7 +207,7 @@ public class Page__BPR111__sid1 : Page {
         ValueNothing.valueNothing));
     v[223].setExpr(new VariableAttr(new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)));
     v[225].setExpr(new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)));
-    v[227].setExpr((ValueInt)0);
+    v[227].setExpr(ValueInt.New(0));
     // The one flag in slot 227 drives eight indexed display slots across the groups. Every slot
     // that reads 227 must appear in this list.
     v[227].setObserver(new AttrRef[] { v[302], v[300], v[269], v[267], v[244], v[242], v[221], v[219] });
@@ -228,7 +228,7 @@ public class Page__BPR111__sid1 : Page {
     v[246].setExpr(new ExprNeqString(new VariableAttr(v[203]), ValueString.valueString0));
     v[248].setExpr(new VariableAttr(new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)));
     v[250].setExpr(new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)));
-    v[252].setExpr((ValueInt)0);
+    v[252].setExpr(ValueInt.New(0));
     v[254].setExpr(ValueNothing.valueNothing);
     v[256].setExpr(ValueNothing.valueNothing);
     v[258].setExpr(new ExprSum(new VariableAttr(v[149])));
@@ -245,7 +245,7 @@ public class Page__BPR111__sid1 : Page {
     v[269].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(v[227]), ValueInt.New(1)), new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
     v[271].setExpr(new VariableAttr(new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)));
     v[273].setExpr(new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)));
-    v[275].setExpr((ValueInt)0);
+    v[275].setExpr(ValueInt.New(0));
     // The error text is chosen from the code in slot 321. Codes 1, 3 and 4 share one text. Code 2
     // appends the value from slot 316 to a prefix. Any other code, or slot 34 being true, gives an
     // empty text.
@@ -302,7 +302,7 @@ public class Page__BPR111__sid1 : Page {
     v[302].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(v[227]), ValueInt.New(1)), new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)), ValueNothing.valueNothing));
     v[304].setExpr(new VariableAttr(new AttrRefWithIndex(0, 387, 7, ValueInt.valueInt1)));
     v[306].setExpr(new VariableAttr(new AttrRefWithIndex(0, 390, 7, ValueInt.valueInt1)));
-    v[308].setExpr((ValueInt)0);
+    v[308].setExpr(ValueInt.New(0));
     v[310].setExpr(ValueNothing.valueNothing);
     v[312].setExpr(ValueNothing.valueNothing);
     // The page-level "anything in" flag is true if either total from the first endless group holds
@@ -330,7 +330,7 @@ public class Page__BPR111__sid1 : Page {
     // listed in the observers below, including 67, 70 and 77 inside the groups.
     v[323].setExpr(new VariableAttr(v[36]));
     v[323].setObserver(new AttrRef[] { v[317], v[295], v[292], v[278], v[263], v[238], v[213], v[77], v[70], v[67] });
-    ((Attr)subNode[0]).setExpr((ValueInt)41); // PageInfo.FirstAttrNo
-    ((Attr)subNode[1]).setExpr((ValueInt)323); // PageInfo.LastAttrNo
+    ((Attr)subNode[0]).setExpr(ValueInt.New(41)); // PageInfo.FirstAttrNo
+    ((Attr)subNode[1]).setExpr(ValueInt.New(323)); // PageInfo.LastAttrNo
   }
 }

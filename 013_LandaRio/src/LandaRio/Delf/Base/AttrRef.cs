@@ -99,7 +99,7 @@ namespace LandaRio.Delf.Base
     /// The value of an attribute. For an attribute of a repeating table: the value of the row
     /// being evaluated (with previous, the row before it), or outside that table the column as a list.
     /// </summary>
-    public class VariableAttr : Expr
+    public partial class VariableAttr : Expr
     {
         readonly AttrRef aref;
         readonly bool previous;
@@ -133,7 +133,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>True when the user (or an action as the user) set the attribute: recomputation leaves it.</summary>
-    public class ExprIsLocked : Expr
+    public partial class ExprIsLocked : Expr
     {
         readonly Expr v;
 

@@ -5,7 +5,7 @@ using System.Linq;
 namespace LandaRio.Delf.Base
 {
     /// <summary>An expression of the forms language. Actions are expressions too.</summary>
-    public abstract class Expr
+    public abstract partial class Expr
     {
         public abstract Value eval(Env env);
 
@@ -78,7 +78,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>If the condition is true the first branch, otherwise (false or Nothing) the second.</summary>
-    public class ExprIf : Expr
+    public partial class ExprIf : Expr
     {
         readonly Expr cond, then, otherwise;
 
@@ -90,7 +90,7 @@ namespace LandaRio.Delf.Base
         public override Value eval(Env env) { return evalOf(evalOf(cond, env).toBool() ? then : otherwise, env); }
     }
 
-    public class ExprNot : Expr
+    public partial class ExprNot : Expr
     {
         readonly Expr a;
 
@@ -136,12 +136,12 @@ namespace LandaRio.Delf.Base
         public ExprOr(params Expr[] terms) : base(true, terms) {}
     }
 
-    public class ExprAndBool : ExprAnd
+    public partial class ExprAndBool : ExprAnd
     {
         public ExprAndBool(Expr a, Expr b) : base(a, b) {}
     }
 
-    public class ExprOrBool : ExprOr
+    public partial class ExprOrBool : ExprOr
     {
         public ExprOrBool(Expr a, Expr b) : base(a, b) {}
     }
@@ -181,7 +181,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>Nothing becomes 0; any other value stays.</summary>
-    public class ExprMakeDefined : Expr
+    public partial class ExprMakeDefined : Expr
     {
         readonly Expr a;
 

@@ -73,7 +73,7 @@ namespace LandaRio.Delf.Base
         public ExprAddInt(Expr a, Expr b) : base(a, b, (x, y) => x + y) {}
     }
 
-    public class ExprSubInt : ExprArithInt
+    public partial class ExprSubInt : ExprArithInt
     {
         public ExprSubInt(Expr a, Expr b) : base(a, b, (x, y) => x - y) {}
     }
@@ -108,7 +108,7 @@ namespace LandaRio.Delf.Base
         public ExprDivDouble(Expr a, Expr b) : base(a, b, (x, y) => x / y) {}
     }
 
-    public class ExprEqqInt : ExprCompare
+    public partial class ExprEqqInt : ExprCompare
     {
         public ExprEqqInt(Expr a, Expr b) : base(a, b, c => c == 0, false) {}
     }
@@ -118,12 +118,12 @@ namespace LandaRio.Delf.Base
         public ExprNeqInt(Expr a, Expr b) : base(a, b, c => c != 0, false) {}
     }
 
-    public class ExprGtInt : ExprCompare
+    public partial class ExprGtInt : ExprCompare
     {
         public ExprGtInt(Expr a, Expr b) : base(a, b, c => c > 0, false) {}
     }
 
-    public class ExprGeInt : ExprCompare
+    public partial class ExprGeInt : ExprCompare
     {
         public ExprGeInt(Expr a, Expr b) : base(a, b, c => c >= 0, false) {}
     }

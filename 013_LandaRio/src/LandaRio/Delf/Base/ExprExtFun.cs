@@ -9,7 +9,7 @@ namespace LandaRio.Delf.Base
     /// A call of a function of the host program by name. The host's functions stand in a
     /// registry; a name without an implementation is reported to the user and gives Nothing.
     /// </summary>
-    public class ExprExtFun : Expr
+    public partial class ExprExtFun : Expr
     {
         /// <summary>Where messages go: the console start's output.</summary>
         public static TextWriter output = Console.Out;

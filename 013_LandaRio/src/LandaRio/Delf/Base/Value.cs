@@ -56,7 +56,7 @@ namespace LandaRio.Delf.Base
         public static readonly ValueUndefined valueUndefined = new ValueUndefined();
     }
 
-    public class ValueInt : Value
+    public partial class ValueInt : Value
     {
         public static readonly ValueInt valueInt0 = new ValueInt(0);
         public static readonly ValueInt valueInt1 = new ValueInt(1);
