@@ -24,7 +24,7 @@ public class Group__BFA2__sid34__Tj_ensteUtd : LandaRio.Delf.Base.Group {
 		EventHandler[] t = new EventHandler[1];
 		t[0] = new EventHandler("Set", new Type[] {Type.typeInt}, 1, new Expr[] {
 		new ExprIf(new ExprEqqInt(new VariableLocal(0), Cache.c2.i559), new ActionList(new Expr[] {
-		new ActionAssign(a[3526], new ExprFun(FunUserDef.PosValue_463, new Expr[] {new ExprSubDouble(new ExprSubDouble(new VariableAttr(a[3547]), new VariableAttr(a[3583])), new VariableAttr(a[3522]))}, false))}), new ActionList(new Expr[] {
+		new ActionAssign(a[3526], new ExprFun(FunUserDef.PosValue_463, new Expr[] {new ExprSubDouble(new ExprSubDouble(new VariableAttr(a[3547]), new VariableAttr(a[3583])), new VariableAttr(a[3522]))}), false)}), new ActionList(new Expr[] {
 		new ExprIf(new ExprAndBool(new ExprEqqInt(new VariableLocal(0), Cache.c1.i367), new ExprEqqInt(new VariableAttr(a[3516]), ValueInt.New(0))), new ActionList(new Expr[] {
 		new ActionAssign(a[3522], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea33))}))});
 		this.eventHandler = t;
