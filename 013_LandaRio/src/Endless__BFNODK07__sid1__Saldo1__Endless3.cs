@@ -86,7 +86,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprIsLocked(new VariableAttr(a[79], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[82], ValueInt.New(0), true)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                                 new ActionAssign(a[84], new VariableAttr(a[79], false), false)
                             }
@@ -103,7 +103,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprNot(new VariableAttr(a[80], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[79], ValueInt.New(0), true), new ActionAssign(a[81], ValueInt.New(1), false)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                             }
                         )
@@ -213,7 +213,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprIsLocked(new VariableAttr(a[86], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[89], new ExprList(), false), new ActionAssign(a[91], ValueInt.New(0), true), new ActionAssign(a[92], ValueInt.New(0), true)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                                 new ExprIf(
                                     new ExprOrBool(
@@ -252,7 +252,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprNot(new VariableAttr(a[87], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[86], ValueInt.New(0), true)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                             }
                         )
@@ -303,7 +303,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                         new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))
                                     ),
                                     new ActionList(new Expr[] {new ActionAssign(a[88], ValueInt.New(0), false), new ActionAssign(a[91], new VariableAttr(a[90], false), false)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                             }
                         )
@@ -354,7 +354,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprIsLocked(new VariableAttr(a[95], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[98], new ExprList(), false), new ActionAssign(a[100], ValueInt.New(0), true), new ActionAssign(a[101], ValueInt.New(0), true)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                                 new ExprIf(
                                     new ExprOrBool(
@@ -389,7 +389,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                 new ExprIf(
                                     new ExprNot(new VariableAttr(a[96], false)),
                                     new ActionList(new Expr[] {new ActionAssign(a[95], ValueInt.New(0), true)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                             }
                         )
@@ -433,7 +433,7 @@ public class Endless__BFNODK07__sid1__Saldo1__Endless3 : Endless
                                         new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))
                                     ),
                                     new ActionList(new Expr[] {new ActionAssign(a[97], ValueInt.New(0), false), new ActionAssign(a[100], new VariableAttr(a[99], false), false)} ),
-                                    new ActionList(System.Linq.Enumerable.ToList(new Expr[] {}))
+                                    new ActionList(new Expr[] {})
                                 ),
                             }
                         )

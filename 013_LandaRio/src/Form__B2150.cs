@@ -114,7 +114,7 @@ public class Form__B2150:Form {
     // While attribute 11 is not locked, changing it is blocked and replaced by actions: attributes
     // 11 and 12 are set to 1, then either evCreateForm is sent when attr[8] is above 0, or the
     // shared cached actions run when it is 0 or less.
-    attr[11].setRestriction(new Restriction(new ExprNot(new ExprIsLocked(new VariableAttr(attr[11]))), new Expr[4]{new ActionAssign(attr[11], ValueInt.New(1), true),new ActionAssign(attr[12], ValueInt.New(1), true),new ExprIf(new ExprGtInt(new VariableAttr(attr[8]), ValueInt.valueInt0), new ActionList(new Expr[1]{new ActionSend(attr[11], "evCreateForm", new Expr[0]{})}), new ActionList(Cache.c1.ea33))}));
+    attr[11].setRestriction(new Restriction(new ExprNot(new ExprIsLocked(new VariableAttr(attr[11]))), new Expr[3]{new ActionAssign(attr[11], ValueInt.New(1), true),new ActionAssign(attr[12], ValueInt.New(1), true),new ExprIf(new ExprGtInt(new VariableAttr(attr[8]), ValueInt.valueInt0), new ActionList(new Expr[1]{new ActionSend(attr[11], "evCreateForm", new Expr[0]{})}), new ActionList(Cache.c1.ea33))}));
     attr[12].setExpr(5);
     attr[13].setExpr(ValueNothing.valueNothing);
     attr[14].setExpr(ValueNothing.valueNothing);

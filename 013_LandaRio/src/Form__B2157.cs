@@ -104,7 +104,7 @@ public class Form__B2157:Form {
     // This restriction is the same as B2150's. While attribute 11 is unlocked, a change is
     // replaced by setting 11 and 12 to 1, then either sending evCreateForm when attr[8] is above 0
     // or running the cached actions.
-    attr[11].setRestriction(new Restriction(new ExprNot(new ExprIsLocked(new VariableAttr(attr[11]))), new Expr[4]{new ActionAssign(attr[11], ValueInt.New(1), true),new ActionAssign(attr[12], ValueInt.New(1), true),new ExprIf(new ExprGtInt(new VariableAttr(attr[8]), ValueInt.valueInt0), new ActionList(new Expr[1]{new ActionSend(attr[11], "evCreateForm", new Expr[0]{})}), new ActionList(Cache.c1.ea33))}));
+    attr[11].setRestriction(new Restriction(new ExprNot(new ExprIsLocked(new VariableAttr(attr[11]))), new Expr[3]{new ActionAssign(attr[11], ValueInt.New(1), true),new ActionAssign(attr[12], ValueInt.New(1), true),new ExprIf(new ExprGtInt(new VariableAttr(attr[8]), ValueInt.valueInt0), new ActionList(new Expr[1]{new ActionSend(attr[11], "evCreateForm", new Expr[0]{})}), new ActionList(Cache.c1.ea33))}));
     attr[12].setExpr(5);
     attr[13].setExpr(ValueNothing.valueNothing);
     attr[14].setExpr(ValueNothing.valueNothing);

@@ -108,7 +108,7 @@ public class Form__BBKJI : LandaRio.Delf.Base.Form {
                 new LandaRio.Delf.Base.ActionAssign((LandaRio.Delf.Base.AttrRef) attr[13], LandaRio.Delf.Base.ValueInt.New(1), true),
                 new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprGtInt(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr[9]), LandaRio.Delf.Base.ValueInt.valueInt0),
                     new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.ActionSend((LandaRio.Delf.Base.AttrRef) attr[12], "evCreateForm")),
-                    new LandaRio.Delf.Base.ActionList((LandaRio.Delf.Base.Expr[]) Cache.c1.ea33))
+                    new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))
             )
         );
         // OriginalMinorVersion is a typeAmount attribute and its default here is 5.

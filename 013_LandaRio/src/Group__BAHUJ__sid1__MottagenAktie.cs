@@ -41,7 +41,7 @@ public class Group__BAHUJ__sid1__MottagenAktie : Group {
     Expr[] actions = new Expr[2];
     // Only fires when attrs[34] is filled and attrs[26] matches the cached string; the deferral
     // send comes last, after the page jump.
-    actions[0] = (Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprNotEmpty((Expr)new VariableAttr(attrs[34])), (Expr)new ExprEqqString((Expr)new VariableAttr(attrs[26]), (Expr)Cache.c9.s4236)), (Expr)new ActionList(new Expr[5] {
+    actions[0] = (Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprNotEmpty((Expr)new VariableAttr(attrs[34])), (Expr)new ExprEqqString((Expr)new VariableAttr(attrs[26]), (Expr)Cache.c9.s4236)), (Expr)new ActionList(new Expr[4] {
       (Expr)new ActionSend((AttrRef)new AttrRefWithIndex(75, 132, 7, (Expr)new VariableAttr(attrs[34])), "AHAUinstans", new Expr[1] {
         (Expr)new VariableAttr(attrs[9])
       }),
@@ -97,8 +97,8 @@ public class Group__BAHUJ__sid1__MottagenAktie : Group {
     // An empty attrs[28] warns and jumps, but unlike the held-shares group it leaves attrs[51] and
     // attrs[53] unset.
     handlers[0] = new EventHandler("Button", (Type[])null, 0, new Expr[1] {
-      (Expr)new ExprIf((Expr)new ExprNot((Expr)new ExprAnythingIn((Expr)new VariableAttr(attrs[61]))), (Expr)new ActionList(new Expr[1] {
-        (Expr)new ExprIf((Expr)new ExprNot((Expr)new ExprNotEmpty((Expr)new VariableAttr(attrs[28]))), (Expr)new ActionList(new Expr[2] {
+      (Expr)new ExprIf((Expr)new ExprNot((Expr)new ExprAnythingIn((Expr)new VariableAttr(attrs[61]))), (Expr)new ActionList(new Expr[2] {
+        (Expr)new ExprIf((Expr)new ExprNot((Expr)new ExprNotEmpty((Expr)new VariableAttr(attrs[28]))), (Expr)new ActionList(new Expr[3] {
           (Expr)new ExprExtFun("Msg", (Type)Type.typeBool, new Expr[3] {
             Cache.c1.s60,
             Cache.c9.s4245,

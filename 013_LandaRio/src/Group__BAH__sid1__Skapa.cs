@@ -95,7 +95,7 @@ public class Group__BAH__sid1__Skapa : Group {
             new ExprFun(FunUserDef.SmallestNotIn_559, new Expr[1] {
               new VariableAttr(
                 new AttrRefWithIndex(73, 9, 1))})), 
-          new ActionList(new Expr[5] {
+          new ActionList(new Expr[6] {
             new ExprExtFun("EnableUndo", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta127), 
             new ActionAssign(attr[139], new VariableLocal(1)), 
             new ActionAssign(attr[140], new VariableLocal(1)), 
@@ -131,7 +131,7 @@ public class Group__BAH__sid1__Skapa : Group {
             new ExprFun(FunUserDef.SmallestNotIn_559, new Expr[1] {
               new VariableAttr(
                 new AttrRefWithIndex(73, 9, 1))})), 
-          new ActionList(new Expr[5] {
+          new ActionList(new Expr[6] {
             new ExprExtFun("EnableUndo", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta127), 
             new ActionAssign(attr[139], new VariableLocal(1)), 
             new ActionAssign(attr[140], new VariableLocal(1)), 

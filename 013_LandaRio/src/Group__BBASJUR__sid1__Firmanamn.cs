@@ -50,7 +50,7 @@ public class Group__BBASJUR__sid1__Firmanamn : Group
         // the new text differs from attr 60 and is non-empty, ask for confirmation and copy it
         // into attr 60 only on a yes. Either way attr 58 is then reset to attr 60, so a declined
         // edit reverts, and an accepted one leaves both equal.
-        attr[58].setRestriction(new Restriction(new ExprAndBool(new ExprIsLocked(new VariableAttr(attr[60])), new VariableAttr(attr[61])), new Expr[1]
+        attr[58].setRestriction(new Restriction(new ExprAndBool(new ExprIsLocked(new VariableAttr(attr[60])), new VariableAttr(attr[61])), new Expr[2]
         {
             new ExprIf(new ExprAndBool(new ExprAndBool(new ExprNot(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
             {

@@ -38,7 +38,7 @@ public class Group__BBJB__sid1__BytTillBRB : Group
         // The Button handler shows a confirmation built from five concatenated strings via
         // Ask_765. Only a positive answer sets attr[30] to 1. Any other answer runs the shared
         // ea33 action list and leaves the flag untouched.
-        eventHandler = new EventHandler[]{new EventHandler("Button", (Type[])null, 0, new Expr[]{new ExprIf((Expr)(new ExprFun(FunUserDef.Ask_765, new Expr[]{(Expr)Cache.c11.s5135, (Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)Cache.c11.s5136, (Expr)Cache.c11.s5137)), (Expr)Cache.c11.s5138)), (Expr)Cache.c11.s5139)), (Expr)Cache.c11.s5140))})), (Expr)(new ActionList(new Expr[]{new ActionAssign((AttrRef)attr[30], (Expr)(ValueInt.New(1)), false)})), (Expr)(new ActionList((Expr[])Cache.c1.ea33)))})};
+        eventHandler = new EventHandler[]{new EventHandler("Button", (Type[])null, 0, new Expr[]{new ExprIf((Expr)(new ExprFun(FunUserDef.Ask_765, new Expr[]{(Expr)Cache.c11.s5135, (Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)(new ExprAddString((Expr)Cache.c11.s5136, (Expr)Cache.c11.s5137)), (Expr)Cache.c11.s5138)), (Expr)Cache.c11.s5139)), (Expr)Cache.c11.s5140))})), (Expr)(new ActionList(new Expr[]{new ActionAssign((AttrRef)attr[30], (Expr)(ValueInt.New(1)), false)})), (Expr)(new ActionList(Cache.c1.ea33)))})};
         // attr[50] starts with no value rather than a default.
         attr[50].setExpr((Expr)(ValueNothing.valueNothing));
     }

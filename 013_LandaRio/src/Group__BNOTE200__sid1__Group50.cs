@@ -179,7 +179,7 @@ public class Group__BNOTE200__sid1__Group50 : Group {
       new Expr[2] {
         new ExprIf(
           new VariableAttr(attr[196]),
-          new ActionList(new Expr[1] {
+          new ActionList(new Expr[2] {
             new ActionAssign(attr[197], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, 
   new Expr[2] {
     new VariableAttr(attr[198]),
@@ -322,7 +322,7 @@ public class Group__BNOTE200__sid1__Group50 : Group {
       new Expr[2] {
         new ExprIf(
           new VariableAttr(attr[206]),
-          new ActionList(new Expr[1] {
+          new ActionList(new Expr[2] {
             new ActionAssign(attr[207], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, 
   new Expr[2] {
     new VariableAttr(attr[208]),

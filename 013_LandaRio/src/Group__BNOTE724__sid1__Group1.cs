@@ -115,7 +115,7 @@ public class Group__BNOTE724__sid1__Group1 : Group
                       }
                     ),
                     new ActionList(
-                      (Expr[])Cache.c1.ea18
+                      Cache.c1.ea18
                     )
                   ),
                 }
@@ -198,7 +198,7 @@ public class Group__BNOTE724__sid1__Group1 : Group
                 }
               ),
               new ActionList(
-                (Expr[])Cache.c1.ea18
+                Cache.c1.ea18
               )
             ),
             new ExprIf(
@@ -278,7 +278,7 @@ public class Group__BNOTE724__sid1__Group1 : Group
                 }
               ),
               new ActionList(
-                (Expr[])Cache.c1.ea18
+                Cache.c1.ea18
               )
             ),
           }
@@ -359,7 +359,7 @@ public class Group__BNOTE724__sid1__Group1 : Group
                 }
               ),
               new ActionList(
-                (Expr[])Cache.c1.ea18
+                Cache.c1.ea18
               )
             ),
           }
@@ -459,13 +459,13 @@ public class Group__BNOTE724__sid1__Group1 : Group
                       }
                     ),
                     new ActionList(
-                      (Expr[])Cache.c1.ea18
+                      Cache.c1.ea18
                     )
                   ),
                 }
               ),
               new ActionList(
-                (Expr[])Cache.c1.ea18
+                Cache.c1.ea18
               )
             ),
             new ActionAssign(

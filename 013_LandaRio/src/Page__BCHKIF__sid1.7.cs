@@ -54,7 +54,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     // 0, with the last argument true on that reset only. The written value is true if 753 is not
     // yet locked, or 754 holds, or 755 holds; the trailing 0 makes the chain false when none of
     // these apply. Swapping the two actions would read 754 after it was already reset.
-    attrs[754].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[754])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[753], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[753]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[754]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[755]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[754], (Expr) ValueInt.New(0), true) }));
+    attrs[754].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[754])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[753], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[753]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[754]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[755]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[754], (Expr) ValueInt.New(0), true) }));
     // Mirror 754 notifies only its tuple 759. In contrast, 767, 845 and 898 also notify fields
     // outside their own block.
     attrs[754].setObserver((AttrRef) attrs[759]);
@@ -84,7 +84,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[766].setObserver(new AttrRef[4]{ attrs[773], attrs[772], attrs[769], attrs[767] });
     attrs[767].setExpr((Expr) new VariableAttr((AttrRef) attrs[766]));
     // Same flag, mirror and reset order as 754, for the pair 766 and 776.
-    attrs[767].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[767])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[766], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[766]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[767]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[768]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[767], (Expr) ValueInt.New(0), true) }));
+    attrs[767].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[767])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[766], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[766]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[767]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[768]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[767], (Expr) ValueInt.New(0), true) }));
     // This mirror feeds many fields elsewhere on the page (798, 808, 819, 821, 831, 842), which
     // copy 767 directly. The tuple 772 stays last in the list.
     attrs[767].setObserver(new AttrRef[7]{ attrs[842], attrs[831], attrs[821], attrs[819], attrs[808], attrs[798], attrs[772] });
@@ -105,7 +105,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[776].setObserver(new AttrRef[4]{ attrs[783], attrs[779], attrs[782], attrs[777] });
     attrs[777].setExpr((Expr) new VariableAttr((AttrRef) attrs[776]));
     // Same flag and mirror reset for 776, reading 778 as the partner input.
-    attrs[777].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[777])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[776], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[776]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[777]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[778]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[777], (Expr) ValueInt.New(0), true) }));
+    attrs[777].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[777])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[776], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[776]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[777]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[778]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[777], (Expr) ValueInt.New(0), true) }));
     // Besides the tuple 782, this mirror notifies a field picked by selection. That field lies
     // outside this attribute array, so renumbering here does not update it.
     attrs[777].setObserver(new AttrRef[2]{ attrs[782], new AttrRefWithSelection(142, 52, 2, 7) });
@@ -126,7 +126,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[786].setObserver(new AttrRef[4]{ attrs[793], attrs[792], attrs[789], attrs[787] });
     attrs[787].setExpr((Expr) new VariableAttr((AttrRef) attrs[786]));
     // Same reset for 786; its partner input 788 derives from tuple 871.
-    attrs[787].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[787])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[786], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[786]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[787]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[788]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[787], (Expr) ValueInt.New(0), true) }));
+    attrs[787].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[787])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[786], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[786]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[787]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[788]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[787], (Expr) ValueInt.New(0), true) }));
     attrs[787].setObserver((AttrRef) attrs[792]);
     attrs[788].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[871]) }), false))));
     attrs[788].setObserver(new AttrRef[2]{ attrs[793], attrs[790] });
@@ -149,7 +149,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[799].setObserver(new AttrRef[4]{ attrs[806], attrs[805], attrs[802], attrs[800] });
     attrs[800].setExpr((Expr) new VariableAttr((AttrRef) attrs[799]));
     // Same reset for 799, partnered with 809 through tuples 805 and 815.
-    attrs[800].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[800])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[799], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[799]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[800]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[801]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[800], (Expr) ValueInt.New(0), true) }));
+    attrs[800].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[800])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[799], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[799]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[800]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[801]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[800], (Expr) ValueInt.New(0), true) }));
     attrs[800].setObserver((AttrRef) attrs[805]);
     attrs[801].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[815]) }), false))));
     attrs[801].setObserver(new AttrRef[2]{ attrs[806], attrs[803] });
@@ -166,7 +166,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[809].setExpr(0);
     attrs[809].setObserver(new AttrRef[4]{ attrs[816], attrs[812], attrs[810], attrs[815] });
     attrs[810].setExpr((Expr) new VariableAttr((AttrRef) attrs[809]));
-    attrs[810].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[810])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[809], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[809]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[810]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[811]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[810], (Expr) ValueInt.New(0), true) }));
+    attrs[810].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[810])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[809], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[809]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[810]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[811]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[810], (Expr) ValueInt.New(0), true) }));
     attrs[810].setObserver((AttrRef) attrs[815]);
     attrs[811].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[805]) }), false))));
     attrs[811].setObserver(new AttrRef[2]{ attrs[816], attrs[813] });
@@ -186,7 +186,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[822].setObserver(new AttrRef[4]{ attrs[829], attrs[828], attrs[825], attrs[823] });
     attrs[823].setExpr((Expr) new VariableAttr((AttrRef) attrs[822]));
     // Same reset for 822, partnered with 832 through 828 and 838.
-    attrs[823].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[823])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[822], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[822]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[823]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[824]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[823], (Expr) ValueInt.New(0), true) }));
+    attrs[823].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[823])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[822], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[822]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[823]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[824]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[823], (Expr) ValueInt.New(0), true) }));
     attrs[823].setObserver((AttrRef) attrs[828]);
     attrs[824].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[838]) }), false))));
     attrs[824].setObserver(new AttrRef[2]{ attrs[829], attrs[826] });
@@ -203,7 +203,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[832].setExpr(0);
     attrs[832].setObserver(new AttrRef[4]{ attrs[839], attrs[835], attrs[833], attrs[838] });
     attrs[833].setExpr((Expr) new VariableAttr((AttrRef) attrs[832]));
-    attrs[833].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[833])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[832], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[832]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[833]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[834]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[833], (Expr) ValueInt.New(0), true) }));
+    attrs[833].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[833])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[832], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[832]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[833]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[834]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[833], (Expr) ValueInt.New(0), true) }));
     attrs[833].setObserver((AttrRef) attrs[838]);
     attrs[834].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[828]) }), false))));
     attrs[834].setObserver(new AttrRef[2]{ attrs[839], attrs[836] });
@@ -222,7 +222,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[844].setObserver(new AttrRef[4]{ attrs[851], attrs[850], attrs[847], attrs[845] });
     attrs[845].setExpr((Expr) new VariableAttr((AttrRef) attrs[844]));
     // Same reset for 844, partnered with 853 through 850 and 859.
-    attrs[845].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[845])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[844], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[844]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[845]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[846]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[845], (Expr) ValueInt.New(0), true) }));
+    attrs[845].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[845])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[844], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[844]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[845]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[846]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[845], (Expr) ValueInt.New(0), true) }));
     // Mirror 845 feeds the copies 874, 884 and 895, its own tuple 850, and a selection-based
     // reference shared with 854, 898 and 907.
     attrs[845].setObserver(new AttrRef[5]{ new AttrRefWithSelection(0, 6476, 2, 7), attrs[895], attrs[884], attrs[874], attrs[850] });
@@ -242,7 +242,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[853].setExpr(0);
     attrs[853].setObserver(new AttrRef[4]{ attrs[860], attrs[856], attrs[859], attrs[854] });
     attrs[854].setExpr((Expr) new VariableAttr((AttrRef) attrs[853]));
-    attrs[854].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[854])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[853], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[853]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[854]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[855]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[854], (Expr) ValueInt.New(0), true) }));
+    attrs[854].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[854])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[853], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[853]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[854]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[855]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[854], (Expr) ValueInt.New(0), true) }));
     // Mirror 854 notifies a selection field that differs only in its second number from those on
     // 777 and 907.
     attrs[854].setObserver(new AttrRef[3]{ new AttrRefWithSelection(0, 6476, 2, 7), attrs[859], new AttrRefWithSelection(142, 53, 2, 7) });
@@ -263,7 +263,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[865].setExpr(0);
     attrs[865].setObserver(new AttrRef[4]{ attrs[872], attrs[868], attrs[866], attrs[871] });
     attrs[866].setExpr((Expr) new VariableAttr((AttrRef) attrs[865]));
-    attrs[866].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[866])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[865], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[865]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[866]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[867]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[866], (Expr) ValueInt.New(0), true) }));
+    attrs[866].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[866])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[865], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[865]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[866]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[867]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[866], (Expr) ValueInt.New(0), true) }));
     attrs[866].setObserver((AttrRef) attrs[871]);
     attrs[867].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[792]) }), false))));
     attrs[867].setObserver(new AttrRef[2]{ attrs[872], attrs[869] });
@@ -282,7 +282,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[875].setObserver(new AttrRef[4]{ attrs[882], attrs[881], attrs[878], attrs[876] });
     attrs[876].setExpr((Expr) new VariableAttr((AttrRef) attrs[875]));
     // Same reset for 875, partnered with 885 through 881 and 891.
-    attrs[876].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[876])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[875], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[875]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[876]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[877]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[876], (Expr) ValueInt.New(0), true) }));
+    attrs[876].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[876])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[875], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[875]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[876]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[877]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[876], (Expr) ValueInt.New(0), true) }));
     attrs[876].setObserver((AttrRef) attrs[881]);
     attrs[877].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[891]) }), false))));
     attrs[877].setObserver(new AttrRef[2]{ attrs[882], attrs[879] });
@@ -299,7 +299,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[885].setExpr(0);
     attrs[885].setObserver(new AttrRef[4]{ attrs[892], attrs[888], attrs[886], attrs[891] });
     attrs[886].setExpr((Expr) new VariableAttr((AttrRef) attrs[885]));
-    attrs[886].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[886])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[885], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[885]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[886]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[887]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[886], (Expr) ValueInt.New(0), true) }));
+    attrs[886].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[886])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[885], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[885]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[886]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[887]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[886], (Expr) ValueInt.New(0), true) }));
     attrs[886].setObserver((AttrRef) attrs[891]);
     attrs[887].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[881]) }), false))));
     attrs[887].setObserver(new AttrRef[2]{ attrs[892], attrs[889] });
@@ -318,7 +318,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[897].setObserver(new AttrRef[4]{ attrs[904], attrs[903], attrs[900], attrs[898] });
     attrs[898].setExpr((Expr) new VariableAttr((AttrRef) attrs[897]));
     // Same reset for 897, partnered with 906 through 903 and 912.
-    attrs[898].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[898])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[897], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[897]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[898]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[899]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[898], (Expr) ValueInt.New(0), true) }));
+    attrs[898].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[898])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[897], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[897]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[898]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[899]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[898], (Expr) ValueInt.New(0), true) }));
     // Mirror 898 has the widest fan-out in this method: the copies 917, 927, 938, 940, 953 and
     // 964, a selection field and its tuple 903.
     attrs[898].setObserver(new AttrRef[8]{ new AttrRefWithSelection(0, 6476, 2, 7), attrs[964], attrs[953], attrs[940], attrs[938], attrs[927], attrs[917], attrs[903] });
@@ -336,7 +336,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[906].setExpr(0);
     attrs[906].setObserver(new AttrRef[4]{ attrs[913], attrs[909], attrs[912], attrs[907] });
     attrs[907].setExpr((Expr) new VariableAttr((AttrRef) attrs[906]));
-    attrs[907].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[907])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[906], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[906]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[907]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[908]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[907], (Expr) ValueInt.New(0), true) }));
+    attrs[907].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[907])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[906], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[906]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[907]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[908]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[907], (Expr) ValueInt.New(0), true) }));
     // Same shape as the observers on 854, with another selection field.
     attrs[907].setObserver(new AttrRef[3]{ new AttrRefWithSelection(0, 6476, 2, 7), attrs[912], new AttrRefWithSelection(142, 54, 2, 7) });
     attrs[908].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[903]) }), false))));
@@ -357,7 +357,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[918].setObserver(new AttrRef[4]{ attrs[925], attrs[924], attrs[921], attrs[919] });
     attrs[919].setExpr((Expr) new VariableAttr((AttrRef) attrs[918]));
     // Same reset for 918, partnered with 928 through 924 and 934.
-    attrs[919].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[919])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[918], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[918]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[919]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[920]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[919], (Expr) ValueInt.New(0), true) }));
+    attrs[919].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[919])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[918], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[918]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[919]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[920]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[919], (Expr) ValueInt.New(0), true) }));
     attrs[919].setObserver((AttrRef) attrs[924]);
     attrs[920].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[934]) }), false))));
     attrs[920].setObserver(new AttrRef[2]{ attrs[925], attrs[922] });
@@ -374,7 +374,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[928].setExpr(0);
     attrs[928].setObserver(new AttrRef[4]{ attrs[935], attrs[931], attrs[929], attrs[934] });
     attrs[929].setExpr((Expr) new VariableAttr((AttrRef) attrs[928]));
-    attrs[929].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[929])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[928], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[928]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[929]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[930]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[929], (Expr) ValueInt.New(0), true) }));
+    attrs[929].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[929])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[928], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[928]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[929]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[930]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[929], (Expr) ValueInt.New(0), true) }));
     attrs[929].setObserver((AttrRef) attrs[934]);
     attrs[930].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[924]) }), false))));
     attrs[930].setObserver(new AttrRef[2]{ attrs[935], attrs[932] });
@@ -394,7 +394,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     attrs[941].setObserver(new AttrRef[4]{ attrs[948], attrs[947], attrs[944], attrs[942] });
     attrs[942].setExpr((Expr) new VariableAttr((AttrRef) attrs[941]));
     // Same reset for 941, partnered with 954 through 947 and 960.
-    attrs[942].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[942])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[941], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[941]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[942]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[943]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[942], (Expr) ValueInt.New(0), true) }));
+    attrs[942].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[942])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[941], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[941]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[942]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[943]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[942], (Expr) ValueInt.New(0), true) }));
     attrs[942].setObserver((AttrRef) attrs[947]);
     attrs[943].setExpr((Expr) new ExprNot((Expr) new ExprEmpty((Expr) new ExprForall((Expr) new ExprFirst((Expr) new VariableLocal(0)), (Expr) ValueInt.New(1), (Expr) new ExprList(new Expr[1]{ (Expr) new VariableAttr((AttrRef) attrs[960]) }), false))));
     attrs[943].setObserver(new AttrRef[2]{ attrs[948], attrs[945] });
@@ -416,7 +416,7 @@ public partial class Page__BCHKIF__sid1: global::LandaRio.Delf.Base.Page {
     // Observers may therefore name fields that are not wired yet.
     attrs[954].setObserver(new AttrRef[4]{ attrs[961], attrs[957], attrs[955], attrs[960] });
     attrs[955].setExpr((Expr) new VariableAttr((AttrRef) attrs[954]));
-    attrs[955].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[955])), new Expr[1]{ (Expr) new ActionAssign((AttrRef) attrs[954], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[954]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[955]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[956]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[955], (Expr) ValueInt.New(0), true) }));
+    attrs[955].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[955])), new Expr[2]{ (Expr) new ActionAssign((AttrRef) attrs[954], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[954]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[955]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[956]), (Expr) ValueInt.New(0)))), false), (Expr) new ActionAssign((AttrRef) attrs[955], (Expr) ValueInt.New(0), true) }));
     attrs[955].setObserver((AttrRef) attrs[960]);
     // 956 reads the first element of the partner tuple 947. The relay 958 and the rest of this
     // block are set up in anothermethod4.

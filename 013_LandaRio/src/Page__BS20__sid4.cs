@@ -156,7 +156,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -165,7 +165,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[402].setObserver(
           (AttrRef) a[404]
         );
@@ -217,7 +217,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -226,7 +226,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[408].setObserver(
           (AttrRef) a[435]
         );
@@ -262,7 +262,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -271,7 +271,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[412].setObserver(
           (AttrRef) a[437]
         );
@@ -345,7 +345,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -354,7 +354,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[422].setObserver(
           (AttrRef) a[439]
         );
@@ -393,7 +393,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -402,7 +402,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[429].setObserver(
           (AttrRef) a[441]
         );
@@ -530,7 +530,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -539,7 +539,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[449].setObserver(
           (AttrRef) a[467]
         );
@@ -560,7 +560,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -569,7 +569,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[451].setObserver(
           (AttrRef) a[433]
         );
@@ -589,7 +589,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -598,7 +598,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[453].setObserver(
           (AttrRef) a[431]
         );
@@ -617,7 +617,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -626,7 +626,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[455].setObserver(
           (AttrRef) a[447]
         );
@@ -659,7 +659,7 @@ using Type = LandaRio.Delf.Base.Type;
                 Cache.c1.f60
               )
             )
-          ),
+          ,
           new Expr[] {
             new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s61, Cache.c1.s62, ValueString.valueString0},
             Cache.c1.ta34),
@@ -668,7 +668,7 @@ using Type = LandaRio.Delf.Base.Type;
               Cache.c1.f60, 
               false
             )
-          }
+          })
         );a[459].setObserver(
           (AttrRef) a[465]
         );

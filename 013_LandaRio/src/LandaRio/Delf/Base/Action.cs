@@ -6,7 +6,7 @@ namespace LandaRio.Delf.Base
     /// Assigns a value to an attribute. Without unlock the value is kept like the user's entry
     /// (locked); with unlock the attribute is unlocked and follows its formula again.
     /// </summary>
-    public class ActionAssign : Expr
+    public partial class ActionAssign : Action
     {
         readonly Attr attr;
         readonly AttrRef aref;
@@ -31,7 +31,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>Fills a column of a repeating table from a list: one row an item.</summary>
-    public class ActionAssignColumn : Expr
+    public class ActionAssignColumn : Action
     {
         readonly Attr attr;
         readonly AttrRef aref;
@@ -58,7 +58,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>Runs the actions in order.</summary>
-    public class ActionList : Expr
+    public partial class ActionList : Action
     {
         readonly Expr[] actions;
 
@@ -72,7 +72,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>Sends an event with arguments to a node of this form or of another open form.</summary>
-    public class ActionSend : Expr
+    public partial class ActionSend : Action
     {
         readonly Section target;
         readonly AttrRef targetRef;
@@ -107,7 +107,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>Goes to a page given by its path (form.page); the console start tells the user.</summary>
-    public class ActionNavigate : Expr
+    public class ActionNavigate : Action
     {
         readonly string path;
         readonly Value field;
@@ -127,7 +127,7 @@ namespace LandaRio.Delf.Base
     /// A rule on an attribute: when its condition holds after a change, its actions run (a
     /// message, a correcting assignment, an event).
     /// </summary>
-    public class Restriction
+    public partial class Restriction
     {
         readonly Expr condition;
         readonly Expr[] actions;
@@ -136,8 +136,9 @@ namespace LandaRio.Delf.Base
 
         public void check(Env env)
         {
-            if (!Expr.evalOf(condition, env).toBool()) return;
-            Attr.together(() => { foreach (Expr a in actions) if (a != null) Expr.evalOf(a, env); });
+            if (Expr.evalOf(condition, env).toBool())
+                Attr.together(() => { foreach (Expr a in actions) if (a != null) Expr.evalOf(a, env); });
+            if (next != null) next.check(env);
         }
     }
 

@@ -163,7 +163,7 @@ namespace LandaRio.Delf.Base
         /// Runs a restriction's actions together: the observers of what they change are woken after
         /// the last of them (a flag lowered before a value is cached does not recompute it first).
         /// </summary>
-        public static void together(Action run)
+        public static void together(System.Action run)
         {
             holding++;
             try { run(); }
