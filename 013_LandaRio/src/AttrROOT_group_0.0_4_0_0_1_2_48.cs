@@ -1,13 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Broker;
-using LandaRio.Delf.Base.AttributePackage;
-using LandaRio.Delf.Base.Converter;
-using LandaRio.Delf.Base.Expression;
-using LandaRio.Delf.Base.FormTypeTabular;
-using LandaRio.Delf.Base.FormTypeColumn;
-using LandaRio.Delf.Base.Template;
-using LandaRio.Delf.Base.Util;
 
 /// <summary>
 /// Group of two identity-number radio fields; the fetched number in attr 44 is mirrored into attr

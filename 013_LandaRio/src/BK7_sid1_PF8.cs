@@ -1,15 +1,7 @@
 using Mep ;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Round;
-using LandaRio.Delf.Base.Sql;
-using LandaRio.Delf.Base.TempLib;
-using LandaRio.Delf.Base.Selector;
-using LandaRio.Delf.Base.Transport.Server;
-using LandaRio.Delf.Base.Document.Framework;
-using LandaRio.Delf.Base.Document.Framework.Plugins;
-using LandaRio.Delf.Base.Caching;
-using LandaRio.Delf.Base.Document.Html;
 using System.Text.RegularExpressions;
+using Group = LandaRio.Delf.Base.Group;
 public class Group__BK7__sid1__PF8 : Group {
   public Group__BK7__sid1__PF8() {}
   public Group__BK7__sid1__PF8(Form formRoot, Section parent, string name, int nodeNo)

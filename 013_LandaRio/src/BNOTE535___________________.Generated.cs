@@ -10,7 +10,6 @@ using LandaRio.Delf.Base;
 
 //  --------- Properties ------------
 
-using MephyGenerated;
 
 
 

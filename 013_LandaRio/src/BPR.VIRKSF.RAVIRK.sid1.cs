@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using LandaRio;
-using Mep.Base.MepBase;
 using LandaRio.Delf;
 using Type = LandaRio.Delf.Base.Type;
 
@@ -9,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Page with two people (_1 and _2) and two years (DetteAar and SidsteAar). Every child node is
 /// created in the constructor with a fixed node number.
 /// </summary>
-public class Page__BPRVIRKSFRAVIRK__sid1:Page
+public partial class Page__BPRVIRKSFRAVIRK__sid1:Page
 {
   // This constructor defines what is inside the page
   public Page__BPRVIRKSFRAVIRK__sid1(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot, parent, names, nodeNo)

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache=Cyvevia.Forms.Cache;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

@@ -1,7 +1,5 @@
-using bEp_Runtime.bEp_Custom;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using Class= LandaRio.Delf.Base.Class;
 /// <summary>
 /// Repeating row block: fourteen child nodes, four row-control attributes followed by ten data
 /// fields, wired into formRoot's shared attribute table by buildRef.

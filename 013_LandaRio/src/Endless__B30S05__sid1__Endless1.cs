@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using static LandaRio.Delf.Base.Statics;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row group whose attributes sit at slots 26 to 44 of the form-wide attribute table,

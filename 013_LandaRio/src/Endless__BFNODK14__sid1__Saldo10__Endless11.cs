@@ -7,14 +7,13 @@ using System.Resources;
 using Microsoft.Win32;
 using LandaRio.Delf.Base;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
 using System.Xml.Serialization;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BFNODK14__sid1__Saldo10__Endless11 : Endless
 {
 
-	public Endless__BFNODK14__sid1__Saldo10__Endless11(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Endless__BFNODK14__sid1__Saldo10__Endless11(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] tmp1 = new String[]  { name};
 		this.name = tmp1;

@@ -1,9 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache = Common.Delf.FileResource.Cache;
-using Action = LandaRio.Delf.Base.Action;
 using Type = LandaRio.Delf.Base.Type;
-using Util = Common.Delf.Util;
 /// <summary>
 /// Repeating table whose rows hold a text, a this-year currency amount and a line number; the first
 /// four sub-nodes are the table's own row controls, the rest are per-row fields.

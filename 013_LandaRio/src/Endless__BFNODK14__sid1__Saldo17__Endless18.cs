@@ -1,9 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache = Common.Delf.FileResource.Cache;
-using Action = LandaRio.Delf.Base.Action;
 using Type = LandaRio.Delf.Base.Type;
-using Util = Common.Delf.Util;
 /// <summary>
 /// Same layout and logic as the Saldo16 table, over its own attribute range 266–279.
 /// </summary>

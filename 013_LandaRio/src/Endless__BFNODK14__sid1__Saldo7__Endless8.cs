@@ -1,7 +1,6 @@
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
-using Records;
+using static Cache;
 /// <summary>
 /// Repeating table of balance lines; each row holds a text, a current-year amount and a running
 /// line number, with row limits kept in attributes 722 to 725.

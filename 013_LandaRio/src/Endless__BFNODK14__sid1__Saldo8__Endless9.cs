@@ -1,7 +1,6 @@
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
-using Records;
+using static Cache;
 /// <summary>
 /// Same layout as the Saldo7 table, using attributes 746 to 759 under node 745.
 /// </summary>

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Util;
 
 public class Endless__BINK1__sid13__Endless1 : Endless {
 	public Endless__BINK1__sid13__Endless1(Form formRoot, Section parent, string name, int nodeNo) 

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Imaging;
 using LandaRio.Delf.Base;
-using Cache = LandaRio.Delf.Base.Cache;
 using Type = LandaRio.Delf.Base.Type;
 public class Endless__BNOTE545__sid1__Box1b__Endless3 : Endless
 {

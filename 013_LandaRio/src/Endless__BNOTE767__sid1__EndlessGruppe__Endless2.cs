@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
-using Cache = Mops.BNotA__BNOTE767__.Cache;
 /// <summary>
 /// Repeating-row section with a text field, two currency fields and a running row number; its row
 /// attributes are numbered 68 to 84 under node 67.

@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
-using Cache = Mops.BNotA__BNOTE767__.Cache;
 /// <summary>
 /// Hidden repeating-row section whose four currency fields feed totals elsewhere; its attributes
 /// are numbered 108 to 123 under node 107.

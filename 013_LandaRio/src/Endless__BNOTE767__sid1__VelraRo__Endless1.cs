@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
-using Cache = Mops.BNotA__BNOTE767__.Cache;
 /// <summary>
 /// Repeating-row section holding a radio choice; its attributes are numbered 126 to 131 under node
 /// 125.

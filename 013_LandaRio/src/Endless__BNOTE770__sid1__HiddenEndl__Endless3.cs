@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Native;
 
 //=================================================================
 // Endless__BNOTE770__sid1__HiddenEndl__Endless3

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Errlst = LandaRio.Delf.Base.Errlst;
 using Type = LandaRio.Delf.Base.Type;
 
 

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.RunTime;
-using BPR200.sid1;
 /// <summary>
 /// Repeating row group holding a row counter, min and max row limits, the current row and one
 /// string field, all bound to node 90 as their parent.

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.RunTime;
-using BPR201.sid1;
 /// <summary>
 /// Repeating group with row limits, a string field, two currency fields with zero decimals and a
 /// row number field, parented to node 67.

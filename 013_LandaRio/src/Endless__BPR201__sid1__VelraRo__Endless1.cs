@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.RunTime;
-using BPR201.sid1;
 /// <summary>
 /// Same row group layout as the one for BPR200, with attributes 92 to 95 and 97 bound to node 91 as
 /// their parent.

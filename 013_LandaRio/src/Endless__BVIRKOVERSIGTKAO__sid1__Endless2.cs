@@ -4,7 +4,6 @@ using Mep;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Static;
 
 /// <summary>
 /// Repeatable table of per-business retained earnings and tax. Each row holds a text, a rate,

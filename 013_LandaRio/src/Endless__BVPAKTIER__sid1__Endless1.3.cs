@@ -1,8 +1,5 @@
 using System;
-using LandaRio.Delf.Base.Utilities;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builder;
-using LandaRio.Delf.Base.Files;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Endless__BVPAKTIER__sid1__Endless1 : LandaRio.Delf.Base.Endless {

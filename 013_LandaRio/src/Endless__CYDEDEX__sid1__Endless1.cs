@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Repeating row section of the bond transaction form; each instance owns a fixed set of 55 child
 /// nodes built once in the array constructor.
 /// </summary>
-public class Endless__CYDEDEX__sid1__Endless1 : Endless {
+public partial class Endless__CYDEDEX__sid1__Endless1 : Endless {
 	public Endless__CYDEDEX__sid1__Endless1 (
 		Form		formRoot,
 		Section		parent,

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Repeating row section whose child nodes are built once in the array-taking constructor; row
 /// limits come from the MinRows and MaxRows attributes below, 1 and 28.
 /// </summary>
-public class Endless__VELLELIX__sid1__Endless1 : Endless {
+public partial class Endless__VELLELIX__sid1__Endless1 : Endless {
   /// <summary>
   /// Chains with null names so the child nodes are built first, then replaces the name list with a
   /// single-element array holding the given name.

@@ -1,6 +1,6 @@
 using System;
-using LandaRio.Obdaren.Base;
-using Type = LandaRio.Obdaren.Base.Type;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Form__B1120S:Form {
 

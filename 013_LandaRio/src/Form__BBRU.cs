@@ -1,10 +1,10 @@
 using System;
 using LandaRio.Delf.Base;
-using static LandaRio.Delf.Base.Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Form__BBRU : Form { 
- public Form__BBRU() : this(null, null, null, 1) { }
+ public Form__BBRU() : this(null, null, (string[])null, 1) { }
  public Form__BBRU(int dummy) {
   Console.WriteLine("Loading Form__BBRU");
  }
@@ -12,7 +12,7 @@ public class Form__BBRU : Form {
  /// <summary>
  /// The single name is replaced again by the fixed name set in the main constructor.
  /// </summary>
- public Form__BBRU(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+ public Form__BBRU(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	string[] temp = {name};
 	this.name = temp;
  }

@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 //Class extends Base.Form and initializes all attributes.

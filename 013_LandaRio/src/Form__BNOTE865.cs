@@ -1,6 +1,6 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 using System;
-using Type = LandaRio.Obdaren.Base.Type;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One note form: declares its attributes as sub-nodes, then buildRef wires their default

@@ -1,9 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using Type=LandaRio.Delf.Base.Type;
-using db=LandaRio.Delf.Base.ExtensionMethods_db;
-using o=LandaRio.Delf.Base.ExtensionMethods_object;
-using f=LandaRio.Delf.Base.ExtensionMethods_String;
 
 public class Form__BPR1010 : Form {
 

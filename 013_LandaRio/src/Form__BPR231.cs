@@ -1,4 +1,4 @@
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Note form of the annual report; the constructor lays out its attribute tree and buildRef wires

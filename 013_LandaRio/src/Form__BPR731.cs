@@ -1,6 +1,5 @@
 using MepForm = LandaRio.Delf.Base.Form;
 using MepSection = LandaRio.Delf.Base.Section;
-using MepSectionUtil = LandaRio.Delf.Base.SectionUtil;
 using MepExpr = LandaRio.Delf.Base.Expr;
 using MepValueNothing = LandaRio.Delf.Base.ValueNothing;
 using MepExprList = LandaRio.Delf.Base.ExprList;
@@ -10,7 +9,6 @@ using MepAttrRef = LandaRio.Delf.Base.AttrRef;
 using MepAttrRefWithIndex = LandaRio.Delf.Base.AttrRefWithIndex;
 using MepActionAssign = LandaRio.Delf.Base.ActionAssign;
 using MepValueInt = LandaRio.Delf.Base.ValueInt;
-using MepValueAmount = LandaRio.Delf.Base.ValueAmount;
 using MepRestriction = LandaRio.Delf.Base.Restriction;
 using MepExprExtFun = LandaRio.Delf.Base.ExprExtFun;
 using MepTypeBool = LandaRio.Delf.Base.TypeBool;

@@ -1,6 +1,5 @@
 using System;
 
-using Cache = _1C_1B85_2._Delf._formroot_.Data;
 
 using LandaRio.Delf.Base;
 

@@ -1,7 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 public class Form__BRINOLOR15: Form {
   /// <summary>

@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.PrintSnippet;
 
 /// <summary>
 /// Holds the industry choice as one locked-string radio field.
@@ -10,7 +9,7 @@ public class Group__B1045E__sid1__Post01__bransje : Group {
 public Group__B1045E__sid1__Post01__bransje () {}
 
 public
-Group__B1045E__sid1__Post01__bransje (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+Group__B1045E__sid1__Post01__bransje (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 	string[] temp = new string [1];
 	temp [0] = name;
 	this.name = temp;

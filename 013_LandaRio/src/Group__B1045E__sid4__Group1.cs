@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.PrintSnippet;
 
 /// <summary>
 /// Two yes/no radio fields whose defaults come from lookup rows selected by a[9].
@@ -10,7 +9,7 @@ public class Group__B1045E__sid4__Group1 : Group {
 public Group__B1045E__sid4__Group1 () {}
 
 public
-Group__B1045E__sid4__Group1 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+Group__B1045E__sid4__Group1 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 	string[] temp = new string [1];
 	temp [0] = name;
 	this.name = temp;

@@ -1,8 +1,5 @@
 using LandaRio.Delf.Base;
 
-using Id = LandaRio.Delf.Base.IdRepo;
-using IdLoc = LandaRio.Delf.Base.IdLocRepo;
-using Cache = LandaRio.Delf.Base.CacheRepo;
 
 
 public class Group__B1045E__sid4__Post28 : Group

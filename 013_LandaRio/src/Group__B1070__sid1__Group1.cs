@@ -1,4 +1,3 @@
-using Rt = LandaRio.Delf.Base.Runtime;
 using LandaRio.Delf.Base;
 			
 

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Form = LandaRio.Delf.Base.Form;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__B1341__sid1__Post3__1__driftm : Group {
 

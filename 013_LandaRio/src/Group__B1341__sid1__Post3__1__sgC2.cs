@@ -1,5 +1,4 @@
 using System;
-using Cache = LandaRio.Delf.Base.Cache;
 using LandaRio.Delf.Base;
 
 /// <summary>

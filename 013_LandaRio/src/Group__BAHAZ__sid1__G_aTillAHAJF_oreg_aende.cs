@@ -1,7 +1,5 @@
 using System.Resources;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Basfun;
-using LandaRio.Delf.Stdfun;
 using System.Runtime.ExceptionServices;
 using System.Runtime.CompilerServices;
 

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Containers;
-using LandaRio.Delf.Base.Util;
-using LandaRio.Delf.Base.Visitors;
 
 /// <summary>
 /// Loss group with two paired deductions that share one available amount in a[207]; each deduction
@@ -16,7 +13,7 @@ public class Group__BBNF__sid1__F_orlust : Group
     }
 
     public Group__BBNF__sid1__F_orlust(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
 
     {
         string[] tt = { name };

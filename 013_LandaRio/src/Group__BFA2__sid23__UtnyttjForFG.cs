@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using dbg = LandaRio.Delf.Base.Debug;
 
 /// <summary>
 /// Form section holding two currency sums over the zipped holdings lists, plus their rounded
@@ -15,7 +14,7 @@ public class Group__BFA2__sid23__UtnyttjForFG : Group
   /// set only after the base constructor runs.
   /// </summary>
   public Group__BFA2__sid23__UtnyttjForFG(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmpStringNames = {name};
     this.name = tmpStringNames;

@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using SvdUtil;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Group of two currency sums over the zipped entry lists (attrs 205, 203, 270, 254) and the two

@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using SvdUtil;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Counterpart of the after-distribution group, selecting entries whose third element is false.

@@ -1,13 +1,8 @@
 using System;
 using System.Resources;
 using LandaRio;
-using LandaRio.Genform;
-using LandaRio.Compiler;
-using LandaRio.Compiler.Context;
-using LandaRio.Compiler.Errors;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Engine;
-using LandaRio.Delf.Library;
+using Type = LandaRio.Delf.Base.Type;
 
 //==========  Group HRKAP  ==========
 public class Group__BFA2__sid27__HRKAP : Group

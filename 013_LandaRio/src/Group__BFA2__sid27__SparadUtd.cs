@@ -1,13 +1,9 @@
 using System;
 using System.Resources;
 using LandaRio;
-using LandaRio.Genform;
-using LandaRio.Compiler;
-using LandaRio.Compiler.Context;
-using LandaRio.Compiler.Errors;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Engine;
-using LandaRio.Delf.Library;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 //==========  Group SparadUtd  ==========
 public class Group__BFA2__sid27__SparadUtd : Group

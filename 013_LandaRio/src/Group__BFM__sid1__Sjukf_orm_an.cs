@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Graphics;
 public class Group__BFM__sid1__Sjukf_orm_an : Group {
 	/// <summary>
 	/// The parameterless constructor leaves subNode unset, so buildRef cannot run on an instance

@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Css;
-using LandaRio.Delf.Base.SupportTypes;
 
 public class Group__BFN6__sid1__ArCnvFast4: Group
 {

@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using Root.Delf;
-using Root.Delf.util;
 /// <summary>
 /// Same layout as the Saldo3 group, bound to its own attribute range starting near 878.
 /// </summary>

@@ -4,6 +4,7 @@ using System.Resources;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Group = LandaRio.Delf.Base.Group;
 
 public class Group__BFSN__sid1__Forsaljning : Group
 {
@@ -11,7 +12,7 @@ public class Group__BFSN__sid1__Forsaljning : Group
 	{
 	}
 	public Group__BFSN__sid1__Forsaljning(Form formRoot, Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = new String[] { name };
 		this.name = names;

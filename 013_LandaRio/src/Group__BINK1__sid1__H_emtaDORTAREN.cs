@@ -1,6 +1,4 @@
-using LandaRio.Delf.Util;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Standard;
 /// Hovedskjema-HFD virksomhetsordninger
 public class Group__BINK1__sid1__H_emtaDORTAREN : Group {
   /// <summary>

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Primitives;
-using nsPrimitives = LandaRio.Delf.Base.Primitives;
-using nsCommon = LandaRio.Delf.Base.Common;
 
 
 public class Group__BKIFP__sid2__FinnPostSted7 : Group {

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using FormCraneList_382;
 using static Cache;
 
 /// <summary>

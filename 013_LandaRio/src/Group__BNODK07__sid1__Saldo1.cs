@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Group__BNODK07__sid1__Saldo1 : Group {
 

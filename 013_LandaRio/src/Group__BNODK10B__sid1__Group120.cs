@@ -1,16 +1,12 @@
 using System;
 
-using Mep.MUI.Resources;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.DDA;
 using LandaRio.Delf;
-using Mep.MUI.UIToolKitGTK;
 using DbDataAdapter = System.Data.SqlClient.SqlDataAdapter;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 
-using MepCodeGen;
 
 public class Group__BNODK10B__sid1__Group120 : Group {
   public Group__BNODK10B__sid1__Group120() {}

@@ -1,7 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Error;
 
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

@@ -1,10 +1,8 @@
 using System;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.UtilityCodeGenerated;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
-using LandaRio.Delf.Base.Api;
 
 public class Group__BNODK10B__sid1__Group17 : Group {
 	public Group__BNODK10B__sid1__Group17(): base() {}

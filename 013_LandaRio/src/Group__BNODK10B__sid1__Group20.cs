@@ -1,3 +1,4 @@
+using LandaRio.Delf.Base;
 public class Group__BNODK10B__sid1__Group20 : Group
 {
 

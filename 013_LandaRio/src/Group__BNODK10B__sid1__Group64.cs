@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Array = LandaRio.Delf.Base.Array;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNODK10B__sid1__Group64 : Group

@@ -1,4 +1,3 @@
-using DelfFormRuntimeWindowsVersion;
 
 using Runtime = LandaRio.Delf.Base;
 

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Helpers;
 
 public class Group__BNODK10B__sid1__Group83: Group
 {

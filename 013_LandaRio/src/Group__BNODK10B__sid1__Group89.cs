@@ -1,14 +1,11 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Enums;
-using BaseGui = LandaRio.Delf.Base.Gui;
-using LandaRio.Delf.Base.Error;
 
 public class Group__BNODK10B__sid1__Group89 : Group {
     public Group__BNODK10B__sid1__Group89()
     {
     }
 
-    public Group__BNODK10B__sid1__Group89(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null, nodeNo)
+    public Group__BNODK10B__sid1__Group89(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null, nodeNo)
     {
         string[] names = {name};
         this.name = names;

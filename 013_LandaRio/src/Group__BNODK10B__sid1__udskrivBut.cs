@@ -1,9 +1,4 @@
-   using LandaRio.Delf.Expressions;
 using LandaRio.Delf.Base;
-using Mep.MepEngine.Expressions;
-using Mep.MepEngine.Program;
-using LandaRio.Delf.BuildInFunctions;
-using LandaRio.Delf.EventHandling;
 
 
 public class
@@ -17,7 +12,7 @@ public class
    public
    Group__BNODK10B__sid1__udskrivBut(Form formRoot, LandaRio.Delf.Base.Section parent, string  name, int nodeNo)
        : 
-       this(formRoot, parent, null, nodeNo) {
+       this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[]{
       name};
    }

@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 #region -- Global imports start -- Mep.MepAdmin.F3.Root/Global imports
-using LandaRio.Delf.Runtime;
 #endregion -- Global imports end -- Mep.MepAdmin.F3.Root/Global imports
 
 

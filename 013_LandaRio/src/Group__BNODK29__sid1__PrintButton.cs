@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using P = LandaRio.Delf.Lib.Prelude;
 
 /// <summary>
 /// Print group made of a boolean Test attribute and a button; it defines no event handler of its

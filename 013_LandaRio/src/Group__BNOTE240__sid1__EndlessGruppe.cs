@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using DelfGen;
 			
 public class Group__BNOTE240__sid1__EndlessGruppe : Group {     
 	public Group__BNOTE240__sid1__EndlessGruppe() { }

@@ -1,7 +1,5 @@
 using System;
-using Mep.System.Lang;
 using LandaRio.Delf.Base;
-using Cache = LandaRio.Delf.Base.Cache;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

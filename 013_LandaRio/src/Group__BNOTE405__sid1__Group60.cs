@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
-using Res = Mep.Resources.Res.key_res_bkrap3003;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.DataCommunicationSystem;
-using LandaRio.Delf.SQLBase;
-using LandaRio.Delf.Util;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

@@ -2,7 +2,6 @@ using System;
 
 using LandaRio.Delf.Base;
 
-using Cache = LandaRio.Delf.Cache;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -2,6 +2,7 @@ using System;
 using System.Text.RegularExpressions;
 
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 
 	/// <summary>
 	/// Form group for two currency-with-account-row-list fields and a connect button. Attributes

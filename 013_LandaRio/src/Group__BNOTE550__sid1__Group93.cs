@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Builtin;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE550__sid1__Group93 : Group
 {

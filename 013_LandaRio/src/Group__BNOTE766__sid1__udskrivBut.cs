@@ -1,10 +1,9 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Interface;
-using Mep.A5000.Functions;
-using Mep.A5000.Commandpattern;
 
 using String = LandaRio.Delf.Base.ValueString;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// BNOTE766__sid1__udskrivBut
 /// Automatically generated from the Mep report generator

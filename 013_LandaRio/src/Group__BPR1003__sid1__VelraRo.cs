@@ -1,4 +1,3 @@
-using System.util;
 using LandaRio.Delf.Base;
 
 public class Group__BPR1003__sid1__VelraRo : Group
@@ -13,7 +12,7 @@ public class Group__BPR1003__sid1__VelraRo : Group
 	/// array holding the single name.
 	/// </summary>
 	public Group__BPR1003__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names ={name};
 		this.name = names;

@@ -1,4 +1,3 @@
-using System.util;
 using LandaRio.Delf.Base;
 
 public class Group__BPR1003__sid1__udskrivBut : Group
@@ -9,7 +8,7 @@ public class Group__BPR1003__sid1__udskrivBut : Group
 	}
 	
 	public Group__BPR1003__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names ={name};
 		this.name = names;

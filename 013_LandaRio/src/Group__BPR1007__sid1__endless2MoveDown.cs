@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using MyWorld = MeP_Internals.Global;
 
 public class Group__BPR1007__sid1__endless2MoveDown : Group {
 public Group__BPR1007__sid1__endless2MoveDown() {}
@@ -9,7 +8,7 @@ public Group__BPR1007__sid1__endless2MoveDown() {}
 /// as null first and is set afterwards.
 /// </summary>
 public Group__BPR1007__sid1__endless2MoveDown(Form formRoot,Section parent,String name,int nodeNo)
-: this(formRoot,parent,null,nodeNo)
+: this(formRoot,parent,(string[])null,nodeNo)
 {this.name = new String[]{name};}
 public Group__BPR1007__sid1__endless2MoveDown(Form formRoot,Section parent,String[] names,int nodeNo)
 : base(formRoot,parent,names,nodeNo) {

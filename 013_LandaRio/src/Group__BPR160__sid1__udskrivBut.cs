@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Mep.Salesman.Agreement;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 using LandaRio.Delf;
-using LandaRio.Delf.Schema;
 
 
 public class Group__BPR161__sid1__VelraRo : Group
@@ -10,7 +9,7 @@ public class Group__BPR161__sid1__VelraRo : Group
 
 	}
 
-public Group__BPR161__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo){
+public Group__BPR161__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
 	this.name = new string[] {name};
 }
 

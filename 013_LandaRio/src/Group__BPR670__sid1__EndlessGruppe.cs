@@ -1,6 +1,4 @@
-using Cache = Cache_022123_1;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Global;
 
 /// <summary>
 /// Group that loads account rows with values from the row manager into the ValueRows attribute and

@@ -1,6 +1,4 @@
-using Cache = Cache_022123_1;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Global;
 
 /// <summary>
 /// Group whose button connects a field to the account row manager.

@@ -9,20 +9,15 @@ using ValueString = LandaRio.Delf.Base.ValueString;
 using ValueNothing = LandaRio.Delf.Base.ValueNothing;
 using ActionList = LandaRio.Delf.Base.ActionList;
 using ExprList = LandaRio.Delf.Base.ExprList;
-using ExprError = LandaRio.Delf.Base.ExprError;
 using ExprAddInt = LandaRio.Delf.Base.ExprAddInt;
 using ExprSubInt = LandaRio.Delf.Base.ExprSubInt;
 using ExprMulInt = LandaRio.Delf.Base.ExprMulInt;
 using ExprDivInt = LandaRio.Delf.Base.ExprDivInt;
-using ConstraintViolation = LandaRio.Delf.Base.ConstraintViolation;
-using FunUserDef = LandaRio.Delf.Base.FunUserDef;
 using Form = LandaRio.Delf.Base.Form;
 using Section = LandaRio.Delf.Base.Section;
 using Group = LandaRio.Delf.Base.Group;
 using Attr = LandaRio.Delf.Base.Attr;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
-using CacheWStrings = LandaRio.Delf.Base.CacheWStrings;
-using Cache = global::Cache;
 /// <summary>
 /// Group with a repeating block and a standard button that links the form to account rows.
 /// </summary>

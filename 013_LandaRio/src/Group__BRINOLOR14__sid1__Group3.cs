@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Gui;
-using Cyvevia.System.Collections;
 
 public class Group__BRINOLOR14__sid1__Group3 : Group {
 	

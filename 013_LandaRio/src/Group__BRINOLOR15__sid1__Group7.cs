@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache = CultNumrdsInnSqFrmRootReg_Cache;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BRINOLOR15__sid1__Group7:Group
 {

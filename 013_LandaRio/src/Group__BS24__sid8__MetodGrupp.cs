@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using static LandaRio.Delf.Base.ExprOperatorsC;
-using static LandaRio.Delf.Base.ExprOperatorsD;
 
 /// <summary>メソッドグループ</summary>
 public class Group__BS24__sid8__MetodGrupp : Group

@@ -1,20 +1,10 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Declarations;
-using LandaRio.Delf.Expressions;
-using LandaRio.Delf.Fields;
-using LandaRio.Delf.Mad;
-using LandaRio.Delf.Statements;
 using System;
 using System.Windows.Forms;
 using System.Data.Common;
-using Mep.Libraries.Document;
 using System.Xml.Serialization;
-using LandaRio.Delf.Base.CSharp;
-using LandaRio.Delf.Data;
-using VBScript;
-using Mep.Libraries.Adbase;
-using Mep.Libraries.Utilities;
-using Mep.Libraries.Math.Expression;
+using Form = LandaRio.Delf.Base.Form;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form group with one button that opens the taxable income statement note picker for the selected

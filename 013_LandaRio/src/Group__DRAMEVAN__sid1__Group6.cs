@@ -1,8 +1,5 @@
 using System;
-using Asp = LandaRio.AspEnv;
-using Exprs = LandaRio.Delf.Base.Exprs;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.UriData;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>

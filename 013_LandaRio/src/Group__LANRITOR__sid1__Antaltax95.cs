@@ -1,12 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using Positioner = LandaRio.Delf.Base.Positioner;
-using KeyboardHandler = LandaRio.Delf.Base.KeyboardHandler;
-using MarkIteratorNodeScrap = LandaRio.Delf.Base.MarkIteratorNodeScrap;
-using EventHandlerAttr = LandaRio.Delf.Base.EventHandlerAttr;
-using EventHandlerNode = LandaRio.Delf.Base.EventHandlerNode;
-using IteratorSection = LandaRio.Delf.Base.IteratorSection;
 
 /// <summary>
 /// Unlike the other sections this one has no position attribute; the count comes directly from the

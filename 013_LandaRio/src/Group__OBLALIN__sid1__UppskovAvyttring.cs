@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Engine;
-using LandaRio.Delf.Engine.Form;
-using LandaRio.Delf.Base.Serializer;
 public class Group__OBLALIN__sid1__UppskovAvyttring:Group{
 public Group__OBLALIN__sid1__UppskovAvyttring(){}
 /// <summary>

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache=LandaRio.Delf.Base.Cache;
 
 /// <summary>
 /// Form group holding a stored two-part value in attr 70, a button at node 71 and option fields at

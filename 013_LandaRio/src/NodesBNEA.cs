@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using FunUserDef = LandaRio.Delf.Url.FunUserDef;
 
 // Begin code for Form 'BNEA'
 

@@ -1,9 +1,7 @@
 #pragma warning disable 108, 114
 using LandaRio.Delf.Base;
-using Cache = LandaRio.Delf.Base.Cache;
 using T = LandaRio.Delf.Base.Type;
 using E = LandaRio.Delf.Base.Expr;
-using A = LandaRio.Delf.Base.Action;
 using V = LandaRio.Delf.Base.Value;
 
 

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Mep.Script.Common;
 
 /// <summary>
 /// Page class that represents the page "++BVSOK.AO.INPUT_sid1"

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 /// Page subclass that wires the defaults, decimal places, year rules, watcher links and the running
 /// total for the fields of one form page.
 /// </summary>
-public class Page__B1013__sid3 : Page {
+public partial class Page__B1013__sid3 : Page {
 	/// <summary>
 	/// Everything after the base-call guard runs on every call. A repeat call reapplies each
 	/// setExpr, restriction and setObserver below to the same attributes.

@@ -1,5 +1,4 @@
 using System;
-using Mep.MepRuntime;
 
 public partial class Page__B1030__sid10 : LandaRio.Delf.Base.Page {
 /// <summary>

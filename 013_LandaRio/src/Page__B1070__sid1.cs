@@ -1,5 +1,5 @@
 using System;
-public class Page__B1070__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__B1070__sid1 : LandaRio.Delf.Base.Page
 {
 	public override void buildRef()
 	{

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// through attrs[33], one row per block. A new block must keep both the column set and its row
 /// selector, or it will print another row's data.
 /// </summary>
-public class Page__B1084L__sid1 : Page {
+public partial class Page__B1084L__sid1 : Page {
 
   /// <summary>
   /// Only sets up the bindings and restrictions. Nothing is evaluated here. Attribute indexes are

@@ -1,4 +1,4 @@
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
 public class Page__B1161__sid9 : Page {
     public Page__B1161__sid9() {

@@ -1,4 +1,4 @@
-public class Page__B1175__sid4 : LandaRio.Delf.Base.Page {
+public partial class Page__B1175__sid4 : LandaRio.Delf.Base.Page {
     public override void buildRef() {
         LandaRio.Delf.Base.Attr[] attrs = formRoot.attr;
         // The sub-node hash is initialised before base.buildRef and the child buildRef calls. The

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// fixed positions in formRoot.attr and formRoot.node, so inserting or removing an attribute
 /// elsewhere shifts every number here.
 /// </summary>
-public class Page__B1179__sid1 : Page {
+public partial class Page__B1179__sid1 : Page {
     private void anothermethod2() {
         Attr[] attrs = formRoot.attr;
         Section[] sections = formRoot.node;

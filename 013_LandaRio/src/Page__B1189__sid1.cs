@@ -1,11 +1,12 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Each sub-node's last constructor argument is its number in the form's numbering. These numbers
 /// must rise in array order and leave room for every node's own children. This page owns the
 /// numbers 20 through 383.
 /// </summary>
-public class Page__B1189__sid1 : Page {
+public partial class Page__B1189__sid1 : Page {
 /// <summary>
 /// This constructor only writes a trace line to the console. It builds no sub-nodes and sets no
 /// names or numbers, so subNode stays unset.

@@ -1,11 +1,9 @@
 using System;
 using LandaRio.Delf.Base;
 using LandaRio.Delf.Forms;
-using LandaRio.Delf.Base.DatabaseMapping;
-using LandaRio.Delf.Forms.UserDefinedTypes;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__B1213__sid1 : Page {
+public partial class Page__B1213__sid1 : Page {
 
   /// <summary>
   /// The parameterless constructor only writes a trace line. It builds no subnodes and leaves the

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__B1341__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__B1341__sid1 : LandaRio.Delf.Base.Page
 {
 	public Page__B1341__sid1()
 	{

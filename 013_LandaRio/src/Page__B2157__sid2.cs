@@ -1,5 +1,4 @@
 using System;
-using DateTime=LandaRio.Delf.Base.DateTime;
 using Type=LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base;
 /// <summary>

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B3__sid1 : Page {
+public partial class Page__B3__sid1 : Page {
 	// standard constructor
 	public Page__B3__sid1()
 	{

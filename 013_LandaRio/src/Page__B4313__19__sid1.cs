@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Editor;
 
 public class Page__B4313__19__sid1 : Page {
   public Page__B4313__19__sid1() {

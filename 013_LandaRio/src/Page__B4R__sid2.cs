@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 
 using static LandaRio.Delf.Base.Type;
 
-public class Page__B4R__sid2 : Page {
+public partial class Page__B4R__sid2 : Page {
 	public Page__B4R__sid2 () {
 		Console.WriteLine ( "Loading Page__B4R__sid2" ) ;
 	}

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B4__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__B4__sid1 : LandaRio.Delf.Base.Page {
   /// <summary>
   /// Wires one page's fields. Most entries repeat one pattern: a value field, a flag that is set
   /// when the value equals its source, an indicator driven by that flag, the source value, a switch

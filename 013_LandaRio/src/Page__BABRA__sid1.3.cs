@@ -1,6 +1,3 @@
-using EngineUtilities;
-using Base;
-using DataStore;
 
 
 public partial class Page__BABRA__sid1 : LandaRio.Delf.Base.Page {

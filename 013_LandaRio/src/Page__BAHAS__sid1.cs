@@ -1,9 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.BaseClasses;
-using LandaRio.AnyWhere;
 using Type = LandaRio.Delf.Base.Type;
-public class Page__BAHAS__sid1 : Page
+public partial class Page__BAHAS__sid1 : Page
 {
 // Constructor
 public Page__BAHAS__sid1() : base()

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// fields to recalculate when it changes, so a new input to any expression must also be added to
 /// the observer lists of the fields that feed it.
 /// </summary>
-public class Page__BBEREGNINGSMS__sid2 : Page {
+public partial class Page__BBEREGNINGSMS__sid2 : Page {
   private void anothermethod0() {
     Attr[] attr = this.formRoot.attr;
     Section[] node = this.formRoot.node;

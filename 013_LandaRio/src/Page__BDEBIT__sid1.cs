@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BDEBIT__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__BDEBIT__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// The parameterless constructor builds no children and sets no attribute range. It only writes

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Functions;
-using LandaRio.Delf.Base.Mep.DelfCommon;
 
 
 

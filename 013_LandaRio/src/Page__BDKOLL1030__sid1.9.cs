@@ -1,8 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Bookworm.EpbdCaseSheets;
-using LandaRio.Delf.Bookworm.MediumDependent;
-using LandaRio.Delf.Bookworm.Excel;
-using LandaRio.Delf.Bookworm.Forms;
 public partial class Page__BDKOLL1030__sid1 : Page {
     /// <summary>
     /// Each rule below fills a run of twelve attributes in the same order. The order is an int

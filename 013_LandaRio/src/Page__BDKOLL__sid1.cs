@@ -2,7 +2,6 @@ using System;
 using System.Security.Principal;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
-using UniqueKeyResult = LandaRio.Delf.Base.Attrib.UniqueKeyResult;
 public partial class Page__BDKOLL__sid1 : Page  {
  
   public Page__BDKOLL__sid1()

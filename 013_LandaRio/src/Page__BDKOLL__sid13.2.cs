@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Form page that wires computed attributes for two parallel device groups, each with a group flag,
 /// its observers and a derived "has value" attribute.
 /// </summary>
-public class Page__BDKOLL__sid13 : Page
+public partial class Page__BDKOLL__sid13 : Page
 {
     /// <summary>
     /// Only assignments are made here; no values are read, so the order in which attributes are

@@ -2,7 +2,7 @@ using System;
 
 using LandaRio.Delf.Base;
 
-public class Page__BDKOLL__sid4 : Page
+public partial class Page__BDKOLL__sid4 : Page
 {
 	private void anothermethod0()
 	{

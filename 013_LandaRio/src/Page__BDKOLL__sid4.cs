@@ -1,8 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.CharFounts;
-using LandaRio.Delf.Base.Forms;
-using LandaRio.Delf.Base.Keys;
 using Type = LandaRio.Delf.Base.Type;
 
 

@@ -1,7 +1,7 @@
 using System;
 using Delf = LandaRio.Delf.Base;
 
-public class Page__BDKOLL__sid7 : Delf.Page {
+public partial class Page__BDKOLL__sid7 : Delf.Page {
     public Page__BDKOLL__sid7() { Console.WriteLine("Loading Page__BDKOLL__sid7"); }
     public Page__BDKOLL__sid7( Delf.Form formRoot, Delf.Section parent, string name, int nodeNo )
         : this( formRoot, parent, (string[])null, nodeNo ) {

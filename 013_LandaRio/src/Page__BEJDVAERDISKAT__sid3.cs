@@ -2,7 +2,7 @@ using System;
 
 using LandaRio.Delf.Base;
 
-public class Page__BEJDVAERDISKAT__sid3 : Page {
+public partial class Page__BEJDVAERDISKAT__sid3 : Page {
     public Page__BEJDVAERDISKAT__sid3() {
             Console.WriteLine("Loading Page__BEJDVAERDISKAT__sid3");
         }

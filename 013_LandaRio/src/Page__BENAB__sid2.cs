@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.File;
-using LandaRio.Delf.Editor;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BENAB__sid2 : Page {

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Page node of a form tree: the constructor fills a fixed array of child nodes, each given the
 /// form root, this page as parent, a name (or name set) and a node number.
 /// </summary>
-public class Page__BGRLKOMMUNESKATTER__sid2 : Page
+public partial class Page__BGRLKOMMUNESKATTER__sid2 : Page
 {
 	public Page__BGRLKOMMUNESKATTER__sid2(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BHBRP__sid2: Page {
+public partial class Page__BHBRP__sid2: Page {
 
     public Page__BHBRP__sid2() { Console.WriteLine("Loading Page__BHBRP__sid2"); }
 

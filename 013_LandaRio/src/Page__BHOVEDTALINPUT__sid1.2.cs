@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BHOVEDTALINPUT__sid1 : Page
+public partial class Page__BHOVEDTALINPUT__sid1 : Page
 {
 	public Page__BHOVEDTALINPUT__sid1(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{

@@ -1,12 +1,9 @@
 using LandaRio.Delf.Base;
 using TBAT = LandaRio.Delf.Base.Type;
 using TBBL = LandaRio.Delf.Base.TypeBool;
-using TBDB = LandaRio.Delf.Base.TypeFix4;
-using TBDT = LandaRio.Delf.Base.TypeBaseDate;
 using TBDE = LandaRio.Delf.Base.TypeDouble;
 using TBIN = LandaRio.Delf.Base.TypeInt;
 using TBST = LandaRio.Delf.Base.TypeString;
-using TBBT = LandaRio.Delf.Base.TypeBlob;
 using CanDiddle = LandaRio.Delf.Base.Section;
 using CanTweak = LandaRio.Delf.Base.AttrRef;
 using Limber = LandaRio.Delf.Base.AttrRefWithSelection;
@@ -14,9 +11,6 @@ using LimberArray = LandaRio.Delf.Base.AttrRefWithIndex;
 using VBAT = LandaRio.Delf.Base.Attr;
 using EPBO = LandaRio.Delf.Base.Expr;
 using EXDW = LandaRio.Delf.Base.ValueNothing;
-using ExEqArrow = LandaRio.Delf.Base.ValueReference;
-using ExGE = LandaRio.Delf.Base.ValueGE;
-using ExNull = LandaRio.Delf.Base.ValueNull;
 
 public partial class Page__BHOVEDTALINPUT__sid1 : Page{
 	private void anothermethod0(){

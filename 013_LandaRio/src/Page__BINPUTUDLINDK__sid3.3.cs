@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using ExtFunSharp;
 
 public partial class Page__BINPUTUDLINDK__sid3 : LandaRio.Delf.Base.Page
 {

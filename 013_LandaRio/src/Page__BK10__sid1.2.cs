@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 
 
-public class Page__BK10__sid1: Page 
+public partial class Page__BK10__sid1: Page 
 {
 	/// <summary>
 	/// Registers expressions, observers and restrictions for fields 132 to 319 of the form root;

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Rules for one form page: each computed field gets an expression tree, rounding to two decimals,
 /// and the field that displays its result.
 /// </summary>
-public class Page__BLEMPELSEUDLINDK__sid5 : Page
+public partial class Page__BLEMPELSEUDLINDK__sid5 : Page
 {
 	void anothermethod5()
 	{

@@ -1,14 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Border = LandaRio.Delf.Base.Border;
-using Color = LandaRio.Delf.Base.Color;
-using Date = LandaRio.Delf.Base.Date;
-using Font = LandaRio.Delf.Base.Font;
-using StaticObjInfo = LandaRio.Delf.Base.StaticObjInfo;
-using StaticObjInfoArray = LandaRio.Delf.Base.StaticObjInfoArray;
 using Type = LandaRio.Delf.Base.Type;
-using VariabelKod = LandaRio.Delf.Base.VariabelKod;
-using VariabelKodArray = LandaRio.Delf.Base.VariabelKodArray;
 public partial class Page__BLEMPELSEUDLINDK__sid6 : LandaRio.Delf.Base.Page
 {
     /// <summary>

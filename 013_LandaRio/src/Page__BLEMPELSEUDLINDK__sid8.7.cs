@@ -1,8 +1,5 @@
 using Mep;
-using Mep.Helpers;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.DB;
-using LandaRio.Delf.DB.SQL2;
 
 public partial class Page__BLEMPELSEUDLINDK__sid8 : Page
 {

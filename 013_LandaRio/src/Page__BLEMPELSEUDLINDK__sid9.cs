@@ -1,5 +1,4 @@
 using System;
-using LandaRio.Delf.Managers.Exceptions;
 using LandaRio.Delf.Base;
 
 

@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Fun;
-using LandaRio.Delf.Base.Ext;
 
 public partial class Page__BLEMPELSEUDLVIRK__sid4: Page {
   /// <summary>

@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Overwritables;
 public partial class Page__BN6__sid3 : Page {
 
   /// <summary>

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public class Page__BNETTOLOEN__sid1 : Page {
+public partial class Page__BNETTOLOEN__sid1 : Page {
     /// <summary>
     /// Sets up this page's attributes from the shared formRoot arrays; every index below is an
     /// offset into formRoot.attr or formRoot.node, so reordering or renumbering the form shifts

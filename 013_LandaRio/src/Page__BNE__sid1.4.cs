@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Calculation rules for one form page: each field gets a formula, decimals, the fields that depend
 /// on it, and reset rules applied when a condition holds.
 /// </summary>
-public class Page__BNE__sid1 : Page {
+public partial class Page__BNE__sid1 : Page {
   private void anothermethod1() {
     Attr[] attrs = formRoot.attr;
     attrs[543].setExpr(new ExprEqqInt(new VariableAttr(attrs[41]), new VariableAttr(new AttrRefWithIndex(1, 136, 7, ValueInt.valueInt1))));

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Data.runtime;
 
 public partial class Page__BNODK10B__sid1 : LandaRio.Delf.Base.Page
  {

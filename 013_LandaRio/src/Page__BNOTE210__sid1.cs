@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 /// fixed data node number. The numbers run upward from 40 and must stay within the range set by the
 /// name constructor.
 /// </summary>
-public class Page__BNOTE210__sid1 : Page
+public partial class Page__BNOTE210__sid1 : Page
 {
   /// <summary>
   /// Parameterless constructor only logs the page name; it builds no child nodes, so subNode stays

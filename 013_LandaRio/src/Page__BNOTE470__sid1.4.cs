@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache=Cache__BNOTE470__sid1;
 
 public partial class Page__BNOTE470__sid1 : Page {
         private void anothermethod0() {

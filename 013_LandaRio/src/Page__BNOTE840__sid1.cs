@@ -2,7 +2,6 @@ using System;
 
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Util;
 
 public class Page__BNOTE840__sid1 : LandaRio.Delf.Base.Page {
     public Page__BNOTE840__sid1()

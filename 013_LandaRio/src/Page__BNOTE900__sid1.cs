@@ -1,5 +1,5 @@
-using LandaRio.Obdaren.Base;
-using Cache;
+using LandaRio.Delf.Base;
+using static Cache;
 
 /// <summary>
 /// Page whose constructor declares its attributes, balance groups and input fields, and whose

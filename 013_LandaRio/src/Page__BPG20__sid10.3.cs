@@ -1,16 +1,11 @@
 using System;
 using System.Net.Mail;
 
-using Starcounter;
-using Starcounter.Internal;
-using Starcounter.Internal.Web;
-using Starcounter.Internal.XmlParsing;
 
 using Mep;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using Mep.Delf.Code;
 
 public partial class Page__BPG20__sid10 : LandaRio.Delf.Base.Page {
 /// <summary>

@@ -1,4 +1,3 @@
-using Cache = LandaRio.Delf.Base.Cache;
 
 public partial class Page__BPR636__sid1 : LandaRio.Delf.Base.Page {
     /// <summary>

@@ -1,4 +1,3 @@
-using TypeUserDef = Cache.c0;
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;

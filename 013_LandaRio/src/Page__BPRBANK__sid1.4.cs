@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public class Page__BPRBANK__sid1 : Page
+public partial class Page__BPRBANK__sid1 : Page
 {
     /// <summary>
     /// Wires up this page's calculated fields: combined row lists, column totals, counters, yes/no

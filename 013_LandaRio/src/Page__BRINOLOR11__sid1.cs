@@ -1,5 +1,4 @@
 using System;
-using Cyvevia;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using DB;
 
 public partial class Page__BS22__sid3 : Page {
 

@@ -1,9 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.ExternalInterface;
-using LandaRio.Delf.Language;
-using LandaRio.Delf.LogicExec;
-using LandaRio.Delf.Lib;
-using Delf = LandaRio.Particular.PDTaxedatabasen;
 public partial class Page__BS25__sid12 : Page {
  /// <summary>
  /// Wires three derived attributes of this page, each with its expression, zero decimals and the

@@ -1,4 +1,4 @@
-public class Page__BSKIFTETBO__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BSKIFTETBO__sid1 : LandaRio.Delf.Base.Page {
 
    /// <summary>
    /// This parameterless path builds no subnodes and leaves the attribute range unset. Its only

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Mep.Delf.Script.Base;
-using Cache = Mep.Delf.Script.Cache;
 using Type = LandaRio.Delf.Base.Type;
 		
 public partial class Page__BSKIFTETBO__sid2 : Page

@@ -1,12 +1,5 @@
-using Delf.ClientServer;
-using Delf.Shared;
-using LandaRio.Delf.Deklarationer;
-using LandaRio.Delf.Main;
-using LandaRio.Delf.Support;
-using System.ServiceModel;
 using System.Resources;
 using LandaRio.Delf.Base;
-using Cyvevia.Guires;
 
 
 public partial class Page__BSKIFTETBO__sid2 : Page {

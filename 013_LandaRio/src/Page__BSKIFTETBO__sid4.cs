@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Page of the form tree whose children occupy a contiguous run of attribute numbers, 1608 through
 /// 1917, in the order they are created below.
 /// </summary>
-public class Page__BSKIFTETBO__sid4 : Page
+public partial class Page__BSKIFTETBO__sid4 : Page
 {
 	public Page__BSKIFTETBO__sid4() {
 		Console.WriteLine("Loading Page__BSKIFTETBO__sid4");

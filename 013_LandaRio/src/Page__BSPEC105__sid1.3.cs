@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BSPEC105__sid1 : Page {
+public partial class Page__BSPEC105__sid1 : Page {
     private void anothermethod0() {
 	{
 	    Attr[] attrs = formRoot.attr;

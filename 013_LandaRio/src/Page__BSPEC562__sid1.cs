@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Page of a generated form: its child nodes are registered in a fixed order, each bound to its
 /// attribute number, and those numbers rise from 24 to 286 across the array.
 /// </summary>
-public class Page__BSPEC562__sid1: Page
+public partial class Page__BSPEC562__sid1: Page
 {
 	public Page__BSPEC562__sid1()
 	{

@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Error=LandaRio.Delf.Base.Block.Error;
+using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BSPEC562__sid1 : Page{
 #region blockNo = 0

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
-using Cache;
-public class Page__BSPECIFIKATIONR__sid1 : Page {
+using static Cache;
+public partial class Page__BSPECIFIKATIONR__sid1 : Page {
 
   public Page__BSPECIFIKATIONR__sid1() {
     System.Console.WriteLine("Loading {0}", "Page__BSPECIFIKATIONR__sid1");

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BVIRKPR2__sid1 : Page
+public partial class Page__BVIRKPR2__sid1 : Page
 {
 /// <summary>
 /// Wires one block of this page's values to their formulas, restrictions and observers. Each target

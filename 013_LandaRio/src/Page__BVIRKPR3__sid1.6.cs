@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Window;
 #pragma warning disable 109
 public partial class Page__BVIRKPR3__sid1 : LandaRio.Delf.Base.Page
 {

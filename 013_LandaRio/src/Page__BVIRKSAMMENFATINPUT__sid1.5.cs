@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// One page of the form. Each attribute gets its expression, its rounding, its optional restriction
 /// and its observers. Observers are the fields re-evaluated when this one changes.
 /// </summary>
-public class Page__BVIRKSAMMENFATINPUT__sid1: Page
+public partial class Page__BVIRKSAMMENFATINPUT__sid1: Page
 {
     private void anothermethod2()
     {

@@ -1,8 +1,5 @@
 using System;
-using Util.Ref;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Render;
-using LandaRio.Delf.Right;
 public partial class Page__BVPAKTIER__sid2:LandaRio.Delf.Base.Page{
 public override void buildRef(){
 Attr[] attr = formRoot.attr; Section[] node=formRoot.node; initSubNodeHash();

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BVSOKAOINPUT__sid1 : Page
+public partial class Page__BVSOKAOINPUT__sid1 : Page
 {
     /// <summary>
     /// Wires the computed fields of this page: each amount gets an expression, rounding, optional

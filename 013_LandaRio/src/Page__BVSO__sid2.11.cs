@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// limits, so the order of calls matters only in that every attribute must be configured before the
 /// form evaluates.
 /// </summary>
-public class Page__BVSO__sid2 : Page {
+public partial class Page__BVSO__sid2 : Page {
 	/// <summary>
 	/// Every attribute here gets setExpr first, then Decimals, then setObserver; observers list the
 	/// attributes to recompute when this one changes, so a formula that reads a new input needs

@@ -3,10 +3,8 @@ using System.Reflection;
 
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.FormBase;
 
 using DelfRoot = LandaRio.Delf.Base.Form;
-using DelfModuleInfo = LandaRio.Delf.Base.Module;
 
 public partial class Page__BVSO__sid3 : LandaRio.Delf.Base.Page {
   /// <summary>

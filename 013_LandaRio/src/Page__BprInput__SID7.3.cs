@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Eval;
 
 
 public partial class Page__BPRINPUT__sid7 : LandaRio.Delf.Base.Page

@@ -1,7 +1,6 @@
 using System;
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.NoDelf;
 using Type = LandaRio.Delf.Base.Type;
 
 

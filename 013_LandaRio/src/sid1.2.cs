@@ -1,4 +1,3 @@
-using Cache = LandaRio.Mep.CompilerDelf.PH2.Cache;
 public class Endless__BPR471__sid1__Endless3 : LandaRio.Delf.Base.Endless
 {
 	/// <summary>

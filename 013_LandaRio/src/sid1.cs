@@ -1,6 +1,4 @@
 using System;
-using LandaRio.Plugger.DelfEngine.Evaluation;
-using MepProcess.Classes;
 
 
 public class Group__BBASJUR__sid1__Huvudblankett : global::LandaRio.Delf.Base.Group {

@@ -1,8 +1,5 @@
-using LandaRio.Delf.GUI;
 using LandaRio.Delf.Base;
 
-namespace Delf
-{
 
   public class Group__BOVERFOER__sid1__Group4 : LandaRio.Delf.Base.Group
   {
@@ -392,4 +389,3 @@ namespace Delf
 
   }
 
-}

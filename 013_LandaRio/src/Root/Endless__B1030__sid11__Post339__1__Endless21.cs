@@ -1,37 +1,26 @@
 #pragma warning disable 108
 
 using LandaRio.Delf.Base;
-using ExprInt = LandaRio.Delf.Base.ExprInt;
 using VariableLocal = LandaRio.Delf.Base.VariableLocal;
 using ExprFun = LandaRio.Delf.Base.ExprFun;
 using ExprDate = LandaRio.Delf.Base.ExprDate;
 using ExprNotEmpty = LandaRio.Delf.Base.ExprNotEmpty;
 using VariableAttr = LandaRio.Delf.Base.VariableAttr;
 using ValueDate = LandaRio.Delf.Base.ValueDate;
-using ExprGetTextValue = LandaRio.Delf.Base.ExprGetTextValue;
 using ValueInt = LandaRio.Delf.Base.ValueInt;
-using ExprStringDash = LandaRio.Delf.Base.ExprStringDash;
 using Endless = LandaRio.Delf.Base.Endless;
 using ExprIf = LandaRio.Delf.Base.ExprIf;
 using ExprGtDouble = LandaRio.Delf.Base.ExprGtDouble;
 using ValueString = LandaRio.Delf.Base.ValueString;
 using ExprNot = LandaRio.Delf.Base.ExprNot;
-using ValueDecimal = LandaRio.Delf.Base.ValueDecimal;
 using ExprIsLocked = LandaRio.Delf.Base.ExprIsLocked;
 using Attr = LandaRio.Delf.Base.Attr;
 using ExprAddInt = LandaRio.Delf.Base.ExprAddInt;
-using ExprTw = LandaRio.Delf.Base.ExprTw;
-using ExprNotMember = LandaRio.Delf.Base.ExprNotMember;
 using ValueBool = LandaRio.Delf.Base.ValueBool;
 using ExprOrBool = LandaRio.Delf.Base.ExprOrBool;
-using ExprArch = LandaRio.Delf.Base.ExprArch;
 using ExprAddDouble = LandaRio.Delf.Base.ExprAddDouble;
 using ExprStringLength = LandaRio.Delf.Base.ExprStringLength;
 using Type = LandaRio.Delf.Base.Type;
-using ExprAndTuple = LandaRio.Delf.Base.ExprAndTuple;
-using ExprCast = LandaRio.Delf.Base.ExprCast;
-using ExprStringEndless = LandaRio.Delf.Base.ExprStringEndless;
-using PersLista = LandaRio.Delf.Base.PersLista;
 using ValueList = LandaRio.Delf.Base.ValueList;
 using ExprSubInt = LandaRio.Delf.Base.ExprSubInt;
 using Section = LandaRio.Delf.Base.Section;
@@ -39,24 +28,18 @@ using ExprAndBool = LandaRio.Delf.Base.ExprAndBool;
 using ValueNothing = LandaRio.Delf.Base.ValueNothing;
 using AttrRef = LandaRio.Delf.Base.AttrRef;
 using LocBind = LandaRio.Delf.Base.LocBind;
-using AttrPipeFunction = LandaRio.Delf.Base.AttrPipeFunction;
-using ExprString = LandaRio.Delf.Base.ExprString;
 using ExprUminusDouble = LandaRio.Delf.Base.ExprUminusDouble;
 using ExprSubstring = LandaRio.Delf.Base.ExprSubstring;
-using ExprEqInt = LandaRio.Delf.Base.ExprEqInt;
 using ActionList = LandaRio.Delf.Base.ActionList;
 using ExprAddString = LandaRio.Delf.Base.ExprAddString;
 using Expr = LandaRio.Delf.Base.Expr;
 using Form = LandaRio.Delf.Base.Form;
 using ExprExtFun = LandaRio.Delf.Base.ExprExtFun;
 using Restriction = LandaRio.Delf.Base.Restriction;
-using MepString = LandaRio.Delf.Base.MepString;
 using ActionAssign = LandaRio.Delf.Base.ActionAssign;
 using ValueDouble = LandaRio.Delf.Base.ValueDouble;
-using ExprEq = LandaRio.Delf.Base.ExprEq;
 using ExprLocBind = LandaRio.Delf.Base.ExprLocBind;
 
-namespace Root {
 	public class Endless__B1030__sid11__Post339__1__Endless21 : Endless {
 
 		public Endless__B1030__sid11__Post339__1__Endless21(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
@@ -334,4 +317,3 @@ namespace Root {
 			((Attr)subNode[0]).wakeObservers(env);
 		}
 	}
-}

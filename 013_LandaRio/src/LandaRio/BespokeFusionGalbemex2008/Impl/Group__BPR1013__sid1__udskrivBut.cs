@@ -4,9 +4,8 @@ using LandaRio.Delf.Base;
 using System.Text.RegularExpressions;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
+using Group = LandaRio.Delf.Base.Group;
 
-namespace LandaRio.BespokeFusionGalbemex2008.Impl 
-{
 /// <summary>
 /// Form group holding the udskrivBut button and the boolean Test attribute that receives the result
 /// of PrintNoteLines.
@@ -65,4 +64,3 @@ public class Group__BPR1013__sid1__udskrivBut : Group
 
 }
 
-}

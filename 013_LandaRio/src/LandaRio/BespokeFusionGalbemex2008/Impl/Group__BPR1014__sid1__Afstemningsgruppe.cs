@@ -4,9 +4,8 @@ using LandaRio.Delf.Base;
 using System.Text.RegularExpressions;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
+using Group = LandaRio.Delf.Base.Group;
 
-namespace LandaRio.BespokeFusionGalbemex2008.Impl 
-{
 /// <summary>
 /// Reconciliation group: it picks the transfer text by company, fetches accounts with debit and
 /// credit amounts into bk_ddlDebKred, sums the two columns and builds a description.
@@ -102,4 +101,3 @@ public class Group__BPR1014__sid1__Afstemningsgruppe : Group
 
 }
 
-}

@@ -1,9 +1,8 @@
 using System;
-using Rule  = LandaRio.Obdaren.Base.RuleGramm;
 
 #pragma warning disable 1591
 
-namespace LandaRio.Obdaren.Base
+namespace LandaRio.Delf.Base
 {
 public class Group__BFNODK13__sid1__Saldo18: Group
 {

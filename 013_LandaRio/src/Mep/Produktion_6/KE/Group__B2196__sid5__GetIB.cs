@@ -1,12 +1,9 @@
 using LandaRio.Delf.Base;
 
-using Mep.Produktion_6.KE.KEResponsibility;
 
 using System;
 
 
-namespace Mep.Produktion_6.KE
-{
     public class Group__B2196__sid5__GetIB: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2196__sid5__GetIB()
@@ -65,15 +62,12 @@ namespace Mep.Produktion_6.KE
 
     }
 
-}
 
 
 
 
 
 
-namespace Mep.Produktion_6.KE
-{
     public class Group__B2199__sid1__Andel: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2199__sid1__Andel()
@@ -144,15 +138,12 @@ namespace Mep.Produktion_6.KE
 
     }
 
-}
 
 
 
 
 
 
-namespace Mep.Produktion_6.KE
-{
     public class Group__B2199__sid1__Anv_endaToggle: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2199__sid1__Anv_endaToggle()
@@ -219,4 +210,3 @@ namespace Mep.Produktion_6.KE
 
     }
 
-}

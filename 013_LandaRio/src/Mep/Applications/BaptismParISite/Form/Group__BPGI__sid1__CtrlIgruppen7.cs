@@ -1,15 +1,8 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Serv;
-using LandaRio.Delf.R__Serv;
-using LandaRio.Delf.R__Sys_T;
-using Mep.Applications.Baptism;
-using Mep.Applications.BaptismParISite;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Mep.Applications.BaptismParISite.Form {
-    using Mep.Applications.BaptismParISite.Form.Extern;
 
     /// <summary>
     /// One of three groups that differ only in node numbers and field descriptors. Each shows the
@@ -96,4 +89,3 @@ namespace Mep.Applications.BaptismParISite.Form {
             attr[141].setExpr(ValueNothing.valueNothing);
         }
     }
-}

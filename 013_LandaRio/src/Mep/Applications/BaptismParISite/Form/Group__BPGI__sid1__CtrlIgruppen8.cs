@@ -1,15 +1,8 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Serv;
-using LandaRio.Delf.R__Serv;
-using LandaRio.Delf.R__Sys_T;
-using Mep.Applications.Baptism;
-using Mep.Applications.BaptismParISite;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Mep.Applications.BaptismParISite.Form {
-    using Mep.Applications.BaptismParISite.Form.Extern;
 
     /// <summary>
     /// Mirrors group 7, using node numbers 143 to 151 and its own field descriptors.
@@ -88,4 +81,3 @@ namespace Mep.Applications.BaptismParISite.Form {
             attr[151].setExpr(ValueNothing.valueNothing);
         }
     }
-}

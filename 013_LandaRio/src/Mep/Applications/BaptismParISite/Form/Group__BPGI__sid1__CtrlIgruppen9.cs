@@ -1,15 +1,8 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Serv;
-using LandaRio.Delf.R__Serv;
-using LandaRio.Delf.R__Sys_T;
-using Mep.Applications.Baptism;
-using Mep.Applications.BaptismParISite;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Mep.Applications.BaptismParISite.Form {
-    using Mep.Applications.BaptismParISite.Form.Extern;
 
     /// <summary>
     /// Same layout as groups 7 and 8, using node numbers 153 to 161.
@@ -89,4 +82,3 @@ namespace Mep.Applications.BaptismParISite.Form {
             attr[161].setExpr(ValueNothing.valueNothing);
         }
     }
-}

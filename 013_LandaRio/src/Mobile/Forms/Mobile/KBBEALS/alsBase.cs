@@ -1,11 +1,6 @@
 using System;
 
-namespace Mobile.Forms.Mobile.KBBEALS
-{
     using LandaRio.Delf.Base;
-    using Mobile.KBLib;
-    using Mep.Nextra.CE.CAL;
-    using Mobile.DataWrapper;
 
     /// <summary>
     /// Button group whose single Button handler links journal lines to an account through the row
@@ -320,4 +315,3 @@ namespace Mobile.Forms.Mobile.KBBEALS
             b[64].setExpr((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNot((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprAndBool((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNot((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)b[287])), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNotEmpty((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)b[63])))));
         }
     }
-}

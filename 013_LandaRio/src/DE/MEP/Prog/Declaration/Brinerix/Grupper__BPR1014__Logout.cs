@@ -1,8 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 using Delf = LandaRio.Delf.Base;
-namespace DE.MEP.Prog.Declaration.Brinerix
-{
   public class Group__BPR1014__sid1__VelraRo
   : Delf.Group
   {
@@ -295,4 +293,3 @@ namespace DE.MEP.Prog.Declaration.Brinerix
       attr[64].setExpr(new Delf.ExprNot(new Delf.ExprAndBool(new Delf.ExprNot(new Delf.VariableAttr(attr[172])), new Delf.ExprNotEmpty(new Delf.VariableAttr(attr[63])))));
     }
   }
-}

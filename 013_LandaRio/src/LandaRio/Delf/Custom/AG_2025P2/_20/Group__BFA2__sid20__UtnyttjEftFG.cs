@@ -1,13 +1,5 @@
 using LandaRio.Delf.Base;
-using Mep.Java.Lang;
-using Mep.Java.Math;
-using Mep.Java.Text;
-using Mep.Java.Util;
-using Mep.Java.Util.Regex;
-using Mep.System;
 
-namespace LandaRio.Delf.Custom.AG_2025P2._20
-{
     /// <summary>
     /// Group whose four hidden sums feed four display fields: 1775→1782, 1776→1784, 1777→1780,
     /// 1778→1786.
@@ -18,7 +10,7 @@ namespace LandaRio.Delf.Custom.AG_2025P2._20
         {
         }
         public Group__BFA2__sid20__UtnyttjEftFG(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new string[] {
                 name};
@@ -81,4 +73,3 @@ namespace LandaRio.Delf.Custom.AG_2025P2._20
             attr[1786].setObserver(new AttrRef[] {attr[1751]});
         }
     }
-}
