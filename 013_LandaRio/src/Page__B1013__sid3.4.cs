@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// attr[901] and attr[973]. Several year fields get the same three-step check that expands short
 /// years and clears out-of-range ones.
 /// </summary>
-public class Page__B1013__sid3 : Page {
+public partial class Page__B1013__sid3 : Page {
 	private void anothermethod0() {
 		// Local aliases for the form's attribute and section arrays. The section array is not used
 		// in this method.

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 /// Declarative rule setup for one form page: each attribute gets an expression, a display
 /// precision, an optional restriction and the attributes to notify when it changes.
 /// </summary>
-public class Page__B1070__sid1 : Page
+public partial class Page__B1070__sid1 : Page
 {
 	/// <summary>
 	/// Each block must run before the form evaluates, because the observer lists built here decide

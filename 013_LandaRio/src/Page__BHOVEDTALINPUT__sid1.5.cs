@@ -1,4 +1,4 @@
-public class Page__BHOVEDTALINPUT__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BHOVEDTALINPUT__sid1 : LandaRio.Delf.Base.Page {
     /// <summary>
     /// Configures the fields of this page by their fixed positions in formRoot.attr and
     /// formRoot.node. Formulas, restrictions and observer lists are attached field by field, so

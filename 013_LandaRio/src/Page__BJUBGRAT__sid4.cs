@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using FunUserDef = LandaRio.Delf.Base.SL__fun_ent_;
-using TypeUserDef = LandaRio.Delf.Base.SL__type_;
-using StmUserDef = LandaRio.Delf.Base.SL__stm_;
 
 /// <summary>
 /// One page of the gift and honorarium calculation, with the _1 attributes for the person and the

@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
+using Action = LandaRio.Delf.Base.Action;
 
 
 public class Page__BPRGROENTARKPRINT__sid1 : Page {

@@ -1,5 +1,3 @@
-namespace ERP.VALREVIA.GARBEVIA.Designer
-{
     using LandaRio.Delf.Base;
 
     /// <summary>
@@ -123,4 +121,3 @@ namespace ERP.VALREVIA.GARBEVIA.Designer
             attrs[0x124].setExpr(ValueNothing.valueNothing);
         }
     }
-}
