@@ -1,5 +1,6 @@
 using MepSection = LandaRio.Delf.Base.Section;
 using MepForm = LandaRio.Delf.Base.Form;
+using MepSectionUtil = LandaRio.Delf.Base.SectionUtil;
 using MepAttr = LandaRio.Delf.Base.Attr;
 using MepFormBPR731 = Form__BPR731;
 using LandaRio.Delf.Base;
