@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form section holding one standard button; pressing it passes attr[17] to

@@ -132,8 +132,8 @@ public class Endless__BFNODK07__sid1__Saldo20__Endless21 : LandaRio.Delf.Base.En
 							new VariableAttr(attrs[502])),
 						new ValueInt(1))),
 				new ExprLocBind(
-					new LocBind(4,
-					new ExprExtFun("GetSaldobalans", Cache.c1.t12, new Expr[] { new ExprHead(new VariableAttr(attrs[502])), ValueString.valueString0, new ValueInt(1), new ValueInt(1) }, Cache.c5.ta2283)),
+					4,
+					new ExprExtFun("GetSaldobalans", Cache.c1.t12, new Expr[] { new ExprHead(new VariableAttr(attrs[502])), ValueString.valueString0, new ValueInt(1), new ValueInt(1) }, Cache.c5.ta2283),
 					new VariableLocal(1)),
 				new VariableAttr(attrs[504])));
 		attrs[503].EndlessParent = (LandaRio.Delf.Base.Endless) formRoot.node[493];

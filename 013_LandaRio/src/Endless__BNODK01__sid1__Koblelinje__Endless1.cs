@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Func;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BNODK01__sid1__Koblelinje__Endless1 : Endless {

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group with the four row controls and one string field, using attributes 76 to 81
 /// under node 75.

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BSPEC560__sid1__Endless2 : Endless
 {

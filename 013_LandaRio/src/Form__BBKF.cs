@@ -270,9 +270,9 @@ public class Form__BBKF : Form
     // first argument selects the scope and the second selects the target number.
     attr[8].setObserver(new AttrRef[3]
     {
-      new AttrRefWithSelection((int)5, (int)0x00fe, (int)2, (int)1),
-      new AttrRefWithSelection((int)0, (int)0x16d8, (int)2, (int)1),
-      new AttrRefWithSelection((int)0, (int)0x0968, (int)2, (int)1)
+      new AttrRefWithSelection((int)5, (int)0x00fe, (uint)2, (uint)1),
+      new AttrRefWithSelection((int)0, (int)0x16d8, (uint)2, (uint)1),
+      new AttrRefWithSelection((int)0, (int)0x0968, (uint)2, (uint)1)
     });
     attr[9].setExpr((int)0);
     attr[10].setExpr((Expr)new ExprList(new Expr[0]));
@@ -315,13 +315,13 @@ public class Form__BBKF : Form
     attr[21].setExpr((Expr)new VariableAttr((AttrRef)attr[60]));
     attr[21].setObserver(new AttrRef[7]
     {
-      new AttrRefWithSelection((int)191, (int)0x00ce, (int)2, (int)4),
-      new AttrRefWithSelection((int)191, (int)0x00c0, (int)2, (int)4),
-      new AttrRefWithSelection((int)1, (int)0x0082, (int)2, (int)1),
-      new AttrRefWithSelection((int)5, (int)0x0479, (int)2, (int)4),
-      new AttrRefWithSelection((int)5, (int)0x02e4, (int)2, (int)4),
-      new AttrRefWithSelection((int)5, (int)0x0593, (int)2, (int)4),
-      new AttrRefWithSelection((int)5, (int)0x0460, (int)2, (int)4)
+      new AttrRefWithSelection((int)191, (int)0x00ce, (uint)2, (uint)4),
+      new AttrRefWithSelection((int)191, (int)0x00c0, (uint)2, (uint)4),
+      new AttrRefWithSelection((int)1, (int)0x0082, (uint)2, (uint)1),
+      new AttrRefWithSelection((int)5, (int)0x0479, (uint)2, (uint)4),
+      new AttrRefWithSelection((int)5, (int)0x02e4, (uint)2, (uint)4),
+      new AttrRefWithSelection((int)5, (int)0x0593, (uint)2, (uint)4),
+      new AttrRefWithSelection((int)5, (int)0x0460, (uint)2, (uint)4)
     });
     // CapegoParentForms, CapegoSubForms, ChildList and TabCaption all use the same list type. Only
     // CapegoParentForms and TabCaption start non-empty.

@@ -1,5 +1,6 @@
 using System;
 
+using LandaRio.Base;
 
 /// <summary>
 /// Form definition for BDISLEMPELSE: owns a flat table of 314 sections and attributes, indexed by

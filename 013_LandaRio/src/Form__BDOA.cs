@@ -69,12 +69,12 @@ public class Form__BDOA: LandaRio.Delf.Base.Form {
 	subNode[19] = new Page__BDOA__sid2(this, this, "sid2", 1340);
 	// These cached references point at fixed subNode slots. Inserting or reordering entries above
 	// shifts the slots, so these indices must be updated with them.
-	__FormDep = (Attr)subNode[4];
-	__FormDepNotUnusedConstants = (Attr)subNode[5];
-	_Enclosure = (Attr)subNode[6];
-	_MultNo = (Attr)subNode[7];
-	_RootNo = (Attr)subNode[8];
-	_ChildList = (Attr)subNode[16];
+	__FormDep = subNode[4];
+	__FormDepNotUnusedConstants = subNode[5];
+	_Enclosure = subNode[6];
+	_MultNo = subNode[7];
+	_RootNo = subNode[8];
+	_ChildList = subNode[16];
     }
 
     public override void buildRef() {

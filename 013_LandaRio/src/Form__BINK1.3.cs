@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// This is one page of the form. It builds its child sections, wires the event handlers for this
 /// page and registers which fields recalculate when attr[6], attr[7] or attr[8] change.
 /// </summary>
-public partial class Form__BINK1 : Form
+public class Form__BINK1 : Form
 {
 	/// <summary>
 	/// Order matters in this method. The sub-node hash comes first, then the base build (once

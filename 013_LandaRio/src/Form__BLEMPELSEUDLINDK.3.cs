@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 
 
-public partial class Form__BLEMPELSEUDLINDK : Form {
+public class Form__BLEMPELSEUDLINDK : Form {
 
   private void anothermethod1()
     {

@@ -77,12 +77,12 @@ public class Form__BNOTE800 : Form
         subNode[37] = new Page__BNOTE800__sid1(this, this, "sid1", 39);
         // These cached fields point at subNode entries by position, so reordering the array above
         // changes which attribute each one names.
-        __FormDep = (Attr)subNode[4];
-        __FormDepNotUnusedConstants = (Attr)subNode[5];
-        _Enclosure = (Attr)subNode[6];
-        _MultNo = (Attr)subNode[7];
-        _RootNo = (Attr)subNode[8];
-        _ChildList = (Attr)subNode[11];
+        __FormDep = subNode[4];
+        __FormDepNotUnusedConstants = subNode[5];
+        _Enclosure = subNode[6];
+        _MultNo = subNode[7];
+        _RootNo = subNode[8];
+        _ChildList = subNode[11];
     }
     /// <summary>
     /// Base setup runs only on the first call, but the hash, shared expressions, children and every

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public partial class Form__BS24 : Form {
+public class Form__BS24 : Form {
     private void anothermethod0() {
         Attr[] b = formRoot.attr;
         Section[] c = formRoot.node;

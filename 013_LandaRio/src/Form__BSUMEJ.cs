@@ -1,5 +1,6 @@
 using System;
 using Mep;
+using Mep.MepUtils;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Tax office block: code, name, address and postal address are filled by one external lookup and

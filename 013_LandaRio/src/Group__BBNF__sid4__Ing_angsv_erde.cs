@@ -39,6 +39,6 @@ public class Group__BBNF__sid4__Ing_angsv_erde : Group
 		// Starts empty, so the date restriction is never triggered until something is entered.
 		attr[309].setExpr(ValueNothing.valueNothing);
 		// An empty value passes; an invalid date shows a message and is cleared rather than kept.
-		attr[309].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new Expr[]{new VariableAttr(attr[309])}, Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[309]))), new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s26, Cache.c1.s27, Cache.c1.s28}, Cache.c1.ta29), new ActionAssign(attr[309], ValueNothing.valueNothing, coerce: false)));
+		attr[309].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk", Type.typeBool, new VariableAttr(attr[309]), Cache.c1.ta25)), new ExprAnythingIn(new VariableAttr(attr[309]))), new ExprExtFun("Msg", Type.typeBool, Cache.c1.s26, Cache.c1.s27, Cache.c1.s28, Cache.c1.ta29), new ActionAssign(attr[309], ValueNothing.valueNothing, coerce: false)));
 	}
 }

@@ -40,7 +40,7 @@ public class Group__BBPF__sid1__MaxPFond : Group
 		attr[51].setExpr(Cache.c1.f59);
 		attr[51].Decimals = 4;
 		// A percentage above f51 shows a message and is reset to f51, not cleared.
-		attr[51].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[51])), new ExprGtDouble(new VariableAttr(attr[51]), Cache.c1.f51)), new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s52, Cache.c1.s53, ValueString.valueString0}, Cache.c1.ta29), new ActionAssign(attr[51], Cache.c1.f51, coerce: false)));
+		attr[51].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[51])), new ExprGtDouble(new VariableAttr(attr[51]), Cache.c1.f51)), new ExprExtFun("Msg", Type.typeBool, Cache.c1.s52, Cache.c1.s53, ValueString.valueString0, Cache.c1.ta29), new ActionAssign(attr[51], Cache.c1.f51, coerce: false)));
 		attr[51].setObserver(attr[53]);
 		// Base 136 times the percentage, rounded down by AvrundaNer_271 with argument 1; empty
 		// when the base is zero or negative, e.g. 200000 at 0.25 gives 50000.

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 //
 // Grupp i macka Fält: 1:a sidan/Ekonomi:Tillkommande belopp/SparadUtd
@@ -16,7 +14,7 @@ public class Group__BFA2__sid31__SparadUtd : Group
 			Section parent, 
 			String name, 
 			int nodeNo) :
-		this(formRoot, parent, (string[])null, nodeNo)
+		this(formRoot, parent, null, nodeNo)
 	{
 		String[] newName = { name };
 		this.name = newName;

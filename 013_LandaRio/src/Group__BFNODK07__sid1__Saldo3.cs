@@ -1,4 +1,6 @@
 using LandaRio.Delf.Base;
+using Root.Delf;
+using Root.Delf.util;
 /// <summary>
 /// Form section holding a repeating row block and a standard button; its button handler fills eight
 /// table columns from trial-balance lines for the next period.

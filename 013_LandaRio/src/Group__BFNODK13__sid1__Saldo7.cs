@@ -30,7 +30,7 @@ public class Group__BFNODK13__sid1__Saldo7 : LandaRio.Delf.Base.Group {
           new VariableAttr (attr[825+formRoot.attrNodeNoAdd]),
           new ExprAndBool (new VariableAttr (attr[24+formRoot.attrNodeNoAdd]),new ExprNot (new VariableAttr (attr[26+formRoot.attrNodeNoAdd]))),
           Cache.c1.ta170
-        }, null)),new ActionList (new Expr[]{
+        })),new ActionList (new Expr[]{
           new ExprIf (new VariableLocal (0),new ActionList (new Expr[]{
             new ActionAssign (attr[825+formRoot.attrNodeNoAdd],new VariableLocal (1)),
             new ActionAssign (attr[826+formRoot.attrNodeNoAdd],new VariableLocal (2))

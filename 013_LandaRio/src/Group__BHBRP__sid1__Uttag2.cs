@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group pairing a button with the debit balance field.
@@ -8,7 +7,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BHBRP__sid1__Uttag2 : Group {
 	public Group__BHBRP__sid1__Uttag2() : base() {}
 
-	public Group__BHBRP__sid1__Uttag2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
+	public Group__BHBRP__sid1__Uttag2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
 		string[] _a = { name };
 		this.name = _a;
 	}

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group that links attachments through a single radio field at node 209.
 /// </summary>
@@ -11,7 +9,7 @@ public class  Group__BK6__sid2__K12Koppling : Group
 	{
 	}
 	public Group__BK6__sid2__K12Koppling(Form formRoot, Section parent, string name, int nodeNo)
-	 : this(formRoot, parent, (string[])null, nodeNo)
+	 : this(formRoot, parent, null, nodeNo)
 	{
 		string [] tmpStrArr;
 		tmpStrArr = new string [1];

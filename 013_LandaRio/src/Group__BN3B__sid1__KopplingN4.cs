@@ -1,4 +1,6 @@
 using LandaRio.Delf.Base;
+using static LandaRio.Delf.Base.ExprHelpers;
+using static LandaRio.Delf.Base.StatementHelpers;
 
 public class Group__BN3B__sid1__KopplingN4 : Group
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data.OleDb;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
+using P = LandaRio.Delf.Lib.Prelude;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 
+using Cache = Cache_Application_Standard_7_3_3_8__Source_CSC_W__AG_XAGBOK11__AGSIDLISTEOF_3;
 
 /// <summary>
 /// Group holding the Endless2 row list and a bit button that fetches trial-balance figures for the

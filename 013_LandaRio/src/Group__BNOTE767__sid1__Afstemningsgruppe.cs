@@ -1,9 +1,10 @@
 using System;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Interface;
+using Mep.A5000.Functions;
+using Mep.A5000.Commandpattern;
 
 using String = LandaRio.Delf.Base.ValueString;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 /// BNOTE767__sid1__Afstemningsgruppe
 /// Automatically generated from the Mep report generator

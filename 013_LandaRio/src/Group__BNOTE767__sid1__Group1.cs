@@ -60,10 +60,10 @@ public class Group__BNOTE767__sid1__Group1 : Group
 		attr[96].setExpr(new ExprList(Cache.c5.s2136));
 		// An edit to the row list, while evaluation is on, raises the refresh flag in attr[95] so
 		// attr[98] fetches again.
-		attr[96].setRestriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14), new ActionAssign(attr[95], ValueInt.New(1)));
+		attr[96].setRestriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1u) }, Cache.c1.ta14), new ActionAssign(attr[95], ValueInt.New(1u)));
 		attr[96].setObserver(attr[98], attr[103]);
 		attr[97].setExpr(0);
-		attr[97].setRestriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14), new ActionAssign(attr[95], ValueInt.New(1)));
+		attr[97].setRestriction(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1u) }, Cache.c1.ta14), new ActionAssign(attr[95], ValueInt.New(1u)));
 		attr[97].setObserver(attr[98]);
 		// Fetches only when the refresh flag and the indexed switch are both set; otherwise it
 		// returns the cached result in attr[99], so an unchanged row list causes no new call.
@@ -71,18 +71,18 @@ public class Group__BNOTE767__sid1__Group1 : Group
 		{
 			new VariableAttr(attr[96]),
 			new VariableAttr(attr[97]),
-			ValueInt.New(0),
+			ValueInt.New(0u),
 			new ExprAndBool(new VariableAttr(attr[24]), new ExprNot(new VariableAttr(attr[26])))
 		}, Cache.c1.ta174), new VariableAttr(attr[99])));
 		// After a fetch the flag is cleared and the result is copied into attr[99], which then
 		// feeds the cache branch above.
-		attr[98].setRestriction(new ExprAndBool(new VariableAttr(attr[95]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new ActionAssign(attr[95], ValueInt.New(0)), new ActionAssign(attr[99], new VariableAttr(attr[98])));
+		attr[98].setRestriction(new ExprAndBool(new VariableAttr(attr[95]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new ActionAssign(attr[95], ValueInt.New(0u)), new ActionAssign(attr[99], new VariableAttr(attr[98])));
 		attr[99].setExpr(ValueNothing.valueNothing);
 		attr[99].setObserver(attr[98]);
 		attr[101].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new VariableAttr(attr[104]), new VariableAttr(attr[103])));
 		// A locked caption that is edited is written back to attr[104] or attr[103], depending on
 		// the indexed switch, and the lock is cleared in a delayed step.
-		attr[101].setRestriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1) }, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[101]))), new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[104], new VariableAttr(attr[101]))), new ActionList(new ActionAssign(attr[103], new VariableAttr(attr[101])))), new ActionAssign(attr[101], ValueInt.New(0), isDelayed: true));
+		attr[101].setRestriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1] { ValueInt.New(1u) }, Cache.c1.ta14), new ExprIsLocked(new VariableAttr(attr[101]))), new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)), new ActionList(new ActionAssign(attr[104], new VariableAttr(attr[101]))), new ActionList(new ActionAssign(attr[103], new VariableAttr(attr[101])))), new ActionAssign(attr[101], ValueInt.New(0u), isDelayed: true));
 		attr[101].setObserver(attr[102], attr[23]);
 		attr[102].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[217])), new ExprNotEmpty(new VariableAttr(attr[101])))));
 		// A caption is derived only for a single-row list; for two or more rows it stays empty.

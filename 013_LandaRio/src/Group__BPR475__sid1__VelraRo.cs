@@ -1,8 +1,9 @@
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Expressions;
+using LandaRio.Delf.Base.Actions;
+using LandaRio.Delf.Base.Loops;
 using System;
 using System.Windows.Forms;
-using Form = LandaRio.Delf.Base.Form;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button section that links ledger accounts to a row through the row manager.

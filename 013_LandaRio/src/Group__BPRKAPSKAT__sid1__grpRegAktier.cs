@@ -1,4 +1,4 @@
-using LandaRio.Delf.Base;
+using LandaRio.Obdaren.Base;
 
 public class Group__BPRKAPSKAT__sid1__grpRegAktier:Group{
 

@@ -3,6 +3,8 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Security.Cryptography;
 using System.Runtime.Remoting.Contexts;
+using Mep.MepRuntime;
+using Mep.MenuConfiguration;
 using LandaRio.Delf.Base;
 using Root;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 using System;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 
 public class Group__BPRKAPSKAT__sid1__grpUdskSkOevr: Group {

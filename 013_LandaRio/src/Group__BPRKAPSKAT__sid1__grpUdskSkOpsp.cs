@@ -1,7 +1,20 @@
 using System;
 
 using LandaRio.Delf.Base;
+using LandaRio.Tables;
+using LandaRio.Delf.Grids.Graph;
+using LandaRio.Delf.Grids;
+using LandaRio.Reports;
+using LandaRio.Delf.Base.Forms;
+using LandaRio.Delf.Grids.Drawing;
+using LandaRio.Delf.Grids.Drawing.Printing;
+using LandaRio.Delf.Grids.Runtime;
+using LandaRio.Delf.Containers;
+using LandaRio.Delf.Docks;
 using LandaRio.Delf;
+using LandaRio.Delf.Grids.Events;
+using LandaRio.Delf.Containers.PageContainer;
+using LandaRio.Delf.Base.Base;
 
 /// <summary>
 /// Group that holds an endless row list and an account/value field. Its button links the selected

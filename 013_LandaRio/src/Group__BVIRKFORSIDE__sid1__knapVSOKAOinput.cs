@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Button group that opens a page. An existing form there may be deleted first.
 /// </summary>

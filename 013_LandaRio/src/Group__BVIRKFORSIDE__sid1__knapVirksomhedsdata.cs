@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Button group that adds a new entry, records its position in two columns and jumps to it.
 /// </summary>

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group for the two share-count attributes ia[665] and ia[667] on page 10. Its Set handler keeps

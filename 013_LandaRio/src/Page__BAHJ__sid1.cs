@@ -1,4 +1,7 @@
 using System;
+using LSSql;
+using Mep.Delf.Utils;
+using Mep.CSharpForms;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

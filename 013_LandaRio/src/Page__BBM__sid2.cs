@@ -1,8 +1,13 @@
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.exp;
+using Mep.Eof.Base.Engines.Delf;
 
 using Id = LandaRio.Delf.Base.Expr;
 using Type = LandaRio.Delf.Base.Type;
+using LandaRio.Delf.Base.misc;
 using System;
+using Mep.Eof.Base.Util;
+using LandaRio.Delf.Base.fun;
 
 public class Page__BBM__sid2 : Page
 {

@@ -1,5 +1,7 @@
+using Cyvevia.EldeDex;
 using LandaRio;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Extensions;
 
 	
 public partial class Page__BDKOLL__sid2 : Page

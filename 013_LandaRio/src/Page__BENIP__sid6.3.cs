@@ -267,7 +267,7 @@ public partial class Page__BENIP__sid6 : Page
               (Expr) new ActionAssign((AttrRef) attr[1197], (Expr) ValueInt.New(0))
             }),
           (Expr) new ActionList(
-            Cache.c1.ea33)),
+            (Expr[]) Cache.c1.ea33)),
         (Expr) new ExprIf(
           (Expr) ValueInt.New(1),
           (Expr) new ActionList(
@@ -283,7 +283,7 @@ public partial class Page__BENIP__sid6 : Page
                     (Expr) new ActionAssign((AttrRef) attr[1196], (Expr) ValueInt.New(0), true)
                   }),
                 (Expr) new ActionList(
-                  Cache.c1.ea33))
+                  (Expr[]) Cache.c1.ea33))
             }))
       }),
     new Restriction(
@@ -551,7 +551,7 @@ public partial class Page__BENIP__sid6 : Page
               (Expr) new ActionAssign((AttrRef) attr[1226], (Expr) ValueInt.New(0))
             }),
           (Expr) new ActionList(
-            Cache.c1.ea33)),
+            (Expr[]) Cache.c1.ea33)),
         (Expr) new ExprIf(
           (Expr) ValueInt.New(1),
           (Expr) new ActionList(
@@ -567,7 +567,7 @@ public partial class Page__BENIP__sid6 : Page
                     (Expr) new ActionAssign((AttrRef) attr[1225], (Expr) ValueInt.New(0), true)
                   }),
                 (Expr) new ActionList(
-                  Cache.c1.ea33))
+                  (Expr[]) Cache.c1.ea33))
             }))
       }));
     attr[1225].setObserver(new AttrRef[]{
@@ -1253,7 +1253,7 @@ public partial class Page__BENIP__sid6 : Page
               (Expr) new ActionAssign((AttrRef) attr[1291], (Expr) ValueInt.New(0))
             }),
           (Expr) new ActionList(
-            Cache.c1.ea33)),
+            (Expr[]) Cache.c1.ea33)),
         (Expr) new ExprIf(
           (Expr) ValueInt.New(1),
           (Expr) new ActionList(
@@ -1269,7 +1269,7 @@ public partial class Page__BENIP__sid6 : Page
                     (Expr) new ActionAssign((AttrRef) attr[1290], (Expr) ValueInt.New(0), true)
                   }),
                 (Expr) new ActionList(
-                  Cache.c1.ea33))
+                  (Expr[]) Cache.c1.ea33))
             }))
       }));
     attr[1290].setObserver(new AttrRef[]{

@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 using System;
-using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One page of the return. Attribute numbers 19 to 149 belong to this page, and buildRef wires
@@ -19,7 +18,7 @@ public class Page__BFS20__sid1 : Page {
   /// lastAttrNo must match the numbers that buildRef writes into subNode[0] and subNode[1].
   /// </summary>
   public Page__BFS20__sid1(Form formRoot, Section parent, string name, int nodeNo) 
-  : this(formRoot, parent, (string[])null, nodeNo) 
+  : this(formRoot, parent, null, nodeNo) 
   {
     string[] tempNames = new string[]{name};
     this.name = tempNames;

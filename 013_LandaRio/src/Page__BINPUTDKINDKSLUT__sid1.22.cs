@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// appears wherever another field references that attribute, so renumbering one entry means
 /// updating its expressions, restrictions and observer lists together.
 /// </summary>
-public partial class Page__BINPUTDKINDKSLUT__sid1 : Page {
+public class Page__BINPUTDKINDKSLUT__sid1 : Page {
   /// <summary>
   /// Sets formulas, decimals, restrictions and observers for the attributes from 2012 to 2167, then
   /// hands over to anothermethod20.

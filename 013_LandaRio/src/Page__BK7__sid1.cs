@@ -134,7 +134,7 @@ public class Page__BK7__sid1 : Page {
               new ExprExtFun(
                 "Msg",
                 Type.typeBool,
-                new Expr[]{Cache.c1.s26,
+                Cache.c1.s26,
                 new ExprIf(
                   new ExprAndBool(
                     new ExprAnythingIn(
@@ -208,7 +208,7 @@ public class Page__BK7__sid1 : Page {
                         new ExprExtFun(
                           "NumToString",
                           Type.typeString,
-                          new Expr[]{new ExprFun(
+                          new ExprFun(
                             FunUserDef.Abs_450,
                             new ExprAddDouble(
                               new ExprSubDouble(
@@ -234,7 +234,7 @@ public class Page__BK7__sid1 : Page {
                               )
                             )
                           ),
-                          ValueInt.valueInt0},
+                          ValueInt.valueInt0,
                           Cache.c3.ta1454
                         )
                       ),
@@ -316,7 +316,7 @@ public class Page__BK7__sid1 : Page {
                     ),
                     ValueNothing.valueNothing
                   )
-                )},
+                ),
                 Cache.c1.ta29
               ),
               new ActionAssign(
@@ -493,7 +493,7 @@ public class Page__BK7__sid1 : Page {
         attr[142].Decimals = 0;
         // attr[142] is rejected when it is filled and either attr[140] < 0, or attr[140] >= 0 and
         // attr[142] > attr[140]. On rejection a message is shown and attr[142] is cleared.
-        attr[142].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[142])),new ExprOrBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[140])),new ExprAndBool(new ExprGeDouble(new VariableAttr(attr[140]),ValueInt.valueInt0),new ExprGtDouble(new VariableAttr(attr[142]),new VariableAttr(attr[140])))),new ExprLtDouble(new VariableAttr(attr[140]),ValueInt.valueInt0))),new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s143,new ExprAddString(Cache.c16.s7904,Cache.c16.s7905),new ExprAddString(Cache.c16.s7906,Cache.c16.s7907)},Cache.c1.ta29),new ActionAssign(attr[142],ValueNothing.valueNothing,false)),new Restriction(ValueInt.New(0),new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,new ExprAddString(Cache.c16.s7908,Cache.c16.s7909),ValueString.valueString0},Cache.c1.ta29),new ActionAssign(attr[142],new VariableAttr(attr[142]),false)));
+        attr[142].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[142])),new ExprOrBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[140])),new ExprAndBool(new ExprGeDouble(new VariableAttr(attr[140]),ValueInt.valueInt0),new ExprGtDouble(new VariableAttr(attr[142]),new VariableAttr(attr[140])))),new ExprLtDouble(new VariableAttr(attr[140]),ValueInt.valueInt0))),new ExprExtFun("Msg",Type.typeBool,Cache.c1.s143,new ExprAddString(Cache.c16.s7904,Cache.c16.s7905),new ExprAddString(Cache.c16.s7906,Cache.c16.s7907),Cache.c1.ta29),new ActionAssign(attr[142],ValueNothing.valueNothing,false)),new Restriction(ValueInt.New(0),new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,new ExprAddString(Cache.c16.s7908,Cache.c16.s7909),ValueString.valueString0,Cache.c1.ta29),new ActionAssign(attr[142],new VariableAttr(attr[142]),false)));
         attr[142].setObserver(attr[67],new AttrRefWithSelection(0,5516,2,1),new AttrRefWithSelection(0,5588,2,1),new AttrRefWithSelection(0,4516,2,1),new AttrRefWithSelection(0,4624,2,1),new AttrRefWithSelection(0,2420,2,1),new AttrRefWithSelection(0,1928,2,7),attr[145]);
         // This is true only for a strictly positive attr[140]. Zero gives false.
         attr[143].setExpr(new ExprGtDouble(new VariableAttr(attr[140]),ValueInt.valueInt0));
@@ -561,7 +561,7 @@ public class Page__BK7__sid1 : Page {
         attr[157].setExpr(new ExprIf(new VariableAttr(attr[267]),new VariableAttr(attr[267]),ValueInt.New(0)));
         // attr[157] may not be true while attr[273] is empty. In that case a message is shown and
         // attr[158] is set to 0. When attr[273] is filled, attr[157] is forced to 0.
-        attr[157].setRestriction(new Restriction(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[273])),ValueInt.New(1),new ExprAndBool(new VariableAttr(attr[157]),new ExprNot(new ExprAnythingIn(new VariableAttr(attr[273]))))),new ExprIf(new ExprAndBool(new VariableAttr(attr[157]),new ExprNot(new ExprAnythingIn(new VariableAttr(attr[273])))),new ActionList(new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,Cache.c16.s7910,Cache.c16.s7911},Cache.c1.ta29),new ActionAssign(attr[158],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[157],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[273])),new ActionList(new ActionAssign(attr[157],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))),new Restriction(ValueInt.New(0),new ActionSend(node[156],"Set",Cache.c2.i876)));
+        attr[157].setRestriction(new Restriction(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[273])),ValueInt.New(1),new ExprAndBool(new VariableAttr(attr[157]),new ExprNot(new ExprAnythingIn(new VariableAttr(attr[273]))))),new ExprIf(new ExprAndBool(new VariableAttr(attr[157]),new ExprNot(new ExprAnythingIn(new VariableAttr(attr[273])))),new ActionList(new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,Cache.c16.s7910,Cache.c16.s7911,Cache.c1.ta29),new ActionAssign(attr[158],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[157],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[273])),new ActionList(new ActionAssign(attr[157],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))),new Restriction(ValueInt.New(0),new ActionSend(node[156],"Set",Cache.c2.i876)));
         attr[157].setObserver(attr[158],attr[54]);
         attr[158].setExpr(1);
         // attr[158] is reset to 0 with the forced flag whenever the attr[157] rule holds. This is
@@ -573,7 +573,7 @@ public class Page__BK7__sid1 : Page {
         attr[161].setExpr(ValueNothing.valueNothing);
         // Only a filled date is validated with DateOk. An empty date is allowed. An invalid date
         // triggers a message and is cleared.
-        attr[161].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new Expr[]{new VariableAttr(attr[161])},Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[161]))),new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s26,Cache.c1.s27,Cache.c1.s28},Cache.c1.ta29),new ActionAssign(attr[161],ValueNothing.valueNothing,false)));
+        attr[161].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new VariableAttr(attr[161]),Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[161]))),new ExprExtFun("Msg",Type.typeBool,Cache.c1.s26,Cache.c1.s27,Cache.c1.s28,Cache.c1.ta29),new ActionAssign(attr[161],ValueNothing.valueNothing,false)));
         attr[163].setExpr(2025);
         attr[163].Decimals = 0;
         // This copies the external value only when the record at index (1,8,1) is not empty and
@@ -587,7 +587,7 @@ public class Page__BK7__sid1 : Page {
         // The check fails when attr[168] is filled and attr[118] > attr[183]. Because of the
         // constant terms, the guard around the message always passes, so the message is always
         // shown, attr[169] is set to 0, and attr[168] is cleared.
-        attr[168].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[168])),new ExprGtDouble(new VariableAttr(attr[118]),new VariableAttr(attr[183]))),new ExprIf(new ExprAndBool(new ExprOrBool(new ExprNot(ValueInt.New(0)),new VariableAttr(attr[169])),ValueInt.New(1)),new ActionList(new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s143,Cache.c16.s7902,Cache.c16.s7903},Cache.c1.ta29),new ActionAssign(attr[169],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[168],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[168],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))));
+        attr[168].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[168])),new ExprGtDouble(new VariableAttr(attr[118]),new VariableAttr(attr[183]))),new ExprIf(new ExprAndBool(new ExprOrBool(new ExprNot(ValueInt.New(0)),new VariableAttr(attr[169])),ValueInt.New(1)),new ActionList(new ExprExtFun("Msg",Type.typeBool,Cache.c1.s143,Cache.c16.s7902,Cache.c16.s7903,Cache.c1.ta29),new ActionAssign(attr[169],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[168],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[168],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))));
         attr[168].setObserver(attr[169],attr[65]);
         attr[169].setExpr(1);
         // This restriction is the inverse of the attr[168] check. attr[169] is forced back to 0
@@ -598,7 +598,7 @@ public class Page__BK7__sid1 : Page {
         // date earlier than the bound at (1,66,...) or later than the bound at (1,67,...). In both
         // cases a message is shown and the date is cleared, and the second check also sets
         // attr[172] to 0.
-        attr[171].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new Expr[]{new VariableAttr(attr[171])},Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[171]))),new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s26,Cache.c1.s27,Cache.c1.s28},Cache.c1.ta29),new ActionAssign(attr[171],ValueNothing.valueNothing,false)),new Restriction(new ExprAndBool(new ExprAndBool(new ExprExtFun("DateOk",Type.typeBool,new Expr[]{new VariableAttr(attr[171])},Cache.c1.ta25),new ExprAnythingIn(new VariableAttr(attr[171]))),new ExprOrBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[171])),new ExprLtDate(new VariableAttr(attr[171]),new VariableAttr(new AttrRefWithIndex(1,66,7,ValueInt.valueInt1)))),new ExprGtDate(new VariableAttr(attr[171]),new VariableAttr(new AttrRefWithIndex(1,67,7,ValueInt.valueInt1))))),new ExprIf(ValueInt.New(1),new ActionList(new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s26,new ExprAddString(new ExprAddString(Cache.c11.s5363,new ExprInt2String(Cache.c1.i141)),Cache.c10.s4825),new ExprAddString(new ExprAddString(Cache.c11.s5364,Cache.c11.s5365),Cache.c11.s5366)},Cache.c1.ta29),new ActionAssign(attr[172],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[171],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[171],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))));
+        attr[171].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new VariableAttr(attr[171]),Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[171]))),new ExprExtFun("Msg",Type.typeBool,Cache.c1.s26,Cache.c1.s27,Cache.c1.s28,Cache.c1.ta29),new ActionAssign(attr[171],ValueNothing.valueNothing,false)),new Restriction(new ExprAndBool(new ExprAndBool(new ExprExtFun("DateOk",Type.typeBool,new VariableAttr(attr[171]),Cache.c1.ta25),new ExprAnythingIn(new VariableAttr(attr[171]))),new ExprOrBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[171])),new ExprLtDate(new VariableAttr(attr[171]),new VariableAttr(new AttrRefWithIndex(1,66,7,ValueInt.valueInt1)))),new ExprGtDate(new VariableAttr(attr[171]),new VariableAttr(new AttrRefWithIndex(1,67,7,ValueInt.valueInt1))))),new ExprIf(ValueInt.New(1),new ActionList(new ExprExtFun("Msg",Type.typeBool,Cache.c1.s26,new ExprAddString(new ExprAddString(Cache.c11.s5363,new ExprInt2String(Cache.c1.i141)),Cache.c10.s4825),new ExprAddString(new ExprAddString(Cache.c11.s5364,Cache.c11.s5365),Cache.c11.s5366),Cache.c1.ta29),new ActionAssign(attr[172],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[171],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[171],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))));
         attr[171].setObserver(attr[172],attr[51],attr[40]);
         attr[172].setExpr(1);
         // This negates the range check from attr[171]. attr[172] is forced to 0 when the date is
@@ -620,7 +620,7 @@ public class Page__BK7__sid1 : Page {
         attr[177].setRestriction(new Restriction(new ExprNot(new VariableAttr(attr[177])),new ActionAssign(attr[176],ValueInt.New(0),true)));
         attr[179].setExpr(0);
         attr[181].setExpr(ValueNothing.valueNothing);
-        attr[181].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new Expr[]{new VariableAttr(attr[181])},Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[181]))),new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s26,Cache.c1.s27,Cache.c1.s28},Cache.c1.ta29),new ActionAssign(attr[181],ValueNothing.valueNothing,false)));
+        attr[181].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",Type.typeBool,new VariableAttr(attr[181]),Cache.c1.ta25)),new ExprAnythingIn(new VariableAttr(attr[181]))),new ExprExtFun("Msg",Type.typeBool,Cache.c1.s26,Cache.c1.s27,Cache.c1.s28,Cache.c1.ta29),new ActionAssign(attr[181],ValueNothing.valueNothing,false)));
         attr[181].setObserver(attr[253],attr[252],attr[53],attr[41],attr[251]);
         // attr[183] copies attr[273] when it is filled. Otherwise it is nothing, which in practice
         // unlocks the field for manual entry.
@@ -629,7 +629,7 @@ public class Page__BK7__sid1 : Page {
         // When attr[273] is filled, the chain ends by assigning attr[183] to 0 with the forced
         // flag. The message branch and the clearing branch are guarded by the constant 0, so they
         // never run.
-        attr[183].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attr[273])),new ExprIf(ValueInt.New(0),new ActionList(new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s60,ValueString.valueString0,ValueString.valueString0},Cache.c1.ta29),new ActionAssign(attr[184],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[183],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[183],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))),new Restriction(ValueInt.New(0),new ActionSend(node[182],"Set",ValueInt.valueInt0)));
+        attr[183].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attr[273])),new ExprIf(ValueInt.New(0),new ActionList(new ExprExtFun("Msg",Type.typeBool,Cache.c1.s60,ValueString.valueString0,ValueString.valueString0,Cache.c1.ta29),new ActionAssign(attr[184],ValueInt.New(0),false)),new ActionList(Cache.c1.ea33)),new ExprIf(ValueInt.New(0),new ActionList(new ActionAssign(attr[183],ValueNothing.valueNothing,false)),new ActionList(new ExprIf(ValueInt.New(1),new ActionList(new ActionAssign(attr[183],ValueInt.New(0),true)),new ActionList(Cache.c1.ea33))))),new Restriction(ValueInt.New(0),new ActionSend(node[182],"Set",ValueInt.valueInt0)));
         // attr[183] appears in the attr[135], attr[138] and attr[168] rules, so each of them is
         // listed as an observer.
         attr[183].setObserver(attr[169],attr[136],attr[119],attr[168],attr[57],new AttrRefWithSelection(0,2432,2,7),new AttrRefWithSelection(0,2012,2,7),attr[118],attr[135],attr[138]);
@@ -640,7 +640,7 @@ public class Page__BK7__sid1 : Page {
         attr[187].setExpr(new ExprIf(new ExprNot(new ExprEmpty(new VariableAttr(new AttrRefWithIndex(1,8,1)))),new VariableAttr(new AttrRefWithIndex(1,57,7,ValueInt.valueInt1)),ValueNothing.valueNothing));
         // The identity number is checked with PnrOk only while the field is locked. A failure only
         // shows a message; the value is kept.
-        attr[187].setRestriction(new Restriction(new ExprAndBool(new ExprIsLocked(new VariableAttr(attr[187])),new ExprNot(new ExprExtFun("PnrOk",Type.typeBool,new Expr[]{new VariableAttr(attr[187])},Cache.c1.ta30))),new ExprIf(ValueInt.New(1),new ActionList(new ExprExtFun("Msg",Type.typeBool,new Expr[]{Cache.c1.s26,Cache.c1.s31,Cache.c1.s32},Cache.c1.ta29)),new ActionList(Cache.c1.ea33))));
+        attr[187].setRestriction(new Restriction(new ExprAndBool(new ExprIsLocked(new VariableAttr(attr[187])),new ExprNot(new ExprExtFun("PnrOk",Type.typeBool,new VariableAttr(attr[187]),Cache.c1.ta30))),new ExprIf(ValueInt.New(1),new ActionList(new ExprExtFun("Msg",Type.typeBool,Cache.c1.s26,Cache.c1.s31,Cache.c1.s32,Cache.c1.ta29)),new ActionList(Cache.c1.ea33))));
         // Double negation turns the emptiness test into a plain boolean. The result is true when
         // the record at (1,8,1) is empty.
         attr[188].setExpr(new ExprNot(new ExprNot(new ExprEmpty(new VariableAttr(new AttrRefWithIndex(1,8,1))))));

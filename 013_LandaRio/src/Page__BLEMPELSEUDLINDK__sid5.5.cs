@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BLEMPELSEUDLINDK__sid5: Page {
 	/// <summary>

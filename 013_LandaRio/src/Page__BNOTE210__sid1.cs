@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 
 
@@ -9,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// fixed data node number. The numbers run upward from 40 and must stay within the range set by the
 /// name constructor.
 /// </summary>
-public partial class Page__BNOTE210__sid1 : Page
+public class Page__BNOTE210__sid1 : Page
 {
   /// <summary>
   /// Parameterless constructor only logs the page name; it builds no child nodes, so subNode stays

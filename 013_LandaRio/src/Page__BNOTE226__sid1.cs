@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One page of the note form. It owns attribute numbers 40 through 615 of the form's shared

@@ -1,10 +1,11 @@
 using System;
+using System.IO.Packaging;
 using System.Security.Cryptography;
 
 using LandaRio.Delf.Base;
 using Base = LandaRio.Delf.Base;
 
-public partial class Page__BNOTE405__sid1 : LandaRio.Delf.Base.Page
+public class Page__BNOTE405__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// This constructor only logs. It builds no sub-nodes and sets no attribute range.

@@ -2,6 +2,7 @@ using System;
 
 
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Util;
 
 public class Page__BNOTE840__sid1 : LandaRio.Delf.Base.Page {
     public Page__BNOTE840__sid1()

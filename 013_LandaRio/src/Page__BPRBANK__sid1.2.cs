@@ -1,3 +1,4 @@
+using TypeUserDef = Cache.c0;
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;

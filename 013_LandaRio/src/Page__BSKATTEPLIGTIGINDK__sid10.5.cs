@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// entry is addressed by a fixed index into formRoot.attr, so the indexes here must match the form
 /// definition exactly.
 /// </summary>
-public partial class Page__BSKATTEPLIGTIGINDK__sid10 : Page {
+public class Page__BSKATTEPLIGTIGINDK__sid10 : Page {
     public override void buildRef() {
 
         Attr[] attrs = formRoot.attr;

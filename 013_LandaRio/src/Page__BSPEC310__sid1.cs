@@ -118,7 +118,7 @@ attr[80].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, Valu
 // current value back into whichever variant the same condition selects. It then assigns 0 to the
 // value with the true flag. Both ExprIf branches must test the same condition as the expression
 // above, or an edit would be stored in the variant that is not being shown.
-attr[80].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[80]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[82],new VariableAttr(attr[80]),false)),new ActionList(new ActionAssign(attr[81],new VariableAttr(attr[80]),false))),new ActionAssign(attr[80],ValueInt.New(0),true)));
+attr[80].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[80]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[82],new VariableAttr(attr[80]),false)),new ActionList(new ActionAssign(attr[81],new VariableAttr(attr[80]),false))),new ActionAssign(attr[80],ValueInt.New(0),true)));
 // Slot 160 tests whether this value differs from ValueString.valueString0, and slot 83 holds its
 // length plus one. Both must be recomputed on every change.
 attr[80].setObserver(new AttrRef[]{attr[160],attr[83]});
@@ -131,7 +131,7 @@ attr[82].setObserver(attr[80]);
 // This is the length plus one. A value of "solmeren" gives 4.
 attr[83].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr(attr[80])),ValueInt.valueInt1));
 attr[85].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[88]),new VariableAttr(attr[87])));
-attr[85].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[85]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[88],new VariableAttr(attr[85]),false)),new ActionList(new ActionAssign(attr[87],new VariableAttr(attr[85]),false))),new ActionAssign(attr[85],ValueInt.New(0),true)));
+attr[85].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[85]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[88],new VariableAttr(attr[85]),false)),new ActionList(new ActionAssign(attr[87],new VariableAttr(attr[85]),false))),new ActionAssign(attr[85],ValueInt.New(0),true)));
 attr[85].setObserver(attr[86]);
 // The lock flag is (slot 178) OR (value is empty). For example, if 178 is false and the value is
 // "x", the flag is false. If 178 is false and the value is empty, the flag is true. If 178 is
@@ -155,7 +155,7 @@ attr[94].setExpr(new ExprSum(new VariableAttr(attr[76])));
 attr[94].Decimals = 0;
 attr[94].setObserver(attr[176]);
 attr[96].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[99]),new VariableAttr(attr[98])));
-attr[96].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[96]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[99],new VariableAttr(attr[96]),false)),new ActionList(new ActionAssign(attr[98],new VariableAttr(attr[96]),false))),new ActionAssign(attr[96],ValueInt.New(0),true)));
+attr[96].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[96]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[99],new VariableAttr(attr[96]),false)),new ActionList(new ActionAssign(attr[98],new VariableAttr(attr[96]),false))),new ActionAssign(attr[96],ValueInt.New(0),true)));
 attr[96].setObserver(attr[97]);
 attr[97].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[96])))));
 attr[98].setExpr(ValueNothing.valueNothing);
@@ -166,7 +166,7 @@ attr[99].setObserver(attr[96]);
 // observer so that the result tracks it.
 attr[101].setExpr(new ExprNeqString(new VariableAttr(attr[167]),ValueString.valueString0));
 attr[103].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[106]),new VariableAttr(attr[105])));
-attr[103].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[103]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[106],new VariableAttr(attr[103]),false)),new ActionList(new ActionAssign(attr[105],new VariableAttr(attr[103]),false))),new ActionAssign(attr[103],ValueInt.New(0),true)));
+attr[103].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[103]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[106],new VariableAttr(attr[103]),false)),new ActionList(new ActionAssign(attr[105],new VariableAttr(attr[103]),false))),new ActionAssign(attr[103],ValueInt.New(0),true)));
 attr[103].setObserver(attr[104]);
 attr[104].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[103])))));
 // In these fields the two variants start from fixed cached strings rather than being empty. The
@@ -176,7 +176,7 @@ attr[105].setObserver(attr[103]);
 attr[106].setExpr(Cache.c12.s5984);
 attr[106].setObserver(attr[103]);
 attr[108].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[111]),new VariableAttr(attr[110])));
-attr[108].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[108]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[111],new VariableAttr(attr[108]),false)),new ActionList(new ActionAssign(attr[110],new VariableAttr(attr[108]),false))),new ActionAssign(attr[108],ValueInt.New(0),true)));
+attr[108].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[108]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[111],new VariableAttr(attr[108]),false)),new ActionList(new ActionAssign(attr[110],new VariableAttr(attr[108]),false))),new ActionAssign(attr[108],ValueInt.New(0),true)));
 attr[108].setObserver(attr[109]);
 attr[109].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[108])))));
 attr[110].setExpr(Cache.c12.s5985);
@@ -184,7 +184,7 @@ attr[110].setObserver(attr[108]);
 attr[111].setExpr(Cache.c12.s5986);
 attr[111].setObserver(attr[108]);
 attr[113].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[116]),new VariableAttr(attr[115])));
-attr[113].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[113]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[116],new VariableAttr(attr[113]),false)),new ActionList(new ActionAssign(attr[115],new VariableAttr(attr[113]),false))),new ActionAssign(attr[113],ValueInt.New(0),true)));
+attr[113].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[113]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[116],new VariableAttr(attr[113]),false)),new ActionList(new ActionAssign(attr[115],new VariableAttr(attr[113]),false))),new ActionAssign(attr[113],ValueInt.New(0),true)));
 attr[113].setObserver(attr[114]);
 attr[114].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[113])))));
 attr[115].setExpr(ValueNothing.valueNothing);
@@ -192,7 +192,7 @@ attr[115].setObserver(attr[113]);
 attr[116].setExpr(ValueNothing.valueNothing);
 attr[116].setObserver(attr[113]);
 attr[118].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[121]),new VariableAttr(attr[120])));
-attr[118].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[118]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[121],new VariableAttr(attr[118]),false)),new ActionList(new ActionAssign(attr[120],new VariableAttr(attr[118]),false))),new ActionAssign(attr[118],ValueInt.New(0),true)));
+attr[118].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[118]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[121],new VariableAttr(attr[118]),false)),new ActionList(new ActionAssign(attr[120],new VariableAttr(attr[118]),false))),new ActionAssign(attr[118],ValueInt.New(0),true)));
 attr[118].setObserver(attr[119]);
 // This mirrors slot 21, which lies outside this page's 40..178 range.
 attr[119].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[118])))));
@@ -201,7 +201,7 @@ attr[120].setObserver(attr[118]);
 attr[121].setExpr(ValueNothing.valueNothing);
 attr[121].setObserver(attr[118]);
 attr[123].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[126]),new VariableAttr(attr[125])));
-attr[123].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[123]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[126],new VariableAttr(attr[123]),false)),new ActionList(new ActionAssign(attr[125],new VariableAttr(attr[123]),false))),new ActionAssign(attr[123],ValueInt.New(0),true)));
+attr[123].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[123]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[126],new VariableAttr(attr[123]),false)),new ActionList(new ActionAssign(attr[125],new VariableAttr(attr[123]),false))),new ActionAssign(attr[123],ValueInt.New(0),true)));
 attr[123].setObserver(attr[124]);
 attr[124].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[123])))));
 attr[125].setExpr(Cache.c12.s5987);
@@ -211,7 +211,7 @@ attr[126].setObserver(attr[123]);
 attr[128].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[131]),new VariableAttr(attr[130])));
 // Besides its own lock flag, this value also notifies slot 23, which is outside the page's range.
 // That slot is refreshed whenever this field changes.
-attr[128].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[128]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[131],new VariableAttr(attr[128]),false)),new ActionList(new ActionAssign(attr[130],new VariableAttr(attr[128]),false))),new ActionAssign(attr[128],ValueInt.New(0),true)));
+attr[128].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[128]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[131],new VariableAttr(attr[128]),false)),new ActionList(new ActionAssign(attr[130],new VariableAttr(attr[128]),false))),new ActionAssign(attr[128],ValueInt.New(0),true)));
 attr[128].setObserver(attr[129]);
 attr[129].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[128])))));
 attr[130].setExpr(ValueNothing.valueNothing);
@@ -219,7 +219,7 @@ attr[130].setObserver(attr[128]);
 attr[131].setExpr(ValueNothing.valueNothing);
 attr[131].setObserver(attr[128]);
 attr[133].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[136]),new VariableAttr(attr[135])));
-attr[133].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[133]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[136],new VariableAttr(attr[133]),false)),new ActionList(new ActionAssign(attr[135],new VariableAttr(attr[133]),false))),new ActionAssign(attr[133],ValueInt.New(0),true)));
+attr[133].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[133]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[136],new VariableAttr(attr[133]),false)),new ActionList(new ActionAssign(attr[135],new VariableAttr(attr[133]),false))),new ActionAssign(attr[133],ValueInt.New(0),true)));
 attr[133].setObserver(attr[134]);
 // This field has no variant pair. It starts from a fixed string and carries no restriction, so
 // edits are not written back anywhere.
@@ -233,7 +233,7 @@ attr[138].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, Val
 // Slot 178 copies slot 36 and drives the lock flag of every five-slot field. Its observer list
 // must name each lock flag (86, 97, 104 … 173); a field missing from the list would keep a stale
 // lock state when slot 36 changes.
-attr[138].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[138]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[141],new VariableAttr(attr[138]),false)),new ActionList(new ActionAssign(attr[140],new VariableAttr(attr[138]),false))),new ActionAssign(attr[138],ValueInt.New(0),true)));
+attr[138].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[138]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[141],new VariableAttr(attr[138]),false)),new ActionList(new ActionAssign(attr[140],new VariableAttr(attr[138]),false))),new ActionAssign(attr[138],ValueInt.New(0),true)));
 attr[138].setObserver(attr[139]);
 attr[139].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[138])))));
 attr[140].setExpr(Cache.c9.s4255);
@@ -241,7 +241,7 @@ attr[140].setObserver(attr[138]);
 attr[141].setExpr(Cache.c12.s5989);
 attr[141].setObserver(attr[138]);
 attr[143].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[146]),new VariableAttr(attr[145])));
-attr[143].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[143]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[146],new VariableAttr(attr[143]),false)),new ActionList(new ActionAssign(attr[145],new VariableAttr(attr[143]),false))),new ActionAssign(attr[143],ValueInt.New(0),true)));
+attr[143].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[143]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[146],new VariableAttr(attr[143]),false)),new ActionList(new ActionAssign(attr[145],new VariableAttr(attr[143]),false))),new ActionAssign(attr[143],ValueInt.New(0),true)));
 attr[143].setObserver(attr[144]);
 attr[144].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[143])))));
 attr[145].setExpr(Cache.c9.s4252);
@@ -250,7 +250,7 @@ attr[146].setExpr(Cache.c12.s5990);
 attr[146].setObserver(attr[143]);
 attr[148].setExpr(new VariableAttr(attr[21]));
 attr[150].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[153]),new VariableAttr(attr[152])));
-attr[150].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[150]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[153],new VariableAttr(attr[150]),false)),new ActionList(new ActionAssign(attr[152],new VariableAttr(attr[150]),false))),new ActionAssign(attr[150],ValueInt.New(0),true)));
+attr[150].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[150]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[153],new VariableAttr(attr[150]),false)),new ActionList(new ActionAssign(attr[152],new VariableAttr(attr[150]),false))),new ActionAssign(attr[150],ValueInt.New(0),true)));
 attr[150].setObserver(attr[151]);
 attr[151].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[150])))));
 attr[152].setExpr(Cache.c12.s5991);
@@ -258,7 +258,7 @@ attr[152].setObserver(attr[150]);
 attr[153].setExpr(Cache.c12.s5992);
 attr[153].setObserver(attr[150]);
 attr[155].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[158]),new VariableAttr(attr[157])));
-attr[155].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[155]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[158],new VariableAttr(attr[155]),false)),new ActionList(new ActionAssign(attr[157],new VariableAttr(attr[155]),false))),new ActionAssign(attr[155],ValueInt.New(0),true)));
+attr[155].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[155]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[158],new VariableAttr(attr[155]),false)),new ActionList(new ActionAssign(attr[157],new VariableAttr(attr[155]),false))),new ActionAssign(attr[155],ValueInt.New(0),true)));
 attr[155].setObserver(attr[156]);
 attr[156].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[155])))));
 attr[157].setExpr(Cache.c12.s5993);
@@ -267,7 +267,7 @@ attr[158].setExpr(Cache.c12.s5994);
 attr[158].setObserver(attr[155]);
 attr[160].setExpr(new ExprNeqString(new VariableAttr(attr[80]),ValueString.valueString0));
 attr[162].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[165]),new VariableAttr(attr[164])));
-attr[162].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[162]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[165],new VariableAttr(attr[162]),false)),new ActionList(new ActionAssign(attr[164],new VariableAttr(attr[162]),false))),new ActionAssign(attr[162],ValueInt.New(0),true)));
+attr[162].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[162]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[165],new VariableAttr(attr[162]),false)),new ActionList(new ActionAssign(attr[164],new VariableAttr(attr[162]),false))),new ActionAssign(attr[162],ValueInt.New(0),true)));
 attr[162].setObserver(new AttrRef[]{attr[163],attr[23]});
 attr[163].setExpr(new ExprNot(new ExprAndBool(new ExprNot(new VariableAttr(attr[178])),new ExprNotEmpty(new VariableAttr(attr[162])))));
 attr[164].setExpr(Cache.c12.s5995);
@@ -275,7 +275,7 @@ attr[164].setObserver(attr[162]);
 attr[165].setExpr(Cache.c12.s5996);
 attr[165].setObserver(attr[162]);
 attr[167].setExpr(new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new VariableAttr(attr[169]),new VariableAttr(attr[168])));
-attr[167].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[167]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[169],new VariableAttr(attr[167]),false)),new ActionList(new ActionAssign(attr[168],new VariableAttr(attr[167]),false))),new ActionAssign(attr[167],ValueInt.New(0),true)));
+attr[167].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,ValueInt.New(1),Cache.c1.ta14),new ExprIsLocked(new VariableAttr(attr[167]))),new ExprIf(new VariableAttr(new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1)),new ActionList(new ActionAssign(attr[169],new VariableAttr(attr[167]),false)),new ActionList(new ActionAssign(attr[168],new VariableAttr(attr[167]),false))),new ActionAssign(attr[167],ValueInt.New(0),true)));
 attr[167].setObserver(new AttrRef[]{attr[170],attr[101]});
 attr[168].setExpr(ValueNothing.valueNothing);
 attr[168].setObserver(attr[167]);

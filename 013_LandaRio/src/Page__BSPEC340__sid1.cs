@@ -1,8 +1,7 @@
 using LandaRio.Delf.Base;
 using System;
-using Type = LandaRio.Delf.Base.Type;
 
-public partial class Page__BSPEC340__sid1: Page {
+public class Page__BSPEC340__sid1: Page {
     /// <summary>
     /// Leaves subNode and the attribute range unset, so this instance has no attributes or fields
     /// registered.

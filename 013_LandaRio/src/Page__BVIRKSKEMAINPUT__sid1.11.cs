@@ -311,7 +311,7 @@ public partial class Page__BVIRKSKEMAINPUT__sid1 : Page
         Expr[] vsetItemRef110 = vsetItemRef109;
         int vsetItemRef111 = 0;
         string vsetItemRef112 = "ChangeCurrFld";
-        TypeInt vsetItemRef113 = (TypeInt)LandaRio.Delf.Base.Type.typeInt;
+        TypeInt vsetItemRef113 = LandaRio.Delf.Base.Type.typeInt;
         Expr[] vsetItemRef114 = new Expr[1];
         vsetItemRef114[0] = LandaRio.Delf.Base.ValueInt.valueInt0;
         // ChangeCurrFld with argument 0 moves the input focus. It is typed as returning an int,
@@ -913,7 +913,7 @@ public partial class Page__BVIRKSKEMAINPUT__sid1 : Page
         Expr[] vsetItemRef377 = vsetItemRef376;
         int vsetItemRef378 = 0;
         string vsetItemRef379 = "ChangeCurrFld";
-        TypeInt vsetItemRef380 = (TypeInt)LandaRio.Delf.Base.Type.typeInt;
+        TypeInt vsetItemRef380 = LandaRio.Delf.Base.Type.typeInt;
         Expr[] vsetItemRef381 = new Expr[1];
         vsetItemRef381[0] = LandaRio.Delf.Base.ValueInt.valueInt0;
         vsetItemRef377[vsetItemRef378] = ((Expr)new ExprExtFun(vsetItemRef379, vsetItemRef380, vsetItemRef381, Cache.c4.ta1735));

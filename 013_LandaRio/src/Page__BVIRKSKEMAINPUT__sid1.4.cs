@@ -1,5 +1,16 @@
 using System;
 using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using LandaRio.Delf.Persistent.Master;
+using LandaRio.Delf.Persistent.Base;
+using LandaRio.Delf.Presentation.Web.UserControls;
+using FrdCompCookies;
+using VirkEbVirkData;
+using Mep.Helpers;
+using Mep.Engine.DelfCore.Helpers;
 using LandaRio.Delf.Base;
 public partial class Page__BVIRKSKEMAINPUT__sid1 : LandaRio.Delf.Base.Page {
     /// <summary>

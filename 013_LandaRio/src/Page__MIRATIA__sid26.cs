@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using EventHandler = LandaRio.Delf.Base.EventHandler;
-using Type = LandaRio.Delf.Base.Type;
 
 public class Page__MIRATIA__sid26: Page
 {public Page__MIRATIA__sid26()
@@ -10,7 +8,7 @@ public class Page__MIRATIA__sid26: Page
   }
  public Page__MIRATIA__sid26
    (Form formRoot, Section parent, String name, int nodeNo)
-   : this(formRoot, parent, (string[])null, nodeNo)
+   : this(formRoot, parent, null, nodeNo)
   {String[] nameArray=new String[]{name};
    this.name=nameArray;
    // The attribute range 1539 to 1579 must cover every attribute number that the sub-nodes below

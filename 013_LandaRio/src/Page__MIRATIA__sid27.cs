@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 public class Page__MIRATIA__sid27: Page
 {public Page__MIRATIA__sid27()
@@ -9,7 +8,7 @@ public class Page__MIRATIA__sid27: Page
   }
  public Page__MIRATIA__sid27
    (Form formRoot, Section parent, String name, int nodeNo)
-   : this(formRoot, parent, (string[])null, nodeNo)
+   : this(formRoot, parent, null, nodeNo)
   {String[] nameArray=new String[]{name};
    this.name=nameArray;
    // The attribute range 1581 to 1626 must cover every attribute number used on this page.

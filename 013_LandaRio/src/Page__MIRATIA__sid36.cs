@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 // <summary>
 // Page__MIRATIA__sid36

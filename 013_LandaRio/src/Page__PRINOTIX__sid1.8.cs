@@ -99,7 +99,7 @@ public partial class Page__PRINOTIX__sid1 : Page
         // 1577 hold. If it is locked, it takes 1576 or 1577. The mirror is reset to 0 with the
         // flag true only after this assignment. Reversing the two actions would make 1575 read the
         // reset value and not the user's.
-        attrs[1576].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1576])), new Expr[2]
+        attrs[1576].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1576])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1575], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1575]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1576]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1577]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1576], (Expr) ValueInt.New(0), true)
@@ -170,7 +170,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1590]
         });
         attrs[1585].setExpr((Expr) new VariableAttr((AttrRef) attrs[1584]));
-        attrs[1585].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1585])), new Expr[2]
+        attrs[1585].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1585])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1584], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1584]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1585]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1586]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1585], (Expr) ValueInt.New(0), true)
@@ -294,7 +294,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1599]
         });
         attrs[1599].setExpr((Expr) new VariableAttr((AttrRef) attrs[1598]));
-        attrs[1599].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1599])), new Expr[2]
+        attrs[1599].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1599])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1598], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1598]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1599]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1600]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1599], (Expr) ValueInt.New(0), true)
@@ -357,7 +357,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1608]
         });
         attrs[1608].setExpr((Expr) new VariableAttr((AttrRef) attrs[1607]));
-        attrs[1608].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1608])), new Expr[2]
+        attrs[1608].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1608])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1607], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1607]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1608]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1609]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1608], (Expr) ValueInt.New(0), true)
@@ -421,7 +421,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1625]
         });
         attrs[1620].setExpr((Expr) new VariableAttr((AttrRef) attrs[1619]));
-        attrs[1620].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1620])), new Expr[2]
+        attrs[1620].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1620])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1619], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1619]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1620]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1621]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1620], (Expr) ValueInt.New(0), true)
@@ -492,7 +492,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1633]
         });
         attrs[1633].setExpr((Expr) new VariableAttr((AttrRef) attrs[1632]));
-        attrs[1633].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1633])), new Expr[2]
+        attrs[1633].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1633])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1632], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1632]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1633]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1634]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1633], (Expr) ValueInt.New(0), true)
@@ -549,7 +549,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1648]
         });
         attrs[1643].setExpr((Expr) new VariableAttr((AttrRef) attrs[1642]));
-        attrs[1643].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1643])), new Expr[2]
+        attrs[1643].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1643])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1642], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1642]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1643]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1644]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1643], (Expr) ValueInt.New(0), true)
@@ -606,7 +606,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1656]
         });
         attrs[1656].setExpr((Expr) new VariableAttr((AttrRef) attrs[1655]));
-        attrs[1656].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1656])), new Expr[2]
+        attrs[1656].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1656])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1655], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1655]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1656]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1657]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1656], (Expr) ValueInt.New(0), true)
@@ -663,7 +663,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1673]
         });
         attrs[1668].setExpr((Expr) new VariableAttr((AttrRef) attrs[1667]));
-        attrs[1668].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1668])), new Expr[2]
+        attrs[1668].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1668])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1667], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1667]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1668]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1669]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1668], (Expr) ValueInt.New(0), true)
@@ -723,7 +723,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1684]
         });
         attrs[1684].setExpr((Expr) new VariableAttr((AttrRef) attrs[1683]));
-        attrs[1684].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1684])), new Expr[2]
+        attrs[1684].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1684])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1683], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1683]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1684]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1685]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1684], (Expr) ValueInt.New(0), true)
@@ -778,7 +778,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1699]
         });
         attrs[1694].setExpr((Expr) new VariableAttr((AttrRef) attrs[1693]));
-        attrs[1694].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1694])), new Expr[2]
+        attrs[1694].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1694])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1693], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1693]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1694]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1695]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1694], (Expr) ValueInt.New(0), true)
@@ -836,7 +836,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1707]
         });
         attrs[1707].setExpr((Expr) new VariableAttr((AttrRef) attrs[1706]));
-        attrs[1707].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1707])), new Expr[2]
+        attrs[1707].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1707])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1706], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1706]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1707]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1708]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1707], (Expr) ValueInt.New(0), true)
@@ -891,7 +891,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1722]
         });
         attrs[1717].setExpr((Expr) new VariableAttr((AttrRef) attrs[1716]));
-        attrs[1717].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1717])), new Expr[2]
+        attrs[1717].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1717])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1716], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1716]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1717]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1718]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1717], (Expr) ValueInt.New(0), true)
@@ -964,7 +964,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1731]
         });
         attrs[1731].setExpr((Expr) new VariableAttr((AttrRef) attrs[1730]));
-        attrs[1731].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1731])), new Expr[2]
+        attrs[1731].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1731])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1730], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1730]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1731]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1732]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1731], (Expr) ValueInt.New(0), true)
@@ -1035,7 +1035,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1740]
         });
         attrs[1740].setExpr((Expr) new VariableAttr((AttrRef) attrs[1739]));
-        attrs[1740].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1740])), new Expr[2]
+        attrs[1740].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1740])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1739], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1739]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1740]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1741]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1740], (Expr) ValueInt.New(0), true)
@@ -1096,7 +1096,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1752]
         });
         attrs[1752].setExpr((Expr) new VariableAttr((AttrRef) attrs[1751]));
-        attrs[1752].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1752])), new Expr[2]
+        attrs[1752].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1752])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1751], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1751]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1752]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1753]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1752], (Expr) ValueInt.New(0), true)
@@ -1161,7 +1161,7 @@ public partial class Page__PRINOTIX__sid1 : Page
           (AttrRef) attrs[1762]
         });
         attrs[1762].setExpr((Expr) new VariableAttr((AttrRef) attrs[1761]));
-        attrs[1762].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1762])), new Expr[2]
+        attrs[1762].setRestriction(new Restriction((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1762])), new Expr[1]
         {
           (Expr) new ActionAssign((AttrRef) attrs[1761], (Expr) new ExprOrBool((Expr) new ExprNot((Expr) new ExprIsLocked((Expr) new VariableAttr((AttrRef) attrs[1761]))), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1762]), (Expr) new ExprOrBool((Expr) new VariableAttr((AttrRef) attrs[1763]), (Expr) ValueInt.New(0)))), false),
           (Expr) new ActionAssign((AttrRef) attrs[1762], (Expr) ValueInt.New(0), true)

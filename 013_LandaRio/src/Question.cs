@@ -10,12 +10,11 @@
 
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPR475__sid1__Endless6 : Endless {
 	
 	public Endless__BPR475__sid1__Endless6(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, (string[])null, nodeNo) 
+		this(formRoot, parent, null, nodeNo) 
 	{
 		string[] nameArray = new string[] {name};
 		this.name = nameArray;
@@ -116,7 +115,7 @@ public class Endless__BPR475__sid1__Endless6 : Endless {
 public class Endless__BPR475__sid1__VelraRo__Endless1 : Endless {
 	
 	public Endless__BPR475__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, (string[])null, nodeNo) 
+		this(formRoot, parent, null, nodeNo) 
 	{
 		string[] nameArray = new string[] {name};
 		this.name = nameArray;

@@ -1,6 +1,7 @@
 using System;
-using static Cache;
+using Cache;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.NoDelf;
 using Type = LandaRio.Delf.Base.Type;
 
 

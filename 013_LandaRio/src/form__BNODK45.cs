@@ -671,7 +671,7 @@ public class Form__BNODK45 : Form {
 		// AccountRowManagerRows.Length and fills the row captions column from it, so both always
 		// follow the chosen NoteUsed value.
 		attr[17].setRestriction(Restriction.New(
-	  			ExprExtFun.New("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14)		,
+	  			ExprExtFun.New("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14)		,
 	  			// ActionList.List
                 new Expr[]{
 				new ActionAssign(attr[160]  // Form__BNODK45.AccountRowManagerRows.Length
@@ -687,8 +687,8 @@ public class Form__BNODK45 : Form {
 				
 				new ActionAssignColumn(attr[165]  // Form__BNODK45.AccountRowManagerRows<>
 				, ExprExtFun.New("GetAccountRowManagerRowCaptions", Cache.c1.t110, 
-					new Expr[]{new VariableAttr(attr[17] // Form__BNODK45.NoteUsed
-					)}, Cache.c3.ta1038)
+					new VariableAttr(attr[17] // Form__BNODK45.NoteUsed
+					), Cache.c3.ta1038)
 				, false
 				)
 			}//  Form__BNODK45.NoteUsed.AccountRowManagerRows<>
@@ -712,7 +712,7 @@ public class Form__BNODK45 : Form {
 		// set to true for that assignment.
 		attr[23].setRestriction(Restriction.New(
 	  			ExprAndBool.New(
-	  				ExprExtFun.New("IsEvalOn", Type.typeBool, new Expr[]{ValueInt.New(1)}, Cache.c1.ta14)		,
+	  				ExprExtFun.New("IsEvalOn", Type.typeBool, ValueInt.New(1), Cache.c1.ta14)		,
    					new ExprIsLocked(
 						new VariableAttr(attr[23] // Form__BNODK45.NoteUseImportedDGD
 						)
@@ -751,8 +751,8 @@ public class Form__BNODK45 : Form {
 		// computed from NoteUsed through an external function.
 		attr[29].setExpr(
 		ExprExtFun.New("GetAccountRowManagerIsIncomeStatement", Type.typeBool, 
-			new Expr[]{new VariableAttr(attr[17] // Form__BNODK45.NoteUsed
-			)}, Cache.c3.ta1038)
+			new VariableAttr(attr[17] // Form__BNODK45.NoteUsed
+			), Cache.c3.ta1038)
 		);  // NoteIsCreated
 		// When the income-statement flag changes, numbering, lock, creation, consolidation and
 		// completion state are notified so they can be recomputed.

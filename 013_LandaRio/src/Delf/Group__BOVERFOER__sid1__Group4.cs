@@ -1,5 +1,8 @@
+using LandaRio.Delf.GUI;
 using LandaRio.Delf.Base;
 
+namespace Delf
+{
 
   public class Group__BOVERFOER__sid1__Group4 : LandaRio.Delf.Base.Group
   {
@@ -389,3 +392,4 @@ using LandaRio.Delf.Base;
 
   }
 
+}

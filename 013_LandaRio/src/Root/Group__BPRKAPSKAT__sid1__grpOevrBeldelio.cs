@@ -1,7 +1,9 @@
 using LandaRio.Delf.Base;
 using Root;
-using static Cache;
+using Root.Cache;
 
+namespace Root
+{
 	// these classes implement Group '/BPRKAPSKAT/sid1/grpOevrBeldelio'
 	public class Group__BPRKAPSKAT__sid1__grpOevrBeldelio : Group
 	{
@@ -95,5 +97,6 @@ using static Cache;
 	A[649].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(A[646]), new VariableAttr(new AttrRefWithIndex(2, 38, 7, ValueInt.valueInt1))), new Expr[] { new ActionAssign(A[646], ValueInt.New(0), false), new ActionAssign(A[650], new VariableAttr(A[649]), false) }));
 	A[650].setExpr(ValueNothing.valueNothing);
 	A[650].setObserver(A[649]);
+}
 }
 }

@@ -1,8 +1,10 @@
 using System;
 using LandaRio.Delf.Base;
+using MepServerTypes;
 using Root;
 #pragma warning disable 1591
 
+namespace Root {
 /// <summary>
 /// One form page. Its attributes are indexes into the shared formRoot.attr array, and their
 /// formulas are wired up in buildRef.
@@ -241,4 +243,5 @@ public class Page__BFA2__sid20 : LandaRio.Delf.Base.Page {
         ((LandaRio.Delf.Base.Attr)(object)subNode[0]).setExpr(1718);
         ((LandaRio.Delf.Base.Attr)(object)subNode[1]).setExpr(1848);
     }
+}
 }

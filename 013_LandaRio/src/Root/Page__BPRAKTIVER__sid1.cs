@@ -1,8 +1,11 @@
 using System;
 using Microsoft.Win32;
 using LandaRio.Delf.Base;
+using TypeNa;
 using Type = LandaRio.Delf.Base.Type;
 
+namespace Root
+{
 public partial class Page__BPRAKTIVER__sid1 : LandaRio.Delf.Base.Page
 {
 
@@ -726,5 +729,6 @@ public Page__BPRAKTIVER__sid1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Ba
   subNode[114] = new Field__StandardCurrency(m, s,
      new string[] {"F99", "KapReg_ExAarIP", ""},
      772);
+}
 }
 }

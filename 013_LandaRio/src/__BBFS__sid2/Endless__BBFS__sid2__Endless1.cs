@@ -112,7 +112,7 @@ namespace __BBFS__sid2 {
                           Cache.c5.s2419))),
               new ActionList(
                   new ExprExtFun("Msg", Type.typeBool,
-                      new Expr[]{new ExprIf(
+                      new ExprIf(
                           new ExprNeqString(
                               new VariableAttr(attr[327]),
                               Cache.c5.s2419),
@@ -129,7 +129,7 @@ namespace __BBFS__sid2 {
                               new VariableAttr(attr[327]),
                               Cache.c5.s2419),
                           Cache.c10.s4829,
-                          ValueString.valueString0)}, null),
+                          ValueString.valueString0)),
                   new ActionAssign(attr[328],
                       ValueInt.New(
                           0))),
@@ -189,19 +189,19 @@ namespace __BBFS__sid2 {
           new ExprAndBool(
               new ExprNot(
                   new ExprExtFun("DateOk", Type.typeBool,
-                      new Expr[]{new VariableAttr(attr[330])}, null)),
+                      new VariableAttr(attr[330]))),
               new ExprAnythingIn(
                   new VariableAttr(attr[330]))),
           new ExprExtFun("Msg", Type.typeBool,
-              new Expr[]{Cache.c1.s26,
+              Cache.c1.s26,
               Cache.c1.s27,
-              Cache.c1.s28}, null),
+              Cache.c1.s28),
           new ActionAssign(attr[330],
               ValueNothing.valueNothing)), new Restriction(
           new ExprAndBool(
               new ExprAndBool(
                   new ExprExtFun("DateOk", Type.typeBool,
-                      new Expr[]{new VariableAttr(attr[330])}, null),
+                      new VariableAttr(attr[330])),
                   new ExprAnythingIn(
                       new VariableAttr(attr[330]))),
               new ExprIf(
@@ -225,7 +225,7 @@ namespace __BBFS__sid2 {
                   1),
               new ActionList(
                   new ExprExtFun("Msg", Type.typeBool,
-                      new Expr[]{Cache.c1.s143,
+                      Cache.c1.s143,
                       new ExprIf(
                           new ExprAndBool(
                               new ExprNotEmpty(
@@ -263,7 +263,7 @@ namespace __BBFS__sid2 {
                                   new VariableAttr(attr[330]),
                                   new VariableAttr(attr[247])),
                               Cache.c10.s4800,
-                              ValueString.valueString0))}, null),
+                              ValueString.valueString0))),
                   new ActionAssign(attr[331],
                       ValueInt.New(
                           0))),
@@ -327,19 +327,19 @@ namespace __BBFS__sid2 {
           new ExprAndBool(
               new ExprNot(
                   new ExprExtFun("DateOk", Type.typeBool,
-                      new Expr[]{new VariableAttr(attr[333])}, null)),
+                      new VariableAttr(attr[333]))),
               new ExprAnythingIn(
                   new VariableAttr(attr[333]))),
           new ExprExtFun("Msg", Type.typeBool,
-              new Expr[]{Cache.c1.s26,
+              Cache.c1.s26,
               Cache.c1.s27,
-              Cache.c1.s28}, null),
+              Cache.c1.s28),
           new ActionAssign(attr[333],
               ValueNothing.valueNothing)), new Restriction(
           new ExprAndBool(
               new ExprAndBool(
                   new ExprExtFun("DateOk", Type.typeBool,
-                      new Expr[]{new VariableAttr(attr[333])}, null),
+                      new VariableAttr(attr[333])),
                   new ExprAnythingIn(
                       new VariableAttr(attr[333]))),
               new ExprIf(
@@ -365,7 +365,7 @@ namespace __BBFS__sid2 {
                   new VariableAttr(attr[334])),
               new ActionList(
                   new ExprExtFun("Msg", Type.typeBool,
-                      new Expr[]{Cache.c1.s143,
+                      Cache.c1.s143,
                       new ExprIf(
                           new ExprAndBool(
                               new ExprNotEmpty(
@@ -403,7 +403,7 @@ namespace __BBFS__sid2 {
                                   new VariableAttr(attr[333]),
                                   new VariableAttr(attr[330])),
                               Cache.c10.s4802,
-                              ValueString.valueString0))}, null),
+                              ValueString.valueString0))),
                   new ActionAssign(attr[334],
                       ValueInt.New(
                           0))),
@@ -512,9 +512,9 @@ namespace __BBFS__sid2 {
                       ValueInt.valueInt2000,
                       Cache.c1.i260))),
           new ExprExtFun("Msg", Type.typeBool,
-              new Expr[]{Cache.c1.s143,
+              Cache.c1.s143,
               Cache.c1.s450,
-              ValueString.valueString0}, null),
+              ValueString.valueString0),
           new ActionAssign(attr[336],
               ValueNothing.valueNothing))});
       attr[336].setObserver(new AttrRef[] {new EndlessInfo(attr[348], 2)
@@ -533,9 +533,9 @@ namespace __BBFS__sid2 {
                   0),
               new ActionList(
                   new ExprExtFun("Msg", Type.typeBool,
-                      new Expr[]{Cache.c1.s26,
+                      Cache.c1.s26,
                       Cache.c10.s4813,
-                      Cache.c10.s4830}, null),
+                      Cache.c10.s4830),
                   new ActionAssign(attr[339],
                       ValueInt.New(
                           0))),
@@ -591,8 +591,8 @@ namespace __BBFS__sid2 {
       attr[343].setRestriction(new Restriction(
           new ExprAndBool(
               new ExprExtFun("IsEvalOn", Type.typeBool,
-                  new Expr[]{ValueInt.New(
-                      1)}, null),
+                  ValueInt.New(
+                      1)),
               new ExprAnythingIn(
                   new VariableAttr(attr[343]))),
           new ExprIf(
@@ -604,9 +604,9 @@ namespace __BBFS__sid2 {
                       new VariableAttr(attr[277]),
                       new ActionList(
                           new ExprExtFun("Msg", Type.typeBool,
-                              new Expr[]{Cache.c1.s52,
+                              Cache.c1.s52,
                               Cache.c1.s53,
-                              ValueString.valueString0}, null)),
+                              ValueString.valueString0)),
                       new ActionList(Cache.c1.ea33)),
                   new ActionAssign(attr[343],
                       Cache.c1.f51)),
@@ -716,9 +716,9 @@ namespace __BBFS__sid2 {
                   new VariableAttr(attr[348]),
                   Cache.c1.f51)),
           new ExprExtFun("Msg", Type.typeBool,
-              new Expr[]{Cache.c1.s52,
+              Cache.c1.s52,
               Cache.c1.s53,
-              ValueString.valueString0}, null),
+              ValueString.valueString0),
           new ActionAssign(attr[348],
               Cache.c1.f51)));
       attr[348].setObserver(new AttrRef[] {new EndlessInfo(attr[358], 2)

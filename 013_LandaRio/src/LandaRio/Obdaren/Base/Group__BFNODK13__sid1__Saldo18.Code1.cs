@@ -1,8 +1,9 @@
 using System;
+using Rule  = LandaRio.Obdaren.Base.RuleGramm;
 
 #pragma warning disable 1591
 
-namespace LandaRio.Delf.Base
+namespace LandaRio.Obdaren.Base
 {
 public class Group__BFNODK13__sid1__Saldo18: Group
 {

@@ -1,9 +1,12 @@
 using LandaRio.Delf.Base;
 
+using Mep.Produktion_6.KE.KEResponsibility;
 
 using System;
 
 
+namespace Mep.Produktion_6.KE
+{
     public class Group__B2196__sid5__GetIB: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2196__sid5__GetIB()
@@ -62,12 +65,15 @@ using System;
 
     }
 
+}
 
 
 
 
 
 
+namespace Mep.Produktion_6.KE
+{
     public class Group__B2199__sid1__Andel: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2199__sid1__Andel()
@@ -138,12 +144,15 @@ using System;
 
     }
 
+}
 
 
 
 
 
 
+namespace Mep.Produktion_6.KE
+{
     public class Group__B2199__sid1__Anv_endaToggle: LandaRio.Delf.Base.Group 
     {
 	    public Group__B2199__sid1__Anv_endaToggle()
@@ -210,3 +219,4 @@ using System;
 
     }
 
+}
