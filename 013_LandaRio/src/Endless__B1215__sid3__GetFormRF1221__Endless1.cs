@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1215__sid3__GetFormRF1221__Endless1 : Endless
 {

@@ -1,13 +1,6 @@
 using System;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Action;
-using LandaRio.Delf.Base.Expression;
-using LandaRio.Delf.Base.Actions;
-using LandaRio.Delf.Base.Expressions;
-using LandaRio.Delf.Base.Types.Valueatomic;
-using LandaRio.Delf.Base.Types;
-using LandaRio.Delf.Base.MepSpecific;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BNODK45__sid1__Endless3 : Endless
@@ -17,7 +10,7 @@ public class Endless__BNODK45__sid1__Endless3 : Endless
         Section parent,
         String name,
         int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         // Wraps the single name in a one-element array so both constructors share the same setup
         // path.

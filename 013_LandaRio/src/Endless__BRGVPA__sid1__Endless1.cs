@@ -1,7 +1,7 @@
 public class Endless__BRGVPA__sid1__Endless1 : LandaRio.Delf.Base.Endless {
   
   public Endless__BRGVPA__sid1__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, 
-	string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
      string[] names = {name};
      setName(names);
   }

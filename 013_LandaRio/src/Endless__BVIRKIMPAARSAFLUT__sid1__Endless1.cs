@@ -1,6 +1,6 @@
 using System;
-using LandaRio.Obdaren.Base;
-using Type = LandaRio.Obdaren.Base.Type;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One row of a repeating table section. The constructors build the row's 70 child nodes, and

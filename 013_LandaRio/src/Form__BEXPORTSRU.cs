@@ -139,7 +139,7 @@ public class Form__BEXPORTSRU : Form
         };
         // Attribute 6 is a dependency trigger. Its observer list names every attribute that must
         // be recomputed when it changes. Attribute 7 below is the same with a smaller set.
-        attr[6].setExpr((Expr)(object)((ValueInt)0));
+        attr[6].setExpr((Expr)(object)(ValueInt.New(0)));
         attr[6].setObserver((AttrRef[])(object)new AttrRef[76]
         {
             attr[98], attr[96], attr[94], attr[92], attr[90],
@@ -159,7 +159,7 @@ public class Form__BEXPORTSRU : Form
             attr[12], attr[11], attr[10], attr[9], attr[8],
             attr[7]
         });
-        attr[7].setExpr((Expr)(object)((ValueInt)0));
+        attr[7].setExpr((Expr)(object)(ValueInt.New(0)));
         attr[7].setObserver((AttrRef[])(object)new AttrRef[63]
         {
             attr[98], attr[96], attr[94], attr[92], attr[90],
@@ -176,8 +176,8 @@ public class Form__BEXPORTSRU : Form
             attr[18], attr[17], attr[16], attr[15], attr[14],
             attr[12], attr[11], attr[9]
         });
-        attr[8].setExpr((Expr)(object)((ValueInt)0));
-        attr[9].setExpr((Expr)(object)((ValueInt)0));
+        attr[8].setExpr((Expr)(object)(ValueInt.New(0)));
+        attr[9].setExpr((Expr)(object)(ValueInt.New(0)));
         // MultNo drives the per-instance logic below: the restrictions on 44, 45 and 46, and
         // SameAsLastExport. That is why those attributes observe it.
         attr[9].setObserver((AttrRef[])(object)new AttrRef[5]
@@ -188,7 +188,7 @@ public class Form__BEXPORTSRU : Form
             attr[45],
             attr[44]
         });
-        attr[10].setExpr((Expr)(object)((ValueInt)0));
+        attr[10].setExpr((Expr)(object)(ValueInt.New(0)));
         attr[11].setExpr((Expr)new ExprList(new Expr[0]));
         attr[12].setExpr((Expr)(object)Cache.c1.s39);
         // Runs only while attribute 12 is not locked. It sets attributes 12 and 13 to 1. It then
@@ -202,7 +202,7 @@ public class Form__BEXPORTSRU : Form
                 new ActionSend(attr[12], "evCreateForm", new Expr[0])
             }), (Expr)new ActionList(Cache.c1.ea33))
         }));
-        attr[13].setExpr((Expr)(object)((ValueInt)5));
+        attr[13].setExpr((Expr)(object)(ValueInt.New(5)));
         attr[14].setExpr((Expr)(object)ValueNothing.valueNothing);
         attr[15].setExpr((Expr)(object)ValueNothing.valueNothing);
         attr[16].setExpr((Expr)(object)ValueNothing.valueNothing);

@@ -1,5 +1,5 @@
 using System;
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

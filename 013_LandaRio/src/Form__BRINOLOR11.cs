@@ -1,8 +1,6 @@
 using System;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.AuxFun;
-using LandaRio.Delf.Interpreter;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Form__BRINOLOR11 : Form

@@ -1,6 +1,5 @@
 using System;
 using Mep;
-using Mep.MepUtils;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 using System;
-using FunUserDef = DelfFunctions;
 using Action = System.Action;
 using Enum = System.Enum;
 using Type = LandaRio.Delf.Base.Type;
@@ -14,7 +13,7 @@ public class Group__B2S__sid1__Schablon__INV : Group
 	}
 	
 	public Group__B2S__sid1__Schablon__INV(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

@@ -1,14 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Framework;
-using LandaRio.Delf.BaseEditor;
-using LandaRio.Delf.NodeEditor;
-using LandaRio.Delf.AttrEditor;
-using LandaRio.Delf.ActionEditor;
-using LandaRio.Delf.CloneEditor;
-using LandaRio.Delf.PrintEditor;
-using LandaRio.Delf.RightClickEditor;
-using LandaRio.Delf.ProcedureEditor;
 /// <summary>
 /// Splits the quantity in attr[347] by sign. attr[179] carries it when it is zero or positive, and
 /// attr[183] carries its absolute value when it is negative. Only one side ever has a derived

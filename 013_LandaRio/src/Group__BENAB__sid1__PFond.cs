@@ -7,6 +7,8 @@ using FunMep = Cache.c2;
 using FunTextAndDoc = Cache.c22;
 using FunExportToXml = Cache.c23;
 using FunFilter = Cache.c25;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Rule group with two buttons, nodes 138 and 140, and a currency field, node 142.
@@ -20,7 +22,7 @@ public class Group__BENAB__sid1__PFond: Group
 	public
 	Group__BENAB__sid1__PFond(
 		Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] nameArr = { name };
 		this.name = nameArr;

@@ -1,6 +1,4 @@
 using System;
-using FCD2.RT.Support;
-using FCD2;
 
 // Group (BNOTE545 - sid1) - 'VelraRo'
 public class Group__BNOTE545__sid1__VelraRo : LandaRio.Delf.Base.Group {

@@ -1,6 +1,4 @@
 using System;
-using FCD2.RT.Support;
-using FCD2;
 
 // Group (BNOTE545 - sid1) - 'udskrivBut'
 public class Group__BNOTE545__sid1__udskrivBut : LandaRio.Delf.Base.Group {

@@ -1,5 +1,7 @@
 using LandaRio.Delf.Base;
 using System;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Form section that links the screen to a row manager, fetches accounts with their values into

@@ -1,5 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form section with one button that connects an account row manager.

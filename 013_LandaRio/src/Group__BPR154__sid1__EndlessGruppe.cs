@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Manager;
-using LandaRio.Delf.Base.Terminals;
-using Mep.Runtime.Setup;
-using Mep.Runtime.Exceptions;
-using LandaRio.Persistence;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

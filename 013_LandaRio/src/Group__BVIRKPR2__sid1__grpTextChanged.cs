@@ -1,10 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Library;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BVIRKPR2__sid1__grpTextChanged : Group {
   public Group__BVIRKPR2__sid1__grpTextChanged() { }
-  public Group__BVIRKPR2__sid1__grpTextChanged(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BVIRKPR2__sid1__grpTextChanged(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
   }
   public Group__BVIRKPR2__sid1__grpTextChanged(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

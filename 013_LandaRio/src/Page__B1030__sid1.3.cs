@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Calculation rules for one form page. It wires field formulas, validation rules and change
 /// notifications into the shared attribute table of the form root.
 /// </summary>
-public class Page__B1030__sid1 : Page
+public partial class Page__B1030__sid1 : Page
 {
   /// <summary>
   /// Sets up every formula, restriction and observer list for this page. It runs once per build.

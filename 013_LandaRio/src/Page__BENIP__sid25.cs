@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One generated page of the form. It owns the attribute slots 3679 to 3776 of formRoot.attr, and

@@ -1,5 +1,3 @@
-using Mep.Helpers;
-using Mep.Customer.Renravel;
 using LandaRio.Delf.Base;
 
 public partial class Page__BLEMPELSEUDLINDK__sid5: Page

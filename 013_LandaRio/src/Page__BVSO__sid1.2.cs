@@ -3,7 +3,7 @@
 /// sub-nodes. Each entry gets a node number, the last integer argument, and the numbers rise
 /// strictly through the array.
 /// </summary>
-public class Page__BVSO__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__BVSO__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// All sub-nodes are built here in one pass and receive the same formRoot, with this page as

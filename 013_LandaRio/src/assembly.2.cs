@@ -1,7 +1,5 @@
-using Cyvevia;
 using LandaRio;
-using LandaRio.Obdaren;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 
 
@@ -29,8 +27,8 @@ public class Group__B1215__sid3__GetFormRF1221 : Group
 		// attr[754] and attr[755] by these numbers, so keep both in step when slots are added or
 		// moved.
 		subNode = new Section[6];
-		subNode[0] = new LandaRio.Obdaren.Base.Attr(formRoot, this, "list_F131", 754, Cache.c1.t6);
-		subNode[1] = new LandaRio.Obdaren.Base.Attr(formRoot, this, "Get1233SubForms", 755, LandaRio.Obdaren.Base.Type.typeBool);
+		subNode[0] = new LandaRio.Delf.Base.Attr(formRoot, this, "list_F131", 754, Cache.c1.t6);
+		subNode[1] = new LandaRio.Delf.Base.Attr(formRoot, this, "Get1233SubForms", 755, LandaRio.Delf.Base.Type.typeBool);
 		subNode[2] = new Endless__B1215__sid3__GetFormRF1221__Endless1(formRoot, this, "Endless1", 756);
 		subNode[3] = new Field__StandardString(formRoot, this, Cache.c1.f307, 827);
 		subNode[4] = new Field__StandardBoolean(formRoot, this, Cache.c2.f598, 829);
@@ -39,7 +37,7 @@ public class Group__B1215__sid3__GetFormRF1221 : Group
 
 	public override void buildRef()
 	{
-		LandaRio.Obdaren.Base.Attr[] attr;
+		LandaRio.Delf.Base.Attr[] attr;
 		Section[] node;
 		
 		attr = formRoot.attr;
@@ -66,7 +64,7 @@ public class Group__B1215__sid3__GetFormRF1221 : Group
 		// change through its observer and sets attr[830] back to 0 afterwards.
 		eventHandler = new EventHandler[1] {
 			new EventHandler( "Button", null, 0, new Expr[1]{
-				new LandaRio.Obdaren.Base.ActionAssign(attr[830], ValueInt.New(1), false)
+				new LandaRio.Delf.Base.ActionAssign(attr[830], ValueInt.New(1), false)
 			})
 		};  // end of eventHandler
 		
@@ -135,7 +133,7 @@ new ExprAndBool(
 				new ExprExtFun(
 					"IsEvalOn"
 					,
-					LandaRio.Obdaren.Base.Type.typeBool
+					LandaRio.Delf.Base.Type.typeBool
 					,
 new Expr[1]{
 					ValueInt.New(1)
@@ -223,7 +221,7 @@ public class Group__B1215__sid3__GoToButton : Group
 
 	public override void buildRef()
 	{
-		LandaRio.Obdaren.Base.Attr[] attr;
+		LandaRio.Delf.Base.Attr[] attr;
 		Section[] node;
 		
 		attr = formRoot.attr;
@@ -272,7 +270,7 @@ public class Group__B1215__sid3__GoToButton : Group
 new Expr[1]{
 						new ExprExtFun(
 							"GotoPage"
-							, LandaRio.Obdaren.Base.Type.typeBool
+							, LandaRio.Delf.Base.Type.typeBool
 							,
 new Expr[3]{
 							Cache.c8.s3862
@@ -301,7 +299,7 @@ new Expr[3]{
 new Expr[1]{
 						new ExprExtFun(
 							"Msg"
-							, LandaRio.Obdaren.Base.Type.typeBool
+							, LandaRio.Delf.Base.Type.typeBool
 							,
 new Expr[3]{
 							Cache.c1.s377
@@ -366,7 +364,7 @@ public class Group__B1215__sid3__RemoveButton : Group
 
 	public override void buildRef()
 	{
-		LandaRio.Obdaren.Base.Attr[] attr;
+		LandaRio.Delf.Base.Attr[] attr;
 		Section[] node;
 		
 		attr = formRoot.attr;
@@ -427,7 +425,7 @@ new Expr[1]{
 new Expr[2]{
 								new ExprExtFun(
 									"DeleteForm"
-									, LandaRio.Obdaren.Base.Type.typeInstanceNo
+									, LandaRio.Delf.Base.Type.typeInstanceNo
 									,
 new Expr[2]{
 									Cache.c8.s3862
@@ -451,7 +449,7 @@ new Expr[2]{
 								,
 								new ExprExtFun(
 									"DeleteForm"
-									, LandaRio.Obdaren.Base.Type.typeInstanceNo
+									, LandaRio.Delf.Base.Type.typeInstanceNo
 									,
 new Expr[2]{
 									Cache.c8.s3863
@@ -478,7 +476,7 @@ new Expr[2]{
 new Expr[1]{
 								new ExprExtFun(
 									"Msg"
-									, LandaRio.Obdaren.Base.Type.typeBool
+									, LandaRio.Delf.Base.Type.typeBool
 									,
 new Expr[3]{
 									Cache.c1.s377

@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 public partial class Page__BINPUTDKINDKSLUT__sid1 : Page
 {

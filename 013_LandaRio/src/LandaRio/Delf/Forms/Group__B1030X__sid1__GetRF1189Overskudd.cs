@@ -1,12 +1,9 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Cache;
-using LandaRio.Delf.Forms.Tools;
+using static Cache;
 
 // -----------------------------------------------------------------------
 // GetRF1189Overskudd 
 // -----------------------------------------------------------------------
-namespace LandaRio.Delf.Forms
-{
     /// <summary>
     /// Gathers entries from the attached form whose value is above zero and whose kind equals the
     /// c2.s533 string, then copies them into the Endless8 table once attr[377] has a value.
@@ -22,7 +19,7 @@ namespace LandaRio.Delf.Forms
         /// Baseclass for group "GetRF1189Overskudd".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189Overskudd(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             // Wraps the single name so both constructors store names the same way; the chained
             // call passes null names first.
@@ -223,4 +220,3 @@ namespace LandaRio.Delf.Forms
             );
         }
     }
-}

@@ -1,12 +1,9 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Cache;
-using LandaRio.Delf.Forms.Tools;
+using static Cache;
 
 // -----------------------------------------------------------------------
 // GetRF1189OverskuddUtland 
 // -----------------------------------------------------------------------
-namespace LandaRio.Delf.Forms
-{
     /// <summary>
     /// Same pattern as the surplus group, but keeps entries whose kind differs from c2.s533, so
     /// every positive entry lands in exactly one of the two groups.
@@ -22,7 +19,7 @@ namespace LandaRio.Delf.Forms
         /// Baseclass for group "GetRF1189OverskuddUtland".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189OverskuddUtland(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] _name = { name };
             this.name = _name;
@@ -106,4 +103,3 @@ namespace LandaRio.Delf.Forms
             );
         }
     }
-}

@@ -1,12 +1,9 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Cache;
-using LandaRio.Delf.Forms.Tools;
+using static Cache;
 
 // -----------------------------------------------------------------------
 // GetRF1189Underskudd 
 // -----------------------------------------------------------------------
-namespace LandaRio.Delf.Forms
-{
     /// <summary>
     /// Mirror of the surplus group for values below zero; a value of exactly zero is gathered by
     /// neither group.
@@ -22,7 +19,7 @@ namespace LandaRio.Delf.Forms
         /// Baseclass for group "GetRF1189Underskudd".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189Underskudd(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] _name = { name };
             this.name = _name;
@@ -219,4 +216,3 @@ namespace LandaRio.Delf.Forms
             );
         }
     }
-}
