@@ -304,13 +304,14 @@ namespace LandaRio.Delf.Base
         protected override Value apply(Value x) { return date(x, d => ValueInt.New(d.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)d.DayOfWeek)); }
     }
 
-    /// <summary>Whether the year of a date (or a year number) is a leap year.</summary>
+    /// <summary>Whether the year of a date (or a year number) is a leap year; Nothing for a year no date has (outside 1 to 9999), as for a text that is no date.</summary>
     public class ExprIsLeap : ExprUnary
     {
         public ExprIsLeap(Expr a) : base(a) {}
 
         protected override Value apply(Value x)
         {
+            if (x is ValueInt && (x.toInt() < 1 || x.toInt() > 9999)) return ValueNothing.valueNothing;
             return x is ValueInt ? ValueBool.New(DateTime.IsLeapYear(x.toInt())) : date(x, d => ValueBool.New(DateTime.IsLeapYear(d.Year)));
         }
     }
