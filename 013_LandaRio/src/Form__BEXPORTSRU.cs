@@ -259,11 +259,11 @@ public class Form__BEXPORTSRU : Form
                 (Expr)ValueNothing.valueNothing
             })
         }), (Expr)ValueNothing.valueNothing));
-        attr[24].setObserver((AttrRef)(object)attr[40]);
+        attr[24].setObserver((AttrRef)attr[40]);
         // Orgnummer is nothing whenever OrgnummerErr holds anything. A number is exported only
         // after it has passed the check above. The converter gets the string form of the identity
         // number and the argument 2.
-        attr[25].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[23])), (Expr)ValueNothing.valueNothing, (Expr)new ExprExtFun("ExternalConvertSsnToRule", (Type)(object)Type.typeString, new Expr[2]
+        attr[25].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[23])), (Expr)ValueNothing.valueNothing, (Expr)new ExprExtFun("ExternalConvertSsnToRule", (Type)(object)Type.typeString, new Expr[2]
         {
             (Expr)new ExprFun(FunUserDef.SSNToString_402, new Expr[1]
             {
@@ -276,8 +276,8 @@ public class Form__BEXPORTSRU : Form
         attr[26].setObserver((AttrRef[])(object)new AttrRef[1] { attr[27] });
         // SysinfoSkapadAv is a fixed prefix followed by SkapadAv, and only when SkapadAv has a
         // value. It is nothing otherwise.
-        attr[27].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[26])), (Expr)new ExprAddString((Expr)Cache.c16.s7507, (Expr)new VariableAttr((AttrRef)(object)attr[26])), (Expr)ValueNothing.valueNothing));
-        attr[27].setObserver((AttrRef)(object)attr[94]);
+        attr[27].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[26])), (Expr)new ExprAddString((Expr)Cache.c16.s7507, (Expr)new VariableAttr((AttrRef)attr[26])), (Expr)ValueNothing.valueNothing));
+        attr[27].setObserver((AttrRef)attr[94]);
         attr[28].setExpr((Expr)(object)ValueNothing.valueNothing);
         attr[28].setObserver((AttrRef[])(object)new AttrRef[1] { attr[30] });
         attr[29].setExpr((Expr)(object)ValueNothing.valueNothing);
@@ -285,7 +285,7 @@ public class Form__BEXPORTSRU : Form
         // SruId needs Orgnummer, SkapadDatum and SkapadTid all present. If any one is empty, the
         // whole id is nothing rather than partly built. It is joined as prefix, number, separator,
         // date, separator, time.
-        attr[30].setExpr((Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[25])), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[28]))), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[29]))), (Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)Cache.c16.s7508, (Expr)new VariableAttr((AttrRef)(object)attr[25])), (Expr)Cache.c1.s234), (Expr)new VariableAttr((AttrRef)(object)attr[28])), (Expr)Cache.c1.s234), (Expr)new VariableAttr((AttrRef)(object)attr[29])), (Expr)ValueNothing.valueNothing));
+        attr[30].setExpr((Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[25])), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[28]))), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[29]))), (Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)Cache.c16.s7508, (Expr)new VariableAttr((AttrRef)attr[25])), (Expr)Cache.c1.s234), (Expr)new VariableAttr((AttrRef)attr[28])), (Expr)Cache.c1.s234), (Expr)new VariableAttr((AttrRef)attr[29])), (Expr)ValueNothing.valueNothing));
         // Each of these selections in other forms observes SruId, so they are recomputed when the
         // id changes.
         attr[30].setObserver((AttrRef[])(object)new AttrRef[39]
@@ -298,51 +298,51 @@ public class Form__BEXPORTSRU : Form
         // Attributes 31 to 38 each wrap one source value into a single-element list, or give
         // nothing when that value is empty. Empty sources then drop out of the concatenation in
         // 39.
-        attr[31].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[92])), (Expr)new ExprList(new Expr[1]
+        attr[31].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[92])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[92])
+            (Expr)new VariableAttr((AttrRef)attr[92])
         }), (Expr)ValueNothing.valueNothing));
-        attr[31].setObserver((AttrRef)(object)attr[39]);
-        attr[32].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[94])), (Expr)new ExprList(new Expr[1]
+        attr[31].setObserver((AttrRef)attr[39]);
+        attr[32].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[94])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[94])
+            (Expr)new VariableAttr((AttrRef)attr[94])
         }), (Expr)ValueNothing.valueNothing));
-        attr[32].setObserver((AttrRef)(object)attr[39]);
-        attr[33].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[96])), (Expr)new ExprList(new Expr[1]
+        attr[32].setObserver((AttrRef)attr[39]);
+        attr[33].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[96])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[96])
+            (Expr)new VariableAttr((AttrRef)attr[96])
         }), (Expr)ValueNothing.valueNothing));
-        attr[33].setObserver((AttrRef)(object)attr[39]);
-        attr[34].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[98])), (Expr)new ExprList(new Expr[1]
+        attr[33].setObserver((AttrRef)attr[39]);
+        attr[34].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[98])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[98])
+            (Expr)new VariableAttr((AttrRef)attr[98])
         }), (Expr)ValueNothing.valueNothing));
-        attr[34].setObserver((AttrRef)(object)attr[39]);
-        attr[35].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[75])), (Expr)new ExprList(new Expr[1]
+        attr[34].setObserver((AttrRef)attr[39]);
+        attr[35].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[75])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[75])
+            (Expr)new VariableAttr((AttrRef)attr[75])
         }), (Expr)ValueNothing.valueNothing));
-        attr[35].setObserver((AttrRef)(object)attr[39]);
-        attr[36].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[77])), (Expr)new ExprList(new Expr[1]
+        attr[35].setObserver((AttrRef)attr[39]);
+        attr[36].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[77])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[77])
+            (Expr)new VariableAttr((AttrRef)attr[77])
         }), (Expr)ValueNothing.valueNothing));
-        attr[36].setObserver((AttrRef)(object)attr[39]);
-        attr[37].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[79])), (Expr)new ExprList(new Expr[1]
+        attr[36].setObserver((AttrRef)attr[39]);
+        attr[37].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[79])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[79])
+            (Expr)new VariableAttr((AttrRef)attr[79])
         }), (Expr)ValueNothing.valueNothing));
-        attr[37].setObserver((AttrRef)(object)attr[39]);
-        attr[38].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[81])), (Expr)new ExprList(new Expr[1]
+        attr[37].setObserver((AttrRef)attr[39]);
+        attr[38].setExpr((Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[81])), (Expr)new ExprList(new Expr[1]
         {
-            (Expr)new VariableAttr((AttrRef)(object)attr[81])
+            (Expr)new VariableAttr((AttrRef)attr[81])
         }), (Expr)ValueNothing.valueNothing));
-        attr[38].setObserver((AttrRef)(object)attr[39]);
+        attr[38].setObserver((AttrRef)attr[39]);
         // SruSystemInfo joins F6 to F13 in that fixed order. The order is the order of the output
         // rows.
-        attr[39].setExpr((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)(object)attr[31]), (Expr)new VariableAttr((AttrRef)(object)attr[32])), (Expr)new VariableAttr((AttrRef)(object)attr[33])), (Expr)new VariableAttr((AttrRef)(object)attr[34])), (Expr)new VariableAttr((AttrRef)(object)attr[35])), (Expr)new VariableAttr((AttrRef)(object)attr[36])), (Expr)new VariableAttr((AttrRef)(object)attr[37])), (Expr)new VariableAttr((AttrRef)(object)attr[38])));
+        attr[39].setExpr((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)attr[31]), (Expr)new VariableAttr((AttrRef)attr[32])), (Expr)new VariableAttr((AttrRef)attr[33])), (Expr)new VariableAttr((AttrRef)attr[34])), (Expr)new VariableAttr((AttrRef)attr[35])), (Expr)new VariableAttr((AttrRef)attr[36])), (Expr)new VariableAttr((AttrRef)attr[37])), (Expr)new VariableAttr((AttrRef)attr[38])));
         // SruWarnings is a plain copy of UnripeErr.
-        attr[40].setExpr((Expr)new VariableAttr((AttrRef)(object)attr[24]));
+        attr[40].setExpr((Expr)new VariableAttr((AttrRef)attr[24]));
         attr[40].setObserver((AttrRef[])(object)new AttrRef[2]
         {
             attr[43],
@@ -350,7 +350,7 @@ public class Form__BEXPORTSRU : Form
         });
         // SruErrors. Local 0 joins this form's OrgnummerErr with the error lists of many other
         // forms. Each list is made defined first, so an undefined list adds nothing.
-        attr[41].setExpr((Expr)new ExprLocBind(new LocBind(0, (Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)(object)attr[23]), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(5, 83, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(9, 74, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(35, 72, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(20, 45, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(15, 56, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(37, 34, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(38, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(36, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(39, 38, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(40, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(16, 54, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(61, 33, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(62, 33, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(60, 35, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(162, 29, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(183, 44, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(95, 122, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(185, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(186, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(187, 47, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(188, 37, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(189, 37, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(176, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(177, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(178, 34, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(179, 41, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(180, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(181, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(182, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(150, 82, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(204, 41, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(197, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(198, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(199, 67, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(200, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(201, 42, 1))))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(202, 61, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(225, 44, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(242, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(243, 33, 1)))))), (Expr)new ExprForall((Expr)ValueInt.New(1), (Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprThird((Expr)new VariableLocal(1)), (Expr)ValueInt.valueInt1), (Expr)new ExprAnythingIn((Expr)new ExprSecond((Expr)new VariableLocal(1)))), (Expr)new ExprTuple(new Expr[5]
+        attr[41].setExpr((Expr)new ExprLocBind(new LocBind(0, (Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)attr[23]), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(5, 83, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(9, 74, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(35, 72, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(20, 45, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(15, 56, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(37, 34, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(38, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(36, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(39, 38, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(40, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(16, 54, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(61, 33, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(62, 33, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(60, 35, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(162, 29, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(183, 44, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(95, 122, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(185, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(186, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(187, 47, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(188, 37, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(189, 37, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(176, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(177, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(178, 34, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(179, 41, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(180, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(181, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(182, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(150, 82, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(204, 41, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(197, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(198, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(199, 67, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(200, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(201, 42, 1))))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(202, 61, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(225, 44, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(242, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(243, 33, 1)))))), (Expr)new ExprForall((Expr)ValueInt.New(1), (Expr)new ExprIf((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprThird((Expr)new VariableLocal(1)), (Expr)ValueInt.valueInt1), (Expr)new ExprAnythingIn((Expr)new ExprSecond((Expr)new VariableLocal(1)))), (Expr)new ExprTuple(new Expr[5]
         {
             new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprAddString((Expr)new ExprFirst((Expr)new VariableLocal(1)), (Expr)Cache.c16.s7509), (Expr)new ExprSecond((Expr)new VariableLocal(1))), (Expr)Cache.c16.s7510), (Expr)new ExprInt2String((Expr)new ExprThird((Expr)new VariableLocal(1)))),
             new ExprSecond((Expr)new VariableLocal(1)),
@@ -379,11 +379,11 @@ public class Form__BEXPORTSRU : Form
         });
         // SruDataList is nothing as long as any error or warning exists. Data rows are gathered
         // from the other forms only when the combined list is empty.
-        attr[42].setExpr((Expr)new ExprIf((Expr)new ExprGtInt((Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[43])), (Expr)ValueInt.valueInt0), (Expr)ValueNothing.valueNothing, (Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(5, 85, 7, (Expr)ValueInt.valueInt1))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(9, 76, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(35, 74, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(20, 47, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(37, 36, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(38, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(36, 39, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(39, 40, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(40, 39, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(61, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(62, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(60, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(162, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(183, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(95, 124, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(185, 40, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(186, 40, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(187, 49, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(188, 39, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(189, 39, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(176, 48, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(177, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(178, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(179, 43, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(180, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(181, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(182, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(150, 84, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(204, 43, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(197, 48, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(198, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(199, 69, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(200, 35, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(201, 44, 1))))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(202, 63, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(242, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(243, 35, 1)))))));
+        attr[42].setExpr((Expr)new ExprIf((Expr)new ExprGtInt((Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[43])), (Expr)ValueInt.valueInt0), (Expr)ValueNothing.valueNothing, (Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprAddList((Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(5, 85, 7, (Expr)ValueInt.valueInt1))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(9, 76, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(35, 74, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(20, 47, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(37, 36, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(38, 37, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(36, 39, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(39, 40, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(40, 39, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(61, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(62, 35, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(60, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(162, 31, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(183, 46, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(95, 124, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(185, 40, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(186, 40, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(187, 49, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(188, 39, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(189, 39, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(176, 48, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(177, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(178, 36, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(179, 43, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(180, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(181, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(182, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(150, 84, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(204, 43, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(197, 48, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(198, 38, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(199, 69, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(200, 35, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(201, 44, 1))))), (Expr)new ExprMakeDefined((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(202, 63, 7, (Expr)ValueInt.valueInt1)))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(242, 33, 1))))), (Expr)new ExprMakeDefined((Expr)new ExprConcat((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(243, 35, 1)))))));
         attr[42].setObserver((AttrRef[])(object)new AttrRef[1] { attr[44] });
         // Errors come first, then warnings. The first-field column copied into attribute 73 keeps
         // this order.
-        attr[43].setExpr((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)(object)attr[41]), (Expr)new VariableAttr((AttrRef)(object)attr[40])));
+        attr[43].setExpr((Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)attr[41]), (Expr)new VariableAttr((AttrRef)attr[40])));
         attr[43].setObserver((AttrRef[])(object)new AttrRef[2]
         {
             attr[45],
@@ -391,7 +391,7 @@ public class Form__BEXPORTSRU : Form
         });
         // SruData is the data list plus one fixed closing row. When the list is empty, SruData is
         // nothing, so no closing row is written alone.
-        attr[44].setExpr((Expr)new ExprIf((Expr)new ExprGtInt((Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[42])), (Expr)ValueInt.valueInt0), (Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)(object)attr[42]), (Expr)new ExprList(new Expr[1]
+        attr[44].setExpr((Expr)new ExprIf((Expr)new ExprGtInt((Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[42])), (Expr)ValueInt.valueInt0), (Expr)new ExprAddList((Expr)new VariableAttr((AttrRef)attr[42]), (Expr)new ExprList(new Expr[1]
         {
             Cache.c16.s7511
         })), (Expr)ValueNothing.valueNothing));
@@ -401,22 +401,22 @@ public class Form__BEXPORTSRU : Form
         attr[44].setRestriction(new Restriction((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprExtFun("IsEvalOn", (Type)(object)Type.typeBool, new Expr[1]
         {
             ValueInt.New(1)
-        }, Cache.c1.ta127), (Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)(object)attr[9]), (Expr)ValueInt.valueInt1)), (Expr)new ExprOrBool((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[44])), (Expr)new ExprAndBool((Expr)new ExprNot((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[44]))), (Expr)new ExprGtInt((Expr)new VariableAttr((AttrRef)(object)attr[61]), (Expr)ValueInt.valueInt1)))), new Expr[4]
+        }, Cache.c1.ta127), (Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)attr[9]), (Expr)ValueInt.valueInt1)), (Expr)new ExprOrBool((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[44])), (Expr)new ExprAndBool((Expr)new ExprNot((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[44]))), (Expr)new ExprGtInt((Expr)new VariableAttr((AttrRef)attr[61]), (Expr)ValueInt.valueInt1)))), new Expr[4]
         {
-            new ActionAssign((AttrRef)(object)attr[61], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[44])), false),
-            new ActionAssignColumn((AttrRef)(object)attr[66], (Expr)new VariableAttr((AttrRef)(object)attr[44]), false),
-            new ActionAssign((AttrRef)(object)attr[68], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[43])), false),
-            new ActionAssignColumn((AttrRef)(object)attr[73], (Expr)new ExprMap((Expr)new ExprFirst((Expr)new VariableLocal(0)), (Expr)new VariableAttr((AttrRef)(object)attr[43])), false)
+            new ActionAssign((AttrRef)attr[61], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[44])), false),
+            new ActionAssignColumn((AttrRef)attr[66], (Expr)new VariableAttr((AttrRef)attr[44]), false),
+            new ActionAssign((AttrRef)attr[68], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[43])), false),
+            new ActionAssignColumn((AttrRef)attr[73], (Expr)new ExprMap((Expr)new ExprFirst((Expr)new VariableLocal(0)), (Expr)new VariableAttr((AttrRef)attr[43])), false)
         }));
-        attr[45].setExpr((Expr)new ExprNotEmpty((Expr)new VariableAttr((AttrRef)(object)attr[43])));
+        attr[45].setExpr((Expr)new ExprNotEmpty((Expr)new VariableAttr((AttrRef)attr[43])));
         // Fires on instance 1 when any error or warning exists, with the same copy as the SruData
         // restriction. The page then shows the errors even when SruData is nothing.
-        attr[45].setRestriction(new Restriction((Expr)new ExprAndBool((Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)(object)attr[9]), (Expr)ValueInt.valueInt1), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)(object)attr[43]))), new Expr[4]
+        attr[45].setRestriction(new Restriction((Expr)new ExprAndBool((Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)attr[9]), (Expr)ValueInt.valueInt1), (Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)attr[43]))), new Expr[4]
         {
-            new ActionAssign((AttrRef)(object)attr[61], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[44])), false),
-            new ActionAssignColumn((AttrRef)(object)attr[66], (Expr)new VariableAttr((AttrRef)(object)attr[44]), false),
-            new ActionAssign((AttrRef)(object)attr[68], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)(object)attr[43])), false),
-            new ActionAssignColumn((AttrRef)(object)attr[73], (Expr)new ExprMap((Expr)new ExprFirst((Expr)new VariableLocal(0)), (Expr)new VariableAttr((AttrRef)(object)attr[43])), false)
+            new ActionAssign((AttrRef)attr[61], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[44])), false),
+            new ActionAssignColumn((AttrRef)attr[66], (Expr)new VariableAttr((AttrRef)attr[44]), false),
+            new ActionAssign((AttrRef)attr[68], (Expr)new ExprLength((Expr)new VariableAttr((AttrRef)attr[43])), false),
+            new ActionAssignColumn((AttrRef)attr[73], (Expr)new ExprMap((Expr)new ExprFirst((Expr)new VariableLocal(0)), (Expr)new VariableAttr((AttrRef)attr[43])), false)
         }));
         attr[46].setExpr((Expr)(object)ValueInt.valueInt0);
         // Runs only for instances above 1 that are not yet cloned. It copies the values of
@@ -424,54 +424,54 @@ public class Form__BEXPORTSRU : Form
         attr[46].setRestriction(new Restriction((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprExtFun("IsEvalOn", (Type)(object)Type.typeBool, new Expr[1]
         {
             ValueInt.New(1)
-        }, Cache.c1.ta127), (Expr)new ExprGtInt((Expr)new VariableAttr((AttrRef)(object)attr[9]), (Expr)ValueInt.valueInt1)), (Expr)new ExprNot((Expr)new VariableAttr((AttrRef)(object)attr[46]))), new Expr[37]
+        }, Cache.c1.ta127), (Expr)new ExprGtInt((Expr)new VariableAttr((AttrRef)attr[9]), (Expr)ValueInt.valueInt1)), (Expr)new ExprNot((Expr)new VariableAttr((AttrRef)attr[46]))), new Expr[37]
         {
-            new ActionAssign((AttrRef)(object)attr[25], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 25, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[26], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 26, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[28], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 28, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[29], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 29, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[23], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 23, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[27], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 27, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[30], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 30, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[31], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 31, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[32], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 32, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[33], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 33, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[34], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 34, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[35], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 35, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[36], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 36, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[37], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 37, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[38], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 38, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[39], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 39, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[41], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 43, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[42], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 42, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[44], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 44, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[45], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 45, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[47], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 47, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[48], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 48, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[61], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 61, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[68], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 68, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssignColumn((AttrRef)(object)attr[66], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 66, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssignColumn((AttrRef)(object)attr[73], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 73, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[89], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 89, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[92], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 92, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[94], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 94, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[96], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 96, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[98], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 98, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[75], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 75, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[77], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 77, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[79], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 79, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[81], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 81, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[83], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 83, 7, (Expr)ValueInt.valueInt1)), false),
-            new ActionAssign((AttrRef)(object)attr[46], (Expr)ValueInt.New(1), false)
+            new ActionAssign((AttrRef)attr[25], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 25, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[26], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 26, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[28], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 28, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[29], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 29, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[23], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 23, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[27], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 27, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[30], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 30, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[31], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 31, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[32], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 32, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[33], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 33, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[34], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 34, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[35], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 35, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[36], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 36, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[37], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 37, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[38], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 38, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[39], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 39, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[41], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 43, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[42], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 42, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[44], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 44, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[45], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 45, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[47], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 47, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[48], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 48, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[61], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 61, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[68], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 68, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssignColumn((AttrRef)attr[66], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 66, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssignColumn((AttrRef)attr[73], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 73, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[89], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 89, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[92], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 92, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[94], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 94, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[96], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 96, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[98], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 98, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[75], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 75, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[77], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 77, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[79], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 79, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[81], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 81, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[83], (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 83, 7, (Expr)ValueInt.valueInt1)), false),
+            new ActionAssign((AttrRef)attr[46], (Expr)ValueInt.New(1), false)
         }));
         // SrudataUtanSysinfo keeps the rows of attribute 66 that are longer than one character and
         // whose leading part differs from a fixed text.
-        attr[47].setExpr((Expr)new ExprForall((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprStringLength((Expr)new VariableLocal(0)), (Expr)ValueInt.valueInt1), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, Cache.c1.i367), (Expr)Cache.c16.s7512)), (Expr)new VariableLocal(0), (Expr)new VariableAttr((AttrRef)(object)attr[66]), false));
-        attr[47].setObserver((AttrRef)(object)attr[89]);
+        attr[47].setExpr((Expr)new ExprForall((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprStringLength((Expr)new VariableLocal(0)), (Expr)ValueInt.valueInt1), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, Cache.c1.i367), (Expr)Cache.c16.s7512)), (Expr)new VariableLocal(0), (Expr)new VariableAttr((AttrRef)attr[66]), false));
+        attr[47].setObserver((AttrRef)attr[89]);
         // SrudataUtanSysinfoOchId applies the same filter. It also drops rows whose first 10
         // characters match a second fixed text.
-        attr[48].setExpr((Expr)new ExprForall((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprStringLength((Expr)new VariableLocal(0)), (Expr)ValueInt.valueInt1), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, (Expr)ValueInt.valueInt10), (Expr)Cache.c16.s7513)), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, Cache.c1.i367), (Expr)Cache.c16.s7512)), (Expr)new VariableLocal(0), (Expr)new VariableAttr((AttrRef)(object)attr[66]), false));
-        attr[48].setObserver((AttrRef)(object)attr[83]);
+        attr[48].setExpr((Expr)new ExprForall((Expr)new ExprAndBool((Expr)new ExprAndBool((Expr)new ExprGtInt((Expr)new ExprStringLength((Expr)new VariableLocal(0)), (Expr)ValueInt.valueInt1), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, (Expr)ValueInt.valueInt10), (Expr)Cache.c16.s7513)), (Expr)new ExprNeqString((Expr)new ExprSubstring((Expr)new VariableLocal(0), (Expr)ValueInt.valueInt1, Cache.c1.i367), (Expr)Cache.c16.s7512)), (Expr)new VariableLocal(0), (Expr)new VariableAttr((AttrRef)attr[66]), false));
+        attr[48].setObserver((AttrRef)attr[83]);
         // LastMultNo is the largest MultNo among all instances of form 4.
         attr[49].setExpr((Expr)new ExprFun(FunUserDef.LargestIn_700, new Expr[1]
         {
@@ -480,7 +480,7 @@ public class Form__BEXPORTSRU : Form
         attr[49].setObserver((AttrRef[])(object)new AttrRef[1] { attr[50] });
         // SameAsLastExport is true for the last instance itself. It is also true when this
         // instance's attribute 83 equals attribute 83 of the instance numbered LastMultNo.
-        attr[50].setExpr((Expr)new ExprOrBool((Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)(object)attr[9]), (Expr)new VariableAttr((AttrRef)(object)attr[49])), (Expr)new ExprEqqString((Expr)new VariableAttr((AttrRef)(object)attr[83]), (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 83, 7, (Expr)new VariableAttr((AttrRef)(object)attr[49]))))));
+        attr[50].setExpr((Expr)new ExprOrBool((Expr)new ExprEqqInt((Expr)new VariableAttr((AttrRef)attr[9]), (Expr)new VariableAttr((AttrRef)attr[49])), (Expr)new ExprEqqString((Expr)new VariableAttr((AttrRef)attr[83]), (Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(4, 83, 7, (Expr)new VariableAttr((AttrRef)attr[49]))))));
         attr[51].setExpr((Expr)new ExprList(new Expr[1]
         {
             (Expr)Cache.c1.s360
