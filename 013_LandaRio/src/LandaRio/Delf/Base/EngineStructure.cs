@@ -30,8 +30,8 @@ namespace LandaRio.Delf.Base
 
         public AttrRef getRef(int instance) { return getRef(ValueInt.New(instance)); }
 
-        /// <summary>The number of an attribute node in formRoot.attr (its node number).</summary>
-        public int attrNo { get { return nodeNo; } }
+        /// <summary>The number of an attribute node in formRoot.attr (its node number); a field's is its value attribute's.</summary>
+        public int attrNo { get { return this is Field ? ((Field)this).valueAttr().nodeNo : nodeNo; } }
 
         /// <summary>The repeating table of an attribute node; some forms set it through a Section.</summary>
         public Section EndlessParent
