@@ -20,9 +20,9 @@ public class Endless__BNOTE240__sid1__EndlessGruppe__Endless2 : Endless {
       subNode[1] = new Attr(formRoot, this, "MinRows", 69, Type.typeInt, 1);
       subNode[2] = new Attr(formRoot, this, "MaxRows", 70, Type.typeInt, Int32.MaxValue);
       subNode[3] = new Attr(formRoot, this, "CurrRow", 71, Type.typeInt);
-      subNode[4] = new Field__EngStandardString(formRoot, this, Cache.c1.f146, 72);
-      subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 77);
-      subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 80);
+      subNode[4] = new Field__EngStandardString(formRoot, this, Cache.c1.f146, 72, 0);
+      subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 77, 0);
+      subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 80, 0);
       // The last field is built from explicit names instead of a cached definition.
       subNode[7] = new Field__StandardAmount(formRoot, this, new String[] { "F14", "EndlessRowCount", "" }, 83);}
 
