@@ -7,7 +7,7 @@ public class Endless__B1215__sid3__GetFormRF1221__Endless1 : Endless
     // constructors
 
     public Endless__B1215__sid3__GetFormRF1221__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
-        names = new string[] {name} ;
+        this.name = new string[] {name} ;
     }
 
     public Endless__B1215__sid3__GetFormRF1221__Endless1(Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo) {

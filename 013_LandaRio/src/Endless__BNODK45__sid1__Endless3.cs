@@ -17,7 +17,7 @@ public class Endless__BNODK45__sid1__Endless3 : Endless
         String[] TEMP_1;
         TEMP_1 = new string[1];
         TEMP_1[0] = name;
-        this.names = TEMP_1;
+        this.name = TEMP_1;
     }
 
     public Endless__BNODK45__sid1__Endless3(
@@ -34,7 +34,7 @@ public class Endless__BNODK45__sid1__Endless3 : Endless
         subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 167, Type.typeInt, 1);
         subNode[1] = new Attr(formRoot, this, "MinRows", 168, Type.typeInt, 1);
         subNode[2] = new Attr(formRoot, this, "MaxRows", 169, Type.typeInt, 2147483647);
-        subNode[3] = new Attr(formRoot, this, "CurrRow", 170, Type.typeInt, ValueNothing.valueNothing);
+        subNode[3] = new Attr(formRoot, this, "CurrRow", 170, Type.typeInt);
         subNode[4] = new Field__StandardString(
             formRoot, this, new string[]{"F24","tekst",""}, 171);
         subNode[5] = new Field__CurrencyWithAccountList(

@@ -124,13 +124,13 @@ public override void buildRef() {
    // Row count defaults to 1 and min rows to 1, so a new section starts with one row. Max rows
    // defaults to Int32.MaxValue, which leaves the count effectively unbounded. Current row starts
    // with no value.
-   atab[ 31].setExpr(Value.New(1));
+   atab[ 31].setExpr(ValueInt.New(1));
    atab[ 31].EndlessParent=(Endless)formRoot.node[30];
    // A change of row count notifies atab[170].
    atab[ 31].setObserver((AttrRef)atab[170]);
-   atab[ 32].setExpr(Value.New(1));
+   atab[ 32].setExpr(ValueInt.New(1));
    atab[ 32].EndlessParent=(Endless)formRoot.node[30];
-   atab[ 33].setExpr(Value.New(Int32.MaxValue));
+   atab[ 33].setExpr(ValueInt.New(Int32.MaxValue));
    atab[ 33].EndlessParent=(Endless)formRoot.node[30];
    atab[ 34].setExpr(ValueNothing.valueNothing);
    atab[ 34].EndlessParent=(Endless)formRoot.node[30];
@@ -173,7 +173,7 @@ public override void buildRef() {
       }
    );
    // New rows start with atab[38] at 0.
-   atab[ 38].setExpr(Value.New(0));
+   atab[ 38].setExpr(ValueInt.New(0));
    atab[ 38].EndlessParent=(Endless)formRoot.node[30];
    // Counter expression. It reads atab[40] with the flag set to true and adds 1, with
    // ExprMakeDefined standing in when the read is undefined. For example, if the read yields 4,

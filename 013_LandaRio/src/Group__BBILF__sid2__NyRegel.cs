@@ -1,4 +1,8 @@
 using LandaRio.Delf.Base;
+using c1 = Cache.c1;
+using c3 = Cache.c3;
+using c5 = Cache.c5;
+using c11 = Cache.c11;
 /// <summary>
 /// Section for the four mutually exclusive options under the new rule; the most recently selected
 /// one wins, and a reduced amount is derived from the base amount according to that option.
@@ -15,7 +19,6 @@ public class Group__BBILF__sid2__NyRegel : Group {
         this.name = val;
     }
     public Group__BBILF__sid2__NyRegel(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
-        var c1 = Cache.c1;
         // Node numbers 136, 141, 146 and 151 are the four option groups; each group's own
         // attributes follow its node number (e.g. 137 to 140 for the first).
         subNode = new Section[7];
@@ -28,10 +31,6 @@ public class Group__BBILF__sid2__NyRegel : Group {
         subNode[6] = new Field__StandardCurrency(formRoot, this, c1.f45, 158);
     }
     public override void buildRef() {
-        var c1 = Cache.c1;
-        var c3 = Cache.c3;
-        var c5 = Cache.c5;
-        var c11 = Cache.c11;
         var attr = formRoot.attr;
         var node = formRoot.node;
         initSubNodeHash();

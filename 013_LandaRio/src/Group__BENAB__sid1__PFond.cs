@@ -2,7 +2,6 @@ using System;
 using LandaRio.Delf.Base;
 
 using LandaRio.Delf.Base;
-using FunUserDef = Cache.c21;
 using FunMep = Cache.c2;
 using FunTextAndDoc = Cache.c22;
 using FunExportToXml = Cache.c23;

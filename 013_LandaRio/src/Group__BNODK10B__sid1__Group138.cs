@@ -14,9 +14,9 @@ public class Group__BNODK10B__sid1__Group138 : Group {
   public Group__BNODK10B__sid1__Group138(Form formRoot,Section parent,string[] names,int nodeNo)
     : base(formRoot,parent,names,nodeNo){
     subNode=new Section[2];
-    subNode[0]=new Field__CurrencyWithAccountList(formRoot,this,(Cache.c2).f501,536,0)
+    subNode[0]=new Field__CurrencyWithAccountList(formRoot,this,Cache.c2.f501,536,0)
     ;
-    subNode[1]=new Field__StandardBitBtn(formRoot,this,(Cache.c2).f502,545)
+    subNode[1]=new Field__StandardBitBtn(formRoot,this,Cache.c2.f502,545)
     ;
   }
 
@@ -35,7 +35,7 @@ public class Group__BNODK10B__sid1__Group138 : Group {
     balanceListArgs[2]=ValueInt.New(1);
     balanceListArgs[3]=ValueInt.New(1);
     // The bind declares 3 locals, matching VariableLocal indices 0 to 2 used in the body below.
-    LocBind balanceListBind=new LocBind(3,new ExprExtFun("GetSaldobalansList",(Cache.c5).t2280,balanceListArgs,(Cache.c5).ta2281));
+    LocBind balanceListBind=new LocBind(3,new ExprExtFun("GetSaldobalansList",Cache.c5.t2280,balanceListArgs,Cache.c5.ta2281));
     Expr[] assignResult=new Expr[3];
     assignResult[0]=new ActionAssign((AttrRef)attrs[540], new VariableLocal(1),false);
     assignResult[1]=new ActionAssign((AttrRef)attrs[537], ValueInt.New(0),true);
@@ -43,7 +43,7 @@ public class Group__BNODK10B__sid1__Group138 : Group {
     Expr[] bindBody=new Expr[1];
     // Local 0 selects the branch. Locals 1 and 2 feed the account list 540 and the sign flag 543,
     // and the amount 537 is set to 0.
-    bindBody[0]=new ExprIf(new VariableLocal(0),new ActionList(assignResult),new ActionList(((Cache.c1).ea18)));
+    bindBody[0]=new ExprIf(new VariableLocal(0),new ActionList(assignResult),new ActionList((Cache.c1.ea18)));
     Expr[] buttonActions=new Expr[1];
     buttonActions[0]=new ExprLocBind(balanceListBind,new ActionList(bindBody));
     EventHandler[] handlers=new EventHandler[1];
@@ -62,7 +62,7 @@ public class Group__BNODK10B__sid1__Group138 : Group {
     resetActions[2]=new ActionAssign((AttrRef)attrs[543], ValueInt.New(0),true);
     // A locked amount clears the account list and resets 542 and 543. This runs before the second
     // rule, so a cleared list then counts as "no accounts".
-    amountRules[0]=new ExprIf(new ExprIsLocked(new VariableAttr((AttrRef)attrs[537])),new ActionList(resetActions),new ActionList(((Cache.c1).ea18)));
+    amountRules[0]=new ExprIf(new ExprIsLocked(new VariableAttr((AttrRef)attrs[537])),new ActionList(resetActions),new ActionList((Cache.c1.ea18)));
     ExprOrBool manualOrNoAccounts=new ExprOrBool(new VariableAttr((AttrRef)attrs[538]),new ExprOrBool(ValueInt.New(0),new ExprEmpty(new VariableAttr((AttrRef)attrs[540]))));
     Expr[] copyAmount=new Expr[1];
     copyAmount[0]=new ActionAssign((AttrRef)attrs[544], new VariableAttr((AttrRef)attrs[537]),false);
@@ -81,7 +81,7 @@ public class Group__BNODK10B__sid1__Group138 : Group {
     Expr[] zeroAmount=new Expr[1];
     zeroAmount[0]=new ActionAssign((AttrRef)attrs[537], ValueInt.New(0),true);
     // Leaving manual mode (accounts chosen) zeroes the amount before the balance takes over.
-    manualRules[0]=new ExprIf(new ExprNot(new VariableAttr((AttrRef)attrs[538])),new ActionList(zeroAmount),new ActionList(((Cache.c1).ea18)));
+    manualRules[0]=new ExprIf(new ExprNot(new VariableAttr((AttrRef)attrs[538])),new ActionList(zeroAmount),new ActionList((Cache.c1.ea18)));
     attrs[538].setRestriction(new Restriction(ValueInt.New(1),manualRules));
     attrs[538].setObserver((AttrRef)attrs[537]);
 
@@ -101,7 +101,7 @@ public class Group__BNODK10B__sid1__Group138 : Group {
     balanceArgs[1]=ValueInt.valueInt0;
     // The external balance call runs only while 539 and the indexed attribute are both true.
     // Otherwise the cached balance 542 is returned.
-    attrs[541].setExpr(new ExprIf(balanceNeeded,new ExprExtFun("GetSaldoFromKontoList",Type.typeCurrency,balanceArgs,(Cache.c5).ta2282),new VariableAttr((AttrRef)attrs[542])));
+    attrs[541].setExpr(new ExprIf(balanceNeeded,new ExprExtFun("GetSaldoFromKontoList",Type.typeCurrency,balanceArgs,Cache.c5.ta2282),new VariableAttr((AttrRef)attrs[542])));
     ExprAndBool balanceChanged=new ExprAndBool(new VariableAttr((AttrRef)attrs[539]),new VariableAttr((AttrRef)new AttrRefWithIndex(2,39,7,ValueInt.valueInt1)));
     Expr[] balanceRules=new Expr[2];
     // Resetting 539 and caching the result in 542 makes the next evaluation reuse 542 instead of

@@ -227,8 +227,8 @@ public class Group__BNOTE470__sid1__Group100 : LandaRio.Delf.Base.Group {
           yz[za] = new LandaRio.Delf.Base.ActionAssign((LandaRio.Delf.Base.AttrRef) zb, (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ExprList(by), false);
           yw[yx] = new LandaRio.Delf.Base.ExprIf((LandaRio.Delf.Base.Expr) yy, (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ActionList(@as), (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ActionList(Cache.c1.ea18));
         }
-      }
       yp.setRestriction(new LandaRio.Delf.Base.Restriction((LandaRio.Delf.Base.Expr) yq, v));
+      }
     }
     {
       // A change of b[92] triggers a new balance in b[95].
@@ -457,8 +457,8 @@ public class Group__BNOTE470__sid1__Group100 : LandaRio.Delf.Base.Group {
           abb[solmeren] = new LandaRio.Delf.Base.ActionAssign((LandaRio.Delf.Base.AttrRef) abd, (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ExprList(by), false);
           aay[aaz] = new LandaRio.Delf.Base.ExprIf((LandaRio.Delf.Base.Expr) aba, (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ActionList(@as), (LandaRio.Delf.Base.Expr) new LandaRio.Delf.Base.ActionList(Cache.c1.ea18));
         }
-      }
       aar.setRestriction(new LandaRio.Delf.Base.Restriction((LandaRio.Delf.Base.Expr) aas, v));
+      }
     }
     {
       LandaRio.Delf.Base.Attr abe = b[102];

@@ -17,7 +17,7 @@ public class Group__BNOTE545__sid1__VelraRo : LandaRio.Delf.Base.Group {
         // always built before the button.
         subNode = new LandaRio.Delf.Base.Section[2];
         subNode[0] = new Endless__BNOTE545__sid1__VelraRo__Endless1(formRoot, (LandaRio.Delf.Base.Section)this,  "Endless1", 751);
-        subNode[1] = new Field__StandardButton(formRoot, (LandaRio.Delf.Base.Section)this,  Cache.Rt1.f148, 758 /* StandardButton0 */, 0);
+        subNode[1] = new Field__StandardButton(formRoot, (LandaRio.Delf.Base.Section)this,  Cache.c1.f148, 758 /* StandardButton0 */, 0);
     }
     public override void buildRef() {
         LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
@@ -31,7 +31,7 @@ public class Group__BNOTE545__sid1__VelraRo : LandaRio.Delf.Base.Group {
             subNode[i].buildRef();
         // Capp is both the argument and the target, so each press replaces the value with whatever
         // the row manager returns for it.
-        eventHandler = new LandaRio.Delf.Base.EventHandler[] { new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.ActionAssign(attr[17] /* Capp */, new LandaRio.Delf.Base.ExprExtFun("BKConnectToAccountRowManager",  Cache.Rt1.t110, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.VariableAttr(attr[17] /* Capp */)}, Cache.Rt3.ta1038), false)}) };
+        eventHandler = new LandaRio.Delf.Base.EventHandler[] { new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.ActionAssign(attr[17] /* Capp */, new LandaRio.Delf.Base.ExprExtFun("BKConnectToAccountRowManager",  Cache.c1.t110, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.VariableAttr(attr[17] /* Capp */)}, Cache.c3.ta1038), false)}) };
         attr[759 /* StartButton0 */].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
         // Inside the core window the button is enabled only for supervisors; everywhere else the
         // value is 1, so it is always enabled.

@@ -16,7 +16,7 @@ public class Group__BNOTE545__sid1__udskrivBut : LandaRio.Delf.Base.Group {
         subNode = new LandaRio.Delf.Base.Section[2];
         // Declared as a bool because the handler assigns it the typeBool result of PrintNoteLines.
         subNode[0] = new LandaRio.Delf.Base.Attr(formRoot, (LandaRio.Delf.Base.Section)this, "Test",  762 /* PrintUgeafstemningStandardControl0 */, LandaRio.Delf.Base.Type.typeBool);
-        subNode[1] = new Field__StandardButton(formRoot, (LandaRio.Delf.Base.Section)this,  Cache.Rt1.f149, 763 /* StandardButton1 */);
+        subNode[1] = new Field__StandardButton(formRoot, (LandaRio.Delf.Base.Section)this,  Cache.c1.f149, 763 /* StandardButton1 */);
     }
     public override void buildRef() {
         LandaRio.Delf.Base.Attr[] attr = formRoot.attr;
@@ -28,7 +28,7 @@ public class Group__BNOTE545__sid1__udskrivBut : LandaRio.Delf.Base.Group {
             subNode[i].buildRef();
         // The first argument is a fixed cached string and the second is the company number read at
         // the time of the press.
-        eventHandler = new LandaRio.Delf.Base.EventHandler[] { new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.ActionAssign(attr[762] /* PrintUgeafstemningStandardControl0 */, new LandaRio.Delf.Base.ExprExtFun("PrintNoteLines",  LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[] {Cache.Rt5.s2451, new LandaRio.Delf.Base.VariableAttr(attr[9] /* CompanyNO */)}, Cache.Rt3.ta1041), false)}) };
+        eventHandler = new LandaRio.Delf.Base.EventHandler[] { new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[] {new LandaRio.Delf.Base.ActionAssign(attr[762] /* PrintUgeafstemningStandardControl0 */, new LandaRio.Delf.Base.ExprExtFun("PrintNoteLines",  LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[] {Cache.c5.s2451, new LandaRio.Delf.Base.VariableAttr(attr[9] /* CompanyNO */)}, Cache.c3.ta1041), false)}) };
         // This starts as nothing, so it holds a value only after the first press.
         attr[762 /* PrintUgeafstemningStandardControl0 */].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
         attr[764 /* TransferUgeafstemning */].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);

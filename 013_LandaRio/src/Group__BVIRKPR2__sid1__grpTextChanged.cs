@@ -27,9 +27,9 @@ public class Group__BVIRKPR2__sid1__grpTextChanged : Group {
       new Type[]{Type.typeInt}, 1,
       new Expr[]{new ExprIf(
       new ExprEqqInt(new VariableLocal(0), Cache.c13.i6440),
-      new ActionList(new ActionAssign(attr[52], ValueBool.True)),
+      new ActionList(new ActionAssign(attr[52], ValueBool.valueBoolTrue)),
       new ActionList(Cache.c1.ea18))})};
     // Attribute 52 starts false, so it turns true only after a matching Set event.
-    attr[52].setExpr(ValueBool.False);
+    attr[52].setExpr(ValueBool.valueBoolFalse);
   }
 }

@@ -65,10 +65,10 @@ attr[127].setObserver(new LandaRio.Delf.Base.AttrRef[]
     });
 // Numerator of the share: the sum of what the plugin function returns for attr[92] paired with
 // rows of columns 332 and 167 in node 176.
-attr[129].setExpr(new LandaRio.Delf.Base.ExprSum( new LandaRio.Delf.Base.ExprFun(Delfinsourcefiles.Plugin_GARRANIX10.FunUserDef.OmvändHämtningAmount_400, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[92]), new LandaRio.Delf.Base.ExprZip( new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 332, 1)), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 167, 1))})})));
+attr[129].setExpr(new LandaRio.Delf.Base.ExprSum( new LandaRio.Delf.Base.ExprFun(FunUserDef.OmvändHämtningAmount_400, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[92]), new LandaRio.Delf.Base.ExprZip( new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 332, 1)), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 167, 1))})})));
 // Denominator of the share, built the same way but from column 171; a zero or empty sum reaches
 // the division in the handler.
-attr[131].setExpr(new LandaRio.Delf.Base.ExprSum( new LandaRio.Delf.Base.ExprFun(Delfinsourcefiles.Plugin_GARRANIX10.FunUserDef.OmvändHämtningAmount_400, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[92]), new LandaRio.Delf.Base.ExprZip( new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 332, 1)), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 171, 1))})})));
+attr[131].setExpr(new LandaRio.Delf.Base.ExprSum( new LandaRio.Delf.Base.ExprFun(FunUserDef.OmvändHämtningAmount_400, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[92]), new LandaRio.Delf.Base.ExprZip( new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 332, 1)), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(176, 171, 1))})})));
 }
 #endregion
 

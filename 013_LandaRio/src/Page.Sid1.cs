@@ -12,14 +12,14 @@ public partial class Page__SOLLEZO__sid1: Page {
     Section[] node = formRoot.node;
     attr[786].setExpr(0);
     // When attr[786] is switched off, attr[785] is assigned 0 with the second argument true. When
-    // it is on, only the shared action list Cache.common.ea18 runs.
+    // it is on, only the shared action list Cache.c1.ea18 runs.
     attr[786].setRestriction(new Restriction(
       ValueInt.New(1),
       new Expr[] {
         new ExprIf(
           new ExprNot(new VariableAttr(attr[786])),
           new ActionList(new Expr[] { new ActionAssign(attr[785], ValueInt.New(0), true) }),
-          new ActionList(Cache.common.ea18)
+          new ActionList(Cache.c1.ea18)
         )
       })
     );
@@ -49,7 +49,7 @@ public partial class Page__SOLLEZO__sid1: Page {
           new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))
         ),
         new ExprExtFun("GetSaldoFromKontoList", Type.typeCurrency,
-          new Expr[] { new VariableAttr(attr[788]), ValueInt.valueInt0 }, Cache.extFun.ta2282),
+          new Expr[] { new VariableAttr(attr[788]), ValueInt.valueInt0 }, Cache.c5.ta2282),
         new VariableAttr(attr[790])
       )
     );
@@ -121,7 +121,7 @@ public partial class Page__SOLLEZO__sid1: Page {
             new ActionAssign(attr[799], ValueInt.New(0), true),
             new ActionAssign(attr[800], ValueInt.New(0), true)
           }),
-          new ActionList(Cache.common.ea18)
+          new ActionList(Cache.c1.ea18)
         ),
         new ExprIf(
           new ExprOrBool(new VariableAttr(attr[795]),
@@ -147,7 +147,7 @@ public partial class Page__SOLLEZO__sid1: Page {
         new Expr[] {
           new ExprIf(new ExprNot(new VariableAttr(attr[795])),
             new ActionList(new Expr[] { new ActionAssign(attr[794], ValueInt.New(0), true) }),
-            new ActionList(Cache.common.ea18))
+            new ActionList(Cache.c1.ea18))
         }
       )
     );
@@ -176,7 +176,7 @@ public partial class Page__SOLLEZO__sid1: Page {
           new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))),
         new ExprExtFun("GetSaldoFromKontoList", Type.typeCurrency,
           new Expr[] { new VariableAttr(attr[797]), ValueInt.valueInt0
-        }, Cache.extFun.ta2282),
+        }, Cache.c5.ta2282),
         new VariableAttr(attr[799])
       )
     );
@@ -207,7 +207,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[801].setExpr(ValueNothing.valueNothing);
     attr[801].setObserver(attr[794]);
     // attr[804] tracks the string length plus one. For example, a 10-character value gives 11.
-    attr[803].setExpr(Cache.valueString2.s2575);
+    attr[803].setExpr(Cache.c6.s2575);
     attr[803].setObserver(attr[804]);
     // This length-plus-one is recomputed whenever attr[803] changes, because attr[803] lists
     // attr[804] as an observer.
@@ -246,7 +246,7 @@ public partial class Page__SOLLEZO__sid1: Page {
               new ActionAssign(attr[811], ValueInt.New(0), true),
               new ActionAssign(attr[812], ValueInt.New(0), true)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             new ExprOrBool(new VariableAttr(attr[807]),
@@ -270,7 +270,7 @@ public partial class Page__SOLLEZO__sid1: Page {
         new Expr[] {
           new ExprIf(new ExprNot(new VariableAttr(attr[807])),
             new ActionList(new Expr[] { new ActionAssign(attr[806], ValueInt.New(0), true) }),
-            new ActionList(Cache.common.ea18))
+            new ActionList(Cache.c1.ea18))
         }
       )
     );
@@ -294,7 +294,7 @@ public partial class Page__SOLLEZO__sid1: Page {
           new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))),
         new ExprExtFun("GetSaldoFromKontoList", Type.typeCurrency,
           new Expr[] { new VariableAttr(attr[809]), ValueInt.valueInt0
-        }, Cache.extFun.ta2282),
+        }, Cache.c5.ta2282),
         new VariableAttr(attr[811])
       )
     );
@@ -323,7 +323,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[815].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        Cache.valueString2.s2576, Cache.valueString2.s2577)
+        Cache.c6.s2576, Cache.c6.s2577)
     );
     // The first restriction applies when the field equals ValueString.valueString0. Its effective
     // action assigns 0 to the field with the true argument. The second restriction, whose
@@ -336,16 +336,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[816], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[815], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[815], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[815], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -372,7 +372,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[819].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2578)
+        ValueString.valueString0, Cache.c6.s2578)
     );
     attr[819].setRestriction(
       new Restriction(
@@ -382,16 +382,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[820], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[819], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[819], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[819], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -411,7 +411,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[825].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2579)
+        ValueString.valueString0, Cache.c6.s2579)
     );
     attr[825].setRestriction(
       new Restriction(
@@ -421,16 +421,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[826], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[825], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[825], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[825], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -455,7 +455,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[833].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2580)
+        ValueString.valueString0, Cache.c6.s2580)
     );
     attr[833].setRestriction(
       new Restriction(
@@ -465,16 +465,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[834], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[833], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[833], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[833], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -492,7 +492,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[837].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2581)
+        ValueString.valueString0, Cache.c6.s2581)
     );
     attr[837].setRestriction(
       new Restriction(
@@ -502,16 +502,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[838], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[837], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[837], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[837], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -529,7 +529,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[841].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2582)
+        ValueString.valueString0, Cache.c6.s2582)
     );
     attr[841].setRestriction(
       new Restriction(
@@ -539,16 +539,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[842], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[841], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[841], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[841], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -584,7 +584,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[847].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2583)
+        ValueString.valueString0, Cache.c6.s2583)
     );
     attr[847].setRestriction(
       new Restriction(
@@ -594,16 +594,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[848], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[847], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[847], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[847], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -621,7 +621,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[851].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2584)
+        ValueString.valueString0, Cache.c6.s2584)
     );
     attr[851].setRestriction(
       new Restriction(
@@ -631,16 +631,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[852], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[851], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[851], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[851], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -658,8 +658,8 @@ public partial class Page__SOLLEZO__sid1: Page {
     // Like attr[815], this field shows s2576 while attr[15] is set.
     attr[855].setExpr(
       new ExprIf(
-        new VariableAttr(attr[15]), Cache.valueString2.s2576,
-        Cache.valueString2.s2585)
+        new VariableAttr(attr[15]), Cache.c6.s2576,
+        Cache.c6.s2585)
     );
     attr[855].setRestriction(
       new Restriction(
@@ -669,16 +669,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[856], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[855], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[855], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[855], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -723,7 +723,7 @@ public partial class Page__SOLLEZO__sid1: Page {
               new ActionAssign(attr[864], ValueInt.New(0), true),
               new ActionAssign(attr[865], ValueInt.New(0), true)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             new ExprOrBool(new VariableAttr(attr[860]),
@@ -746,7 +746,7 @@ public partial class Page__SOLLEZO__sid1: Page {
         new Expr[] {
           new ExprIf(new ExprNot(new VariableAttr(attr[860])),
             new ActionList(new Expr[] { new ActionAssign(attr[859], ValueInt.New(0), true) }),
-            new ActionList(Cache.common.ea18))
+            new ActionList(Cache.c1.ea18))
         }
       )
     );
@@ -769,7 +769,7 @@ public partial class Page__SOLLEZO__sid1: Page {
           new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))),
         new ExprExtFun("GetSaldoFromKontoList", Type.typeCurrency,
           new Expr[] { new VariableAttr(attr[862]), ValueInt.valueInt0
-        }, Cache.extFun.ta2282),
+        }, Cache.c5.ta2282),
         new VariableAttr(attr[864])
       )
     );
@@ -823,7 +823,7 @@ public partial class Page__SOLLEZO__sid1: Page {
               new ActionAssign(attr[873], ValueInt.New(0), true),
               new ActionAssign(attr[874], ValueInt.New(0), true)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             new ExprOrBool(new VariableAttr(attr[869]),
@@ -846,7 +846,7 @@ public partial class Page__SOLLEZO__sid1: Page {
         new Expr[] {
           new ExprIf(new ExprNot(new VariableAttr(attr[869])),
             new ActionList(new Expr[] { new ActionAssign(attr[868], ValueInt.New(0), true) }),
-            new ActionList(Cache.common.ea18))
+            new ActionList(Cache.c1.ea18))
         }
       )
     );
@@ -869,7 +869,7 @@ public partial class Page__SOLLEZO__sid1: Page {
           new VariableAttr(new AttrRefWithIndex(2, 39, 7, ValueInt.valueInt1))),
         new ExprExtFun("GetSaldoFromKontoList", Type.typeCurrency,
           new Expr[] { new VariableAttr(attr[871]), ValueInt.valueInt0
-        }, Cache.extFun.ta2282),
+        }, Cache.c5.ta2282),
         new VariableAttr(attr[873])
       )
     );
@@ -897,7 +897,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[877].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        Cache.valueString2.s2586, Cache.valueString2.s2587)
+        Cache.c6.s2586, Cache.c6.s2587)
     );
     attr[877].setRestriction(
       new Restriction(
@@ -907,16 +907,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[878], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[877], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[877], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[877], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -938,7 +938,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[885].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2588)
+        ValueString.valueString0, Cache.c6.s2588)
     );
     attr[885].setRestriction(
       new Restriction(
@@ -948,16 +948,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[886], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[885], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[885], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[885], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -975,7 +975,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[889].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2589)
+        ValueString.valueString0, Cache.c6.s2589)
     );
     attr[889].setRestriction(
       new Restriction(
@@ -985,16 +985,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[890], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[889], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[889], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[889], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1015,7 +1015,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[895].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2590)
+        ValueString.valueString0, Cache.c6.s2590)
     );
     attr[895].setRestriction(
       new Restriction(
@@ -1025,16 +1025,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[896], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[895], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[895], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[895], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1053,7 +1053,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[899].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2590)
+        ValueString.valueString0, Cache.c6.s2590)
     );
     attr[899].setRestriction(
       new Restriction(
@@ -1063,16 +1063,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[900], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[899], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[899], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[899], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1090,7 +1090,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[903].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        ValueString.valueString0, Cache.valueString2.s2591)
+        ValueString.valueString0, Cache.c6.s2591)
     );
     attr[903].setRestriction(
       new Restriction(
@@ -1100,16 +1100,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[904], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[903], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[903], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[903], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1134,16 +1134,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[908], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[907], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[907], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[907], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1168,16 +1168,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[912], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[911], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[911], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[911], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1197,7 +1197,7 @@ public partial class Page__SOLLEZO__sid1: Page {
     attr[915].setExpr(
       new ExprIf(
         new VariableAttr(attr[15]),
-        Cache.valueString2.s2592, Cache.valueString2.s2593)
+        Cache.c6.s2592, Cache.c6.s2593)
     );
     attr[917].setExpr(ValueNothing.valueNothing);
     attr[917].setRestriction(
@@ -1208,16 +1208,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[918], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[917], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[917], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[917], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1241,16 +1241,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[922], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[921], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[921], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[921], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),
@@ -1274,16 +1274,16 @@ public partial class Page__SOLLEZO__sid1: Page {
             ValueInt.New(0),
             new ActionList(new Expr[] {
               new ExprExtFun("Msg", Type.typeBool,
-                new Expr[] { Cache.common.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.common.ta35),
+                new Expr[] { Cache.c1.s103, ValueString.valueString0, ValueString.valueString0 }, Cache.c1.ta35),
               new ActionAssign(attr[926], ValueInt.New(0), false)
             }),
-            new ActionList(Cache.common.ea18)
+            new ActionList(Cache.c1.ea18)
           ),
           new ExprIf(
             ValueInt.New(0),
             new ActionList(new Expr[] { new ActionAssign(attr[925], ValueNothing.valueNothing, false) }),
             new ActionList(new Expr[] {
-              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[925], ValueInt.New(0), true) }), new ActionList(Cache.common.ea18))
+              new ExprIf(ValueInt.New(1), new ActionList(new Expr[] { new ActionAssign(attr[925], ValueInt.New(0), true) }), new ActionList(Cache.c1.ea18))
             })
           )
         }),

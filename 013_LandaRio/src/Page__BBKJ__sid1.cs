@@ -45,12 +45,12 @@ public class Page__BBKJ__sid1 : global::LandaRio.Delf.Base.Page
         this.subNode[14] = new global::Group__BBKJ__sid1__Utskrift(formRoot, this, "Utskrift", 52);
         this.subNode[15] = new global::Endless__BBKJ__sid1__Endless1(formRoot, this, "Endless1", 56);
         this.subNode[16] = new global::Field__StandardString(formRoot, this, global::Cache.c1.f41, 83);
-        this.subNode[17] = new global::Field__StandardButton(formRoot, this, global::Cache.c1.f15, 85, 0);
+        this.subNode[17] = new Field__StandardButton(formRoot, this, global::Cache.c1.f15, 85, 0);
         this.subNode[18] = new global::Field__StandardString(formRoot, this, global::Cache.c1.f18, 88);
         this.subNode[19] = new global::Field__StandardString(formRoot, this, new string[] {"F23", "FörValVidUtskrift", ""}, 90);
         this.subNode[20] = new global::Field__StandardAmount(formRoot, this, global::Cache.c1.f45, 92);
-        this.subNode[21] = new global::Field__StandardDate(formRoot, this, global::Cache.c1.f46, 94);
-        this.subNode[22] = new global::Field__StandardDate(formRoot, this, global::Cache.c1.f47, 96);
+        this.subNode[21] = new Field__StandardDate(formRoot, this, global::Cache.c1.f46, 94);
+        this.subNode[22] = new Field__StandardDate(formRoot, this, global::Cache.c1.f47, 96);
         this.subNode[23] = new global::Field__GroupBoolean(formRoot, this, global::Cache.c1.f48, 98);
         this.subNode[24] = new global::Field__StandardString(formRoot, this, global::Cache.c1.f19, 102);
         this.subNode[25] = new global::Field__StandardString(formRoot, this, global::Cache.c1.f20, 104);

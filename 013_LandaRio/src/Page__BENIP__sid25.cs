@@ -84,7 +84,7 @@ public class Page__BENIP__sid25 : Page {
     } // constructor
 
     public override void buildRef () {
-        unsafe {
+        {
             Attr[]    b = formRoot.attr;
             Section[] c = formRoot.node;
             // The hash is initialised before the base call and the child calls below.
@@ -227,6 +227,6 @@ public class Page__BENIP__sid25 : Page {
 
            ((Attr)   subNode[ 0]).setExpr (3679);
            ((Attr)   subNode[ 1]).setExpr (3776);
-        } // unsafe
+        }
     } // buildRef
 } // class

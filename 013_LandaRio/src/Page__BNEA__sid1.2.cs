@@ -44,7 +44,7 @@ public partial class Page__BNEA__sid1 : Page {
                 new ExprAnythingIn(
                     new ExprSum(
                         new ExprFun(
-                            Page__BNEA__sid1.FunUserDef.OmKryss_391
+                            FunUserDef.OmKryss_391
                             ,
                             new VariableAttr(//arg
                                 new AttrRefWithIndex(
@@ -89,7 +89,7 @@ public partial class Page__BNEA__sid1 : Page {
                     new ExprAddDouble(
                         new ExprSum(
                             new ExprFun(
-                                Page__BNEA__sid1.FunUserDef.OmKryss_391
+                                FunUserDef.OmKryss_391
                                 ,
                                 new VariableAttr(//arg
                                     new AttrRefWithIndex(
@@ -113,7 +113,7 @@ public partial class Page__BNEA__sid1 : Page {
                         ,
                         new ExprSum(
                             new ExprFun(
-                                Page__BNEA__sid1.FunUserDef.OmKryss_391
+                                FunUserDef.OmKryss_391
                                 ,
                                 new VariableAttr(//arg
                                     new AttrRefWithIndex(
@@ -482,10 +482,10 @@ public partial class Page__BNEA__sid1 : Page {
                                 new ExprSelect(
                                     ValueInt.valueInt1,
                                     new ExprFun(
-                                        Page__BNEA__sid1.FunUserDef.Explode_410
+                                        FunUserDef.Explode_410
                                         ,
                                         new ExprFun(
-                                            Page__BNEA__sid1.FunUserDef.SSNToString_402
+                                            FunUserDef.SSNToString_402
                                             ,
                                             new VariableAttr(
                                                 attr[341]
@@ -502,10 +502,10 @@ public partial class Page__BNEA__sid1 : Page {
                             new ExprSelect(
                                 ValueInt.valueInt1,
                                 new ExprFun(
-                                    Page__BNEA__sid1.FunUserDef.Explode_410
+                                    FunUserDef.Explode_410
                                     ,
                                     new ExprFun(
-                                        Page__BNEA__sid1.FunUserDef.SSNToString_402
+                                        FunUserDef.SSNToString_402
                                         ,
                                         new VariableAttr(
                                             attr[341]
@@ -522,10 +522,10 @@ public partial class Page__BNEA__sid1 : Page {
                         new ExprSelect(
                             ValueInt.valueInt1,
                             new ExprFun(
-                                Page__BNEA__sid1.FunUserDef.Explode_410
+                                FunUserDef.Explode_410
                                 ,
                                 new ExprFun(
-                                    Page__BNEA__sid1.FunUserDef.SSNToString_402
+                                    FunUserDef.SSNToString_402
                                     ,
                                     new VariableAttr(
                                         attr[341]
@@ -542,10 +542,10 @@ public partial class Page__BNEA__sid1 : Page {
                     new ExprSelect(
                         ValueInt.valueInt3,
                         new ExprFun(
-                            Page__BNEA__sid1.FunUserDef.Explode_410
+                            FunUserDef.Explode_410
                             ,
                             new ExprFun(
-                                Page__BNEA__sid1.FunUserDef.SSNToString_402
+                                FunUserDef.SSNToString_402
                                 ,
                                 new VariableAttr(
                                     attr[341]
@@ -562,10 +562,10 @@ public partial class Page__BNEA__sid1 : Page {
                 new ExprSelect(
                     ValueInt.valueInt3,
                     new ExprFun(
-                        Page__BNEA__sid1.FunUserDef.Explode_410
+                        FunUserDef.Explode_410
                         ,
                         new ExprFun(
-                            Page__BNEA__sid1.FunUserDef.SSNToString_402
+                            FunUserDef.SSNToString_402
                             ,
                             new VariableAttr(
                                 attr[341]

@@ -241,9 +241,9 @@ public class Page__BNOTE100__sid1 : ClassPage {
 		);
 		// 63 and 64 are the two note-text sources that 61 chooses between. Each is re-evaluated
 		// when 61 changes, so it picks up the stored edit.
-		attr[63].setExpr((Cache.c7).s3227);
+		attr[63].setExpr(Cache.c7.s3227);
 		attr[63].setObserver(attr[61]);
-		attr[64].setExpr((Cache.c7).s3228);
+		attr[64].setExpr(Cache.c7.s3228);
 		attr[64].setObserver(attr[61]);
 		attr[66].setExpr(
 			Delf.ValueNothing.valueNothing
@@ -349,9 +349,9 @@ public class Page__BNOTE100__sid1 : ClassPage {
 
 		// 75 is the length of 72 plus one, so it is recomputed when 72 changes.
 		attr[72].setObserver(attr[75]);
-		attr[73].setExpr((Cache.c7).s3229);
+		attr[73].setExpr(Cache.c7.s3229);
 		attr[73].setObserver(attr[72]);
-		attr[74].setExpr((Cache.c7).s3230);
+		attr[74].setExpr(Cache.c7.s3230);
 		attr[74].setObserver(attr[72]);
 		// Example: a 10-character text gives 11.
 		attr[75].setExpr(

@@ -21,6 +21,6 @@ public class Root__BNOTE711__sid1__ : Form {
 
         // Build node hash for subnodes.
 
-        this.initNodeHash();
+        this.initSubNodeHash();
     }
 }
