@@ -99,11 +99,11 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // empty date never triggers the message.
     att[887].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",
                 Type.typeBool,
-                new VariableAttr(att[887], false)
+                new Expr[] { new VariableAttr(att[887], false) }
                 ,
                 Cache.c1.ta239)), new ExprAnythingIn(new VariableAttr(att[887], false))),
             new ExprExtFun("Msg",
-                Type.typeBool, Cache.c1.s240, Cache.c1.s241, Cache.c1.s242,
+                Type.typeBool, new Expr[] { Cache.c1.s240, Cache.c1.s241, Cache.c1.s242 },
                 Cache.c1.ta236),
             new ActionAssign(att[887], ValueNothing.valueNothing, false)));
     // When the date changes, every opening, period and closing total that compares against it must
@@ -130,34 +130,34 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // replaced with that formatted form. If it is still invalid, it is assigned zero.
     att[889].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(att[889], false)),new ExprOrBool(new ExprNot(new ExprExtFun("ValidTime",
                 Type.typeBool,
-                new VariableAttr(att[889], false)
+                new Expr[] { new VariableAttr(att[889], false) }
                 ,
                 Cache.c4.ta1621)), new ExprNeqString(new ExprExtFun("FormatTime",
                 Type.typeString,
-                new VariableAttr(att[889], false)
+                new Expr[] { new VariableAttr(att[889], false) }
                 ,
                 Cache.c4.ta1621), new VariableAttr(att[889], false)))),
                 new ExprIf(new ExprAndBool(new VariableAttr(att[890], false), new ExprNot(new ExprExtFun("ValidTime",
                 Type.typeBool,
-                new VariableAttr(att[889], false)
+                new Expr[] { new VariableAttr(att[889], false) }
                 ,
                 Cache.c4.ta1621))), new ActionList(
-                new ExprExtFun("Msg", Type.typeBool, Cache.c4.s1739, Cache.c19.s9008, Cache.c19.s9009, Cache.c1.ta236), 
+                new ExprExtFun("Msg", Type.typeBool, new Expr[] { Cache.c4.s1739, Cache.c19.s9008, Cache.c19.s9009 }, Cache.c1.ta236), 
                 new ActionAssign(att[890], ValueInt.New(0), false)),
                 new ActionList(Cache.c2.ea576)),
                 new ExprIf(new ExprNeqString(new ExprExtFun("FormatTime",
                         Type.typeString,
-                        new VariableAttr(att[889], false)
+                        new Expr[] { new VariableAttr(att[889], false) }
                         ,
                         Cache.c4.ta1621), new VariableAttr(att[889], false)), new ActionList(
                         new ActionAssign(att[889], new ExprExtFun("FormatTime",
                                 Type.typeString,
-                                new VariableAttr(att[889], false)
+                                new Expr[] { new VariableAttr(att[889], false) }
                                 ,
                                 Cache.c4.ta1621), false)),
                         new ActionList(new ExprIf(new ExprNot(new ExprExtFun("ValidTime",
                                 Type.typeBool,
-                                new VariableAttr(att[889], false)
+                                new Expr[] { new VariableAttr(att[889], false) }
                                 ,
                                 Cache.c4.ta1621)), new ActionList(new ActionAssign(att[889], ValueInt.New(0), true)),
                                 new ActionList(Cache.c2.ea576))))),
@@ -172,7 +172,7 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // only the first invalid entry shows the message.
     att[890].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(att[889], false)),new ExprEqqString(new ExprExtFun("FormatTime",
                 Type.typeString,
-                new VariableAttr(att[889], false)
+                new Expr[] { new VariableAttr(att[889], false) }
                 ,
                 Cache.c4.ta1621), new VariableAttr(att[889], false))),       new ActionAssign(att[890], ValueInt.New(0), true)));
     att[892].setExpr(new ExprMakeDefined(new ExprSelect(new VariableAttr(att[918], false), new VariableAttr(att[184]))));
@@ -181,12 +181,12 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // invalid, it is cleared after a message.
     att[892].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new ExprExtFun("DateOk",
                 Type.typeBool,
-                new VariableAttr(att[892], false)
+                new Expr[] { new VariableAttr(att[892], false) }
                 ,
                 Cache.c1.ta239)), 
                new ExprAnythingIn(new VariableAttr(att[892], false))),
             new ExprExtFun("Msg",
-                Type.typeBool, Cache.c1.s240, Cache.c1.s241, Cache.c1.s242,
+                Type.typeBool, new Expr[] { Cache.c1.s240, Cache.c1.s241, Cache.c1.s242 },
                 Cache.c1.ta236),
             new ActionAssign(att[892], ValueNothing.valueNothing, false)));
     att[894].setExpr(new ExprMakeDefined(new ExprSelect(new VariableAttr(att[918], false), new VariableAttr(att[189]))));
@@ -257,7 +257,7 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // empty value is not checked because of the AnythingIn guard.
     att[912].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(att[912], false)),new ExprGtDouble(new VariableAttr(att[912], false), Cache.c1.f233)),
             new ExprExtFun("Msg",
-                Type.typeBool, Cache.c1.s234, Cache.c1.s235, ValueString.valueString0,
+                Type.typeBool, new Expr[] { Cache.c1.s234, Cache.c1.s235, ValueString.valueString0 },
                 Cache.c1.ta236),
             new ActionAssign(att[912], Cache.c1.f233, false)));
     // Each amount multiplied by the share must be listed here. Otherwise a share change would
@@ -275,7 +275,7 @@ public class Endless__CYDEDEX__sid2__Endless2 : Endless
     // observers.
     att[914].setRestriction(new Restriction(new ExprAndBool(new ExprAnythingIn(new VariableAttr(att[914], false)),new ExprGtDouble(new VariableAttr(att[914], false), Cache.c1.f233)),
             new ExprExtFun("Msg",
-                Type.typeBool, Cache.c1.s234, Cache.c1.s235, ValueString.valueString0,
+                Type.typeBool, new Expr[] { Cache.c1.s234, Cache.c1.s235, ValueString.valueString0 },
                 Cache.c1.ta236),
             new ActionAssign(att[914], Cache.c1.f233, false)));
     // Opening holding: the row's value counts here only when its date is strictly before the date

@@ -25,6 +25,8 @@ public  class Field__RadioBoolean : Field
 			new AttrInt(formRoot, this, "enabled", nodeNo +2, Type.typeBool, 1)
 		};
 	}
+		public Field__RadioBoolean(Form formRoot, Section parent, string[] names, int nodeNo, bool b) : this(formRoot, parent, names, nodeNo) { addFlags(formRoot, true, true); }
+
 		public override void buildRef()
 	{
 		base.initSubNodeHashShortCut();

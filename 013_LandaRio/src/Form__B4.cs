@@ -49,7 +49,7 @@ public class Form__B4 : Form {
       string[] n = {"B4", "", ""};
       this.name = n;
       // Three one-element lists, one for each required form.
-      requires.setExpr(ValueList.New(new Value[] { Cache.c1.s148}, new Value[] { Cache.c1.s149}, new Value[] { Cache.c1.s151}));
+      requires.setExpr(ValueList.New(new Value[][] { new Value[] { Cache.c1.s148}, new Value[] { Cache.c1.s149}, new Value[] { Cache.c1.s151}}));
       // The list contains c1.s182 twice. Removing one copy still leaves that form excluded.
       excludes.setExpr(ValueList.New(new Value[] { Cache.c1.s34, Cache.c1.s35, Cache.c1.s205, Cache.c1.s206, Cache.c1.s152, Cache.c1.s161, Cache.c1.s162, Cache.c1.s163, Cache.c1.s164, Cache.c1.s165, Cache.c1.s154, Cache.c1.s155, Cache.c1.s156, Cache.c1.s157, Cache.c1.s170, Cache.c1.s158, Cache.c1.s177, Cache.c1.s178, Cache.c1.s160, Cache.c1.s169, Cache.c1.s182, Cache.c1.s171, Cache.c1.s172, Cache.c1.s173, Cache.c1.s174, Cache.c1.s175, Cache.c1.s159, Cache.c1.s176, Cache.c1.s179, Cache.c1.s180, Cache.c1.s181, Cache.c2.s954, Cache.c1.s182, Cache.c1.s183, Cache.c1.s184, Cache.c1.s185, Cache.c1.s186, Cache.c1.s188, Cache.c1.s189, Cache.c1.s190, Cache.c1.s191, Cache.c1.s192, Cache.c1.s193}));
       minInstances.setExpr(ValueInt.New(0));

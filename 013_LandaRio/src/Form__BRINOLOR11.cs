@@ -419,7 +419,7 @@ public class Form__BRINOLOR11 : Form
 		// slot 139 and its row captions into the column at slot 144; an empty row set gives a
 		// count of 0.
 		attr[17].setRestriction(new Restriction(
-					new ExprExtFun("IsEvalOn",Type.typeBool,new ValueInt(1),Cache.c1.ta14),
+					new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[] { new ValueInt(1) },Cache.c1.ta14),
 					new ActionAssign(
 						(AttrRef)attr[139],
 						new ExprLength(
@@ -431,7 +431,7 @@ public class Form__BRINOLOR11 : Form
 						new ExprExtFun(
 							"GetAccountRowManagerRowCaptions",
 							Cache.c1.t110,
-							new VariableAttr((AttrRef)attr[17]),
+							new Expr[] { new VariableAttr((AttrRef)attr[17]) },
 							Cache.c3.ta1038
 						),
 						false)));
@@ -452,7 +452,7 @@ public class Form__BRINOLOR11 : Form
 		// drives the default above, so the value survives in slot 197.
 		attr[23].setRestriction(new Restriction(
 					new ExprAndBool(
-						new ExprExtFun("IsEvalOn",Type.typeBool,new ValueInt(1),Cache.c1.ta14),
+						new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[] { new ValueInt(1) },Cache.c1.ta14),
 						new ExprIsLocked(
 							new VariableAttr((AttrRef)attr[23])
 						)),
@@ -470,7 +470,7 @@ public class Form__BRINOLOR11 : Form
 		attr[27].setExpr(0);
 		// Defaults NoteOtherInstance to -1.
 		attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
-		attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement",Type.typeBool,new VariableAttr((AttrRef)attr[17]),Cache.c3.ta1038));
+		attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement",Type.typeBool,new Expr[] { new VariableAttr((AttrRef)attr[17]) },Cache.c3.ta1038));
 		attr[30].setExpr(1);
 		attr[31].setExpr(0);
 		attr[32].setExpr(0);

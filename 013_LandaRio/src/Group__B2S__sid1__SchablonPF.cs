@@ -78,7 +78,7 @@ public class Group__B2S__sid1__SchablonPF : Group
 					new ExprAndBool(
 						new VariableAttr(attr[332]),
 						new ExprExtFun("IsEvalOn", Type.typeBool,
-							ValueInt.New(1),
+							new Expr[] { ValueInt.New(1) },
 							Cache.c1.ta127)),
 					new ExprAnythingIn(
 						new VariableAttr(

@@ -78,7 +78,7 @@ public class Group__B2S__sid1__Schablon__INV : Group
 					new ExprAndBool(
 						new VariableAttr(attr[315]),
 						new ExprExtFun("IsEvalOn", Type.typeBool,
-							ValueInt.New(1),
+							new Expr[] { ValueInt.New(1) },
 							Cache.c1.ta127)),
 					new ExprAnythingIn(
 						new VariableAttr(

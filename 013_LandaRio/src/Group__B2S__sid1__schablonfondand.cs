@@ -136,9 +136,9 @@ public class Group__B2S__sid1__schablonfondand : Group
 					),
 					new ActionList(
 						new ExprExtFun("Msg", Type.typeBool,
-							Cache.c1.s60,	// Läsmeddelande
+							new Expr[] { Cache.c1.s60,	// Läsmeddelande
 							Cache.c1.s71,	// Fondsida har fler halvsidor än 2. Kontrollera formulärstrukturen.
-							ValueString.valueString0,	// Ingen startpunkt
+							ValueString.valueString0 },	// Ingen startpunkt
 							Cache.c1.ta29),
 						new ActionAssign(attr[323],
 							ValueInt.New(0),  // ValtVal
@@ -156,9 +156,9 @@ public class Group__B2S__sid1__schablonfondand : Group
 					),
 					new ActionList(
 						new ExprExtFun("Msg", Type.typeBool,
-							Cache.c1.s60,	// Läsmeddelande
+							new Expr[] { Cache.c1.s60,	// Läsmeddelande
 							Cache.c1.s72,	// Fondsida har färre halvsidor än 2. Kontrollera formulärstrukturen.
-							ValueString.valueString0,	// Ingen startpunkt
+							ValueString.valueString0 },	// Ingen startpunkt
 							Cache.c1.ta29),
 						new ActionAssign(attr[323],
 							ValueInt.New(0),  // ValtVal

@@ -84,7 +84,7 @@ attr[179].Decimals = 6;
 // resets the field to 10. The second rule always fires and sends "Set" with Cache.c1.i243 to
 // node[178].
 attr[179].setRestriction(new LandaRio.Delf.Base.Restriction(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprGeDouble(new LandaRio.Delf.Base.VariableAttr(attr[347]),LandaRio.Delf.Base.ValueInt.valueInt0),new LandaRio.Delf.Base.ExprOrBool(new LandaRio.Delf.Base.ExprGtDouble(new LandaRio.Delf.Base.VariableAttr(attr[179]),new LandaRio.Delf.Base.VariableAttr(attr[347])),new LandaRio.Delf.Base.ExprLtDouble(new LandaRio.Delf.Base.VariableAttr(attr[179]),LandaRio.Delf.Base.ValueInt.valueInt0))),
-new LandaRio.Delf.Base.Expr[1]
+new LandaRio.Delf.Base.Expr[2]
 {
  new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(
  new LandaRio.Delf.Base.Expr[2]
@@ -129,7 +129,7 @@ attr[183].Decimals = 6;
 // to |attr[347]|. Example: attr[347] = -3.5 and an entry of 5 resets the field to 3.5. The second
 // rule always sends "Set" with Cache.c1.i430 to node[182].
 attr[183].setRestriction(new LandaRio.Delf.Base.Restriction(new LandaRio.Delf.Base.ExprAndBool(new LandaRio.Delf.Base.ExprLtDouble(new LandaRio.Delf.Base.VariableAttr(attr[347]),LandaRio.Delf.Base.ValueInt.valueInt0),new LandaRio.Delf.Base.ExprOrBool(new LandaRio.Delf.Base.ExprLtDouble(new LandaRio.Delf.Base.VariableAttr(attr[183]),LandaRio.Delf.Base.ValueInt.valueInt0),new LandaRio.Delf.Base.ExprGtDouble(new LandaRio.Delf.Base.VariableAttr(attr[183]),new LandaRio.Delf.Base.ExprFun(FunUserDef.Abs_453,new LandaRio.Delf.Base.VariableAttr(attr[347]))))),
-new LandaRio.Delf.Base.Expr[1]
+new LandaRio.Delf.Base.Expr[2]
 {
  new LandaRio.Delf.Base.ExprIf(LandaRio.Delf.Base.ValueInt.New(0),new LandaRio.Delf.Base.ActionList(
  new LandaRio.Delf.Base.Expr[2]

@@ -79,8 +79,8 @@ LandaRio.Delf.Base.ActionAssign.New(attr[352], LandaRio.Delf.Base.ValueInt.New(0
 LandaRio.Delf.Base.ActionAssign.New(attr[349], LandaRio.Delf.Base.ValueInt.New(0), true)}), new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}))}))}))})};
 
     // Both checkboxes start at 0, so a new form has neither kind chosen.
-    attr[298].setExpr(new LandaRio.Delf.Base.Expr[] {
-LandaRio.Delf.Base.ValueInt.New(0)});
+    attr[298].setExpr(
+LandaRio.Delf.Base.ValueInt.New(0));
     // The restriction tied to value 1 sends "Set" with i267 to node[297], the Småhus field built
     // in the constructor. That message is what drives the handler above. The restriction on value
     // 0 holds ExprIf branches whose conditions are constant: the Msg call and the attr[299] reset
@@ -98,12 +98,12 @@ LandaRio.Delf.Base.ActionSend.New(node[297], "Set", Cache.c1.i267)}));
     attr[298].setObserver(new LandaRio.Delf.Base.AttrRef[] { attr[420], attr[417], attr[390], attr[378], attr[370], attr[334], attr[330], attr[329], attr[328], attr[326], attr[372]});
     // attr[299] starts at 1, and its value-1 restriction assigns it back to 0. attr[302] has the
     // same pattern.
-    attr[299].setExpr(new LandaRio.Delf.Base.Expr[] {
-LandaRio.Delf.Base.ValueInt.New(1)});
+    attr[299].setExpr(
+LandaRio.Delf.Base.ValueInt.New(1));
     attr[299].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1), new LandaRio.Delf.Base.Expr[] {
 LandaRio.Delf.Base.ActionAssign.New(attr[299], LandaRio.Delf.Base.ValueInt.New(0), true)}));
-    attr[301].setExpr(new LandaRio.Delf.Base.Expr[] {
-LandaRio.Delf.Base.ValueInt.New(0)});
+    attr[301].setExpr(
+LandaRio.Delf.Base.ValueInt.New(0));
     // Same layout as attr[298], but for the Brf field. Value 1 sends i253 to node[300], and the
     // Msg branch resets attr[302] instead of attr[299].
     attr[301].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(0), new LandaRio.Delf.Base.Expr[] {
@@ -117,8 +117,8 @@ LandaRio.Delf.Base.ActionSend.New(node[300], "Set", Cache.c1.i253)}));
     // Observers of attr[301]. The list includes attr[109], which lies outside the 3xx/4xx range
     // used by the rest of this group.
     attr[301].setObserver(new LandaRio.Delf.Base.AttrRef[] { attr[398], attr[359], attr[353], attr[350], attr[347], attr[344], attr[341], attr[333], attr[329], attr[328], attr[325], attr[324], attr[109], attr[332]});
-    attr[302].setExpr(new LandaRio.Delf.Base.Expr[] {
-LandaRio.Delf.Base.ValueInt.New(1)});
+    attr[302].setExpr(
+LandaRio.Delf.Base.ValueInt.New(1));
     attr[302].setRestriction(new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1), new LandaRio.Delf.Base.Expr[] {
 LandaRio.Delf.Base.ActionAssign.New(attr[302], LandaRio.Delf.Base.ValueInt.New(0), true)}));
   }

@@ -42,7 +42,7 @@ public class Group__BNOTE866__sid1__VelraRo : Group {
         new ActionAssign(attr[17],
       new ExprExtFun("BKConnectToAccountRowManager",
       Cache.c1.t110,
-      new VariableAttr(attr[17]),
+      new Expr[] { new VariableAttr(attr[17]) },
       Cache.c3.ta1038), false)
         })
     };

@@ -13,7 +13,7 @@ Group__BPR1015__sid1__udskrivBut
 		string  name,
 		int     nodeNo
 	)
-	: this(formRoot, parent, null/*names*/, nodeNo)
+	: this(formRoot, parent, (string[])null/*names*/, nodeNo)
 	{ this.name = new string[] { name }; }
 
 	public Group__BPR1015__sid1__udskrivBut(

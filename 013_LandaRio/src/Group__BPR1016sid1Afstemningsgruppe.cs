@@ -13,7 +13,7 @@ Group__BPR1016__sid1__Afstemningsgruppe
 		string  name,
 		int     nodeNo
 	)
-	: this(formRoot, parent, null/*names*/, nodeNo)
+	: this(formRoot, parent, (string[])null/*names*/, nodeNo)
 	{ this.name = new string[] { name }; }
 
 	public Group__BPR1016__sid1__Afstemningsgruppe(

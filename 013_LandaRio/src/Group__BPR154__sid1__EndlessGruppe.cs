@@ -190,11 +190,11 @@ public class Group__BPR154__sid1__EndlessGruppe : Group
             0
             )), new VariableLocal(
             0
-            ))), new VariableAttr(
+            )), new VariableAttr(
             attr[88]
             ), false), new ExprList(new Expr[]{
             
-            }));
+            })));
         // When IsEvalOn(1) holds and the account list is non-empty, the restriction records the
         // row count in attr[68]. It copies the first, second and third parts of each row into
         // columns 73, 76 and 79 and zero-fills columns 74, 77 and 80 to the same length. Otherwise

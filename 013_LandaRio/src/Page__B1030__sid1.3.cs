@@ -179,7 +179,7 @@ public partial class Page__B1030__sid1 : Page
       (Expr) ValueString.valueString0
     };
     Expr[] args2 = exprList2;
-    Expr[] ea = Cache.c1.ta30;
+    Type[] ea = Cache.c1.ta30;
     ExprExtFun exprExtFun = new ExprExtFun(name2, (Type) typeBool2, args2, ea);
     ActionList actionList1 = new ActionList(new Expr[1]
     {
@@ -329,7 +329,7 @@ public partial class Page__B1030__sid1 : Page
       (Expr) ValueString.valueString0
     };
     Expr[] args4 = exprList5;
-    Expr[] ea1 = Cache.c1.ta30;
+    Type[] ea1 = Cache.c1.ta30;
     ExprExtFun exprExtFun1 = new ExprExtFun(name4, (Type) typeBool4, args4, ea1);
     ActionList actionList2 = new ActionList(new Expr[1]
     {
@@ -384,7 +384,7 @@ public partial class Page__B1030__sid1 : Page
       Cache.c1.s36
     };
     Expr[] args6 = exprList8;
-    Expr[] ea2 = Cache.c1.ta30;
+    Type[] ea2 = Cache.c1.ta30;
     ExprExtFun exprExtFun2 = new ExprExtFun(name6, (Type) typeBool6, args6, ea2);
     exprList7[0] = (Expr) exprExtFun2;
     // Both selection references read this value and must be told when it changes.
@@ -446,7 +446,7 @@ public partial class Page__B1030__sid1 : Page
       (Expr) ValueString.valueString0
     };
     Expr[] args8 = exprList10;
-    Expr[] ea3 = Cache.c1.ta30;
+    Type[] ea3 = Cache.c1.ta30;
     ExprExtFun exprExtFun3 = new ExprExtFun(name8, (Type) typeBool8, args8, ea3);
     ActionList actionList3 = new ActionList(new Expr[1]
     {
@@ -493,7 +493,7 @@ public partial class Page__B1030__sid1 : Page
       (Expr) ValueString.valueString0
     };
     Expr[] args10 = exprList13;
-    Expr[] ea4 = Cache.c1.ta30;
+    Type[] ea4 = Cache.c1.ta30;
     ExprExtFun exprExtFun4 = new ExprExtFun(name10, (Type) typeBool10, args10, ea4);
     ActionList actionList4 = new ActionList(new Expr[1]
     {
@@ -725,7 +725,7 @@ public partial class Page__B1030__sid1 : Page
       Cache.c1.s36
     };
     Expr[] args12 = exprList16;
-    Expr[] ea5 = Cache.c1.ta30;
+    Type[] ea5 = Cache.c1.ta30;
     ExprExtFun exprExtFun5 = new ExprExtFun(name12, (Type) typeBool12, args12, ea5);
     exprList15[0] = (Expr) exprExtFun5;
     exprList15[1] = (Expr) new ActionAssign((AttrRef) attr[466], (Expr) ValueNothing.valueNothing, false);
@@ -753,7 +753,7 @@ public partial class Page__B1030__sid1 : Page
       Cache.c1.s36
     };
     Expr[] args14 = exprList18;
-    Expr[] ea6 = Cache.c1.ta30;
+    Type[] ea6 = Cache.c1.ta30;
     ExprExtFun exprExtFun6 = new ExprExtFun(name14, (Type) typeBool14, args14, ea6);
     exprList17[0] = (Expr) exprExtFun6;
     exprList17[1] = (Expr) new ActionAssign((AttrRef) attr[469], (Expr) ValueNothing.valueNothing, false);
@@ -784,7 +784,7 @@ public partial class Page__B1030__sid1 : Page
       Cache.c1.s36
     };
     Expr[] args16 = exprList20;
-    Expr[] ea7 = Cache.c1.ta30;
+    Type[] ea7 = Cache.c1.ta30;
     ExprExtFun exprExtFun7 = new ExprExtFun(name16, (Type) typeBool16, args16, ea7);
     exprList19[0] = (Expr) exprExtFun7;
     exprList19[1] = (Expr) new ActionAssign((AttrRef) attr[474], (Expr) ValueNothing.valueNothing, false);
@@ -812,7 +812,7 @@ public partial class Page__B1030__sid1 : Page
       Cache.c1.s36
     };
     Expr[] args18 = exprList22;
-    Expr[] ea8 = Cache.c1.ta30;
+    Type[] ea8 = Cache.c1.ta30;
     ExprExtFun exprExtFun8 = new ExprExtFun(name18, (Type) typeBool18, args18, ea8);
     exprList21[0] = (Expr) exprExtFun8;
     exprList21[1] = (Expr) new ActionAssign((AttrRef) attr[477], (Expr) ValueNothing.valueNothing, false);
@@ -827,7 +827,7 @@ public partial class Page__B1030__sid1 : Page
     // StrToInt runs only when attr[350] is non-empty. An empty input gives nothing instead of
     // calling the parser.
     string name19 = "StrToInt";
-    TypeInt typeInt = Type.typeInt;
+    TypeInt typeInt = (TypeInt) Type.typeInt;
     Expr[] args19 = new Expr[1]
     {
       (Expr) new VariableAttr((AttrRef) attr[350])

@@ -430,12 +430,12 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1531],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)1),
+											(int)1),
 									false),
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1532],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)0),
+											(int)0),
 									true),
 						}));
             // 1540 and 1542 choose their source by whether 1532 equals 1. 1537 packs 1532 with the
@@ -449,7 +449,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ExprEmpty(new LandaRio.Delf.Base.ExprForall(new LandaRio.Delf.Base.ExprFirst(
 											new LandaRio.Delf.Base.VariableLocal(
 												(int)0)), (LandaRio.Delf.Base.ValueInt.New(
-										(long)1)), new LandaRio.Delf.Base.ExprList(
+										(int)1)), new LandaRio.Delf.Base.ExprList(
 									new LandaRio.Delf.Base.Expr[]
 									{
 										new LandaRio.Delf.Base.VariableAttr(
@@ -464,7 +464,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ExprEmpty(new LandaRio.Delf.Base.ExprForall(new LandaRio.Delf.Base.ExprSecond(
 											new LandaRio.Delf.Base.VariableLocal(
 												(int)0)), (LandaRio.Delf.Base.ValueInt.New(
-										(long)1)), new LandaRio.Delf.Base.ExprList(
+										(int)1)), new LandaRio.Delf.Base.ExprList(
 									new LandaRio.Delf.Base.Expr[]
 									{
 										new LandaRio.Delf.Base.VariableAttr(
@@ -484,7 +484,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1531],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)0),
+											(int)0),
 									false),
 						}));
             // 1535 copies 1533 and 1536 copies 1535. The restriction on 1536 then reacts to the
@@ -509,7 +509,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 										new LandaRio.Delf.Base.ActionAssign(
 											attr[1531],
 											LandaRio.Delf.Base.ValueInt.New(
-													(long)0),
+													(int)0),
 											false),
 									}),
 								new LandaRio.Delf.Base.ActionList(
@@ -542,7 +542,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1532]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								new LandaRio.Delf.Base.AttrRefWithIndex(
 										(int)0, 387,
@@ -583,7 +583,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1532]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								new LandaRio.Delf.Base.AttrRefWithIndex(
 										(int)0, 390,
@@ -637,12 +637,12 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1544],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)1),
+											(int)1),
 									false),
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1545],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)0),
+											(int)0),
 									true),
 						}));
             attr[1545].setObserver(attr[1550]);
@@ -651,7 +651,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ExprEmpty(new LandaRio.Delf.Base.ExprForall(new LandaRio.Delf.Base.ExprFirst(
 											new LandaRio.Delf.Base.VariableLocal(
 												(int)0)), (LandaRio.Delf.Base.ValueInt.New(
-										(long)1)), new LandaRio.Delf.Base.ExprList(
+										(int)1)), new LandaRio.Delf.Base.ExprList(
 									new LandaRio.Delf.Base.Expr[]
 									{
 										new LandaRio.Delf.Base.VariableAttr(
@@ -665,7 +665,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ExprEmpty(new LandaRio.Delf.Base.ExprForall(new LandaRio.Delf.Base.ExprSecond(
 											new LandaRio.Delf.Base.VariableLocal(
 												(int)0)), (LandaRio.Delf.Base.ValueInt.New(
-										(long)1)), new LandaRio.Delf.Base.ExprList(
+										(int)1)), new LandaRio.Delf.Base.ExprList(
 									new LandaRio.Delf.Base.Expr[]
 									{
 										new LandaRio.Delf.Base.VariableAttr(
@@ -683,7 +683,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.ActionAssign(
 									attr[1544],
 									LandaRio.Delf.Base.ValueInt.New(
-											(long)0),
+											(int)0),
 									false),
 						}));
             attr[1548].setExpr(new LandaRio.Delf.Base.VariableAttr(
@@ -706,7 +706,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 										new LandaRio.Delf.Base.ActionAssign(
 											attr[1544],
 											LandaRio.Delf.Base.ValueInt.New(
-													(long)0),
+													(int)0),
 											false),
 									}),
 								new LandaRio.Delf.Base.ActionList(
@@ -742,7 +742,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1553]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -750,7 +750,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1553]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -767,7 +767,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1563]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -775,7 +775,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1563]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -790,7 +790,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1573]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -798,7 +798,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1573]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -813,7 +813,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1583]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -821,7 +821,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1583]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -842,7 +842,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1596]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -850,7 +850,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1596]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -865,7 +865,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1606]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -873,7 +873,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1606]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -888,7 +888,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1616]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -896,7 +896,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1616]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -911,7 +911,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1626]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -919,7 +919,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1626]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -934,7 +934,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1636]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -942,7 +942,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1636]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -957,7 +957,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1646]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -965,7 +965,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1646]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -983,7 +983,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1659]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -991,7 +991,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1659]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1006,7 +1006,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1669]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1014,7 +1014,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1669]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1035,7 +1035,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1681]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1043,7 +1043,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1681]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1058,7 +1058,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1691]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1066,7 +1066,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1691]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1085,7 +1085,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1703]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1093,7 +1093,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1703]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1108,7 +1108,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1713]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1116,7 +1116,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1713]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1133,7 +1133,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1725]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1141,7 +1141,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1725]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1156,7 +1156,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1735]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1164,7 +1164,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1735]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1254,7 +1254,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1747]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1262,7 +1262,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1747]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1277,7 +1277,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1757]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1285,7 +1285,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1757]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1370,7 +1370,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1769]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1378,7 +1378,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1769]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1393,7 +1393,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1779]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1401,7 +1401,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1779]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1419,7 +1419,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1792]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1427,7 +1427,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1792]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1442,7 +1442,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1802]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1450,7 +1450,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1802]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1485,7 +1485,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1818]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1493,7 +1493,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1818]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1508,7 +1508,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1828]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1516,7 +1516,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1828]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1542]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));
@@ -1539,7 +1539,7 @@ public partial class Page__BFNODK07__sid1 : LandaRio.Delf.Base.Page {
 							new LandaRio.Delf.Base.VariableAttr(
 								attr[1841]),
 							LandaRio.Delf.Base.ValueInt.New(
-									(long)1)),
+									(int)1)),
 						new LandaRio.Delf.Base.VariableAttr(
 								attr[1540]),
 						LandaRio.Delf.Base.ValueNothing.valueNothing));

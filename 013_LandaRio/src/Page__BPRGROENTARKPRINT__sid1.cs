@@ -173,7 +173,7 @@ public class Page__BPRGROENTARKPRINT__sid1 : Page {
     (new Restriction(new ExprAndBool(new ExprExtFun
        ("IsEvalOn", Type.typeBool,
         new Expr[]{
-          ValueInt.New(1L)
+          ValueInt.New(1)
         },
         Cache.c1.ta306), new ExprAnythingIn
        (new VariableAttr

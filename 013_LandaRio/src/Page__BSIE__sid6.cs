@@ -17,7 +17,7 @@ public class Page__BSIE__sid6 : Page
 		: this(
 			formRoot
 			,parent
-			,null
+			,(string[])null
 			,nodeNo
 		)  {
 		String[] _name = {name};

@@ -59,7 +59,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new ActionAssign(attrs[379], ValueInt.New(0), true)
         })), new ActionSend(nodes[378], "Set", new Expr[] { ValueInt.valueInt0 })
     }));
-    attrs[379].setObserver(new Expr[]
+    attrs[379].setObserver(new AttrRef[]
         { new AttrRefWithSelection(136, 2906, 2, 7), new AttrRefWithSelection(136, 2777, 2, 1), new AttrRefWithSelection(136, 1279, 2, 1), new AttrRefWithSelection(130, 86, 2, 7)
     });
     attrs[380].setExpr(1);
@@ -88,7 +88,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new ActionAssign(attrs[382], ValueInt.New(0), true)
         })), new ActionSend(nodes[381], "Set", new Expr[] { ValueInt.valueInt0 })
     }));
-    attrs[382].setObserver(new Expr[]
+    attrs[382].setObserver(new AttrRef[]
         { new AttrRefWithSelection(136, 2909, 2, 7), new AttrRefWithSelection(136, 2721, 2, 1), new AttrRefWithSelection(136, 1211, 2, 1), new AttrRefWithSelection(130, 125, 2, 7)
     });
     attrs[383].setExpr(1);
@@ -116,7 +116,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new ActionAssign(attrs[385], ValueInt.New(0), true)
         })), new ActionSend(nodes[384], "Set", new Expr[] { ValueInt.valueInt0 })
     }));
-    attrs[385].setObserver(new Expr[]
+    attrs[385].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(136, 2912, 2, 7), new AttrRefWithSelection(136, 1282, 2, 1),
             attrs[379], new AttrRefWithSelection(130, 86, 2, 7),
@@ -147,7 +147,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new ActionAssign(attrs[388], ValueInt.New(0), true)
         })), new ActionSend(nodes[387], "Set", new Expr[] { ValueInt.valueInt0 })
     }));
-    attrs[388].setObserver(new Expr[]
+    attrs[388].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(136, 2915, 2, 7), new AttrRefWithSelection(136, 1217, 2, 1),
             attrs[382], new AttrRefWithSelection(130, 125, 2, 7),
@@ -232,7 +232,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[400], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[400].setObserver(new Expr[]
+    attrs[400].setObserver(new AttrRef[]
         { attrs[442], attrs[33], attrs[409], attrs[404] });
     attrs[401].setExpr(ValueNothing.valueNothing);
     attrs[401].setObserver(attrs[400]);
@@ -259,7 +259,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[404], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[404].setObserver(new Expr[]
+    attrs[404].setObserver(new AttrRef[]
         { attrs[444], attrs[315] });
     attrs[405].setExpr(0);
     attrs[406].setExpr(ValueNothing.valueNothing);
@@ -284,7 +284,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[409], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[409].setObserver(new Expr[]
+    attrs[409].setObserver(new AttrRef[]
         { attrs[447], attrs[318] });
     attrs[410].setExpr(0);
     attrs[411].setExpr(ValueNothing.valueNothing);
@@ -307,7 +307,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[414], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[414].setObserver(new Expr[]
+    attrs[414].setObserver(new AttrRef[]
         { attrs[442], attrs[34], attrs[424], attrs[419] });
     attrs[415].setExpr(1);
     attrs[416].setExpr(ValueNothing.valueNothing);
@@ -332,7 +332,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[419], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[419].setObserver(new Expr[]
+    attrs[419].setObserver(new AttrRef[]
         { attrs[444], attrs[309] });
     attrs[420].setExpr(0);
     attrs[421].setExpr(ValueNothing.valueNothing);
@@ -357,7 +357,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[424], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[424].setObserver(new Expr[]
+    attrs[424].setObserver(new AttrRef[]
         { attrs[447], attrs[312] });
     attrs[425].setExpr(0);
     attrs[426].setExpr(ValueNothing.valueNothing);
@@ -366,7 +366,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     attrs[429].setExpr(new VariableAttr(new AttrRefWithIndex(106, 254, 7,
         new VariableAttr(attrs[430]))));
     attrs[429].Decimals = 0;
-    attrs[429].setObserver(new Expr[]
+    attrs[429].setObserver(new AttrRef[]
         { attrs[442], attrs[35], attrs[438], attrs[434] });
     attrs[430].setExpr(ValueNothing.valueNothing);
     attrs[430].setObserver(attrs[429]);
@@ -378,7 +378,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new VariableAttr(attrs[436]))), new ExprMulDouble(
         new VariableAttr(attrs[473]), new VariableAttr(attrs[429]))));
     attrs[434].Decimals = 0;
-    attrs[434].setObserver(new Expr[]
+    attrs[434].setObserver(new AttrRef[]
         { attrs[444], attrs[321] });
     attrs[435].setExpr(0);
     attrs[436].setExpr(ValueNothing.valueNothing);
@@ -388,7 +388,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             new VariableAttr(attrs[440]))), new ExprMulDouble(
         new VariableAttr(attrs[501]), new VariableAttr(attrs[429]))));
     attrs[438].Decimals = 0;
-    attrs[438].setObserver(new Expr[]
+    attrs[438].setObserver(new AttrRef[]
         { attrs[447], attrs[324] });
     attrs[439].setExpr(0);
     attrs[440].setExpr(ValueNothing.valueNothing);
@@ -427,7 +427,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[450], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[450].setObserver(new Expr[]
+    attrs[450].setObserver(new AttrRef[]
         { attrs[480], attrs[36], attrs[459], attrs[454] });
     attrs[451].setExpr(ValueNothing.valueNothing);
     attrs[451].setObserver(attrs[450]);
@@ -451,7 +451,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[454], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[454].setObserver(new Expr[]
+    attrs[454].setObserver(new AttrRef[]
         { attrs[482], attrs[356] });
     attrs[455].setExpr(0);
     attrs[456].setExpr(ValueNothing.valueNothing);
@@ -476,7 +476,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[459], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[459].setObserver(new Expr[]
+    attrs[459].setObserver(new AttrRef[]
         { attrs[485], attrs[359] });
     attrs[460].setExpr(0);
     attrs[461].setExpr(ValueNothing.valueNothing);
@@ -499,7 +499,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[464], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[464].setObserver(new Expr[]
+    attrs[464].setObserver(new AttrRef[]
         { attrs[480], attrs[37], attrs[475], attrs[468] });
     attrs[465].setExpr(ValueNothing.valueNothing);
     attrs[465].setObserver(attrs[464]);
@@ -523,7 +523,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[468], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[468].setObserver(new Expr[]
+    attrs[468].setObserver(new AttrRef[]
         { attrs[482], attrs[362] });
     attrs[469].setExpr(0);
     attrs[470].setExpr(ValueNothing.valueNothing);
@@ -546,7 +546,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     // Every field listed here multiplies or copies rate 473, so all of them are recalculated when
     // the rate changes. A new field that uses 473 must be added to this list, or it keeps a stale
     // product.
-    attrs[473].setObserver(new Expr[]
+    attrs[473].setObserver(new AttrRef[]
         {
             attrs[610], attrs[503], attrs[291], attrs[28], attrs[123], attrs[99], attrs[85],
             attrs[71], attrs[57], attrs[669], attrs[656], attrs[642], attrs[626], attrs[578], attrs[521], attrs[510], attrs[419], attrs[468], attrs[454], attrs[404], attrs[434], attrs[333], attrs[270], attrs[234]
@@ -570,7 +570,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[475], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[475].setObserver(new Expr[]
+    attrs[475].setObserver(new AttrRef[]
         { attrs[485], attrs[365] });
     attrs[476].setExpr(0);
     attrs[477].setExpr(ValueNothing.valueNothing);
@@ -661,7 +661,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             }))));
     // This lists every field that multiplies or copies rate 501, in the same way 541 does for 473.
     // Keep the two lists in step when a paired field is added.
-    attrs[501].setObserver(new Expr[]
+    attrs[501].setObserver(new AttrRef[]
         {
             attrs[612], attrs[505], attrs[293], attrs[26], attrs[128], attrs[106], attrs[90],
             attrs[76], attrs[62], attrs[673], attrs[661], attrs[647], attrs[631], attrs[582], attrs[525], attrs[514], attrs[368], attrs[424], attrs[475], attrs[459], attrs[409], attrs[438], attrs[275], attrs[260]
@@ -693,7 +693,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     attrs[507].setExpr(new VariableAttr(new AttrRefWithIndex(106, 254, 7,
         new VariableAttr(attrs[508]))));
     attrs[507].Decimals = 0;
-    attrs[507].setObserver(new Expr[]
+    attrs[507].setObserver(new AttrRef[]
         { attrs[586], attrs[38], attrs[514], attrs[510] });
     attrs[508].setExpr(ValueNothing.valueNothing);
     attrs[508].setObserver(attrs[507]);
@@ -718,7 +718,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     attrs[518].setExpr(new VariableAttr(new AttrRefWithIndex(106, 254, 7,
         new VariableAttr(attrs[519]))));
     attrs[518].Decimals = 0;
-    attrs[518].setObserver(new Expr[]
+    attrs[518].setObserver(new AttrRef[]
         { attrs[586], attrs[39], attrs[525], attrs[521] });
     attrs[519].setExpr(ValueNothing.valueNothing);
     attrs[519].setObserver(attrs[518]);
@@ -743,7 +743,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     attrs[529].setExpr(
         new ExprAddDouble(new VariableAttr(attrs[538]), new VariableAttr(attrs[531])));
     attrs[529].Decimals = 0;
-    attrs[529].setObserver(new Expr[]
+    attrs[529].setObserver(new AttrRef[]
         { new AttrRefWithSelection(131, 798, 2, 7), attrs[586] });
     attrs[531].setExpr(new ExprIf(new ExprGeInt(new VariableAttr(attrs[533]), ValueInt.valueInt1),
         new VariableAttr(new AttrRefWithIndex(106, 254, 7,
@@ -763,7 +763,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[531], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[531].setObserver(new Expr[]
+    attrs[531].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(131, 768, 2, 1), new AttrRefWithSelection(131, 768, 2, 7),
             attrs[529], new AttrRefWithSelection(136, 3103, 2, 1),
@@ -794,7 +794,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[538], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[538].setObserver(new Expr[]
+    attrs[538].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(131, 836, 2, 1), new AttrRefWithSelection(131, 836, 2, 7),
             attrs[529], new AttrRefWithSelection(136, 3139, 2, 1),
@@ -809,7 +809,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
     attrs[543]
         .setExpr(new ExprAddDouble(new VariableAttr(attrs[550]), new VariableAttr(attrs[545])));
     attrs[543].Decimals = 0;
-    attrs[543].setObserver(new Expr[]
+    attrs[543].setObserver(new AttrRef[]
         { new AttrRefWithSelection(131, 876, 2, 7), attrs[586] });
     attrs[545].setExpr(new ExprIf(new ExprGeInt(new VariableAttr(attrs[547]), ValueInt.valueInt1),
         new VariableAttr(new AttrRefWithIndex(106, 254, 7,
@@ -829,7 +829,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[545], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[545].setObserver(new Expr[]
+    attrs[545].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(131, 87, 2, 1), new AttrRefWithSelection(131, 87, 2, 7),
             attrs[543], new AttrRefWithSelection(136, 3105, 2, 1),
@@ -859,7 +859,7 @@ public partial class Page__BVIRKSAMMENFATINPUT__sid1 : LandaRio.Delf.Base.Page {
             {
                 new ActionAssign(attrs[550], ValueNothing.valueNothing, false)
             }), null))));
-    attrs[550].setObserver(new Expr[]
+    attrs[550].setObserver(new AttrRef[]
         {
             new AttrRefWithSelection(131, 121, 2, 1), new AttrRefWithSelection(131, 121, 2, 7),
             attrs[543], new AttrRefWithSelection(136, 3141, 2, 1),

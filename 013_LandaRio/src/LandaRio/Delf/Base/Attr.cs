@@ -38,7 +38,7 @@ namespace LandaRio.Delf.Base
             value = coerce(ValueInt.New(initial));
         }
 
-        public void setExpr(Expr e) { expr = e; }
+        public new void setExpr(Expr e) { expr = e; }
 
         public new void setExpr(int i) { expr = ValueInt.New(i); }
 

@@ -73,7 +73,7 @@ namespace LandaRio.Delf.Base
     }
 
     /// <summary>An attribute of every open instance of another form (an observer there).</summary>
-    public class AttrRefWithSelection : AttrRef
+    public partial class AttrRefWithSelection : AttrRef
     {
         public readonly int formNo, attrNo, kind, selection;
 

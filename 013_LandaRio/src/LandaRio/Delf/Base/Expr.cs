@@ -200,7 +200,7 @@ namespace LandaRio.Delf.Base
 
         public ExprList(params Expr[] elements) { this.elements = elements; }
 
-        public static ExprList New(Expr[] elements) { return new ExprList(elements); }
+        public static ExprList New(params Expr[] elements) { return new ExprList(elements); }
 
         public override Value eval(Env env) { return new ValueList(evalAll(elements, env)); }
     }
