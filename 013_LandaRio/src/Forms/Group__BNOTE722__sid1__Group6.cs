@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace Forms {
   public class Group__BNOTE722__sid1__Group6 : Group {
 
     public Group__BNOTE722__sid1__Group6() {}
@@ -313,4 +312,3 @@ namespace Forms {
       attr[203].setObserver(attr[202]);
      }
   }
-} // Forms
