@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Library;
+using LandaRio.Delf.Base.Library.Xml;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -1,5 +1,9 @@
 using System;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Reports;
+using LandaRio.Delf.Base.Query;
+using LandaRio.Delf.Base.Calendars;
+using LandaRio.Delf.Base.Definitions;
 using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form layout whose header attributes occupy ids 6 to 23 and whose single page takes id 24; ids up

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// One page of the input form. It builds references for itself and its sub-nodes, installs the
 /// page's event handlers, and registers which attributes react to changes of attr[6].
 /// </summary>
-public partial class Form__BINPUTUDLINDK:Form{
+public class Form__BINPUTUDLINDK:Form{
 	/// <summary>
 	/// Order: sub-node hash, base setup (first call only), shared expressions, sub-nodes, event
 	/// handler table, attr[6] expression and observers, then anothermethod0.

@@ -304,7 +304,7 @@ public partial class Form__BINPUTUDLINDK : LandaRio.Delf.Base.Form {
         LandaRio.Delf.Base.Expr[] nz = m;
         int oa = 0;
         string ob = "DeleteForm";
-        LandaRio.Delf.Base.TypeInt oc = (LandaRio.Delf.Base.TypeInt)LandaRio.Delf.Base.Type.typeInstanceNo;
+        LandaRio.Delf.Base.TypeInt oc = LandaRio.Delf.Base.Type.typeInstanceNo;
         s = new LandaRio.Delf.Base.Expr[2];
         s[0] = Cache.c6.s2565;
         s[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)b[9]);
@@ -1406,7 +1406,7 @@ public partial class Form__BINPUTUDLINDK : LandaRio.Delf.Base.Form {
         LandaRio.Delf.Base.Expr[] ta = m;
         int tb = 0;
         string tc = "DeleteForm";
-        LandaRio.Delf.Base.TypeInt td = (LandaRio.Delf.Base.TypeInt)LandaRio.Delf.Base.Type.typeInstanceNo;
+        LandaRio.Delf.Base.TypeInt td = LandaRio.Delf.Base.Type.typeInstanceNo;
         s = new LandaRio.Delf.Base.Expr[2];
         s[0] = Cache.c6.s2565;
         s[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)b[9]);

@@ -1,7 +1,7 @@
 /// <summary>
 /// Form class with no members beyond an empty shared-expression initializer.
 /// </summary>
-public partial class Form__BINPUTUDLINDK : LandaRio.Delf.Base.Form {
+public class Form__BINPUTUDLINDK : LandaRio.Delf.Base.Form {
     private void initSharedExpr() {
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using static Cache;
+using Cache;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

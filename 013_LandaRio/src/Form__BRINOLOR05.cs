@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using static Cache;
+using Cache;
 using Type = LandaRio.Delf.Base.Type;
 public class Form__BRINOLOR05 : Form {
       public Form__BRINOLOR05() : this(null,null,(string[])null,1) {}

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public partial class Form__BS27 : LandaRio.Delf.Base.Form
+public class Form__BS27 : LandaRio.Delf.Base.Form
 {
 	private void anothermethod0() 
 	{

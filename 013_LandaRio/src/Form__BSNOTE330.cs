@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using static Cache;
+using Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Form__BSNOTE330 : Form {

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.GodkjopFrm;
 public class Group__B1139__sid1__KjopavAndel : LandaRio.Delf.Base.Group {
     public Group__B1139__sid1__KjopavAndel() {
     }

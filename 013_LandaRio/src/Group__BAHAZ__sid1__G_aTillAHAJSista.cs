@@ -44,12 +44,12 @@ for (int sectionIdx = 0; sectionIdx < subNode.Length; sectionIdx++)
 
 LandaRio.Delf.Base.EventHandler[] handlers = new LandaRio.Delf.Base.EventHandler[1];
 // Jumps to the last element of the same indexed list that the next-entry group walks through.
-handlers.SetValue(new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("GotoPageReplace", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[]{Cache.c9.s4235, new LandaRio.Delf.Base.ExprLast(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(79, 268, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(27))))), LandaRio.Delf.Base.ValueInt.valueInt1}, Cache.c2.ta770)}), 0);
+handlers.SetValue(new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("GotoPageReplace", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[]{Cache.c9.s4235, new LandaRio.Delf.Base.ExprLast(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(79, 268, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(27))))), LandaRio.Delf.Base.ValueInt.valueInt1}, Cache.c2.ta770)}), 0);
 eventHandler = handlers;
 
 attr[138].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
 
 // Disabled when the last element already equals attr 9, since the jump would go nowhere.
-attr[139].setExpr(new LandaRio.Delf.Base.ExprNot(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprLast(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(79, 268, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(27))))), new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(9)))));
+attr[139].setExpr(new LandaRio.Delf.Base.ExprNot(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprLast(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(79, 268, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(27))))), new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(9)))));
 }
 }

@@ -45,12 +45,12 @@ for (int sectionIdx = 0; sectionIdx < subNode.Length; sectionIdx++)
 LandaRio.Delf.Base.EventHandler[] handlers = new LandaRio.Delf.Base.EventHandler[1];
 // Uses the plain page jump with 2 as its last argument, unlike the replacing jump with 1 in the
 // other groups; with attr 36 empty the cached action list runs instead.
-handlers.SetValue(new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(36))), new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("GotoPage", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[]{Cache.c9.s4235, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(36)), LandaRio.Delf.Base.ValueInt.valueInt2}, Cache.c2.ta770)}), new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}), 0);
+handlers.SetValue(new LandaRio.Delf.Base.EventHandler("Button", null, 0, new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(36))), new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprExtFun("GotoPage", LandaRio.Delf.Base.Type.typeBool, new LandaRio.Delf.Base.Expr[]{Cache.c9.s4235, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(36)), LandaRio.Delf.Base.ValueInt.valueInt2}, Cache.c2.ta770)}), new LandaRio.Delf.Base.ActionList(Cache.c1.ea33))}), 0);
 eventHandler = handlers;
 
 attr[122].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
 
 // Enabled only while attr 36 holds something, the same test as the click handler.
-attr[123].setExpr(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef) attr.GetValue(36))));
+attr[123].setExpr(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)(LandaRio.Delf.Base.Attr) attr.GetValue(36))));
 }
 }

@@ -1,4 +1,7 @@
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Containers;
+using LandaRio.Delf.Base.Util;
+using LandaRio.Delf.Base.Visitors;
 
 /// <summary>
 /// Form group for the attachment series numbers; it owns one radio field and wires the rules that
@@ -17,7 +20,7 @@ public class Group__BBNE__sid4__BSTBM2uppdatering : Group
     /// subnodes.
     /// </summary>
     public Group__BBNE__sid4__BSTBM2uppdatering(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, (string[])null, nodeNo)
+        this(formRoot, parent, null, nodeNo)
 
     {
         string[] tt = { name };

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using static Cache;
+using Cache;
 
 /// <summary>
 /// Pop-up rule group with two radio fields whose attribute slots mirror each other: 309-316 serve

@@ -1,7 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BFSV__sid10__Bostad : Group
 {

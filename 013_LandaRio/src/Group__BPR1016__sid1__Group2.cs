@@ -2,6 +2,15 @@ using System;
 using System.Resources;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.ExpertSystem;
+using LandaRio.Delf.Base.Configuration;
+using LandaRio.Delf.Base.Configuration.Description;
+using LandaRio.Delf.Base.MosaicLanguage;
+using LandaRio.Delf.Base.Report;
+using LandaRio.Delf.Base.GraphicReport;
+using LandaRio.Delf.Base.Search;
+using LandaRio.Delf.Base.Drag;
+using LandaRio.Delf.Base.Language;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

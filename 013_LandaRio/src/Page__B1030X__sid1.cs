@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
-using Form = LandaRio.Delf.Base.Form;
-using Type = LandaRio.Delf.Base.Type;
 
-public partial class Page__B1030X__sid1 : LandaRio.Delf.Base.Page
+public class Page__B1030X__sid1 : LandaRio.Delf.Base.Page
 {
   /// <summary>
   /// The parameterless constructor only logs. It builds no child nodes and sets no attribute range,

@@ -149,7 +149,7 @@ public class Page__BBLA__sid5 : Page {
 		attr[644].setExpr(ValueNothing.valueNothing);
 		attr[645].setExpr(new ExprNot(new VariableAttr(new AttrRefWithIndex(1, 26, 7, ValueInt.valueInt1))));
 		attr[647].setExpr(ValueNothing.valueNothing);
-		((Attr)(subNode[0])).setExpr(ValueInt.New(((Page)node[18]).firstAttrNo));
-		((Attr)(subNode[1])).setExpr(ValueInt.New(((Page)node[18]).lastAttrNo));
+		((Attr)(subNode[0])).setExpr(ValueInt.New(((Page)node[597]).firstAttrNo));
+		((Attr)(subNode[1])).setExpr(ValueInt.New(((Page)node[597]).lastAttrNo));
 	}
 }

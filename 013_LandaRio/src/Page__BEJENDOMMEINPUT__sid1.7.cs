@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-public partial class Page__BEJENDOMMEINPUT__sid1 : LandaRio.Delf.Base.Page
+public class Page__BEJENDOMMEINPUT__sid1 : LandaRio.Delf.Base.Page
 {
   /// <summary>
   /// Wires default expressions, validation restrictions and observer lists for one contiguous block

@@ -1,3 +1,5 @@
+using Mep.Helpers;
+using Mep.Customer.Renravel;
 using LandaRio.Delf.Base;
 
 public partial class Page__BLEMPELSEUDLINDK__sid5: Page

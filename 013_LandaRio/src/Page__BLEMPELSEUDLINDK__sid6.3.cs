@@ -1,4 +1,16 @@
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Provider;
+using LandaRio.Delf.Executors;
+using LandaRio.Delf.Expressions;
+using LandaRio.Delf.Visitors;
+using LandaRio.Delf.FormFields;
+using LandaRio.Delf.Parser;
+using LandaRio.Delf.Serialization;
+using LandaRio.Delf.Configuration;
+using LandaRio.Delf.Accessors;
+using LandaRio.Delf.Utils;
+using LandaRio.Delf.Constants;
+using Mep.Common.Collections;
 
 public partial class Page__BLEMPELSEUDLINDK__sid6 : Page
 {

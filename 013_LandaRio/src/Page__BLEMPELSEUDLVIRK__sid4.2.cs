@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 /// it only lays out attributes and fields in a set order, each with its own node number, and the
 /// base Page handles them from there.
 /// </summary>
-public partial class Page__BLEMPELSEUDLVIRK__sid4 : LandaRio.Delf.Base.Page
+public class Page__BLEMPELSEUDLVIRK__sid4 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// The nodeNo passed in is the page's own number. Its children continue from 449, so the page's

@@ -1,4 +1,4 @@
-public partial class Page__BNOTE470__sid1 : LandaRio.Delf.Base.Page {
+public class Page__BNOTE470__sid1 : LandaRio.Delf.Base.Page {
     
     public Page__BNOTE470__sid1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) : 
             base(formRoot, parent, names, nodeNo) {

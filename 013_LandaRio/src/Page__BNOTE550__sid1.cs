@@ -1,13 +1,12 @@
 using System;
 using LandaRio.Delf.Base;
-using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One page of the note form. Its children fill one unbroken run of slots in the form's data, from
 /// 40 to 949. Each child's start number equals the previous child's start plus the previous child's
 /// width, so inserting, removing or resizing any child shifts every start number after it.
 /// </summary>
-public partial class Page__BNOTE550__sid1: Page {
+public class Page__BNOTE550__sid1: Page {
     /// <summary>
     /// This constructor only writes a trace line. It assigns no names, children or slot range.
     /// </summary>

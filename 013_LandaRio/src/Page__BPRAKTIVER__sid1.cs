@@ -2,6 +2,8 @@ using System;
 using LandaRio.Delf.Base;
 
 // Shortening name to make it easier to write the expressions
+using Lk = LandaRio.Delf.Base.Link;
+using Sh = LandaRio.Delf.Base.Shared;
 
 public partial class Page__BPRAKTIVER__sid1 : Page {
     public Page__BPRAKTIVER__sid1() : base() {

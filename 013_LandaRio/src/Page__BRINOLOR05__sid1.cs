@@ -1,4 +1,10 @@
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Base.Database;
+using LandaRio.Delf.Xml;
+using LandaRio.Delf.Tools;
+using LandaRio.Delf.Table;
+using LandaRio.Delf.Form;
+using LandaRio.Delf.Strc;
 
 public class Page__BRINOLOR05__sid1 : Page {
 

@@ -1,4 +1,4 @@
-using static Cache;
+using Cache;
 using LandaRio.Delf.Base;
 using System;
 using Type = LandaRio.Delf.Base.Type;

@@ -1,7 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 
-public partial class Page__BS23__sid3: Page
+public class Page__BS23__sid3: Page
 {
   private void  anothermethod0()
   {

@@ -1,16 +1,49 @@
 using System;
 using LandaRio.Delf.Base;
+using Eval = LandaRio.Delf.Base.Eval;
+using Query = LandaRio.Delf.Base.Query;
+using Record = LandaRio.Delf.Base.Record;
+using ArrRecord = LandaRio.Delf.Base.ArrRecord;
+using PageRef = LandaRio.Delf.Base.PageRef;
 using Page = LandaRio.Delf.Base.Page;
 using Section = LandaRio.Delf.Base.Section;
+using SortItem = LandaRio.Delf.Base.SortItem;
+using Sorter = LandaRio.Delf.Base.Sorter;
 using AttrRef = LandaRio.Delf.Base.AttrRef;
 using Type = LandaRio.Delf.Base.Type;
 using Expr = LandaRio.Delf.Base.Expr;
 using Value = LandaRio.Delf.Base.Value;
 using Attr = LandaRio.Delf.Base.Attr;
+using Menu = LandaRio.Delf.Base.Menu;
+using Menus = LandaRio.Delf.Base.Menus;
 using Form = LandaRio.Delf.Base.Form;
 using System.Windows.Forms;
+using FormMain = LandaRio.Delf.Base.FormMain;
+using Root = LandaRio.Delf.Base.Root;
+using DelfList = LandaRio.Delf.Base.DelfList;
+using DelfArrayList = LandaRio.Delf.Base.DelfArrayList;
+using ErrorRep = LandaRio.Delf.Base.ErrorRep;
+using Db = LandaRio.Delf.Base.Db;
+using Operations = LandaRio.Delf.Base.Operations;
+using Selection = LandaRio.Delf.Base.Selection;
+using Mepitem = LandaRio.Delf.Base.Mepitem;
+using WorkingFolder = LandaRio.Delf.Base.WorkingFolder;
+using FootRef = LandaRio.Delf.Base.FootRef;
+using ColRef = LandaRio.Delf.Base.ColRef;
+using MarkerKindImmediate = LandaRio.Delf.Base.MarkerKindImmediate;
+using MarkerKind = LandaRio.Delf.Base.MarkerKind;
+using EventRef = LandaRio.Delf.Base.EventRef;
+using EventKind = LandaRio.Delf.Base.EventKind;
+using TextValue = LandaRio.Delf.Base.TextValue;
+using DelfRef = LandaRio.Delf.Base.DelfRef;
+using Icon = LandaRio.Delf.Base.Icon;
+using Syntax = LandaRio.Delf.Base.Syntax;
+using Format = LandaRio.Delf.Base.Format;
+using MaxMark = LandaRio.Delf.Base.MaxMark;
+using TDBuilder = LandaRio.Delf.Base.TDBuilder;
+using DefineAtom = LandaRio.Delf.Base.DefineAtom;
 
-public partial class Page__BS24__sid3 : Page {
+public class Page__BS24__sid3 : Page {
     /// <summary>
     /// Wires the computed fields of this page into the engine. Each numbered entry gets an
     /// expression with setExpr, a display precision with Decimals, and a list of dependents with

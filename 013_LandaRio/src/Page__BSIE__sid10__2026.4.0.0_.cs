@@ -61,10 +61,10 @@ public class Page__BSIE__sid10 : Page
         // Attribute 1221 is re-evaluated as an observer of 1220, so the observer must be
         // registered before 1221 gets an expression that reads 1220.
         a[ 1220 ].setExpr(ValueNothing.valueNothing);
-        a[ 1220 ].setObserver((AttrRef)((Object)a[ 1221 ]));
+        a[ 1220 ].setObserver((AttrRef)a[ 1221 ]);
         // 1221 evaluates to the string length of 1220 plus one, e.g. a five-character value gives
         // 6.
-        a[ 1221 ].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr((AttrRef)(Object)a[ 1220 ])), ValueInt.valueInt1));
+        a[ 1221 ].setExpr(new ExprAddInt(new ExprStringLength(new VariableAttr((AttrRef)a[ 1220 ])), ValueInt.valueInt1));
         
         ((Attr)(Object)subNode[ 0 ]).setExpr(1212);        
         ((Attr)(Object)subNode[ 1 ]).setExpr(1221);        

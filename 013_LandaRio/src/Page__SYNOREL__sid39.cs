@@ -3,9 +3,14 @@ using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
 using System.Data.Common;
 
+using Cyvevia;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
+using LandaRio.Delf.Gui;
+using LandaRio.Delf.Parser;
+using LandaRio.Pdf;
+using LandaRio.Pdf.Nodes;
 
 using Type = LandaRio.Delf.Base.Type;
 

@@ -69,7 +69,7 @@ public class Group__BFNODK07__sid1__Saldo8 : Group
           (Expr) new ExprIsLocked((Expr) new VariableAttr(attr[1075])),
           (Expr) new VariableAttr(attr[1081]),
           (Expr) new VariableAttr(attr[1084])
-        }), false)), (Expr) new ActionList(new Expr[8]
+        })), false), (Expr) new ActionList(new Expr[8]
         {
           (Expr) new ActionAssignColumn(attr[1062], (Expr) new ExprMap((Expr) new ExprFirst((Expr) new VariableLocal(4)), (Expr) new VariableLocal(3)), false),
           (Expr) new ActionAssignColumn(attr[1059], (Expr) new ExprMap((Expr) new ExprSecond((Expr) new VariableLocal(4)), (Expr) new VariableLocal(3)), true),
@@ -156,7 +156,7 @@ public class Group__BFNODK07__sid1__Saldo9 : Group
           (Expr) new ExprIsLocked((Expr) new VariableAttr(attr[1110])),
           (Expr) new VariableAttr(attr[1116]),
           (Expr) new VariableAttr(attr[1119])
-        }), false)), (Expr) new ActionList(new Expr[8]
+        })), false), (Expr) new ActionList(new Expr[8]
         {
           (Expr) new ActionAssignColumn(attr[1097], (Expr) new ExprMap((Expr) new ExprFirst((Expr) new VariableLocal(4)), (Expr) new VariableLocal(3)), false),
           (Expr) new ActionAssignColumn(attr[1094], (Expr) new ExprMap((Expr) new ExprSecond((Expr) new VariableLocal(4)), (Expr) new VariableLocal(3)), true),

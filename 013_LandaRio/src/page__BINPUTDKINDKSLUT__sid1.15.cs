@@ -1,4 +1,4 @@
-using LandaRio.Delf.Base;
+using LandaRio.Obdaren.Base;
 
 public partial class Page__BINPUTDKINDKSLUT__sid1 : Page
 {

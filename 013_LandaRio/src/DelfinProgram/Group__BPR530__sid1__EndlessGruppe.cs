@@ -1,4 +1,3 @@
-namespace DelfinProgram {
 	
 	/// <summary>
 	/// Form group whose ValueRows attribute (slot 65) holds rows fetched by
@@ -238,4 +237,3 @@ namespace DelfinProgram {
 			attrs_[88].setObserver(attrs_[87]);
 		}
 	}
-}

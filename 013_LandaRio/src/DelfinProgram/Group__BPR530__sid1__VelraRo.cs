@@ -1,4 +1,3 @@
-namespace DelfinProgram {
 	
 	/// <summary>
 	/// Group holding the Endless1 repeating section at node 90 and a standard button at node 97.
@@ -56,4 +55,3 @@ namespace DelfinProgram {
 			attrs_[98].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
 		}
 	}
-}

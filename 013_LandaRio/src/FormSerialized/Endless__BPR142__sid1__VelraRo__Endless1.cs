@@ -2,8 +2,6 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-namespace FormSerialized
-{
     #region Section Endless__BPR142__sid1__VelraRo__Endless1.
 
     /// <summary>
@@ -77,4 +75,3 @@ namespace FormSerialized
 
     #endregion // Section Endless__BPR142__sid1__VelraRo__Endless1.
 
-}

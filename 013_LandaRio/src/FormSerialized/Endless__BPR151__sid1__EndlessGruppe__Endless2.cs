@@ -2,8 +2,6 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-namespace FormSerialized
-{
     #region Section Endless__BPR151__sid1__EndlessGruppe__Endless2.
 
     /// <summary>
@@ -98,4 +96,3 @@ namespace FormSerialized
 
     #endregion // Section Endless__BPR151__sid1__EndlessGruppe__Endless2.
 
-}

@@ -2,8 +2,6 @@ using System;
 using LandaRio.Delf.Base;
 using Appl = LandaRio.Delf.Base;
 
-namespace Root
-{
 /// <summary>
 /// One repeating row block: each row holds amounts split into sixths, derived shares, an optional
 /// kept share, group totals and the five years before a reference year.
@@ -269,4 +267,3 @@ Section[] node = formRoot.node;
 
 	}
 	
-}

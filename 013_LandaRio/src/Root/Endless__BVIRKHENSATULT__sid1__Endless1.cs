@@ -2,7 +2,6 @@
 using LandaRio.Delf.Base;
 
 
-namespace Root {
     #	line 657 "1.132.2.18.2.67.2.35.2.45.2.29/Beldelio/4_Formproduktion/4.04_ESA/4.04.02_Skattesager/4.04.02.02_Nordisk/BVIRKHENSATULT/BVIRKHENSATULT.sid1"
     /// <summary>
     /// Repeating row group of reserved amounts per business; subNode order fixes the indices used
@@ -78,5 +77,4 @@ namespace Root {
             ((Attr)subNode[0]).wakeObservers(env);
         }
     }
-}
 #	line 314 "1.132.2.18.2.67.2.35.2.45.2.29/Beldelio/4_Formproduktion/4.04_ESA/4.04.02_Skattesager/4.04.02.02_Nordisk/BVIRKHENSATULT/BVIRKHENSATULT.sid1"

@@ -5,7 +5,6 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Root {
 public class Group__BNOTE703__sid1__EndlessGruppe : Group {
   public Group__BNOTE703__sid1__EndlessGruppe() { }
 
@@ -257,5 +256,4 @@ public class Group__BNOTE703__sid1__EndlessGruppe : Group {
     // attr[76] only caches the last fetch. It is read back by attr[75] when no fetch is due.
     attr[76].setObserver(attr[75]);
   }
-}
 }

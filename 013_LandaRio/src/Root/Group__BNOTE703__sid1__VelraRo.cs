@@ -5,7 +5,6 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Root {
 public class Group__BNOTE703__sid1__VelraRo : Group {
   public Group__BNOTE703__sid1__VelraRo() { }
 
@@ -60,5 +59,4 @@ public class Group__BNOTE703__sid1__VelraRo : Group {
     // attr[86] starts empty and is not set by this group.
     attr[86].setExpr(ValueNothing.valueNothing);
   }
-}
 }

@@ -5,7 +5,6 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Root {
 public class Group__BNOTE703__sid1__udskrivBut : Group {
   public Group__BNOTE703__sid1__udskrivBut() { }
 
@@ -61,5 +60,4 @@ public class Group__BNOTE703__sid1__udskrivBut : Group {
     attr[88].setExpr(ValueNothing.valueNothing);
     attr[90].setExpr(ValueNothing.valueNothing);
   }
-}
 }

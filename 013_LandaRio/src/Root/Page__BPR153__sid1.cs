@@ -1,8 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
 
-namespace Root
-{
 // ----------------------------------------------------------------------------
     public class Page__BPR153__sid1: Page { public Page__BPR153__sid1()
     { Console.WriteLine("Loading Page__BPR153__sid1" );} 
@@ -177,5 +175,4 @@ namespace Root
         ((Attr)subNode[0])            .setExpr(41);
         ((Attr)subNode[1])            .setExpr(170);
     }
-}
 }

@@ -1,4 +1,3 @@
-namespace ElkWeb4490.Observer {
     public class Group__B1245__sid1__FinnCountry : LandaRio.Delf.Base.Group {
         public Group__B1245__sid1__FinnCountry() {
         }
@@ -250,4 +249,3 @@ namespace ElkWeb4490.Observer {
             attr[35].setObserver(new LandaRio.Delf.Base.AttrRefWithSelection(0, 81, 2, 7));
         }
     }
-}

@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace LandaRio.Delf
-{
   public class Group__BNEA__sid2__MinAndel : Group 
   {
     // Constructors
@@ -257,4 +255,3 @@ namespace LandaRio.Delf
       a[441].setObserver(new AttrRef[]{a[86],a[447],a[449]});
     }
   }
-}

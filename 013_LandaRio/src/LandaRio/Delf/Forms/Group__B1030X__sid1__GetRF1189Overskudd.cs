@@ -1,9 +1,12 @@
 using LandaRio.Delf.Base;
-using static Cache;
+using LandaRio.Delf.Cache;
+using LandaRio.Delf.Forms.Tools;
 
 // -----------------------------------------------------------------------
 // GetRF1189Overskudd 
 // -----------------------------------------------------------------------
+namespace LandaRio.Delf.Forms
+{
     /// <summary>
     /// Gathers entries from the attached form whose value is above zero and whose kind equals the
     /// c2.s533 string, then copies them into the Endless8 table once attr[377] has a value.
@@ -19,7 +22,7 @@ using static Cache;
         /// Baseclass for group "GetRF1189Overskudd".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189Overskudd(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, (string[])null, nodeNo)
+            : this(formRoot, parent, null, nodeNo)
         {
             // Wraps the single name so both constructors store names the same way; the chained
             // call passes null names first.
@@ -220,3 +223,4 @@ using static Cache;
             );
         }
     }
+}

@@ -1,9 +1,12 @@
 using LandaRio.Delf.Base;
-using static Cache;
+using LandaRio.Delf.Cache;
+using LandaRio.Delf.Forms.Tools;
 
 // -----------------------------------------------------------------------
 // GetRF1189OverskuddUtland 
 // -----------------------------------------------------------------------
+namespace LandaRio.Delf.Forms
+{
     /// <summary>
     /// Same pattern as the surplus group, but keeps entries whose kind differs from c2.s533, so
     /// every positive entry lands in exactly one of the two groups.
@@ -19,7 +22,7 @@ using static Cache;
         /// Baseclass for group "GetRF1189OverskuddUtland".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189OverskuddUtland(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, (string[])null, nodeNo)
+            : this(formRoot, parent, null, nodeNo)
         {
             string[] _name = { name };
             this.name = _name;
@@ -103,3 +106,4 @@ using static Cache;
             );
         }
     }
+}

@@ -1,9 +1,12 @@
 using LandaRio.Delf.Base;
-using static Cache;
+using LandaRio.Delf.Cache;
+using LandaRio.Delf.Forms.Tools;
 
 // -----------------------------------------------------------------------
 // GetRF1189Underskudd 
 // -----------------------------------------------------------------------
+namespace LandaRio.Delf.Forms
+{
     /// <summary>
     /// Mirror of the surplus group for values below zero; a value of exactly zero is gathered by
     /// neither group.
@@ -19,7 +22,7 @@ using static Cache;
         /// Baseclass for group "GetRF1189Underskudd".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189Underskudd(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, (string[])null, nodeNo)
+            : this(formRoot, parent, null, nodeNo)
         {
             string[] _name = { name };
             this.name = _name;
@@ -216,3 +219,4 @@ using static Cache;
             );
         }
     }
+}

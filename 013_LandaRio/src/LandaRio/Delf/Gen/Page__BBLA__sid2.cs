@@ -1,7 +1,5 @@
 using System;
 
-namespace LandaRio.Delf.Gen
-{
     public class Page__BBLA__sid2 : LandaRio.Delf.Base.Page
     {
         public Page__BBLA__sid2()
@@ -708,4 +706,3 @@ namespace LandaRio.Delf.Gen
             ((LandaRio.Delf.Base.Attr)subNode[1]).setExpr(223);
         }
     }
-}

@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace LandaRio.Design.Delf {
 	// Group '_BNODK25_' (18)
 	public class Group__BNODK25__sid1__Group7 : Group {
 		public Group__BNODK25__sid1__Group7() {
@@ -174,4 +173,3 @@ namespace LandaRio.Design.Delf {
 			aa[404].setExpr(ValueNothing.valueNothing);
 		}
 	} //class Group__BNODK25__sid1__Group7
-} //namespace

@@ -1,4 +1,3 @@
-namespace ralrarix.prosper.b1122 {
     #region Using directives
     using LandaRio.Delf.Base;
     #endregion
@@ -56,4 +55,3 @@ namespace ralrarix.prosper.b1122 {
             attr[214].setObserver(attr[261]);
         }
     }
-}

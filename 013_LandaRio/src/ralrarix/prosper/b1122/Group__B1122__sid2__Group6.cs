@@ -1,4 +1,3 @@
-namespace ralrarix.prosper.b1122 {
     #region Using directives
 
     using LandaRio.Delf.Base;
@@ -54,4 +53,3 @@ namespace ralrarix.prosper.b1122 {
             attr[219].setObserver(attr[263]);
         }
     }
-}

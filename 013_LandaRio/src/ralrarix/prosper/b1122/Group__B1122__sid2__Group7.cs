@@ -1,4 +1,3 @@
-namespace ralrarix.prosper.b1122 {
     #region Using directives
 
     using LandaRio.Delf.Base;
@@ -62,4 +61,3 @@ namespace ralrarix.prosper.b1122 {
             attr[228].setExpr(new ExprIf(new VariableAttr(attr[222]), Cache.c1.s171, new ExprIf(new VariableAttr(attr[225]), Cache.c1.s172, ValueNothing.valueNothing)));
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ralrarix.prosper.b1122 {
     #region Using directives
 
     using LandaRio.Delf.Base;
@@ -34,4 +33,3 @@ namespace ralrarix.prosper.b1122 {
             for (int i = 0; i < this.subNode.Length; i++) this.subNode[i].buildRef();
         }
     }
-}

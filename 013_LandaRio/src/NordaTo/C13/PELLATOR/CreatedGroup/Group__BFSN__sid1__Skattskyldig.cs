@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace NordaTo.C13.PELLATOR.CreatedGroup
-{
     /// <summary>
     /// Skattskyldig
     /// </summary>
@@ -203,4 +201,3 @@ namespace NordaTo.C13.PELLATOR.CreatedGroup
           });
         }
     }
-}

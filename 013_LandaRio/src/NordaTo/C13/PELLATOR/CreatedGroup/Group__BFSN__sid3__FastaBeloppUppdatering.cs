@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace NordaTo.C13.PELLATOR.CreatedGroup
-{
     /// <summary>
     /// FastaBeloppUppdatering
     /// </summary>
@@ -55,4 +53,3 @@ namespace NordaTo.C13.PELLATOR.CreatedGroup
             attr[194].setObserver(attr[245]);
         }
     }
-}
