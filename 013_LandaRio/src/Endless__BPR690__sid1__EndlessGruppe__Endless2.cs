@@ -20,9 +20,9 @@ public class Endless__BPR690__sid1__EndlessGruppe__Endless2 : Endless
    subNode[1] = new Attr(formRoot, this, "MinRows", 68, Type.typeInt, 1);
    subNode[2] = new Attr(formRoot, this, "MaxRows", 69, Type.typeInt, int.MaxValue);
    subNode[3] = new Attr(formRoot, this, "CurrRow", 70, Type.typeInt);
-   subNode[4] = new Field__StandardString(formRoot, this, Cache.c1.f146, 71);
-   subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 74);
-   subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 77);
+   subNode[4] = new Field__StandardString(formRoot, this, Cache.c1.f146, 71, 0);
+   subNode[5] = new Field__StandardCurrency(formRoot, this, Cache.c1.f131, 74, 0);
+   subNode[6] = new Field__StandardCurrency(formRoot, this, Cache.c1.f29, 77, 0);
    subNode[7] = new Field__StandardAmount(formRoot, this, new string[]{"F14", 
                                             "EndlessRowCount",
                                             ""}, 80);

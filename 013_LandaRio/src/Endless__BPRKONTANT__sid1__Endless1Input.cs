@@ -27,13 +27,13 @@ public class Endless__BPRKONTANT__sid1__Endless1Input : LandaRio.Delf.Base.Endle
         // keeps at least one row.
         subNode[2] = new LandaRio.Delf.Base.Attr(formRoot,         this, "MaxRows",  60, LandaRio.Delf.Base.Type.typeInt, Int32.MaxValue/* MaxRows */);
         subNode[3] = new LandaRio.Delf.Base.Attr(formRoot,         this, "CurrRow",  61, LandaRio.Delf.Base.Type.typeInt);
-        subNode[4] = new LandaRio.Delf.Base.Field__StandardString(formRoot, this, new String[] { "F119", "TekstIP", "" }, 62);
-        subNode[5] = new LandaRio.Delf.Base.Field__StandardPercent(formRoot, this, new String[] { "F120", "Andel1IP", "" }, 64);
-        subNode[6] = new LandaRio.Delf.Base.Field__StandardPercent(formRoot, this, new String[] { "F121", "Andel1_ExAarIP", "" }, 66);
-        subNode[7] = new LandaRio.Delf.Base.Field__StandardAmount(formRoot, this, new String[] { "F122", "TypeIP", "" }, 68);
-        subNode[8] = new LandaRio.Delf.Base.Field__StandardAmount(formRoot, this, new String[] { "F123", "CvrSeRegNrIP", "" }, 70);
-        subNode[9] = new LandaRio.Delf.Base.Field__StandardAmount(formRoot, this, new String[] { "F124", "AnpartNrIP", "" }, 72);
-        subNode[10] = new LandaRio.Delf.Base.Field__StandardAmount(formRoot, this, new String[] { "F125", "BilagNrIP", "" }, 74);
+        subNode[4] = new Field__StandardString(formRoot, this, new String[] { "F119", "TekstIP", "" }, 62);
+        subNode[5] = new Field__StandardPercent(formRoot, this, new String[] { "F120", "Andel1IP", "" }, 64);
+        subNode[6] = new Field__StandardPercent(formRoot, this, new String[] { "F121", "Andel1_ExAarIP", "" }, 66);
+        subNode[7] = new Field__StandardAmount(formRoot, this, new String[] { "F122", "TypeIP", "" }, 68);
+        subNode[8] = new Field__StandardAmount(formRoot, this, new String[] { "F123", "CvrSeRegNrIP", "" }, 70);
+        subNode[9] = new Field__StandardAmount(formRoot, this, new String[] { "F124", "AnpartNrIP", "" }, 72);
+        subNode[10] = new Field__StandardAmount(formRoot, this, new String[] { "F125", "BilagNrIP", "" }, 74);
     }
 
 

@@ -6,7 +6,7 @@ public class Form__BPR690 : Form
 	/// <summary>
 	/// Builds a form with no root or parent at node number 1.
 	/// </summary>
-	public Form__BPR690( ) : this ( null, null, null, 1 ) { }
+	public Form__BPR690( ) : this ( null, null, (string[])null, 1 ) { }
 
 	/// <summary>
 	/// Only logs. It does not allocate the node tree or set any attributes.
@@ -20,7 +20,7 @@ public class Form__BPR690 : Form
 	/// The delegated constructor sets the three-part default name. This body then replaces it with
 	/// a one-element array holding the given name, so the caller's name wins.
 	/// </summary>
-	public Form__BPR690( Form formRoot,	Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+	public Form__BPR690( Form formRoot,	Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 	{
 		string[] names = {name};
 		this.name = names;

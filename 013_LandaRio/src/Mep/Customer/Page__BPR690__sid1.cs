@@ -1,7 +1,5 @@
 using System;
 
-namespace Mep.Customer
-{
 /// <summary>
 /// One generated page of the reconciliation form, covering attribute numbers 40 through 164; the
 /// attr indexes used in buildRef refer to this range and to the form's shared attr table.
@@ -230,5 +228,4 @@ public class Page__BPR690__sid1 : LandaRio.Delf.Base.Page
           ((LandaRio.Delf.Base.Attr) subNode[0]).setExpr( 40);
           ((LandaRio.Delf.Base.Attr) subNode[1]).setExpr( 164);
     }
-}
 }

@@ -35,7 +35,7 @@ namespace LandaRio.Delf.Base {
             subNode[5] = new LandaRio.Delf.Base.Attr(formRoot, this, "nr", 382, TypeUserDef.tPAGENO(), 3 /*veryHighPriority*/);
             subNode[6] = new LandaRio.Delf.Base.Attr(formRoot, this, "FieldNotes", 383, Cache.c1.t19);
             subNode[7] = new LandaRio.Delf.Base.Attr(formRoot, this, "ShowInPrintDlg", 384, LandaRio.Delf.Base.Type.typeBool /*BOOL_TYPE*/);
-            subNode[8] = new LandaRio.Delf.Base.Field__StandardString(formRoot, this, new string[] { "F57000",
+            subNode[8] = new Field__StandardString(formRoot, this, new string[] { "F57000",
                                      "_ScrollDummy_3",
                                      "" }, 385);
         }

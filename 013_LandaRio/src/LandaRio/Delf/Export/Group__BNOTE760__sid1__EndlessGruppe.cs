@@ -1,7 +1,5 @@
 using System;
 
-namespace LandaRio.Delf.Export
-{
     public class Group__BNOTE760__sid1__EndlessGruppe : LandaRio.Delf.Base.Group
     {
         public Group__BNOTE760__sid1__EndlessGruppe()
@@ -29,8 +27,8 @@ namespace LandaRio.Delf.Export
             // then Endless2 (67), then the row-manager field (85).
             subNode = new LandaRio.Delf.Base.Section[3];
             subNode[0] = new LandaRio.Delf.Base.Attr(formRoot, this, "ValueRows", 66, Cache.c5.t2295);
-            subNode[1] = new LandaRio.Delf.Export.Endless__BNOTE760__sid1__EndlessGruppe__Endless2(formRoot, this, "Endless2", 67);
-            subNode[2] = new LandaRio.Delf.Export.Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f63, 85);
+            subNode[1] = new Endless__BNOTE760__sid1__EndlessGruppe__Endless2(formRoot, this, "Endless2", 67);
+            subNode[2] = new Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f63, 85);
         }
 
         public override void buildRef()
@@ -187,4 +185,3 @@ namespace LandaRio.Delf.Export
             attr[91].setObserver((LandaRio.Delf.Base.AttrRef)attr[90]);
         }
     }
-}
