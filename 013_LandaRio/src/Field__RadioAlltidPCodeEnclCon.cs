@@ -11,22 +11,15 @@ public  class Field__RadioAlltidPCodeEnclCon : Field
 	/// <summary>
 	/// The int argument only picks this overload and is not read.
 	/// </summary>
-	public Field__RadioAlltidPCodeEnclCon(Form formRoot, Section parent, string[] names, int nodeNo, int i) : base(formRoot, parent, names, nodeNo)
+	public Field__RadioAlltidPCodeEnclCon(Form formRoot, Section parent, string[] names, int nodeNo, int i) : this(formRoot, parent, names, nodeNo)
 	{
-		// The attribute types come from Cache rather than Type, so they are defined outside this
-		// file.
-		subNode = new Section[]
-		{
-			new Attr(formRoot, this, "PossibleForms", nodeNo +1, Cache.c1.t38),
-			new AttrInt(formRoot, this, "EnclosureSerie", nodeNo +2, Type.typeInt, 0),
-			new Attr(formRoot, this, "value", nodeNo +3, Cache.c2.t724),
-			new Attr(formRoot, this, "bilnr", nodeNo +4, Cache.c2.t724),
-			new AttrInt(formRoot, this, "enabled", nodeNo +5, Type.typeBool, 1)
-		};
+		addFlags(formRoot, true, false);
 	}
 		// Without the int the field has no enabled flag.
 		public Field__RadioAlltidPCodeEnclCon(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 		{
+			// The attribute types come from Cache rather than Type, so they are defined outside this
+			// file.
 			subNode = new Section[]
 			{
 				new Attr(formRoot, this, "PossibleForms", nodeNo +1, Cache.c1.t38),

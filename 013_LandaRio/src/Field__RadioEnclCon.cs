@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 
 /// <summary>
-/// Only an int-taking constructor exists, so every instance gets all five sub-values.
+/// Without the int the field has four sub-values; the int adds the enabled flag as a fifth.
 /// </summary>
 public class Field__RadioEnclCon : Field
 {
@@ -9,17 +9,11 @@ public class Field__RadioEnclCon : Field
 	{
 	}
 
+	// The int adds the enabled flag after the four sub-values.
 	public Field__RadioEnclCon(Form formRoot, Section parent, string[] names, int nodeNo, int i)
-		: base(formRoot, parent, names, nodeNo)
+		: this(formRoot, parent, names, nodeNo)
 	{
-		subNode = new Section[5]
-		{
-			new Attr(formRoot, this, "PossibleForms", nodeNo + 1, Cache.c1.t38),
-			new AttrInt(formRoot, this, "EnclosureSerie", nodeNo + 2, Type.typeInt, 0),
-			new Attr(formRoot, this, "value", nodeNo + 3, Cache.c2.t724),
-			new Attr(formRoot, this, "bilnr", nodeNo + 4, Cache.c2.t724),
-			new AttrInt(formRoot, this, "enabled", nodeNo + 5, Type.typeBool, 1)
-		};
+		addFlags(formRoot, true, false);
 	}
 
 	// Without the int the field has no enabled flag.
@@ -35,7 +29,7 @@ public class Field__RadioEnclCon : Field
 	}
 
 	/// <summary>
-	/// Indexes the five sub-values for lookup by name.
+	/// Indexes the sub-values for lookup by name.
 	/// </summary>
 	public override void buildRef()
 	{
