@@ -87,6 +87,19 @@ namespace LandaRio.ReportCompiler.Tests
         }
 
         [Fact]
+        public void SumAddReadsTheNumberWithTheFormatThatWroteIt()
+        {
+            string njab = Program.Njab.Replace("</special-field-formats>",
+                "<fmt name=\"dot\" show-thousands=\".\" dec-separator=\",\" max-dec=\"2\" min-dec=\"2\"/></special-field-formats>");
+
+            string text = CompileBody("<sec loop-addr-ref=\"#rows#\"><text:p><sum-add sum-ref=\"s\"><addr-fld addr-ref=\"#amount#\" format-ref=\"dot\"/></sum-add></text:p></sec>" +
+                                      "<text:p>Sum: <tot-sum-fld sum-ref=\"s\"/></text:p>",
+                                      Rows(Program.Row("a", 120000), Program.Row("b", 990), Program.Row("c", 34550.75), Program.Row("d", 1000)), njab);
+
+            Assert.Equal("\n120.000,00\n990,00\n34.550,75\n1.000,00\nSum: 156 540,75", text);
+        }
+
+        [Fact]
         public void UnknownFieldReferenceFailsWithTheTemplateNode()
         {
             ReportCompilerException e = Assert.Throws<ReportCompilerException>(() => CompileBody("<text:p><addr-fld addr-ref=\"#missing#\"/></text:p>", Rows()));

@@ -129,6 +129,8 @@ namespace LandaRio.ReportCompiler
 
         private string zipFileNamePath;
         private SumReferences sumReferences;
+        // The number format of the last number field written, which a sum-add reads its number with.
+        private XmlElement lastNumberFormatElement;
         private bool addXBRL;
         private long wpDataId;
 
@@ -1012,6 +1014,7 @@ namespace LandaRio.ReportCompiler
                     case FIELD_TYPE_NUMBER:
                         {
                             XmlElement fldFormatElement = this.GetFormatAttributes(inElement.GetAttribute(FIELD_FORMAT_REF_ATTRIBUTE), type);
+                            this.lastNumberFormatElement = fldFormatElement;
                             formatted = addInterface.formatNumberFieldData(envlist, fldAddrElement, fldFormatElement, this.numericDivider, xbrlData);
                             break;
                         }
@@ -1867,10 +1870,11 @@ namespace LandaRio.ReportCompiler
                                     // reference then takes its value from outElement, so the order
                                     // matters. It is skipped when the contents already held a sum
                                     // field, which keeps a sum from being added into itself.
+                                    this.lastNumberFormatElement = null;
                                     ContentData temp = TraverseChildren(envlist, element, outElement, removeEmptyLines, noPageBreak, lastPageBreakElement);
                                     if (!temp.ContainsSumField)
                                     {
-                                        this.sumReferences.AddRefValue(element.GetAttribute(SUM_REF_ATTRIBUTE), outElement);
+                                        this.sumReferences.AddRefValue(element.GetAttribute(SUM_REF_ATTRIBUTE), outElement, this.lastNumberFormatElement);
                                     }
                                     ret.Concat(temp);
                                 }

@@ -7,8 +7,8 @@ namespace LandaRio.ReportCompiler
 {
     /// <summary>
     /// The sums of a compile, by sum-ref name. sum-add adds the number written into the output,
-    /// read back with the number format's separators. Push saves the sums, and Pop(true) puts
-    /// the saved sums back, so output that is removed again adds nothing.
+    /// read back with the separators of the number format that wrote it. Push saves the sums, and
+    /// Pop(true) puts the saved sums back, so output that is removed again adds nothing.
     /// </summary>
     class SumReferences
     {
@@ -30,26 +30,33 @@ namespace LandaRio.ReportCompiler
 
         /// <summary>
         /// Adds the number at the end of the element's last child, the output sum-add just wrote:
-        /// 1234.5 from "1 234,50" with a space for thousands and a comma for decimals. Output that
-        /// ends in no number adds nothing.
+        /// 1234.5 from "1 234,50" with a space for thousands and a comma for decimals. It is read
+        /// with the separators of formatElement, the number format that wrote it, or with the
+        /// default format's when that is null. Output that ends in no number adds nothing.
         /// </summary>
-        public void AddRefValue(string refName, XmlElement outElement)
+        public void AddRefValue(string refName, XmlElement outElement, XmlElement formatElement)
         {
             if (outElement.LastChild == null)
             {
                 return;
             }
-            string text = outElement.LastChild.InnerText;
-            if (this.numberFormat.NumberGroupSeparator.Length > 0)
+            NumberFormatInfo nfi = this.numberFormat;
+            if (formatElement != null)
             {
-                text = text.Replace(this.numberFormat.NumberGroupSeparator, "");
+                nfi = new NumberFormatInfo();
+                FormatCompilerValues.initDecimalFormatSymbols(nfi, formatElement);
             }
-            Match match = Regex.Match(text.TrimEnd(), "-?\\d+(" + Regex.Escape(this.numberFormat.NumberDecimalSeparator) + "\\d+)?$");
+            string text = outElement.LastChild.InnerText;
+            if (nfi.NumberGroupSeparator.Length > 0)
+            {
+                text = text.Replace(nfi.NumberGroupSeparator, "");
+            }
+            Match match = Regex.Match(text.TrimEnd(), "-?\\d+(" + Regex.Escape(nfi.NumberDecimalSeparator) + "\\d+)?$");
             if (!match.Success)
             {
                 return;
             }
-            double value = double.Parse(match.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, this.numberFormat);
+            double value = double.Parse(match.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, nfi);
             SumDataItem item = this.GetRefValue(refName);
             if (item == null)
             {
