@@ -3,14 +3,17 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Text;
+using System.Xml;
 using Ionic.Zip;
 using LandaRio.ReportCompiler.AjReport;
 
 namespace LandaRio.ReportCompiler.Example
 {
     /// <summary>
-    /// compile OUTDIR: builds a small template package (OUTDIR/template.zip), compiles it with
-    /// data from a dictionary and writes OUTDIR/content.xml.
+    /// compile OUTDIR: compiles the template package OUTDIR/template.zip (the example's own small
+    /// package is written there first when there is none) with data from a dictionary, writes
+    /// OUTDIR/content.xml and prints it.
     /// page FILE: writes a page with a paragraph and a table to FILE as Qualetix.
     /// </summary>
     static class Program
@@ -72,15 +75,25 @@ namespace LandaRio.ReportCompiler.Example
             {
                 Directory.CreateDirectory(args[1]);
                 string zipPath = Path.Combine(args[1], "template.zip");
-                WriteTemplate(zipPath, Njab, Content);
+                if (!File.Exists(zipPath))
+                {
+                    WriteTemplate(zipPath, Njab, Content);
+                }
                 Dictionary<string, object> data = new Dictionary<string, object>
                 {
                     { "Company", "Example AB" },
                     { "Rows", new List<IDictionary<string, object>> { Row("Rent", 1200), Row("Power", 345.5), Row("Phone", 99) } }
                 };
                 string contentPath = Path.Combine(args[1], "content.xml");
-                Compile(zipPath, data).Content.Save(contentPath);
-                Console.WriteLine(File.ReadAllText(contentPath));
+                OpenOfficeCompiledDocuments compiled = Compile(zipPath, data);
+                if (compiled == null)
+                {
+                    Console.Error.WriteLine("compile: " + zipPath + " gave nothing; it must be a zip holding njab.xml, content.xml and styles.xml");
+                    return 1;
+                }
+                compiled.Content.Save(contentPath);
+                // Save writes the encoding the compiled document declares (iso-8859-1).
+                Console.WriteLine(File.ReadAllText(contentPath, Encoding.GetEncoding(((XmlDeclaration)compiled.Content.FirstChild).Encoding)));
                 return 0;
             }
             if (args.Length == 2 && args[0] == "page")

@@ -50,6 +50,16 @@ namespace LandaRio.ReportCompiler.Tests
         }
 
         [Fact]
+        public void CompileUsesThePackageInOutdirAndFailsWhenItGivesNothing()
+        {
+            string dir = TempDir();
+            File.WriteAllText(Path.Combine(dir, "template.zip"), "not a zip");
+
+            Assert.Equal(1, Program.Main(new[] { "compile", dir }));
+            Assert.False(File.Exists(Path.Combine(dir, "content.xml")));
+        }
+
+        [Fact]
         public void SectionConditionKeepsOnlyMatchingRows()
         {
             string text = CompileBody("<sec loop-addr-ref=\"#rows#\" condition=\"#amount# &gt; 100 and not #item# = 'Rent'\"><text:p><addr-fld addr-ref=\"#item#\"/></text:p></sec>",
