@@ -33,7 +33,31 @@ namespace Xsp4Host
                 {
                     break;
                 }
-                ThreadPool.QueueUserWorkItem(_ => HttpRuntime.ProcessRequest(new ListenerWorkerRequest(context)));
+                // HttpListener has itself answered 411 (Length Required) to a POST or PUT with neither Content-Length
+                // nor a chunked body: such a request does not run.
+                HttpListenerRequest request = context.Request;
+                if ((request.HttpMethod == "POST" || request.HttpMethod == "PUT") && request.Headers["Content-Length"] == null && request.Headers["Transfer-Encoding"] == null)
+                    continue;
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    try
+                    {
+                        HttpRuntime.ProcessRequest(new ListenerWorkerRequest(context));
+                    }
+                    catch (Exception e)
+                    {
+                        // A fault in one request answers that request with an error; the host goes on serving.
+                        Console.Error.WriteLine(e);
+                        try
+                        {
+                            context.Response.StatusCode = 500;
+                            context.Response.Close();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
+                });
             }
         }
 

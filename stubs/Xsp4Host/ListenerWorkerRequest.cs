@@ -24,8 +24,9 @@ namespace Xsp4Host
 
         private HttpListenerRequest Request => context.Request;
 
-        public override string GetUriPath() => Request.Url.AbsolutePath;
-        public override string GetFilePath() => Request.Url.AbsolutePath;
+        // ASP.NET takes the decoded path (a file named "a å.txt" is asked for as "a%20%C3%A5.txt"); the query stays raw.
+        public override string GetUriPath() => Uri.UnescapeDataString(Request.Url.AbsolutePath);
+        public override string GetFilePath() => GetUriPath();
         public override string GetPathInfo() => "";
         public override string GetQueryString() => Request.Url.Query.TrimStart('?');
         public override string GetRawUrl() => Request.RawUrl;
