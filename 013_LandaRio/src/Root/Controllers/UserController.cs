@@ -87,8 +87,27 @@ namespace Root.Controllers
 
 
 
+        /// <summary>
+        /// 注册。
+        /// </summary>
         public void Register()
         {
+            #region 注册
+            Response.ContentType = "text/json"; //设置格式
+            string userName = string.IsNullOrEmpty(Request["userName"]) ? "" : HttpUtility.UrlDecode(Request["userName"]).Trim(); //同登录：用户名用UrlDecode
+            string Password = Request["password"]; //密码按登录比较的形式保存
+            SQLiteHelper helper = new SQLiteHelper(Properties.Resources.SQLite_Root);
+            SQLite para = new SQLite();
+            if (userName == "" || string.IsNullOrEmpty(Password) || helper.ExecuteScalar("select Id from User where Name=@Name", para.New("@Name", userName)) != null)
+            { //空字段或用户名已存在
+                Response.Write(CommonHelper.Json.SerializeObject(new { result = "ERROR" }));
+            }//if
+            else
+            {
+                helper.ExecuteNonQuery("insert into User(Name, Password) values(@Name, @Password)", para.New("@Name", userName), para.New("@Password", Password)); //新用户
+                Response.Write(CommonHelper.Json.SerializeObject(new { result = "OK" })); //返回结果
+            }//else
+            #endregion
         }
     }//UserController
 }
