@@ -1,7 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using SQLHelper.SQLParameters;
@@ -132,6 +135,40 @@ namespace Root.Tests
             Assert.Equal(ok, await PostText(loggedOut, "/User/Login"));
         }
 
+        [Fact]
+        public async Task RegisteredUserLogsIn()
+        {
+            HttpClient client = site.Client();
+            Assert.Contains("action=\"/User/Register\"", await Get(client, "/User"));
+            Assert.Equal("{\"result\":\"OK\"}", await PostText(client, "/User/Register", "userName", "carol", "password", "pw"));
+            Assert.Equal("{\"result\":\"OK\"}", await PostText(client, "/User/Login", "userNameOrId", "carol", "password", "pw"));
+        }
+
+        [Fact]
+        public async Task RegisterRefusesATakenNameAndEmptyFields()
+        {
+            HttpClient client = site.Client();
+            Assert.Equal("{\"result\":\"ERROR\"}", await PostText(client, "/User/Register", "userName", "alice", "password", "other"));
+            Assert.Equal("{\"result\":\"ERROR\"}", await PostText(client, "/User/Register", "userName", "", "password", "pw"));
+            Assert.Equal("{\"result\":\"ERROR\"}", await PostText(client, "/User/Register", "userName", "dave", "password", ""));
+            Assert.Equal("secret", site.Db.ExecuteScalar("select Password from User where Name='alice'"));
+            Assert.Null(site.Db.ExecuteScalar("select Id from User where Name='dave'"));
+        }
+
+        [Fact]
+        public async Task HostAnswersAPostWithoutLengthAndReadsAChunkedOne()
+        {
+            using (TcpClient tcp = new TcpClient("127.0.0.1", new Uri(site.BaseUrl).Port))
+            {
+                byte[] post = Encoding.ASCII.GetBytes("POST /User/Login HTTP/1.1\r\nHost: 127.0.0.1\r\nConnection: close\r\n\r\n");
+                tcp.GetStream().Write(post, 0, post.Length);
+                Assert.StartsWith("HTTP/1.1 411", new StreamReader(tcp.GetStream()).ReadLine());
+            }
+            var chunked = new HttpRequestMessage(HttpMethod.Post, "/User/Login") { Content = new StringContent("userNameOrId=alice&password=secret", Encoding.ASCII, "application/x-www-form-urlencoded") };
+            chunked.Headers.TransferEncodingChunked = true;
+            Assert.Equal("{\"result\":\"OK\"}", await (await site.Client().SendAsync(chunked)).Content.ReadAsStringAsync());
+        }
+
         private async Task<string> Upload(string fileName)
         {
             var file = new ByteArrayContent(new byte[] { 1, 2, 3 });
@@ -147,7 +184,7 @@ namespace Root.Tests
         public async Task UploadSavesAFileAndRefusesDangerousOnes()
         {
             Assert.Contains("name=\"Filedata\"", await Get(site.Client(), "/Upload"));
-            string saved = await Upload("notes.txt");
+            string saved = await Upload("my notes å.txt"); // its link is followed decoded
             Assert.Contains("成功", saved);
             string link = Regex.Match(saved, "href='(/Files/Upload/[^']+)'").Groups[1].Value;
             Assert.Equal(new byte[] { 1, 2, 3 }, await site.Client().GetByteArrayAsync(link));
