@@ -15,6 +15,7 @@ namespace TaxGateway
     public interface IPersonSelvangivelseOpretService
     {
         [OperationContract(Action = "getPersonSelvangivelseOpret", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         getPersonSelvangivelseOpretResponse getPersonSelvangivelseOpret(getPersonSelvangivelseOpretRequest request);
     }
 

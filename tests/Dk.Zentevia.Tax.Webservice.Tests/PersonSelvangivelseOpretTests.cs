@@ -80,6 +80,11 @@ namespace Dk.Zentevia.Tax.Webservice.Tests
                 Assert.Equal(-450m, data.AarligSkatteOplysningKapitalindkomstBeloeb);
                 Assert.Equal(25m, data.AarligSkatteOplysningLigningsmaessigtFradragBeloeb);
                 Assert.Equal(-475m, data.AarligSkatteOplysningSkattepligtigIndkomstBeloeb);
+
+                var sendt = XElement.Parse(gateway.LastRequest);
+                Assert.Single(sendt.Descendants(XName.Get("PersonSelvangivelseOpret_I", Ws)));
+                Assert.Single(sendt.Descendants(XName.Get("AarIdentifikator", "http://rep.oio.dk/oib/dato.tid.maal/xml.schema/")));
+                Assert.DoesNotContain("aarIdentifikatorField", gateway.LastRequest);
             }
         }
 

@@ -8,9 +8,11 @@ namespace Dk.Zentevia.Tax.Webservice.PersonSelvangivelseOpret {
         
         // CODEGEN: Generating message contract since the operation getPersonSelvangivelseOpret is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="getPersonSelvangivelseOpret", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         getPersonSelvangivelseOpretResponse getPersonSelvangivelseOpret(getPersonSelvangivelseOpretRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="getPersonSelvangivelseOpret", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<getPersonSelvangivelseOpretResponse> getPersonSelvangivelseOpretAsync(getPersonSelvangivelseOpretRequest request);
     }
     
@@ -21,6 +23,7 @@ namespace Dk.Zentevia.Tax.Webservice.PersonSelvangivelseOpret {
     public partial class getPersonSelvangivelseOpretRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:oio:beldelio:selvangivelse:ws:1.0.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:beldelio:selvangivelse:ws:1.0.0")]
         public PersonSelvangivelseOpret_IType PersonSelvangivelseOpret_I;
         
         public getPersonSelvangivelseOpretRequest() {
@@ -38,6 +41,7 @@ namespace Dk.Zentevia.Tax.Webservice.PersonSelvangivelseOpret {
     public partial class getPersonSelvangivelseOpretResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:oio:beldelio:selvangivelse:ws:1.0.0", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="urn:oio:beldelio:selvangivelse:ws:1.0.0")]
         public PersonSelvangivelseOpret_OType PersonSelvangivelseOpret_O;
         
         public getPersonSelvangivelseOpretResponse() {
