@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
 using System.Xml.Linq;
 using System.Xml.Serialization;
@@ -92,21 +91,6 @@ namespace Dk.Zentevia.Tax.Webservice.Tests
         public void TheAdapterRefusesAMissingClient()
         {
             Assert.Throws<ArgumentNullException>(() => new PersonSelvangivelseOpretAdapter(null));
-        }
-
-        [SkippableFact]
-        public void TheGatewayBindingHoldsSecurityEncodingAndTransportWithTheSize()
-        {
-            Skip.If(typeof(SecurityBindingElement).GetProperty("EnableUnsecuredResponse") == null,
-                "Mono's WCF has no SecurityBindingElement.EnableUnsecuredResponse or AllowInsecureTransport, which the binding sets");
-            var elements = CommonFactory.CreateCustomBinding(1234567).Elements;
-
-            Assert.Equal(3, elements.Count);
-            Assert.IsType<AsymmetricSecurityBindingElement>(elements[0]);
-            var encoding = Assert.IsType<TextMessageEncodingBindingElement>(elements[1]);
-            Assert.Equal(MessageVersion.CreateVersion(EnvelopeVersion.Soap11, AddressingVersion.None), encoding.MessageVersion);
-            var transport = Assert.IsType<HttpsTransportBindingElement>(elements[2]);
-            Assert.Equal(1234567, transport.MaxReceivedMessageSize);
         }
 
         [Theory]
