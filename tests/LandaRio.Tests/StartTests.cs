@@ -27,6 +27,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BbrbTableWithoutEndlessParentHoldsAValueARow()
+        {
+            // Its generated file sets no EndlessParent: the fields under the table are its columns.
+            string o = Run("BBRB", "set 76:1 100000", "add 66", "set 76:2 50000", "show 76:1");
+            Assert.EndsWith("[76:1] F14 Anskaffningsvärde = 100000 (entered)\n", o);
+        }
+
+        [Fact]
         public void BabsSecondSellerChoiceClearsTheFirst()
         {
             string o = Run("BABS", "set 34 1", "set 43 1", "show 34", "show 43");

@@ -145,6 +145,26 @@ namespace LandaRio.Delf.Base
         }
 
         /// <summary>
+        /// A field under the table (in a group of it too, but not in a table inside it) is a column:
+        /// its value attribute holds a value a row, also where the generated file sets no EndlessParent.
+        /// </summary>
+        public override void buildRef()
+        {
+            base.buildRef();
+            markColumns(subNode);
+        }
+
+        void markColumns(IEnumerable<Section> nodes)
+        {
+            foreach (Section s in nodes.Where(s => s != null && !(s is Endless)))
+            {
+                Attr v = s is Field ? ((Field)s).valueAttr() : null;
+                if (v != null && v.endless == null) v.endless = this;
+                else if (s is Group) markColumns(s.subNode);
+            }
+        }
+
+        /// <summary>
         /// Adds a row at the end: its values are computed, then those who observe them (sums of
         /// the column) are woken. False when the table is full.
         /// </summary>
