@@ -28,6 +28,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BlanAmortisationTypedPerPaymentShortensTheStraightLoan()
+        {
+            // The rule that copies it stands on a constant (78) that observes the typed amount (93).
+            string o = StartTests.Run("BLAN", "set 103 1200", "set 105 12", "set 107 12", "set 110 2024-01-01", "set 114 1", "set 93 200", "show 79", "show 80");
+            Assert.EndsWith("[79] AttAmorteraPerGång = 200 (entered)\n[80] Lån = [(2024-01-31, 200, 1000, 12), (, 200, 800, 10), (, 200, 600, 8), (, 200, 400, 6), (, 200, 200, 4), (, 200, 0, 2)]\n", o);
+        }
+
+        [Fact]
         public void BlanFirstPaymentThatIsNoDateGetsDateOksMessage()
         {
             // Moved to 31 January, the first monthly payment would fall on 31 February: DateOk refuses it, and it is cleared.

@@ -126,10 +126,23 @@ namespace LandaRio.Delf.Base
             }
         }
 
-        /// <summary>Computes the value again where it is not locked.</summary>
+        /// <summary>
+        /// Computes the value again where it is not locked (an observer woken by a change). An attribute
+        /// whose formula is a constant never changes: it observes others only to have its restrictions
+        /// checked when they change, so a wake checks them.
+        /// </summary>
         public void recompute(Env env)
         {
-            foreach (int row in rowsOf(env).ToArray()) recomputeRow(row, true);
+            foreach (int row in rowsOf(env).ToArray())
+                if (!recomputeRow(row, true) && expr is Value && restrictions.Count > 0) checkRestrictions(row);
+        }
+
+        void checkRestrictions(int row)
+        {
+            if (formRoot.depth > 64) return;
+            formRoot.depth++;
+            try { foreach (Restriction r in restrictions.ToArray()) r.check(envAt(row)); }
+            finally { formRoot.depth--; }
         }
 
         /// <summary>Computes one row (or the value, row -1); with notify a change is followed up. True when it changed.</summary>
