@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Xunit;
 
 // The engine is single-threaded like the console it serves: its message output and open forms are shared.
@@ -44,9 +45,11 @@ namespace LandaRio.Tests
         [Fact]
         public void B30S12PnrOkRefusesABadPersonalId()
         {
-            string o = Run("B30S12", "set 42:1 19121212-1212", "set 42:1 19121212-1213");
+            string o = Run("B30S12", "set 42:1 19121212-1212", "set 42:1 19121212-1213", "set 42:1 20240229-1237", "set 42:1 20230229-1238");
             Assert.Contains("[42:1] = 19121212-1212 (entered)\nMSG (its text is not in the source)\n[42:1] = 19121212-1213", o);
-            Assert.Single(o.Split('\n'), l => l.StartsWith("MSG"));
+            // 29 February is a date only in a leap year.
+            Assert.Contains("[42:1] = 20240229-1237 (entered)\nMSG (its text is not in the source)\n[42:1] = 20230229-1238", o);
+            Assert.Equal(2, o.Split('\n').Count(l => l.StartsWith("MSG")));
         }
 
         [Fact]

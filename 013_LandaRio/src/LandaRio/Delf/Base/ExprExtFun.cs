@@ -65,11 +65,16 @@ namespace LandaRio.Delf.Base
             string t = s.Trim();
             string digits = new string(t.Where(char.IsDigit).ToArray());
             if (t.Any(c => !char.IsDigit(c) && c != '-' && c != '+')) return false;
+            string century = digits.Length == 12 ? digits.Substring(0, 2) : null;
             if (digits.Length == 12) digits = digits.Substring(2);
             if (digits.Length != 10) return false;
+            // Without the century the year is the last one not in the future, with '+' a hundred years before it.
+            int year = century != null ? int.Parse(century + digits.Substring(0, 2)) : 2000 + int.Parse(digits.Substring(0, 2));
+            if (century == null && year > DateTime.Today.Year) year -= 100;
+            if (century == null && t.Contains('+')) year -= 100;
             int month = int.Parse(digits.Substring(2, 2)), day = int.Parse(digits.Substring(4, 2));
             if (day > 60) day -= 60;
-            if (month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(2000, month)) return false;
+            if (year < 1 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(year, month)) return false;
             int sum = 0;
             for (int i = 0; i < 10; i++)
             {
