@@ -28,6 +28,8 @@ namespace Bookkeeping
         public string CompanyName = "", OrganisationNumber = "", RoundingAccount = "";
         public DateTime YearStart, YearEnd;
         public bool ChartOfAccounts96;
+        /// <summary>Whether the company's annual report is in English (else Swedish).</summary>
+        public bool English;
         public readonly List<Account> Accounts = new List<Account>();
         public readonly List<Row> Rows = new List<Row>();
 
@@ -45,7 +47,7 @@ namespace Bookkeeping
                         tb.CompanyName = f[1]; tb.OrganisationNumber = f[2];
                         tb.YearStart = DateTime.ParseExact(f[3], "yyyy-MM-dd", CultureInfo.InvariantCulture);
                         tb.YearEnd = DateTime.ParseExact(f[4], "yyyy-MM-dd", CultureInfo.InvariantCulture);
-                        tb.ChartOfAccounts96 = f[5] == "1"; tb.RoundingAccount = f[6];
+                        tb.ChartOfAccounts96 = f[5] == "1"; tb.RoundingAccount = f[6]; tb.English = f[7] == "en";
                         break;
                     case "row":
                         tb.Rows.Add(new Row { Code = f[1], Caption = f[2], EnglishCaption = f[3], IncomeStatement = f[4] == "1" });

@@ -19,10 +19,13 @@ namespace FileExchange
         public readonly Dictionary<Tuple<int, string>, decimal> Closing = new Dictionary<Tuple<int, string>, decimal>();
         public readonly Dictionary<Tuple<int, string>, decimal> Opening = new Dictionary<Tuple<int, string>, decimal>();
 
+        /// <summary>SIE files are written in PC8: IBM PC code page 437.</summary>
+        static readonly Encoding pc8 = Encoding.GetEncoding(437);
+
         public static SieFile Read(string path)
         {
             SieFile sie = new SieFile();
-            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
+            foreach (string line in File.ReadAllLines(path, pc8))
             {
                 List<string> w = Words(line);
                 if (w.Count < 2) continue;
@@ -46,7 +49,7 @@ namespace FileExchange
         public void Write(string path)
         {
             StringBuilder b = new StringBuilder();
-            b.AppendLine("#FLAGGA 0").AppendLine("#SIETYP 4").AppendLine("#PROGRAM \"LandaRio\" 1");
+            b.AppendLine("#FLAGGA 0").AppendLine("#SIETYP 4").AppendLine("#PROGRAM \"LandaRio\" 1").AppendLine("#FORMAT PC8");
             b.AppendLine("#FNAMN " + Quote(CompanyName));
             if (OrganisationNumber != "") b.AppendLine("#ORGNR " + OrganisationNumber);
             foreach (KeyValuePair<string, string> a in Accounts) b.AppendLine("#KONTO " + a.Key + " " + Quote(a.Value));
@@ -54,7 +57,7 @@ namespace FileExchange
                 b.AppendLine("#IB " + x.Key.Item1 + " " + x.Key.Item2 + " " + x.Value.ToString("0.00", CultureInfo.InvariantCulture));
             foreach (KeyValuePair<Tuple<int, string>, decimal> x in Closing.OrderBy(x => x.Key.Item2))
                 b.AppendLine((string.CompareOrdinal(x.Key.Item2, "3") < 0 ? "#UB " : "#RES ") + x.Key.Item1 + " " + x.Key.Item2 + " " + x.Value.ToString("0.00", CultureInfo.InvariantCulture));
-            File.WriteAllText(path, b.ToString(), Encoding.UTF8);
+            File.WriteAllText(path, b.ToString(), pc8);
         }
 
         static string Quote(string s) { return "\"" + (s ?? "").Replace("\"", "\\\"") + "\""; }

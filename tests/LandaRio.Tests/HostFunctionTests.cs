@@ -1,3 +1,6 @@
+using System.IO;
+using System.Text;
+using LandaRio.Delf.Base;
 using Xunit;
 
 namespace LandaRio.Tests
@@ -42,6 +45,48 @@ namespace LandaRio.Tests
             string o = StartTests.Run("BNODK18", "press 67", "1910 1930", "show 49", "show 58", "press 67", "1930 -", "show 49", "show 211");
             Assert.Contains("[49] = 151500\n[58] = 99200\n", o);
             Assert.Contains("[49] = -148300\n[211] = Företagskonto (entered)\n", o);
+            // BNOTE757 keeps the last-year balance of the rows it fetches while form 2's attribute 22 holds.
+            Assert.EndsWith("[80:1] = 2800 (entered)\n", StartTests.Run("BNOTE757", "send 65 Button", "CASH", "show 80:1"));
+        }
+
+        /// <summary>Runs the forms with the exchange folder in a new temporary folder; gives that folder.</summary>
+        static string InExchangeFolder(System.Action<string> run)
+        {
+            string old = HostFunctions.exchangeDir, dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            HostFunctions.exchangeDir = dir;
+            try { run(dir); }
+            finally { HostFunctions.exchangeDir = old; }
+            return dir;
+        }
+
+        [Fact]
+        public void FunctionsAddedForIssue24AnswerTheirForms()
+        {
+            string o = "";
+            InExchangeFolder(dir =>
+            {
+                File.WriteAllText(Path.Combine(dir, "values.txt"), "34;777\n");
+                o = StartTests.Run("B1346", "press 29", "values.txt", "show 34") + StartTests.Run("BK13", "show 100")
+                    + StartTests.Run("BKIFP", "show 174") + StartTests.Run("BPF", "press 31", "PF.txt");
+            });
+            Assert.Contains("IMPORT 1 values from", o);
+            Assert.Contains("[100] visible = 0\n", o);
+            Assert.DoesNotContain("not implemented", o);
+        }
+
+        [Fact]
+        public void ExportsWriteTableRowsAndSieInPc8UnderTheFormsName()
+        {
+            string dir = InExchangeFolder(d =>
+            {
+                StartTests.Run("BBRB", "set 76:1 100000", "add 66", "set 76:2 50000", "press 34");
+                StartTests.Run("BENAB", "send 542 Button");
+            });
+            Assert.Contains("77:2;Anskaffningsvärde;50000", File.ReadAllText(Path.Combine(dir, "BrbExport.csv")));
+            byte[] sie = File.ReadAllBytes(Path.Combine(dir, "ENAB-export.csv"));
+            Assert.Equal((byte)'#', sie[0]);
+            Assert.Contains("#KONTO 3740 \"Öres- och kronutjämning\"", Encoding.GetEncoding(437).GetString(sie));
         }
 
         [Fact]

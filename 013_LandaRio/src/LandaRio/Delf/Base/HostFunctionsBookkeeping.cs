@@ -41,6 +41,10 @@ namespace LandaRio.Delf.Base
             });
             // The row picker: the rows chosen (the current ones when the user gives none or stops).
             add(f, "BKConnectToAccountRowManager", (a, env) => ((ValueTuple)pickRows(arg(a, 0))).items[1]);
+            // (rows, caption): the rows, chosen on the console when none is chosen yet.
+            add(f, "BNCurrencyRowListForceRowSelect", (a, env) => texts(arg(a, 0)).Length > 0 ? arg(a, 0) : ((ValueTuple)pickRows(arg(a, 0))).items[1]);
+            // (objects, …): the program's objects as a list of values (a single one a list of one).
+            add(f, "BNObjectArrayToValueArray", (a, env) => list(Expr.itemsOf(arg(a, 0))));
             // The field's row picker: (confirmed, rows, reverse the sign).
             add(f, "BKFieldConnectToRowManager,BKFieldConnectToRowManager2,BKFieldConnectToRowManager2NoneHide", (a, env) => pickRows(arg(a, 0)));
             // The account picker: (confirmed, accounts, reverse the sign).
@@ -99,18 +103,25 @@ namespace LandaRio.Delf.Base
     /// <summary>
     /// Stand-in for form number 2 of the host program, which no file of the source holds: forms fetch
     /// their balances only while its attributes 38, 39 and 40 hold, and only forms that call the
-    /// bookkeeping functions read them. They hold while the trial balance has accounts. The console
-    /// start opens this form beside the user's form.
+    /// bookkeeping functions read them. They hold while the trial balance has accounts. Attribute 22
+    /// holds the last day of last year while the trial balance has last year's balances (without it the
+    /// forms drop the last-year column of the accounts they fetch); 41 holds while the company's report
+    /// is in English (the forms then show and keep the English variant of a text). The console start
+    /// opens this form beside the user's form.
     /// </summary>
     public class BookkeepingStateForm : Form
     {
         public BookkeepingStateForm() : base(null, null, new[] { "Bookkeeping", "", "" }, 0)
         {
             formNo = 2;
-            node = new Section[41];
-            attr = new Attr[41];
+            node = new Section[42];
+            attr = new Attr[42];
             int ready = HostFunctions.books.Accounts.Count > 0 ? 1 : 0;
             for (int n = 38; n <= 40; n++) new Attr(this, this, "Ready" + n, n, Type.typeBool, ready);
+            Attr lastYearEnd = new Attr(this, this, "LastYearEnd", 22, Type.typeDate);
+            lastYearEnd.setExpr(ready == 0 ? (Expr)ValueNothing.valueNothing : new ValueDate(HostFunctions.books.YearStart.AddDays(-1)));
+            lastYearEnd.recomputeRow(-1, false);
+            new Attr(this, this, "English", 41, Type.typeBool, HostFunctions.books.English ? 1 : 0);
         }
     }
 }

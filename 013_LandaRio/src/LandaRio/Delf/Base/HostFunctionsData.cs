@@ -7,7 +7,7 @@ namespace LandaRio.Delf.Base
 {
     /// <summary>
     /// Host functions on the reference data that ships with the program, in data/ beside it:
-    /// countries, currencies, municipalities and postal codes (public facts), and lookups.txt for
+    /// countries, currencies, municipalities, postal codes and NACE sections (public facts), and lookups.txt for
     /// rates, tax tables, texts, options and the other keyed data, whose keys and values are lost.
     /// A Ctrl-I lookup finds the rows that fit what the user typed and gives the chosen row's columns.
     /// </summary>
@@ -19,18 +19,24 @@ namespace LandaRio.Delf.Base
         {
             addLookup(f, "GetSats,GetRate,GetTaxTabUsingTax,BruttoLonn,GetMaxKontoinnehallav2,GetKapInfo", v => num(toNumber(str(v))));
             addLookup(f, "GetDfnText,GetTelnezoOptionValue,GetGroupToForm,GetMAGDetail,GetSruFieldName,GetOldKnr", str);
-            addLookup(f, "NotValidShemeGroup,GetDefaultIncludeFormSru", v => ValueBool.New(v == "1"));
+            addLookup(f, "NotValidShemeGroup,GetDefaultIncludeFormSru,GetTelnezoUseSsnFromKIFP", v => ValueBool.New(v == "1"));
             // A list is held as its items split by '|'.
-            addLookup(f, "GetTelnezoOptions,GetLempelsesPrincipper,GetMaxRoyalty,GetMaxUdbytter", v => list(v.Split('|')));
+            addLookup(f, "GetTelnezoOptions,GetLempelsesPrincipper,GetMaxRoyalty,GetMaxUdbytter,GetMaxRenter", v => list(v.Split('|')));
+            // FieldNoToDfn(form, instance, field number, current code): the definition code of the form's field; the current one when none is held.
+            add(f, "FieldNoToDfn", (a, env) => { string v = lookup("FieldNoToDfn", a.Take(3).ToArray()); return v == null ? arg(a, 3) : str(v); });
             add(f, "GetCountryCtrlI,GetNewCountryCtrlI", (a, env) => ctrlI("countries", a));
             add(f, "GetValutaCtrlI", (a, env) => ctrlI("currencies", a));
             add(f, "GetKommNrCtrlI,GetKommunCtrlI", (a, env) => ctrlI("municipalities", a));
             add(f, "GetPostCtrlI", (a, env) => ctrlI("postcodes", a));
+            // GetNACECode(typed code): the code of the one NACE activity it starts (or the user's choice among several).
+            add(f, "GetNACECode", (a, env) => ((ValueTuple)ctrlI("nace", new[] { arg(a, 0), ValueInt.valueInt0 })).items[0]);
+            // GetKommune(number, …): the name of the municipality.
+            add(f, "GetKommune", (a, env) => str(table("municipalities").FirstOrDefault(r => r[0] == text(a, 0))?[1]));
             // No data ships for these lists: the lookup finds nothing.
             add(f, "GetSkattemyndighetCtrlI", (a, env) => ctrlI("taxoffices", a));
             add(f, "GetSNI92CtrlI", (a, env) => ctrlI("sni92", a));
             add(f, "GetSTypeCtrlI", (a, env) => ctrlI("securitytypes", a));
-            add(f, "GetLandeListe", (a, env) => list(table("countries").Select(r => tuple(str(r[0]), str(r[1])))));
+            add(f, "GetLandeListe,GetBruttoLandeListe", (a, env) => list(table("countries").Select(r => tuple(str(r[0]), str(r[1])))));
             add(f, "GetKommuneListe", (a, env) => list(table("municipalities").Where(r => r[2] == "DK").Select(r => r[1])));
             add(f, "GetKommuneNrListe", (a, env) => list(table("municipalities").Where(r => r[2] == "DK").Select(r => (Value)ValueInt.New(int.Parse(r[0])))));
             // The addresses file of the Norwegian register is not shipped.
@@ -60,11 +66,18 @@ namespace LandaRio.Delf.Base
                 string name = n;
                 f[name] = (a, env) =>
                 {
-                    string[] row = table("lookups").FirstOrDefault(r => r.Length == a.Length + 2 && r[0] == name
-                        && a.Select((v, i) => v.show().Trim() == r[i + 1]).All(x => x));
-                    return row == null ? ValueNothing.valueNothing : conv(row[row.Length - 1]);
+                    string v = lookup(name, a);
+                    return v == null ? ValueNothing.valueNothing : conv(v);
                 };
             }
+        }
+
+        /// <summary>The value lookups.txt holds for the function's name and the arguments; null when none.</summary>
+        static string lookup(string name, Value[] a)
+        {
+            string[] row = table("lookups").FirstOrDefault(r => r.Length == a.Length + 2 && r[0] == name
+                && a.Select((v, i) => v.show().Trim() == r[i + 1]).All(x => x));
+            return row == null ? null : row[row.Length - 1];
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace LandaRio.Delf.Base
 {
     /// <summary>
     /// The engine's and the user interface's host functions, done by the console start in its own
-    /// terms: what a window would show is printed (GOTO, FOCUS, STATUS, OPEN, GRAPH), what a dialog
+    /// terms: what a window would show is printed (GOTO, FOCUS, STATUS, OPEN, GRAPH, ACTION), what a dialog
     /// would ask is asked on the console (ASK, answered by the next input line).
     /// </summary>
     public static partial class HostFunctions
@@ -34,6 +34,10 @@ namespace LandaRio.Delf.Base
             add(f, "StageAndStatusKlient", (a, env) => show("STATUS client stage " + text(a, 0)));
             add(f, "SetKdbReady", (a, env) => { show("STATUS ready for the tax office's database: " + text(a, 0)); return ValueInt.valueInt1; });
             add(f, "StartHtmlBrowser,OpenPdfFile", (a, env) => show("OPEN " + text(a, 0)));
+            // The console opens PDF files itself (the OPEN line): no Adobe Reader is used.
+            add(f, "IsAdobeReaderUsedPdfReader", (a, env) => ValueBool.valueBoolFalse);
+            // SendAction(action): a command of the program's menu, sent by a form's button.
+            add(f, "SendAction", (a, env) => show("ACTION " + text(a, 0)));
             add(f, "ShowDeklarationskontroll", (a, env) => show("OPEN declaration check of form " + env.form.id));
             add(f, "ShowGraphics", (a, env) => show("GRAPH " + string.Join(" | ", a.Select(v => v.show()).Where(t => t != ""))));
             add(f, "CompanyTypeChanged", (a, env) => show("STATUS company type changed from " + text(a, 1) + " to " + text(a, 0)));

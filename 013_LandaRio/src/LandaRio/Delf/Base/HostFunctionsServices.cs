@@ -80,21 +80,24 @@ namespace LandaRio.Delf.Base
                 sie.Write(path);
                 return show("EXPORT " + path);
             });
+            // The form's fields that hold a value, a table's row by row (node:row).
             add(f, "ExportCsv", (a, env) =>
             {
                 string path = exchangeFile(text(a, 0), "export", ".csv");
-                PlainFiles.WriteCsv(path, values(env.form).Select(x => new[] { x.Item1.nodeNo.ToString(), x.Item1.parent.caption, x.Item2 }));
+                PlainFiles.WriteCsv(path, env.form.attr.Where(x => x != null).SelectMany(x => (x.isRow() ? Enumerable.Range(0, x.column().items.Length) : new[] { -1 })
+                    .Where(r => !x.get(r).isNothing())
+                    .Select(r => new[] { x.nodeNo + (r < 0 ? "" : ":" + (r + 1)), x.parent.caption, x.type == null ? x.get(r).show() : x.type.toString(x.get(r)) })));
                 return show("EXPORT " + path);
             });
             // The form's values handed to another product or declaration: written to NAME-FORM.txt.
-            foreach (string n in "ExternalConvertToPrelDekl,ExternalNyDeklMedSammaBas,CreateNewAHAJFromAHAJ,ConvertKOSA,PostDubbelkonvertera,TransfeerToVedlegg,TransfeerToVedleggA,OplysningerTilBeldelio".Split(','))
+            foreach (string n in "ExternalConvertToPrelDekl,ExternalNyDeklMedSammaBas,CreateNewAHAJFromAHAJ,CreateNewAHAFromAHA,ConvertKOSA,PostDubbelkonvertera,TransfeerToVedlegg,TransfeerToVedleggA,OplysningerTilBeldelio".Split(','))
             {
                 string name = n;
                 add(f, name, (a, env) => show("EXPORT " + writeValues(name, env.form)));
             }
             add(f, "TransferToAkslutt,ProcessVpTransactions", (a, env) => str(writeValues("Transfer", env.form)));
             // Another product's values read into the form's fields (by node number or id) from a file the user names.
-            add(f, "DortarenImport,CallImportC5,ImportFtrInk1,ImportSambeskattning,RunImportCompanyDataFromAarsafslutFilesDialog,GetBasFromAkslutt,GetBasFromRevisjon,GetBasFromC5,GetC5OnlineData", (a, env) =>
+            add(f, "ImportForm,DortarenImport,CallImportC5,ImportFtrInk1,ImportSambeskattning,RunImportCompanyDataFromAarsafslutFilesDialog,GetBasFromAkslutt,GetBasFromRevisjon,GetBasFromC5,GetC5OnlineData", (a, env) =>
             {
                 string path = askFile("File to import");
                 return path == null ? ValueBool.valueBoolFalse : show("IMPORT " + readValues(env.form, path) + " values from " + path);
@@ -103,15 +106,24 @@ namespace LandaRio.Delf.Base
             add(f, "ReadFrom1246", (a, env) => readValue("1246.txt", a, ""));
             add(f, "ReadFrom1221", (a, env) => readValue("1221.txt", a, ""));
             add(f, "ReadFrom1059", (a, env) => readValue("1059.txt", a, ""));
-            add(f, "Read1070FromAkslutt,Read1022FromAkslutt", (a, env) => readValue("Akslutt.txt", a, ""));
+            add(f, "Read1070FromAkslutt,Read1022FromAkslutt,ReadANLRFromAkslutt", (a, env) => readValue("Akslutt.txt", a, ""));
+            // Get1059InfoCtrlI(key): the seven parts of the key's line in form 1059's file (1059.txt in the exchange folder).
+            add(f, "Get1059InfoCtrlI", (a, env) =>
+            {
+                string path = Path.Combine(exchangeDir, "1059.txt"), line;
+                string[] parts = File.Exists(path) && PlainFiles.ReadValues(path).TryGetValue(text(a, 0), out line) ? line.Split(';') : new string[0];
+                return tuple(Enumerable.Range(0, 7).Select(i => i < parts.Length ? str(parts[i].Trim()) : ValueNothing.valueNothing).ToArray());
+            });
             add(f, "PG_ReadFromOtherFile", (a, env) => readValue("PG.txt", a, "PG"));
-            add(f, "PF_ReadFromMatesFileThisYear", (a, env) => { Value v = readValue("PF.txt", a, ""); return v.isNothing() ? v : ValueInt.New(v.toInt()); });
+            add(f, "PF_ReadFromMatesFileThisYear,PF_ReadFromMatesFileLastYear,PF_ReadFromOwnFileLastYear", (a, env) => { Value v = readValue("PF.txt", a, ""); return v.isNothing() ? v : ValueInt.New(v.toInt()); });
         }
 
         static void registerSecurities(Dictionary<string, Func<Value[], Env, Value>> f)
         {
             Func<Value[], Security> sec = a => securities.Find(text(a, 0));
-            add(f, "GetRecentStoredQuote", (a, env) => num(securities.Quote(text(a, 0), null)?.Amount));
+            add(f, "GetRecentStoredQuote,GetSlutkurs", (a, env) => num(securities.Quote(text(a, 0), null)?.Amount));
+            // The day of the closing price (GetSlutkurs: the latest quote held).
+            add(f, "GetSlutkursDatum", (a, env) => date(securities.Quote(text(a, 0), null)?.Date));
             add(f, "GetRecentStoredOldQuote", (a, env) => num(securities.Quote(text(a, 0), toDate(arg(a, 1)))?.Amount));
             add(f, "GetQuotesDate", (a, env) => date(securities.QuotesDate()));
             add(f, "GetOldQuotesDateLastFetched", (a, env) => date(securities.Fetched));
@@ -120,12 +132,14 @@ namespace LandaRio.Delf.Base
             add(f, "GetMorningstarId", (a, env) => str(sec(a)?.MorningstarId));
             add(f, "GetSecurityFullName,GetAktieNavn,GetObligationNavn,GetInvesteringsbevNavn", (a, env) => str(sec(a)?.Name));
             add(f, "GetSecurityType", (a, env) => str(sec(a)?.Type));
-            add(f, "GetAktieHandelsValuta", (a, env) => str(sec(a)?.Currency));
+            add(f, "GetAktieHandelsValuta,GetObligationHandelsValuta,GetInvesteringsbevHandelsValuta", (a, env) => str(sec(a)?.Currency));
             add(f, "GetAktieNoteret,GetObligationNoteret", (a, env) => sec(a) == null ? ValueNothing.valueNothing : ValueBool.New(sec(a).Listed));
             add(f, "GetAktieNavnListe", (a, env) => list(securities.OfType("share").Select(s => s.Name)));
             add(f, "GetAktieISINListe", (a, env) => list(securities.OfType("share").Select(s => s.Isin)));
             add(f, "GetObligationNavnListe", (a, env) => list(securities.OfType("bond").Select(s => s.Name)));
             add(f, "GetObligationISINListe", (a, env) => list(securities.OfType("bond").Select(s => s.Isin)));
+            add(f, "GetInvesteringsbevNavnListe", (a, env) => list(securities.OfType("fund").Select(s => s.Name)));
+            add(f, "GetInvesteringsbevISINListe", (a, env) => list(securities.OfType("fund").Select(s => s.Isin)));
             // (year, security, day): the price at the day, or at the end of the year when no day is given.
             add(f, "GetAktieUltimoKurs,GetObligationUltimoKurs,GetInvesteringsbevUltimoKurs", (a, env) => num(securities.Quote(text(a, 1), yearEnd(a))?.Amount));
             add(f, "GetAktieUltimoValutaKurs,GetObligationUltimoValutaKurs,GetInvesteringsbevUltimoValutaKurs", (a, env) =>
@@ -167,10 +181,11 @@ namespace LandaRio.Delf.Base
             return null;
         }
 
+        /// <summary>The file in the exchange folder: the name the form gives (dflt when none), with ext unless it has its own.</summary>
         static string exchangeFile(string name, string dflt, string ext)
         {
             string n = new string((name == "" ? dflt : name).Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
-            return Path.Combine(exchangeDir, n + ext);
+            return Path.Combine(exchangeDir, Path.HasExtension(n) ? n : n + ext);
         }
 
         /// <summary>The form's attributes outside tables that hold a value, with the value as shown.</summary>
