@@ -1,4 +1,3 @@
-namespace LandaRio.Delf.Form {
     public partial class Page__BSPEC411__sid1 : LandaRio.Delf.Base.Page {
         /// <summary>
         /// Wires this page's attributes into the evaluation graph: it sets formulas, input
@@ -733,4 +732,3 @@ namespace LandaRio.Delf.Form {
             anothermethod0();
         }
     }
-}
