@@ -1,4 +1,4 @@
-public class Endless__CYDEDEX__sid1__Endless1 : LandaRio.Delf.Base.Endless {
+public partial class Endless__CYDEDEX__sid1__Endless1 : LandaRio.Delf.Base.Endless {
 	void anothermethod0 ()
 	{
 		var attr = formRoot.attr;

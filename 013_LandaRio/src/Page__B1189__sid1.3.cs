@@ -1,4 +1,4 @@
-public class Page__B1189__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__B1189__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// Builds this page's rules: formulas, observer links and one restriction on the shared attr

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Calculation rules for one form page: field expressions, restrictions, observer lists and the
 /// page's Set handler.
 /// </summary>
-public class Page__B1219__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__B1219__sid1 : LandaRio.Delf.Base.Page
 {
     public override void buildRef()
     {

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__B1219__sid1 : Page
+public partial class Page__B1219__sid1 : Page
 {
    /// <summary>
    /// The parameterless constructor only logs and builds no subnodes.

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B3__sid1 : Page
+public partial class Page__B3__sid1 : Page
 {
 	private void anothermethod0() {
 			Attr[] attrs = formRoot.attr;

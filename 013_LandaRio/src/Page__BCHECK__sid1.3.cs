@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// partner tuples, k+4 and k+5 relay k+2, k+6 is the tuple partners read, and k+7 combines lock
 /// states.
 /// </summary>
-public class Page__BCHECK__sid1 : Page {
+public partial class Page__BCHECK__sid1 : Page {
 	/// <summary>
 	/// Sets expressions, observers and restrictions on fixed indices of formRoot.attr, so the
 	/// attribute array must be at least 436 long. Every index here is positional: inserting or

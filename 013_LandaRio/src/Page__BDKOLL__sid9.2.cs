@@ -1,17 +1,5 @@
 using System;
-using bum;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Tegnespraak;
-using LandaRio.Delf.Dif;
-using LandaRio.Delf.Diff;
-using LandaRio.Delf.Objects.LoggedObjects;
-using LandaRio.Delf.Gen;
-using LandaRio.Delf.Lib;
-using Mep.Mix.KIF;
-using Mep.Mix.Sql;
-using Mep.Mix.KPage;
-using Mep.Mix.IO;
-using Mep.Mix.StdPage;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BDKOLL__sid9: LandaRio.Delf.Base.Page

@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.fun;
-namespace XMLFront
-{
 	public partial class Page__BEJDVAERDISKAT__sid1 : Page
 	{
 		public override void buildRef()
@@ -606,4 +603,3 @@ namespace XMLFront
 			this.anothermethod0();
 		}
 	}
-}

@@ -1,6 +1,5 @@
 using System;
-namespace LandaRio.Delf.Base
-{
+using LandaRio.Delf.Base;
    public partial class Page__B1030__sid10 : Page
    {
       /// <summary>
@@ -1775,4 +1774,3 @@ namespace LandaRio.Delf.Base
          anothermethod0();
       }
    }
-}

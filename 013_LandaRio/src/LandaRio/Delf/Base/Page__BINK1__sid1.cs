@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace LandaRio.Delf.Base 
-{ 
 	public partial class Page__BINK1__sid1 : LandaRio.Delf.Base.Page 
 	{ 
 		/// <summary>
@@ -698,4 +696,3 @@ namespace LandaRio.Delf.Base
 			anothermethod1();
 		}
 	} 
-}

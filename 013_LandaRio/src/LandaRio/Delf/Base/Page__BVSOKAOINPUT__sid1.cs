@@ -1,7 +1,7 @@
 using System;
 
-namespace LandaRio.Delf.Base
-{
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 	public partial class Page__BVSOKAOINPUT__sid1: Page
 	{
 		/// <summary>
@@ -2416,4 +2416,3 @@ namespace LandaRio.Delf.Base
 			anothermethod4();
 		} // anothermethod3()
 	}
-}
