@@ -9,6 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 // or a text. Do not fill them with invented texts or numbers.
 partial class Cache {
 public partial class c1 {
+public static readonly ValueLost i24 = ValueLost.valueLost;
 public static readonly ValueLost s243 = ValueLost.valueLost;
 public static readonly ValueLost s244 = ValueLost.valueLost;
 public static readonly ValueLost s245 = ValueLost.valueLost;
@@ -64,8 +65,11 @@ public static readonly ValueLost s861 = ValueLost.valueLost;
 public static readonly ValueLost s863 = ValueLost.valueLost;
 public static readonly ValueLost s871 = ValueLost.valueLost;
 public static readonly ValueLost s876 = ValueLost.valueLost;
+public static readonly ValueLost ta722 = ValueLost.valueLost;
 }
 public partial class c3 {
+public static readonly ValueLost f1101 = ValueLost.valueLost;
+public static readonly ValueLost f1102 = ValueLost.valueLost;
 public static readonly ValueLost i1297 = ValueLost.valueLost;
 public static readonly ValueLost i1298 = ValueLost.valueLost;
 public static readonly ValueLost i1305 = ValueLost.valueLost;
@@ -149,16 +153,24 @@ public static readonly ValueLost s2572 = ValueLost.valueLost;
 public static readonly ValueLost s2573 = ValueLost.valueLost;
 public static readonly ValueLost s2574 = ValueLost.valueLost;
 public static readonly ValueLost s2635 = ValueLost.valueLost;
+public static readonly ValueLost s2645 = ValueLost.valueLost;
+public static readonly ValueLost s2652 = ValueLost.valueLost;
+public static readonly ValueLost s2658 = ValueLost.valueLost;
 public static readonly ValueLost s2696 = ValueLost.valueLost;
 public static readonly ValueLost s2698 = ValueLost.valueLost;
 }
 public partial class c7 {
+public static readonly ValueLost s3192 = ValueLost.valueLost;
 public static readonly ValueLost s3194 = ValueLost.valueLost;
 }
 public partial class c8 {
 public static readonly ValueLost i3699 = ValueLost.valueLost;
 public static readonly ValueLost i3700 = ValueLost.valueLost;
 public static readonly ValueLost i3701 = ValueLost.valueLost;
+public static readonly ValueLost i3721 = ValueLost.valueLost;
+public static readonly ValueLost s3648 = ValueLost.valueLost;
+public static readonly ValueLost s3660 = ValueLost.valueLost;
+public static readonly ValueLost s3662 = ValueLost.valueLost;
 public static readonly ValueLost s3695 = ValueLost.valueLost;
 public static readonly ValueLost s3696 = ValueLost.valueLost;
 public static readonly ValueLost s3697 = ValueLost.valueLost;
@@ -166,10 +178,36 @@ public static readonly ValueLost s3698 = ValueLost.valueLost;
 public static readonly ValueLost s3703 = ValueLost.valueLost;
 public static readonly ValueLost s3704 = ValueLost.valueLost;
 public static readonly ValueLost s3705 = ValueLost.valueLost;
+public static readonly ValueLost s3830 = ValueLost.valueLost;
+public static readonly ValueLost s3831 = ValueLost.valueLost;
+public static readonly ValueLost s3832 = ValueLost.valueLost;
+public static readonly ValueLost s3833 = ValueLost.valueLost;
+public static readonly ValueLost s3834 = ValueLost.valueLost;
+public static readonly ValueLost s3835 = ValueLost.valueLost;
+public static readonly ValueLost s3836 = ValueLost.valueLost;
+public static readonly ValueLost s3841 = ValueLost.valueLost;
+public static readonly ValueLost s3842 = ValueLost.valueLost;
+public static readonly ValueLost s3843 = ValueLost.valueLost;
+public static readonly ValueLost s3844 = ValueLost.valueLost;
+public static readonly ValueLost s3846 = ValueLost.valueLost;
+public static readonly ValueLost s3847 = ValueLost.valueLost;
+public static readonly ValueLost s3848 = ValueLost.valueLost;
+public static readonly ValueLost s3849 = ValueLost.valueLost;
+public static readonly ValueLost s3850 = ValueLost.valueLost;
+public static readonly ValueLost s3851 = ValueLost.valueLost;
+public static readonly ValueLost s3853 = ValueLost.valueLost;
+public static readonly ValueLost s3854 = ValueLost.valueLost;
+public static readonly ValueLost s3855 = ValueLost.valueLost;
+public static readonly ValueLost s3856 = ValueLost.valueLost;
+public static readonly ValueLost s3857 = ValueLost.valueLost;
+public static readonly ValueLost s3858 = ValueLost.valueLost;
+public static readonly ValueLost s3859 = ValueLost.valueLost;
+public static readonly ValueLost s3860 = ValueLost.valueLost;
 }
 public partial class c9 {
 public static readonly ValueLost i4009 = ValueLost.valueLost;
 public static readonly ValueLost i4353 = ValueLost.valueLost;
+public static readonly ValueLost i4365 = ValueLost.valueLost;
 public static readonly ValueLost i4495 = ValueLost.valueLost;
 public static readonly ValueLost s4119 = ValueLost.valueLost;
 }
@@ -194,6 +232,10 @@ public static readonly ValueLost s4555 = ValueLost.valueLost;
 public static readonly ValueLost s4558 = ValueLost.valueLost;
 public static readonly ValueLost s4561 = ValueLost.valueLost;
 public static readonly ValueLost s4563 = ValueLost.valueLost;
+}
+public partial class c11 {
+public static readonly ValueLost f5158 = ValueLost.valueLost;
+public static readonly ValueLost i5159 = ValueLost.valueLost;
 }
 public partial class c12 {
 public static readonly ValueLost s5734 = ValueLost.valueLost;
@@ -247,6 +289,9 @@ public static readonly ValueLost s6890 = ValueLost.valueLost;
 public static readonly ValueLost s6891 = ValueLost.valueLost;
 public static readonly ValueLost s6892 = ValueLost.valueLost;
 public static readonly ValueLost s6893 = ValueLost.valueLost;
+}
+public partial class c16 {
+public static readonly ValueLost s7948 = ValueLost.valueLost;
 }
 public partial class c18 {
 public static readonly ValueLost s8837 = ValueLost.valueLost;

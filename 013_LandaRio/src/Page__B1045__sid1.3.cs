@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B1045__sid1 : Page {
+public partial class Page__B1045__sid1 : Page {
 	/// <summary>
 	/// Binds each display field of this page to its expression and to the observer positions it
 	/// refreshes. Almost every field follows one pattern: while attrs[275] is false, show row N of

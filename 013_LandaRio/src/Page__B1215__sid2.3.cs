@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 using LandaRio.Delf.Base;
 using Record = System.Collections.Generic.List<LandaRio.Delf.Base.Value>;
-public class Page__B1215__sid2 : Page
+public partial class Page__B1215__sid2 : Page
 {
 
 	private void anothermethod0() 

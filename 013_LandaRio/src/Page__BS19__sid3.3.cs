@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Wires formulas and recalculation dependents for one form page; every index into the attribute
 /// table refers to a fixed field, so reordering or renumbering breaks the links silently.
 /// </summary>
-public class Page__BS19__sid3 : Page {
+public partial class Page__BS19__sid3 : Page {
     private void anothermethod0() {
         Attr[] a = formRoot.attr;
         Section[] b = formRoot.node;

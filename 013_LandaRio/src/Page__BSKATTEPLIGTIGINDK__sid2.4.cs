@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// One page of the return. Its buildRef gives each field a formula and a list of fields to
 /// recalculate when it changes.
 /// </summary>
-public class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
+public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
     public override void buildRef() {
         // attrs is the form-wide attribute array, and every number below is a fixed position in
         // it. If the form's numbering changes, formula indices and observer indices must move

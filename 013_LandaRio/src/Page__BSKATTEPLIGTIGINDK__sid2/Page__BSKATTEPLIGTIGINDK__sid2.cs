@@ -1,7 +1,5 @@
 using System;
 
-namespace Page__BSKATTEPLIGTIGINDK__sid2
-{
     public partial class Page__BSKATTEPLIGTIGINDK__sid2 : LandaRio.Delf.Base.Page
     {
         /// <summary>
@@ -156,4 +154,3 @@ namespace Page__BSKATTEPLIGTIGINDK__sid2
             ((LandaRio.Delf.Base.Attr)base.subNode[1]).setExpr(0xAB6);
         }
     }
-}

@@ -1,10 +1,9 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
-using Cache = Mep.Mapping.Engines.Bskat.Specs_Pkge_.__BSKATTEPLIGTIGINDK__sid2._PageCache;
 
-namespace LandaRio.Delf.Base {
 public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
    /// <summary>
    /// Wires up one stretch of this page's fields: each field gets its formula, its rounding and the
@@ -460,5 +459,4 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
       // Carries on with the rest of the page setup.
       anothermethod3();
    }
-}
 }
