@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 
 using LandaRio.Delf.Base;
-namespace Cache{ 
-}
 
 public partial class Page__BVIRKSKEMAINPUT__sid2 : Page{
 

@@ -4,8 +4,6 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
-namespace Field
-{
 	/// <summary>
 	/// Button group whose click jumps to another page and field. The button's attribute is 2364 and
 	/// the cleared attribute is 2365.
@@ -422,4 +420,3 @@ namespace Field
 		}
 	}
 
-}

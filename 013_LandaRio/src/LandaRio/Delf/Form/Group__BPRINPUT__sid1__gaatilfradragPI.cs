@@ -1,4 +1,3 @@
-namespace LandaRio.Delf.Form {
     using LandaRio.Delf.Base;
 /// <summary>
 /// Form group holding one button whose click jumps to the page matching the selected entry, or
@@ -162,6 +161,5 @@ public class Group__BPRINPUT__sid1__gaatilfradragPI : Group {
             // Sets attr[87]'s expression to zero; like the line above, this runs on every buildRef
             // call.
             attr[87].setExpr(0);
-}
 }
 }

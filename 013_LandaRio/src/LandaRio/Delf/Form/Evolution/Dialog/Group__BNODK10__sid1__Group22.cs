@@ -2,8 +2,6 @@ using System;
 
 using LandaRio.Delf.Base;
 
-namespace LandaRio.Delf.Form.Evolution.Dialog
-{
     public class Group__BNODK10__sid1__Group22
         :
         Group
@@ -361,4 +359,3 @@ namespace LandaRio.Delf.Form.Evolution.Dialog
             attr[232].setExpr(ValueNothing.valueNothing);
         }
     }
-}
