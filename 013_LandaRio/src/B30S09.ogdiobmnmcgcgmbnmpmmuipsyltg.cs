@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating table section that totals matching amounts and shows a status text when a row holds an
 /// amount.
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Endless__B30S09__sid6__Endless7 : Endless {
   public Endless__B30S09__sid6__Endless7(Form formRoot, Section parent,
       string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Endless__B30S09__sid6__Endless7(Form formRoot, Section parent,

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating table section whose currency field totals matching amounts from another table when the
 /// row flag is set.
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Endless__B30S09__sid5__Endless5 : Endless {
   public Endless__B30S09__sid5__Endless5(Form formRoot, Section parent,
       string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Endless__B30S09__sid5__Endless5(Form formRoot, Section parent,

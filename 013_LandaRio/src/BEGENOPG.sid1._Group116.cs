@@ -7,7 +7,7 @@ public class Group__BEGENOPG__sid1__Group116 : Group
     }
 
     public Group__BEGENOPG__sid1__Group116(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1] { name };
     }

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BFS24__sid1__Utland : Group {
 	public Group__BFS24__sid1__Utland() : base() {
 	}
-	public Group__BFS24__sid1__Utland(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFS24__sid1__Utland(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	/// <summary>

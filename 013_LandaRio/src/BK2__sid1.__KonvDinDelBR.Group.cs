@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BK2__sid1__KonvDinDelBR : Group {
 	public Group__BK2__sid1__KonvDinDelBR() : base() {
 	}
-	public Group__BK2__sid1__KonvDinDelBR(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BK2__sid1__KonvDinDelBR(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__BK2__sid1__KonvDinDelBR(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

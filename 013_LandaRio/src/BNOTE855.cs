@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 //_____________________________________________________________________________
 public class Endless__BNOTE855__sid1__HiddenEndl__Endless3 : Endless {

@@ -7,7 +7,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPRINPUT__sid3__Endless7 : Endless {
 
   public Endless__BPRINPUT__sid3__Endless7(Form formRoot, Section parent, String name, int nodeNo)
-   : this (formRoot, parent, null, nodeNo)
+   : this (formRoot, parent, (string[])null, nodeNo)
   {
     String[] names = {name};
     this.name = names;

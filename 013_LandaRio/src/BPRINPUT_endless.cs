@@ -8,7 +8,7 @@ public class Endless__BPRINPUT__sid3__Endless20: Endless
                                            ,Section parent
                                            ,string name
                                            ,int nodeNo)
-  :this(formRoot,parent,null,nodeNo)
+  :this(formRoot,parent,(string[])null,nodeNo)
   {
     this.name = new string[]{name};
   }
@@ -144,7 +144,7 @@ public class Endless__BPRINPUT__sid3__Endless21: Endless
                                            ,Section parent
                                            ,string name
                                            ,int nodeNo)
-  :this(formRoot,parent,null,nodeNo)
+  :this(formRoot,parent,(string[])null,nodeNo)
   {
     this.name = new string[]{name};
   }
@@ -258,7 +258,7 @@ public class Endless__BPRINPUT__sid3__Endless3: Endless
                                           ,Section parent
                                           ,string name
                                           ,int nodeNo)
-  :this(formRoot,parent,null,nodeNo)
+  :this(formRoot,parent,(string[])null,nodeNo)
   {
     this.name = new string[]{name};
   }

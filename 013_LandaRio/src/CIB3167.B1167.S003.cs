@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Elements;
-using LandaRio.Delf.Base.Quests;
 
 
 

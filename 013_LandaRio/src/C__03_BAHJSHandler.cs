@@ -10,7 +10,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// </summary>
 public class Group__BAHJS__sid1__UppdateraKurser : Group {
 	public Group__BAHJS__sid1__UppdateraKurser(){}
-	public Group__BAHJS__sid1__UppdateraKurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid1__UppdateraKurser(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -43,7 +43,7 @@ public class Group__BAHJS__sid1__UppdateraKurser : Group {
 /// </summary>
 public class Group__BAHJS__sid2__G_aTillAnalys : Group {
 	public Group__BAHJS__sid2__G_aTillAnalys(){}
-	public Group__BAHJS__sid2__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid2__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -75,7 +75,7 @@ public class Group__BAHJS__sid2__G_aTillAnalys : Group {
 /// </summary>
 public class Group__BAHJS__sid2__G_aTillSid3 : Group {
 	public Group__BAHJS__sid2__G_aTillSid3(){}
-	public Group__BAHJS__sid2__G_aTillSid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid2__G_aTillSid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -103,7 +103,7 @@ public class Group__BAHJS__sid2__G_aTillSid3 : Group {
 /// </summary>
 public class Group__BAHJS__sid3__G_aTillAnalys : Group {
 	public Group__BAHJS__sid3__G_aTillAnalys(){}
-	public Group__BAHJS__sid3__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid3__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -130,7 +130,7 @@ public class Group__BAHJS__sid3__G_aTillAnalys : Group {
 /// </summary>
 public class Group__BAHJS__sid3__G_aTillSid2 : Group {
 	public Group__BAHJS__sid3__G_aTillSid2(){}
-	public Group__BAHJS__sid3__G_aTillSid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid3__G_aTillSid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -157,7 +157,7 @@ public class Group__BAHJS__sid3__G_aTillSid2 : Group {
 /// </summary>
 public class Group__BAHJS__sid4__G_aTillSid5 : Group {
 	public Group__BAHJS__sid4__G_aTillSid5(){}
-	public Group__BAHJS__sid4__G_aTillSid5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid4__G_aTillSid5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -184,7 +184,7 @@ public class Group__BAHJS__sid4__G_aTillSid5 : Group {
 /// </summary>
 public class Group__BAHJS__sid5__G_aTillSid4 : Group {
 	public Group__BAHJS__sid5__G_aTillSid4(){}
-	public Group__BAHJS__sid5__G_aTillSid4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid5__G_aTillSid4(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}
@@ -212,7 +212,7 @@ public class Group__BAHJS__sid5__G_aTillSid4 : Group {
 /// </summary>
 public class Group__BAHJS__sid6__G_aTillAnalys : Group {
 	public Group__BAHJS__sid6__G_aTillAnalys(){}
-	public Group__BAHJS__sid6__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BAHJS__sid6__G_aTillAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] tmpNames1 = {name};
 		this.name = tmpNames1;
 	}

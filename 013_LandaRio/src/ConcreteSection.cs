@@ -8,7 +8,7 @@ public class Group__BFA2__sid1__AnteckningarTRUE : Group
     {
     }
 
-    public Group__BFA2__sid1__AnteckningarTRUE(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid1__AnteckningarTRUE(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] strArray1 = { name };
         this.name = strArray1;
@@ -63,7 +63,7 @@ public class Group__BFA2__sid1__Ber_ekningN_esta_Ar : Group
     {
     }
 
-    public Group__BFA2__sid1__Ber_ekningN_esta_Ar(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid1__Ber_ekningN_esta_Ar(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] strArray1 = { name };
         this.name = strArray1;
@@ -109,7 +109,7 @@ public class Group__BFA2__sid1__BokslutAnalys : Group
     {
     }
 
-    public Group__BFA2__sid1__BokslutAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid1__BokslutAnalys(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] strArray1 = { name };
         this.name = strArray1;
@@ -260,7 +260,7 @@ public class Group__BFA2__sid1__GavaMinus : Group
     {
     }
 
-    public Group__BFA2__sid1__GavaMinus(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid1__GavaMinus(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] strArray1 = { name };
         this.name = strArray1;
@@ -396,7 +396,7 @@ public class Group__BFA2__sid1__GavaPlusOchIB : Group
     {
     }
 
-    public Group__BFA2__sid1__GavaPlusOchIB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFA2__sid1__GavaPlusOchIB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] strArray1 = { name };
         this.name = strArray1;

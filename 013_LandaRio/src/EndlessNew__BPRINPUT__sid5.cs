@@ -10,7 +10,7 @@ public class  Endless__BPRINPUT__sid5__Endless17 : Endless {
 	/// for names to the base.
 	/// </summary>
 	public Endless__BPRINPUT__sid5__Endless17(Form formRoot,Section parent,String name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo) {
+		this(formRoot,parent,(string[])null,nodeNo) {
 
 		this.name = new String [] {name};
 	}
@@ -107,7 +107,7 @@ EndlessInfo(attr[2957],2));
 public class  Endless__BPRINPUT__sid5__Endless18 : Endless {
 
 	public Endless__BPRINPUT__sid5__Endless18(Form formRoot,Section parent,String name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo) {
+		this(formRoot,parent,(string[])null,nodeNo) {
 
 		this.name = new String [] {name};
 	}
@@ -183,7 +183,7 @@ EndlessInfo(attr[2974],2));
 public class  Endless__BPRINPUT__sid5__Endless19 : Endless {
 
 	public Endless__BPRINPUT__sid5__Endless19(Form formRoot,Section parent,String name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo) {
+		this(formRoot,parent,(string[])null,nodeNo) {
 
 		this.name = new String [] {name};
 	}

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// with checks and links that refresh totals elsewhere in the form.
 /// </summary>
 public class Endless__B1028__sid4__Post401GFinnKommune__Endless6 : Endless {
-  public Endless__B1028__sid4__Post401GFinnKommune__Endless6(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+  public Endless__B1028__sid4__Post401GFinnKommune__Endless6(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Endless__B1028__sid4__Post401GFinnKommune__Endless6(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Two-column table section with a text column and a currency column.
 /// </summary>
 public class Endless__B1028__sid7__Endless1 : Endless {
-  public Endless__B1028__sid7__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+  public Endless__B1028__sid7__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Endless__B1028__sid7__Endless1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -7,7 +7,7 @@ public class Endless__B1030__sid4__GrpPost219__2__Endless8 : Endless
     /// chaining with a null names array.
     /// </summary>
     public Endless__B1030__sid4__GrpPost219__2__Endless8(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] b;
         string[] c = new string[] { name };

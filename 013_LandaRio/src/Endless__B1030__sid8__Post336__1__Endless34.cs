@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1030__sid8__Post336__1__Endless34 : Endless {
 	/// <param name="formRoot">The root form.</param>

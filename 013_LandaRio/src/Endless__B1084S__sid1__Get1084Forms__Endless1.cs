@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 public class Endless__B1084S__sid1__Get1084Forms__Endless1 : Endless

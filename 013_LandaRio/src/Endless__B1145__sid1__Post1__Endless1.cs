@@ -10,7 +10,7 @@ public class Endless__B1145__sid1__Post1__Endless1 : Endless
 {
 	
     public Endless__B1145__sid1__Post1__Endless1( Form formRoot, Section parent, string name, int nodeNo )
-		: this( formRoot, parent, null, nodeNo )
+		: this( formRoot, parent, (string[])null, nodeNo )
 	{
         this.name = new string[]{ name };
 	}

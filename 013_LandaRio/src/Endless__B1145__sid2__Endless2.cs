@@ -9,7 +9,7 @@ public class Endless__B1145__sid2__Endless2 : Endless
 {
 	
     public Endless__B1145__sid2__Endless2( Form formRoot, Section parent, string name, int nodeNo )
-		: this( formRoot, parent, null, nodeNo )
+		: this( formRoot, parent, (string[])null, nodeNo )
 	{
         this.name = new string[]{ name };
 	}

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__B1147__sid1__Post6__Endless8 : Endless {
 
-   public Endless__B1147__sid1__Post6__Endless8(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Endless__B1147__sid1__Post6__Endless8(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new string[]{ name };
    }
    

@@ -10,7 +10,7 @@ public class Endless__B1177__sid3__Endless1
   public Endless__B1177__sid3__Endless1( 
     Form formRoot, Section parent, string name, int nodeNo)
   :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     // The name is set after chaining because the array constructor receives null for names.
     base.name = new string[] {name};

@@ -10,7 +10,7 @@ public class Endless__B1177__sid7__Post530__kommune__Endless1
   public Endless__B1177__sid7__Post530__kommune__Endless1( 
     Form formRoot, Section parent, string name, int nodeNo)
   :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     base.name = new string[] {name};
   }

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Endless__B1215__sid2__Post512__Endless3 : Endless
 {
     public Endless__B1215__sid2__Post512__Endless3(Form formRoot, Section parent, string name, int nodeNo):
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

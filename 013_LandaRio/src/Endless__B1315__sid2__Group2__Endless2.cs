@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__B1315__sid2__Group2__Endless2 : Endless {
 
     public Endless__B1315__sid2__Group2__Endless2(Form formRoot,Section parent,String/*!null*/ name,int nodeNo)
-        : this(formRoot, parent,null,nodeNo) { this.name = new String[]{name}; }
+        : this(formRoot, parent,(string[])null,nodeNo) { this.name = new String[]{name}; }
 
     /// <summary>
     /// Twelve sub-nodes: row controls in slots 0 to 3, then the row fields. Node numbers run from

@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__B1315__sid2__Group3__Endless3 : Endless {
 
     public Endless__B1315__sid2__Group3__Endless3(Form formRoot,Section parent,String/*!null*/ name,int nodeNo)
-        : this(formRoot, parent,null,nodeNo) { this.name = new String[]{name}; }
+        : this(formRoot, parent,(string[])null,nodeNo) { this.name = new String[]{name}; }
 
     /// <summary>
     /// Sub-nodes take node numbers 208 to 228, and buildRef indexes attr by those same numbers.

@@ -12,7 +12,7 @@ public class Endless__B30S09__sid16__Endless37 : Endless {
     /// Passes null names to the array constructor, then replaces them with a one-element array
     /// holding the given name.
     /// </summary>
-    public Endless__B30S09__sid16__Endless37(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__B30S09__sid16__Endless37(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = { name };
         this.name = names;
 

@@ -10,7 +10,7 @@ public class Endless__B30S09__sid17__Endless14 : Endless {
     /// <summary>
     /// Chains with null names, then stores the single name as a one-element array.
     /// </summary>
-    public Endless__B30S09__sid17__Endless14(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__B30S09__sid17__Endless14(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = { name };
         this.name = names;
 

@@ -7,7 +7,7 @@ public class Endless__BABOP__sid12__Ber_ekning__Endless1 : Endless
 {
 
 	public Endless__BABOP__sid12__Ber_ekning__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] array = new string[1];
 		array[0] = name;

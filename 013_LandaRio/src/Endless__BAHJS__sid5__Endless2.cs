@@ -7,7 +7,7 @@ public class Endless__BAHJS__sid5__Endless2 : Endless
 	/// array so every instance stores names as an array.
 	/// </summary>
 	public Endless__BAHJS__sid5__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] array = new string[1];
 		array[0] = name;

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Endless__BAHJS__sid8__Endless1 : Endless
 {
 	public Endless__BAHJS__sid8__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] array = new string[1];
 		array[0] = name;

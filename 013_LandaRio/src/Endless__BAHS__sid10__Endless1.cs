@@ -1,6 +1,5 @@
 using System;
 
-using LandaRio.Delf.Gui;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
 
@@ -11,7 +10,7 @@ public class Endless__BAHS__sid10__Endless1:Endless
    /// array, so both constructors end with an array in this.name.
    /// </summary>
    public Endless__BAHS__sid10__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-	:this(formRoot, parent, null, nodeNo)
+	:this(formRoot, parent, (string[])null, nodeNo)
    {
       string[] sArray1={name};
       this.name=sArray1;

@@ -7,7 +7,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// </summary>
 public class Endless__BAHS__sid4__Endless3: Endless {
   public Endless__BAHS__sid4__Endless3(Form formRoot, Section parent, string name, int nodeNo)
-     :this(formRoot, parent, null, nodeNo) {
+     :this(formRoot, parent, (string[])null, nodeNo) {
      this.name = new string[] { name };
   }
   public Endless__BAHS__sid4__Endless3(Form formRoot, Section parent, string[] names, int nodeNo)

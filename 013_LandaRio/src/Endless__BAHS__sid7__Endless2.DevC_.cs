@@ -8,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Endless__BAHS__sid7__Endless2: Endless
 {
     public Endless__BAHS__sid7__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent, 
-     null, nodeNo) {
+     (string[])null, nodeNo) {
         string[] myName = { name};
         this.name = myName;
     }

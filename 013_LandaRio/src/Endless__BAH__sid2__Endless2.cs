@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BAH__sid2__Endless2 : Endless
 {
-    public Endless__BAH__sid2__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Endless__BAH__sid2__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// feeding a total outside the table.
 /// </summary>
 public class Endless__BAH__sid8__Endless2 : Endless {
-  public Endless__BAH__sid8__Endless2(Form formRoot, Section parent, string  name, int    nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+  public Endless__BAH__sid8__Endless2(Form formRoot, Section parent, string  name, int    nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name }; }
   public Endless__BAH__sid8__Endless2(Form formRoot, Section parent, string[]names,  int    nodeNo) : base(formRoot, parent, names , nodeNo) {
   // Body --------------------------------------
     subNode = new Section[10];

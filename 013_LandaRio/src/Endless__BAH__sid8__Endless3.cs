@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// outside totals.
 /// </summary>
 public class Endless__BAH__sid8__Endless3 : Endless {
-  public Endless__BAH__sid8__Endless3(Form formRoot, Section parent, string  name, int    nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+  public Endless__BAH__sid8__Endless3(Form formRoot, Section parent, string  name, int    nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name }; }
   public Endless__BAH__sid8__Endless3(Form formRoot, Section parent, string[]names,  int    nodeNo) : base(formRoot, parent, names , nodeNo) {
   // Body --------------------------------------
     subNode = new Section[10];

@@ -8,7 +8,7 @@ public class Endless__BBSF__sid1__Endless1 : LandaRio.Delf.Base.Endless
 	                                     LandaRio.Delf.Base.Section  parent,
 	                                     string                         name,
 	                                     int                            nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The name is assigned after the chained constructor has built the subnodes with null
 		// names.

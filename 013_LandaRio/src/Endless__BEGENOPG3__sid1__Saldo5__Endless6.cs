@@ -1,9 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
 using System.Windows.Forms;
-using Delf.DelfAccApi;
-using LandaRio.Delf.Base.AccUtil;
-using LandaRio.Delf.Base.FileService;
 /// <summary>
 /// Repeating line table for one block of the balance statement; each row carries a text, an amount
 /// for this year, an amount for last year and a line number.

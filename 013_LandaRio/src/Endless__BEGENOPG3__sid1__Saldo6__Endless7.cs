@@ -1,9 +1,6 @@
 using LandaRio.Delf.Base;
 using System;
 using System.Windows.Forms;
-using Delf.DelfAccApi;
-using LandaRio.Delf.Base.AccUtil;
-using LandaRio.Delf.Base.FileService;
 /// <summary>
 /// Second line table, built like the first but using attributes 195 to 211 under node 194 and
 /// feeding different totals.

@@ -6,7 +6,7 @@ public class Endless__BEJENDOMMEINPUT__sid1__Endless1: Endless {
     /// <summary>
     /// Wraps the single name in an array and defers all setup to the array constructor.
     /// </summary>
-    public Endless__BEJENDOMMEINPUT__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Endless__BEJENDOMMEINPUT__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

@@ -14,7 +14,7 @@ public class Endless__BFNODK11__sid1__Saldo10__Endless11
                 Section parent,
                 string name,
                 int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = { name };
     this.name = names;

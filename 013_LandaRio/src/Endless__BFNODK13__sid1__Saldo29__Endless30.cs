@@ -1,8 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Message;
-using LandaRio.Delf.Base.Util;
-using LandaRio.Delf.Base.Trans;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -1,9 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Awt;
-using LandaRio.Delf.Base.Awt.Ctrl;
-using BINBOX__sid1__LinkLib;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -14,7 +14,7 @@ public class Endless__BINBOX__sid1__Endless19 : LandaRio.Delf.Base.Endless
                                             LandaRio.Delf.Base.Section parent,
                                             string name,
                                             int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] t11 = new String[] { name };
         this.name = t11;

@@ -1,8 +1,9 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BINBOX__sid1__Endless36 : Endless {
-	public Endless__BINBOX__sid1__Endless36(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BINBOX__sid1__Endless36(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new String[1] {name};
 	}
 

@@ -12,7 +12,7 @@ public class Endless__BINBOX__sid1__Endless52 : Endless {
     /// Single-name overload: chains with null names, then wraps the one name in a one-element array
     /// so every instance ends up holding a name array.
     /// </summary>
-    public 	Endless__BINBOX__sid1__Endless52(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, null, nodeNo) { 
+    public 	Endless__BINBOX__sid1__Endless52(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { 
       string                         [] tmp;
       tmp = new string                         [1];
       tmp[0] = name;

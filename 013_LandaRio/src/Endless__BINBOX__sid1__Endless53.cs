@@ -10,7 +10,7 @@ public class Endless__BINBOX__sid1__Endless53 : Endless {
     /// <summary>
     /// Wraps the single name in a one-element array, just like the names overload.
     /// </summary>
-    public 	Endless__BINBOX__sid1__Endless53(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, null, nodeNo) { 
+    public 	Endless__BINBOX__sid1__Endless53(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { 
       string                         [] tmp;
       tmp = new string                         [1];
       tmp[0] = name;

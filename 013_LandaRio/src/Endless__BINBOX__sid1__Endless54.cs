@@ -10,7 +10,7 @@ public class Endless__BINBOX__sid1__Endless54 : Endless {
     /// <summary>
     /// Wraps the one name into the name array that the other constructor expects.
     /// </summary>
-    public 	Endless__BINBOX__sid1__Endless54(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, null, nodeNo) { 
+    public 	Endless__BINBOX__sid1__Endless54(Form formRoot, Section parent, string  name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { 
       string                         [] tmp;
       tmp = new string                         [1];
       tmp[0] = name;

@@ -16,7 +16,7 @@ public class Endless__BINBOX__sid1__Endless59 : Endless
   /// constructor never sees this name.
   /// </summary>
   public Endless__BINBOX__sid1__Endless59(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
   this.name = new string[] { name };
   }

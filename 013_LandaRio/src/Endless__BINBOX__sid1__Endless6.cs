@@ -14,7 +14,7 @@ public class Endless__BINBOX__sid1__Endless6 : Endless
   /// Names are set only after the base constructor has run with null.
   /// </summary>
   public Endless__BINBOX__sid1__Endless6(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
   this.name = new string[] { name };
   }

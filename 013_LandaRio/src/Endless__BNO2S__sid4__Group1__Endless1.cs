@@ -9,7 +9,7 @@ public class Endless__BNO2S__sid4__Group1__Endless1 : Endless {
   /// Single-name form; it chains with null names, then wraps the one name in an array.
   /// </summary>
   public Endless__BNO2S__sid4__Group1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) 
+    : this(formRoot, parent, (string[])null, nodeNo) 
   {
     this.name = new string[] {name};
   }

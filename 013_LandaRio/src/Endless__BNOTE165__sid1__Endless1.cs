@@ -5,7 +5,7 @@ public class Endless__BNOTE165__sid1__Endless1 : Endless {
     /// Chains to the array constructor with null names, then stores the single name as a
     /// one-element array.
     /// </summary>
-    public Endless__BNOTE165__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo){
+    public Endless__BNOTE165__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo){
 	this.name = new string[] { name };
     }
 

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BNOTE270__sid1__VelraRo__Endless1 : Endless
 {
-	public Endless__BNOTE270__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BNOTE270__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	} 
 	public Endless__BNOTE270__sid1__VelraRo__Endless1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row table with a description column, two currency columns and an amount column that
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Endless__BNOTE600__sid1__Group4__Endless2 : Endless
 {
     public Endless__BNOTE600__sid1__Group4__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
       this.name = new string[] {name};
     }

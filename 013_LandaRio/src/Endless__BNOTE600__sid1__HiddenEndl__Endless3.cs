@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Hidden repeating table with one text column and four currency columns, each feeding its own
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Endless__BNOTE600__sid1__HiddenEndl__Endless3 : Endless
 {
     public Endless__BNOTE600__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
       this.name = new string[] {name};
     }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Single-column row table for the connect-button lines; the first four sub-nodes are the
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Endless__BNOTE610__sid1__VelraRo__Endless1 : Endless
 {
     public Endless__BNOTE610__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
       this.name = new string[] {name};
     }

@@ -4,7 +4,7 @@ public class Endless__BNOTE727__sid1__Endless1 : Endless {
 	/// <summary>
 	/// The name array is set after the chained constructor has passed null names.
 	/// </summary>
-	public Endless__BNOTE727__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BNOTE727__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	string[] names = {name};
 	this.name = names;
 	}

@@ -13,7 +13,7 @@ public class Endless__BNOTE728__sid1__VelraRo__Endless1 : Endless
 	/// </summary>
 	public Endless__BNOTE728__sid1__VelraRo__Endless1
 	(Form formRoot, Section parent, String name, int nodeNo):
-	this(formRoot, parent, null, nodeNo) {
+	this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new String[] { name };
 	}
 	

@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BNOTE830__sid1__HiddenEndl__Endless3 : Endless
 {
 	public Endless__BNOTE830__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] temp = { name };
 		this.name = temp;

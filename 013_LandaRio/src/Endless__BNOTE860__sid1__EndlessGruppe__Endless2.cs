@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 //_____________________________________________________________________________
 public class Endless__BNOTE860__sid1__EndlessGruppe__Endless2 : Endless {

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache71000;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BNOTE860__sid1__VelraRo__Endless1 : Endless

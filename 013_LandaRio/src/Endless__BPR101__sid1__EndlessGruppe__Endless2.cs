@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Row group whose node is formRoot.node[67] and whose attributes use slots 68 to 82, covering a

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group whose fields each have a value attribute one index above the field's node
 /// number (184→185, 186→187 and so on), all tied to the group node 179.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Same layout as Endless3, but on nodes 198–216 and feeding different attributes; the two groups
 /// share no indices.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Second group with the same layout as the first. Its attrs run 187 to 202 and it belongs to node

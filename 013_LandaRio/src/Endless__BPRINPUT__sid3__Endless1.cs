@@ -13,7 +13,7 @@ public class Endless__BPRINPUT__sid3__Endless1 : Endless {
     /// with the same node layout.
     /// </summary>
     public Endless__BPRINPUT__sid3__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names1 = {name};
         this.name = names1;
     }

@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPRINPUT__sid3__Endless10 : Endless {
 
     public Endless__BPRINPUT__sid3__Endless10(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names1 = {name};
         this.name = names1;
     }

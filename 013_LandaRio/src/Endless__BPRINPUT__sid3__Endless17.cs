@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// </summary>
 public class Endless__BPRINPUT__sid3__Endless17 : Endless
 {
-   public Endless__BPRINPUT__sid3__Endless17(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+   public Endless__BPRINPUT__sid3__Endless17(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
    {
       this.name = new String[] { name };
    }

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// 1238. Every attribute set up in buildRef points back to node 1233 as its EndlessParent.
 /// </summary>
 public class Endless__BPRINPUT__sid3__Endless18 : Endless {
-    public Endless__BPRINPUT__sid3__Endless18(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BPRINPUT__sid3__Endless18(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

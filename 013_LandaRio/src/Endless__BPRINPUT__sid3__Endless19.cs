@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// 1254 and the fields start at 1255.
 /// </summary>
 public class Endless__BPRINPUT__sid3__Endless19 : Endless {
-    public Endless__BPRINPUT__sid3__Endless19(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BPRINPUT__sid3__Endless19(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

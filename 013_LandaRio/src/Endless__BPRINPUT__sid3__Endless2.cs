@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// multiplier field EjdMult_1. Its parent node is 1267.
 /// </summary>
 public class Endless__BPRINPUT__sid3__Endless2 : Endless {
-    public Endless__BPRINPUT__sid3__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BPRINPUT__sid3__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
 

@@ -2,6 +2,8 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using Form = LandaRio.Delf.Base.Form;
 /// <summary>
 /// Repeating group of deferred tax asset rows; nodes 1342 to 1357 belong to it and its parent index
 /// in formRoot.node is 1341.

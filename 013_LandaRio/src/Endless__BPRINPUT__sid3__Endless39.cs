@@ -2,6 +2,8 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using Form = LandaRio.Delf.Base.Form;
 /// <summary>
 /// Repeating group of share savings account rows; nodes 1359 to 1374 belong to it and its parent
 /// index in formRoot.node is 1358.

@@ -2,6 +2,8 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using Form = LandaRio.Delf.Base.Form;
 /// <summary>
 /// Repeating group of bank deposit rows; nodes 1376 to 1391 belong to it and its parent index in
 /// formRoot.node is 1375.

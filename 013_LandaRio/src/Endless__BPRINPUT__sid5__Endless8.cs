@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BPRINPUT__sid5__Endless8 : Endless {
    public  Endless__BPRINPUT__sid5__Endless8( Form formRoot, Section parent, string name, int nodeNo ) 
-            : this(formRoot, parent, null, nodeNo) {
+            : this(formRoot, parent, (string[])null, nodeNo) {
      this.name = new string[] { name };
    }
 

@@ -4,7 +4,7 @@ public class Endless__BPRINPUT__sid6__Endless19 : Endless {
 	/// Wraps a single name into the array form and delegates, so both constructors build the same
 	/// sub-nodes.
 	/// </summary>
-	public Endless__BPRINPUT__sid6__Endless19(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Endless__BPRINPUT__sid6__Endless19(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] {name};
 	}
 	public Endless__BPRINPUT__sid6__Endless19(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

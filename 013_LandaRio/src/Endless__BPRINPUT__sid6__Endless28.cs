@@ -8,7 +8,7 @@ public class Endless__BPRINPUT__sid6__Endless28 : Endless
 {
   // A constructor is generated for each endless node.
   public Endless__BPRINPUT__sid6__Endless28(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   { string[] n = {name}; this.name = n; } // Called when we only have a single name
   public Endless__BPRINPUT__sid6__Endless28(Form formRoot, Section parent, string[] names, int nodeNo)
     : base(formRoot, parent, names, nodeNo)

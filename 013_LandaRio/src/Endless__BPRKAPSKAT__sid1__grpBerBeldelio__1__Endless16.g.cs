@@ -5,7 +5,7 @@ public class Endless__BPRKAPSKAT__sid1__grpBerBeldelio__1__Endless16
     Endless
 {
     public Endless__BPRKAPSKAT__sid1__grpBerBeldelio__1__Endless16(Form formRoot, Section parent, string name, int nodeNo)
-        :this(formRoot, parent, null, nodeNo)
+        :this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tmp0 = {name};
         base.name = tmp0;

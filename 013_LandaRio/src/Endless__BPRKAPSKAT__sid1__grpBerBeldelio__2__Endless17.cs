@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// A group of repeating rows with a lock switch (188), two signed account-based amounts (193, 204),
 /// a standard amount (215) and a standard currency (217). Each field's working attributes follow

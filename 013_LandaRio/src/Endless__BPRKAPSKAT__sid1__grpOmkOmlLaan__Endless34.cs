@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPRKAPSKAT__sid1__grpOmkOmlLaan__Endless34 : Endless {
   /// <summary>

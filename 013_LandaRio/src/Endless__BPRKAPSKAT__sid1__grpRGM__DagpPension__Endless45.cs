@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPRKAPSKAT__sid1__grpRGM__DagpPension__Endless45:Endless {
   /// <summary>
   /// Wraps a single name in an array and then overwrites the name set by the array constructor,

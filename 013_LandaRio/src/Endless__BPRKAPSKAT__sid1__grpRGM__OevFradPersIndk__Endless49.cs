@@ -7,7 +7,7 @@ public class Endless__BPRKAPSKAT__sid1__grpRGM__OevFradPersIndk__Endless49 : End
   /// <summary>
   /// This chains with null names and then stores the single name as a one-element array.
   /// </summary>
-  public Endless__BPRKAPSKAT__sid1__grpRGM__OevFradPersIndk__Endless49(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Endless__BPRKAPSKAT__sid1__grpRGM__OevFradPersIndk__Endless49(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = new string[] {name};
     this.name = names;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPRKAPSKAT__sid1__grpRGM__ResVirk__Endless43 : Endless {
 	/// <summary>

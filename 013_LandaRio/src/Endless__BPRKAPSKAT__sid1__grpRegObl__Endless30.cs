@@ -5,7 +5,7 @@ public class Endless__BPRKAPSKAT__sid1__grpRegObl__Endless30 : Endless {
     /// Passes null for the names and then stores the single name as a one-element array, so this
     /// overload assumes the base constructor accepts null names.
     /// </summary>
-    public Endless__BPRKAPSKAT__sid1__grpRegObl__Endless30(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Endless__BPRKAPSKAT__sid1__grpRegObl__Endless30(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
                    string[] sa ={name};
                    this.name = sa;
     }

@@ -7,7 +7,7 @@ public class Endless__BPRTILGODE__sid1__Output__1 : Endless
   /// </summary>
   public Endless__BPRTILGODE__sid1__Output__1(Form formRoot,
     LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-   : this(         formRoot, parent, null, nodeNo)
+   : this(         formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = new string[] { name};
     this.name = names;

@@ -19,7 +19,7 @@ public class Endless__BR59O__sid5__Endless1
         Form formRoot, Section parent,
         String name, int nodeNo
         )
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     { this.name = new String[] {name}; }
 
     public Endless__BR59O__sid5__Endless1

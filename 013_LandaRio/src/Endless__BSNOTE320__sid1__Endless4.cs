@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BSNOTE320__sid1__Endless4 : Endless
 {
 	public Endless__BSNOTE320__sid1__Endless4(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		String[] names = { name };
 		this.name = names;
 	}

@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Repeating row section with only the four row-control attributes and one text field per row.
 /// </summary>
 public class Endless__BSPEC560__sid1__VelraRo__Endless1: Endless {
-    public Endless__BSPEC560__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Endless__BSPEC560__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
     }
 

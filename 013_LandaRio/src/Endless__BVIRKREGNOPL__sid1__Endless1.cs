@@ -4,7 +4,6 @@ using Mep;
 using LandaRio;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Static;
 
 /// <summary>
 /// Repeatable table of the filer's businesses. Each row is keyed by a registration number, and the

@@ -1,12 +1,8 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Common;
-using LandaRio.Common.Print;
 using LandaRio.Delf;
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Common;
-using LandaRio.Common.Print;
 using LandaRio.Delf;
 using Type = LandaRio.Delf.Base.Type;
 

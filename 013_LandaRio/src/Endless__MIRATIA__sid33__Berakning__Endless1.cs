@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Endless__MIRATIA__sid33__Berakning__Endless1 : Endless {
 	public Endless__MIRATIA__sid33__Berakning__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] names = {name};
 		this.name = names;
 	}

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Endless__MIRATIA__sid82__Endless1 : Endless {
   public Endless__MIRATIA__sid82__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

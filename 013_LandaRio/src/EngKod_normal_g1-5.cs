@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Config;
 
 public class Group__BN9__sid6__R_ek_Ar3 : Group {
 

@@ -11,7 +11,7 @@ public class Group__BNODK38__sid1__KopplaRad : Group {
 /// Passes null names to the array overload, then sets a one-element name array, so the base
 /// constructor never sees this name.
 /// </summary>
-public Group__BNODK38__sid1__KopplaRad(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+public Group__BNODK38__sid1__KopplaRad(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
 	}
 	
@@ -46,7 +46,7 @@ public class Group__BNODK38__sid1__PrintButton : Group {
 	
 	public Group__BNODK38__sid1__PrintButton() {}
 	
-public Group__BNODK38__sid1__PrintButton(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+public Group__BNODK38__sid1__PrintButton(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
 	}
 	

@@ -9,7 +9,7 @@ public class Group__B1016__sid2__Group1 : Group {
 	public Group__B1016__sid2__Group1(
 		Form formRoot,
 		Section parent,
-		string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+		string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__B1016__sid2__Group1(

@@ -9,7 +9,7 @@ public class Group__B1028__sid1__Eier__eller__kontrollerer__selskap__utland : Gr
 	public Group__B1028__sid1__Eier__eller__kontrollerer__selskap__utland(
 		Form formRoot,
 		Section parent,
-		string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+		string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__B1028__sid1__Eier__eller__kontrollerer__selskap__utland(

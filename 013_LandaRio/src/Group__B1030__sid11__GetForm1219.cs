@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__B1030__sid11__GetForm1219: Group {
 	public Group__B1030__sid11__GetForm1219() {

@@ -1,10 +1,4 @@
-using LandaRio.Registrering.Base;
-using LandaRio.Registrering.BuiltIn;
 using LandaRio.Delf.Base;
-using LandaRio.Registrering;
-using LandaRio.LibraryFunctions;
-using LandaRio.Registrering.Serializer;
-using LandaRio.Registrering.Standard;
 public class Group__B1030__sid11__Post331__481 : Group {
 	public Group__B1030__sid11__Post331__481() {
 	}

@@ -1,4 +1,3 @@
-using Files;
 
 public class Group__B1030__sid11__Post335__4 : LandaRio.Delf.Base.Group {
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// The restriction sets attribute 7820 to the length of local 0 plus one, so a local 0 of length 3

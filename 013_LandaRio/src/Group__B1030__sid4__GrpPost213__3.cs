@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group with a fetch flag and an endless table filled from source rows where Pos_149 against
 /// a fixed string returns a positive value.
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Group__B1030__sid4__GrpPost213__3:Group{
 	public Group__B1030__sid4__GrpPost213__3(){}
 	// ********************  Group ********************
-	public Group__B1030__sid4__GrpPost213__3(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo  ){
+	public Group__B1030__sid4__GrpPost213__3(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo  ){
 		this.name=new string[]{name};
 	}
 	// ********************  GroupImpl ********************

@@ -8,7 +8,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
   /// </summary>
   public Group__B1030__sid4__GrpPost217(
       Form formRoot, Section parent, string name, int nodeNo) : this(
-          formRoot, parent, null, nodeNo) {
+          formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name};
     this.name = names;
   }

@@ -7,7 +7,7 @@ public class Group__B1030__sid9__Post454 : Group
   {
   }
   public Group__B1030__sid9__Post454(LandaRio.Delf.Base.Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent,  null, nodeNo)
+    : this(formRoot, parent,  (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 #pragma warning disable 162
 /// <summary>
 /// Provider section: attr[36] is the flag shown as Forsørger and mirrors the stored value attr[38].

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Group holding two radio fields that act as mutually exclusive yes/no choices; node 76 drives
 /// attr 77, node 78 drives attr 79.
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Group__B1040__sid1__Group7 : Group {
    public Group__B1040__sid1__Group7 () {
    }
-   public Group__B1040__sid1__Group7 (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+   public Group__B1040__sid1__Group7 (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
       String[] z = {name};
       this.name = new String[1];
       this.name = z;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Country group: attr 31 holds a pair whose first half shows in attr 33 and second half in attr
 /// 37, so both fields stay in step through the lookup.
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Group__B1045__sid1__FinnLand : Group {
    public Group__B1045__sid1__FinnLand () {
    }
-   public Group__B1045__sid1__FinnLand (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+   public Group__B1045__sid1__FinnLand (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
       String[] z = {name};
       this.name = new String[1];
       this.name = z;

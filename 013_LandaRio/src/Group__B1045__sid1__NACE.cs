@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Industry classification group: a button node and a locked string field holding the code in attr
 /// 42.
@@ -7,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Group__B1045__sid1__NACE : Group {
    public Group__B1045__sid1__NACE () {
    }
-   public Group__B1045__sid1__NACE (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+   public Group__B1045__sid1__NACE (Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
       String[] z = {name};
       this.name = new String[1];
       this.name = z;

@@ -7,7 +7,7 @@ public class Group__B1045__sid3__Post8b : Group {
 	/// Wraps the single name in an array and passes null to the array constructor first, so
 	/// subNodes exist before the name is assigned.
 	/// </summary>
-	public Group__B1045__sid3__Post8b(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public Group__B1045__sid3__Post8b(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		this.name = new string[] {name};
 	}
 	

@@ -3,7 +3,7 @@ public class Group__B1045__sid4__Group1 : Group {
 
 	public Group__B1045__sid4__Group1(){}
 	
-	public Group__B1045__sid4__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+	public Group__B1045__sid4__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
 		this.name = new string[] {name};
 	}
 	

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.PrintSnippet;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 
@@ -13,7 +12,7 @@ public class Group__B1045__sid4__Post31 : Group {
 public Group__B1045__sid4__Post31 () {}
 
 public
-Group__B1045__sid4__Post31 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+Group__B1045__sid4__Post31 (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 	string[] temp = new string [1];
 	temp [0] = name;
 	this.name = temp;

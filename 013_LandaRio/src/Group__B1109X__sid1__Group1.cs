@@ -16,7 +16,7 @@ public class Group__B1109X__sid1__Group1 : Group
     /// names to the base.
     /// </summary>
     public Group__B1109X__sid1__Group1( Form formRoot, Section parent, String name, Int32 nodeNo)
-        :this(formRoot, parent, null , nodeNo)
+        :this(formRoot, parent, (string[])null , nodeNo)
     {
         String [] a = {name};
         this.name = a;

@@ -16,7 +16,7 @@ public class Group__B1109__sid3__Skattemessigbosted9 : Group
     /// names to the base.
     /// </summary>
     public Group__B1109__sid3__Skattemessigbosted9( Form formRoot, Section parent, String name, Int32 nodeNo)
-        :this(formRoot, parent, null , nodeNo)
+        :this(formRoot, parent, (string[])null , nodeNo)
     {
         String [] a = {name};
         this.name = a;

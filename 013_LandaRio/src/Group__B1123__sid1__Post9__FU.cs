@@ -4,7 +4,7 @@ public class Group__B1123__sid1__Post9__FU : Group
 {
 	public Group__B1123__sid1__Post9__FU() {}
 
-	public Group__B1123__sid1__Post9__FU(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Group__B1123__sid1__Post9__FU(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

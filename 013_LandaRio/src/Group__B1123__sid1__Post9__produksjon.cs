@@ -4,7 +4,7 @@ public class Group__B1123__sid1__Post9__produksjon : Group
 {
 	public Group__B1123__sid1__Post9__produksjon() {}
 
-	public Group__B1123__sid1__Post9__produksjon(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Group__B1123__sid1__Post9__produksjon(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__B1125__sid1__VehicleSearchB : Group {
 public Group__B1125__sid1__VehicleSearchB() {}
-public Group__B1125__sid1__VehicleSearchB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {string[] _names = {name}; this.name = _names;}
+public Group__B1125__sid1__VehicleSearchB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {string[] _names = {name}; this.name = _names;}
 public Group__B1125__sid1__VehicleSearchB(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {
       new Field__StandardBitBtn(formRoot, this, Cache.c1.f338, 104)

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__B1139__sid1__AkRegAdressType : Group {
 public Group__B1139__sid1__AkRegAdressType() {}
-public Group__B1139__sid1__AkRegAdressType(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {string[] _names = {name}; this.name = _names;}
+public Group__B1139__sid1__AkRegAdressType(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {string[] _names = {name}; this.name = _names;}
 public Group__B1139__sid1__AkRegAdressType(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {
       new Field__RadioString(formRoot, this, Cache.c1.f103, 46, 0)

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__B1139__sid1__AkRegGetCompany : Group {
 public Group__B1139__sid1__AkRegGetCompany() {}
-public Group__B1139__sid1__AkRegGetCompany(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {string[] _names = {name}; this.name = _names;}
+public Group__B1139__sid1__AkRegGetCompany(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {string[] _names = {name}; this.name = _names;}
 public Group__B1139__sid1__AkRegGetCompany(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
     subNode = new Section[] {
       new Attr(formRoot, this, "dummy", 50, Type.typeBool),

@@ -8,7 +8,7 @@ public class Group__B1147__sid2__Post7__1 : Group {
   public Group__B1147__sid2__Post7__1() {
   }
   public Group__B1147__sid2__Post7__1(Form formRoot, Section parent, string name, int nodeNo)
-      :this(formRoot, parent, null, nodeNo) {
+      :this(formRoot, parent, (string[])null, nodeNo) {
     // The names array is passed as null to the chained constructor, so the name is filled in only
     // after base construction.
     base.name = new string[]{name};

@@ -8,7 +8,7 @@ public class Group__B1147__sid2__Post7__10 : Group {
   public Group__B1147__sid2__Post7__10() {
   }
   public Group__B1147__sid2__Post7__10(Form formRoot, Section parent, string name, int nodeNo)
-      :this(formRoot, parent, null, nodeNo) {
+      :this(formRoot, parent, (string[])null, nodeNo) {
     base.name = new string[]{name};
   }
 

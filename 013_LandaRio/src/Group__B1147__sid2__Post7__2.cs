@@ -7,7 +7,7 @@ public class Group__B1147__sid2__Post7__2 : Group {
   public Group__B1147__sid2__Post7__2() {
   }
   public Group__B1147__sid2__Post7__2(Form formRoot, Section parent, string name, int nodeNo)
-      :this(formRoot, parent, null, nodeNo) {
+      :this(formRoot, parent, (string[])null, nodeNo) {
     base.name = new string[]{name};
   }
 

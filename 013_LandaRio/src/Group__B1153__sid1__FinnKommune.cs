@@ -5,7 +5,7 @@ public class Group__B1153__sid1__FinnKommune : Group {
 	public Group__B1153__sid1__FinnKommune() {; }
 
 	 public Group__B1153__sid1__FinnKommune(Form formRoot,Section parent,string name,int nodeNo)
-	    : this(formRoot, parent, null, nodeNo) {
+	    : this(formRoot, parent, (string[])null, nodeNo) {
 	     this.name = new string[] { name };
 	}
 

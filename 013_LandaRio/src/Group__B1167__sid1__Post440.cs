@@ -16,7 +16,7 @@ public class Group__B1167__sid1__Post440 : LandaRio.Delf.Base.Group
     /// holding the single name.
     /// </summary>
     public Group__B1167__sid1__Post440(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -11,7 +11,7 @@ public class Group__B1167__sid1__Regler : LandaRio.Delf.Base.Group
     }
 
     public Group__B1167__sid1__Regler(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

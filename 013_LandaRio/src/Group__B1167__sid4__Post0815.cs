@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__B1167__sid4__Post0815 : Group {
     public Group__B1167__sid4__Post0815() {}
 
-    public Group__B1167__sid4__Post0815(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1167__sid4__Post0815(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = { name };
         this.name = names;
     }

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__B1173__sid1__Group1 : Group {
     public Group__B1173__sid1__Group1() {}
 
-    public Group__B1173__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__B1173__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = { name };
         this.name = names;
     }

@@ -14,7 +14,7 @@ public class Group__B1175__sid1__Toggle3 : Group
     /// holding the given name.
     /// </summary>
     public Group__B1175__sid1__Toggle3(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = { name };
         this.name = names;

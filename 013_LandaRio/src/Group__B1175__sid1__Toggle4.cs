@@ -9,7 +9,7 @@ public class Group__B1175__sid1__Toggle4 : Group
     {
     }
     public Group__B1175__sid1__Toggle4(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = { name };
         this.name = names;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// One pair of radio options on the form; each option is held in attr 74 and attr 76 and setting
@@ -9,7 +11,7 @@ public class Group__B1223__sid1__toggle2 : LandaRio.Delf.Base.Group {
   public Group__B1223__sid1__toggle2() {}
 
   public Group__B1223__sid1__toggle2(Form formRoot, Section parent, string name, int nodeNo) 
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name} ;
   }
   public Group__B1223__sid1__toggle2(Form formRoot, Section parent, string[] names, int nodeNo) 

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// A radio pair in attr 84 and attr 86 whose first option also controls follow-up fields.
@@ -8,7 +10,7 @@ public class Group__B1223__sid1__toggle4 : LandaRio.Delf.Base.Group {
   public Group__B1223__sid1__toggle4() {}
 
   public Group__B1223__sid1__toggle4(Form formRoot, Section parent, string name, int nodeNo) 
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name} ;
   }
   public Group__B1223__sid1__toggle4(Form formRoot, Section parent, string[] names, int nodeNo) 

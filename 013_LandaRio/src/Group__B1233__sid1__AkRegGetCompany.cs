@@ -13,7 +13,7 @@ public class Group__B1233__sid1__AkRegGetCompany : Group
 	/// Passes null names to the array overload, then wraps the single name in a one-element array.
 	/// </summary>
 	public Group__B1233__sid1__AkRegGetCompany(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new []{name};
 	}

@@ -9,7 +9,7 @@ public class Group__B1233__sid1__FinnKommSelskap : Group
 	{}
 
 	public Group__B1233__sid1__FinnKommSelskap(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new []{name};
 	}

@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Form = LandaRio.Delf.Base.Form;
 
 public class Group__B1323__sid2__Overforing : Group {
 

@@ -8,7 +8,7 @@ public class Group__B1509__sid1__Group6 : Group
 {
     public Group__B1509__sid1__Group6()
     {;}
-    public Group__B1509__sid1__Group6( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo)
+    public Group__B1509__sid1__Group6( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo)
     {
         base.name = new string[]{name};
     }

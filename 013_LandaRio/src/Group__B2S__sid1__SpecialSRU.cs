@@ -11,7 +11,7 @@ public class Group__B2S__sid1__SpecialSRU: Group {
    /// Chains with a null name array, then sets it to a single-element array holding the given name.
    /// </summary>
    public Group__B2S__sid1__SpecialSRU(Form formRoot, Section parent, String name, int nodeNo)
-       :this(formRoot, parent, null, nodeNo) {
+       :this(formRoot, parent, (string[])null, nodeNo) {
       this.name=new String[]{name};
    }
 

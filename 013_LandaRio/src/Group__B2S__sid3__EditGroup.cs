@@ -10,7 +10,7 @@ public class Group__B2S__sid3__EditGroup : Group
   {
   }
   public Group__B2S__sid3__EditGroup(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = { name };
     this.name = names;

@@ -13,7 +13,7 @@ public class Group__B2S__sid3__OkOver : Group
   {
   }
   public Group__B2S__sid3__OkOver(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = { name };
     this.name = names;

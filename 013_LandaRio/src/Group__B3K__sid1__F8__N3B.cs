@@ -8,7 +8,7 @@ public class Group__B3K__sid1__F8__N3B: Group {
 
 
    public Group__B3K__sid1__F8__N3B(Form formRoot, Section parent, String name, int nodeNo)
-       :this(formRoot, parent, null, nodeNo) {
+       :this(formRoot, parent, (string[])null, nodeNo) {
       this.name=new String[]{name};
    }
 

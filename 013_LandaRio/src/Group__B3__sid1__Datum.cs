@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 using System.Text.RegularExpressions;
 
 public class Group__B3__sid1__Datum : Group

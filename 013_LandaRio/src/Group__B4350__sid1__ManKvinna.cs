@@ -8,7 +8,7 @@ public class Group__B4350__sid1__ManKvinna : Group
 	public Group__B4350__sid1__ManKvinna() {;}//For derived classes
 
 	public Group__B4350__sid1__ManKvinna(Form formRoot,Section parent,string name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo)
+		this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new string[] {name};
 	}

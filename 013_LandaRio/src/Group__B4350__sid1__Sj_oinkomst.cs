@@ -7,7 +7,7 @@ public class Group__B4350__sid1__Sj_oinkomst : Group
 	public Group__B4350__sid1__Sj_oinkomst() {;}//For derived classes
 
 	public Group__B4350__sid1__Sj_oinkomst(Form formRoot,Section parent,string name,int nodeNo) :
-		this(formRoot,parent,null,nodeNo)
+		this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new string[] {name};
 	}

@@ -11,7 +11,7 @@ public class Group__B4620__sid2__Hyreshus : Group
     public Group__B4620__sid2__Hyreshus() { }
 
     public Group__B4620__sid2__Hyreshus(Form formRoot, Section parent, string name, int nodeNo) : 
-                this(formRoot, parent, null, nodeNo)
+                this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1];
         this.name[0] = name;

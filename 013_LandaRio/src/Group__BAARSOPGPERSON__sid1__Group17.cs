@@ -10,7 +10,7 @@ public class Group__BAARSOPGPERSON__sid1__Group17 : Group {
 
   public Group__BAARSOPGPERSON__sid1__Group17
   (Form formRoot, Section parent, string name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo) {
+   this(formRoot, parent, (string[])null, nodeNo) {
     // The names-array constructor ran first with null, so the single name is wrapped into a
     // one-element array afterwards.
     this.name = new string [1] {name};

@@ -10,7 +10,7 @@ public class Group__BAARSOPGPERSON__sid1__Group18 : Group {
 
   public Group__BAARSOPGPERSON__sid1__Group18
   (Form formRoot, Section parent, string name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo) {
+   this(formRoot, parent, (string[])null, nodeNo) {
     // The name is set after the chained constructor, which passed null for the names.
     this.name = new string [1] {name};
   }

@@ -10,7 +10,7 @@ public class Group__BAARSOPGPERSON__sid1__Group19 : Group {
 
   public Group__BAARSOPGPERSON__sid1__Group19
   (Form formRoot, Section parent, string name, int nodeNo) :
-   this(formRoot, parent, null, nodeNo) {
+   this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string [1] {name};
   }
 

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Std;
 
 /// <summary>
 /// Button group with two bit buttons; the Group36, Group37, Group4 and Group5 classes share this

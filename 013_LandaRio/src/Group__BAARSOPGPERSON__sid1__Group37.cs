@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Std;
 
 /// <summary>
 /// Same shape as Group36, with node numbers 216 and 219 and attrs 217, 218, 220 and 221.

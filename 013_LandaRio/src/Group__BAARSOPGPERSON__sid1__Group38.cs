@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Std;
 
 /// <summary>
 /// Group with no buttons of its own; only its "Button" handler is set.

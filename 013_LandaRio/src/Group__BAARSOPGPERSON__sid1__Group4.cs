@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Std;
 
 /// <summary>
 /// Same shape as Group36, with node numbers 224 and 227 and attrs 225, 226, 228 and 229.

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Std;
 
 /// <summary>
 /// Same shape as Group4, with node numbers 231 and 234 and attrs 232, 233, 235 and 236.

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group whose single button jumps to the page and field where this tax figure is worked

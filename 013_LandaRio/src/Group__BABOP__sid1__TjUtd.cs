@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group pairing a currency field (node 138) with a conditional currency field (node 140);
@@ -9,7 +11,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BABOP__sid1__TjUtd : Group {
 	public Group__BABOP__sid1__TjUtd() {}
-	public Group__BABOP__sid1__TjUtd(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BABOP__sid1__TjUtd(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		String[] s = new String[1];
 		s[0] = name;
 		this.name = s;

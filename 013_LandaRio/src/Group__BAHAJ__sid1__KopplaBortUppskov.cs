@@ -1,14 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Framework;
-using LandaRio.Delf.BaseEditor;
-using LandaRio.Delf.NodeEditor;
-using LandaRio.Delf.AttrEditor;
-using LandaRio.Delf.ActionEditor;
-using LandaRio.Delf.CloneEditor;
-using LandaRio.Delf.PrintEditor;
-using LandaRio.Delf.RightClickEditor;
-using LandaRio.Delf.ProcedureEditor;
 /// <summary>
 /// Group holding two radio fields for releasing a deferral. Its "Set" handler clears the companion
 /// values, so only one of the two choices stays selected.

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Client.Data.BasForm;
 /// <summary>
 /// Group holding the code-lookup field and its button; the lookup runs only when attr 509 or 508 is
 /// set, the same condition that drives attr 523.

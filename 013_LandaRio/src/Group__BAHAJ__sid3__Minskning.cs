@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Client.Data.BasForm;
 /// <summary>
 /// Reduction group: percentage (node 525) and amount (node 527) fields, each clearing the other
 /// when edited.

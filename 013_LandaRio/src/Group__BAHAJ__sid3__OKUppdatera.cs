@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Client.Data.BasForm;
 /// <summary>
 /// Confirm group: a single button that records the reduction, shows a notice and clears the page.
 /// </summary>

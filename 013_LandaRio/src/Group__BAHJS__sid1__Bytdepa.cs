@@ -6,7 +6,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BAHJS__sid1__Bytdepa : Group {
     public Group__BAHJS__sid1__Bytdepa() {
     }
-    public Group__BAHJS__sid1__Bytdepa(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BAHJS__sid1__Bytdepa(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] tmp = {name};
         this.name = tmp;
     }

@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BAHJS__sid1__RakenskapsAr : Group {
     public Group__BAHJS__sid1__RakenskapsAr() {
     }
-    public Group__BAHJS__sid1__RakenskapsAr(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BAHJS__sid1__RakenskapsAr(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] tmp = {name};
         this.name = tmp;
     }

@@ -18,7 +18,7 @@ public class Group__BAHS__sid11__SenastSlutkurserna : Group
 		String name,
 		int nodeNo)
 
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

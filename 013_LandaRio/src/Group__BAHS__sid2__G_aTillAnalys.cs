@@ -17,7 +17,7 @@ public class Group__BAHS__sid2__G_aTillAnalys : Group
 		String name,
 		int nodeNo)
 
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Button group that sends the form to page 5; its single child is the button.
 /// </summary>
@@ -7,7 +9,7 @@ public class Group__BAHS__sid4__G_aTillSid5 : Group {
     public Group__BAHS__sid4__G_aTillSid5() {
     }
     public Group__BAHS__sid4__G_aTillSid5(Form formRoot, Section  parent, String name, int nodeNo) :
-      this(formRoot, parent, null, nodeNo) {
+      this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new String[]{ name};
     }
     public Group__BAHS__sid4__G_aTillSid5(Form formRoot, Section  parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo){

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Button group that opens an analysis page; unlike the others, it has no enable expression.
 /// </summary>
@@ -7,7 +9,7 @@ public class Group__BAHS__sid6__G_aTillAnalys : Group {
     public Group__BAHS__sid6__G_aTillAnalys() {
     }
     public Group__BAHS__sid6__G_aTillAnalys(Form formRoot, Section  parent, String name, int nodeNo) :
-      this(formRoot, parent, null, nodeNo) {
+      this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new String[]{ name};
     }
     public Group__BAHS__sid6__G_aTillAnalys(Form formRoot, Section  parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo){

@@ -11,7 +11,7 @@ public class Group__BAOS__sid1__Aksjeklasse : Group
     /// The single name is stored as a one-element array after the array constructor has built the
     /// sub-nodes with no names.
     /// </summary>
-    public Group__BAOS__sid1__Aksjeklasse(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BAOS__sid1__Aksjeklasse(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] o = {name};
         this.name = o;
     }

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BAOS__sid1__Group1 : Group
 {
     public Group__BAOS__sid1__Group1() : base() { }
-    public Group__BAOS__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BAOS__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] o = {name};
         this.name = o;
     }

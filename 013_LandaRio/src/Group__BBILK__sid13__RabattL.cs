@@ -9,7 +9,7 @@ public class Group__BBILK__sid13__RabattL : Group {
    }
    
    public Group__BBILK__sid13__RabattL(Form formRoot, Section parent, System.String name,
-          int nodeNo) : this(formRoot, parent, null, nodeNo) {
+          int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new System.String[] { name };
    }
    

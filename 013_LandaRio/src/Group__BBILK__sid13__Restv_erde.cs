@@ -8,7 +8,7 @@ public class Group__BBILK__sid13__Restv_erde : Group {
    }
    
    public Group__BBILK__sid13__Restv_erde(Form formRoot, Section parent, System.String name,
-          int nodeNo) : this(formRoot, parent, null, nodeNo) {
+          int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new System.String[] { name };
    }
    

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BBILK__sid1__Finansieringsknapp : Group {
     public Group__BBILK__sid1__Finansieringsknapp() { }
-    public Group__BBILK__sid1__Finansieringsknapp(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {this.name = new string[]{name};}
+    public Group__BBILK__sid1__Finansieringsknapp(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[]{name};}
     public Group__BBILK__sid1__Finansieringsknapp(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
         subNode=new Section[1];
         subNode[0]=new Field__StandardButton(formRoot, this, Cache.c1.f310, 63);

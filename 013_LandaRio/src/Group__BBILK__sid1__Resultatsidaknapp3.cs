@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BBILK__sid1__Resultatsidaknapp3 : Group {
     public Group__BBILK__sid1__Resultatsidaknapp3() { }
-    public Group__BBILK__sid1__Resultatsidaknapp3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {this.name = new string[]{name};}
+    public Group__BBILK__sid1__Resultatsidaknapp3(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[]{name};}
     public Group__BBILK__sid1__Resultatsidaknapp3(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
         subNode=new Section[1];
         subNode[0]=new Field__StandardButton(formRoot, this, Cache.c1.f318, 77, 'a');

@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BBILK__sid1__Toggleanst_elld : Group {
     public Group__BBILK__sid1__Toggleanst_elld() { }
-    public Group__BBILK__sid1__Toggleanst_elld(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {this.name = new string[]{name};}
+    public Group__BBILK__sid1__Toggleanst_elld(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {this.name = new string[]{name};}
     public Group__BBILK__sid1__Toggleanst_elld(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
         subNode=new Section[2];
         // Node numbers 81 and 83 must match the node[81] and node[83] targets in the restrictions

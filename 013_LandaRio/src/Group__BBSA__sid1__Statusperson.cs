@@ -17,7 +17,7 @@ public class Group__BBSA__sid1__Statusperson : global::LandaRio.Delf.Base.Group
 		string name,
 		int    nodeNo
 	)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _name = new string[]{name};
 		this.name = _name;

@@ -16,7 +16,7 @@ public class Group__BCHKAB__sid1__PopUp11: Group
     /// names.
     /// </summary>
     public Group__BCHKAB__sid1__PopUp11(Form formRoot, Section parent, string name, int nodeNo):
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new [] { name };
     }

@@ -6,7 +6,7 @@ public class Group__BCHKAB__sid1__PopUp9 : Group
 	{
 	}
 
-	public Group__BCHKAB__sid1__PopUp9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BCHKAB__sid1__PopUp9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 	    this.name = new string[] { name };
 	}

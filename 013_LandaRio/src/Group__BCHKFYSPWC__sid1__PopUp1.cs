@@ -2,7 +2,6 @@ using System;
 
 using LandaRio;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Util;
 
 using Type = LandaRio.Delf.Base.Type;
 

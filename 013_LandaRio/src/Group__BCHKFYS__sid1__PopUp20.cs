@@ -6,7 +6,7 @@ public class Group__BCHKFYS__sid1__PopUp20 : Group {
     }
 
     public Group__BCHKFYS__sid1__PopUp20(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -20,7 +20,7 @@ using LandaRio.Delf.Base;
         /// always sees null here.
         /// </summary>
         public Group__BCHKIFPWC__sid1__PopUp12(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] names = {name};
             this.name = names;

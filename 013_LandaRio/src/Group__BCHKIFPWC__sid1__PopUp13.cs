@@ -18,7 +18,7 @@ using LandaRio.Delf.Base;
         /// The null passed on is replaced by a one-element array holding the given name.
         /// </summary>
         public Group__BCHKIFPWC__sid1__PopUp13(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] names = {name};
             this.name = names;

@@ -15,7 +15,7 @@ using LandaRio.Delf.Base;
         #region Constructor #2 of 3
 
         public Group__BCHKIFPWC__sid1__PopUp2(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] names = {name};
             this.name = names;

@@ -1,15 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.BKAnalytics;
-using LandaRio.Delf.Base.BKFile;
-using LandaRio.Delf.Base.Geobab;
-using LandaRio.Delf.Base.LibUtil;
-using LandaRio.Delf.Base.LibXml;
-using LandaRio.Delf.Base.StringUtil;
-using LandaRio.Delf.Base.SysUtil;
-using LandaRio.Delf.Base.LibMeps;
-using LandaRio.Delf.Base.LibMF;
-using LandaRio.Delf.Base.Sophie;
-using LandaRio.Delf.Base.LibForms;
 
 public class Group__BEGENOPG__sid1__Group101 : Group {
 

@@ -5,7 +5,7 @@ public class Group__BEGENOPG__sid1__Group169
 {
       public Group__BEGENOPG__sid1__Group169(){}
       public Group__BEGENOPG__sid1__Group169(Form formRoot, Section parent, string name, int nodeNo)
-          :this(formRoot, parent, null, nodeNo)
+          :this(formRoot, parent, (string[])null, nodeNo)
       {
         string[] namesArr = {name};
         this.name = namesArr;

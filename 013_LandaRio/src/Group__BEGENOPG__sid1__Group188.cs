@@ -8,6 +8,8 @@
 
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 #pragma warning disable 1591
 
@@ -15,7 +17,7 @@ public class Group__BEGENOPG__sid1__Group188 : Group {
    public Group__BEGENOPG__sid1__Group188(){
    }
 
-   public Group__BEGENOPG__sid1__Group188(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Group__BEGENOPG__sid1__Group188(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new String [] { name};
    }
 

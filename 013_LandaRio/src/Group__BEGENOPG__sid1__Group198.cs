@@ -7,7 +7,7 @@ public class Group__BEGENOPG__sid1__Group198 : Group
 		}
 
 	public Group__BEGENOPG__sid1__Group198( Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 		{
 		this.name = new string [] { name };
 		}

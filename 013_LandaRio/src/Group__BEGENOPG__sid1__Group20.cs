@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.DApp;
-using LandaRio.Delf.DFactView;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -11,7 +11,7 @@ using LandaRio.Delf;
         {
         }
 
-        public Group__BEGENOPG__sid1__Group200( Form formRoot, Section parent, string name, int nodeNo):this(formRoot,parent,null,nodeNo)
+        public Group__BEGENOPG__sid1__Group200( Form formRoot, Section parent, string name, int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
         {
             this.name = new string[]{name};
         }

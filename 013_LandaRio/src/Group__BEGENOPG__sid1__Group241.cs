@@ -6,7 +6,7 @@ public class Group__BEGENOPG__sid1__Group241 : LandaRio.Delf.Base.Group {
   public Group__BEGENOPG__sid1__Group241() : base() {
   }
 
-  public Group__BEGENOPG__sid1__Group241(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BEGENOPG__sid1__Group241(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     String[] mynames = { name } ;
     this.name = mynames;
   }

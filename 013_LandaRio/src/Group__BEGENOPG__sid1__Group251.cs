@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BEGENOPG__sid1__Group251 : Group
 	{
@@ -7,7 +9,7 @@ public class Group__BEGENOPG__sid1__Group251 : Group
 		// Constructors
 
 		public Group__BEGENOPG__sid1__Group251() {}
-		public Group__BEGENOPG__sid1__Group251(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo)
+		public Group__BEGENOPG__sid1__Group251(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo)
 			{string[] nameList; string[] singleName = {name}; this.name = nameList = singleName;}
 		public Group__BEGENOPG__sid1__Group251(Form formRoot,Section parent,string[] names,int nodeNo) : base(formRoot,parent,names,nodeNo)
 			{

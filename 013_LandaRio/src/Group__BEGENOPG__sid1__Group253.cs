@@ -10,7 +10,7 @@ public class Group__BEGENOPG__sid1__Group253 : Group {
   /// </summary>
   public Group__BEGENOPG__sid1__Group253
     (Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   { this.name = new string[] {name}; }
   
   public Group__BEGENOPG__sid1__Group253

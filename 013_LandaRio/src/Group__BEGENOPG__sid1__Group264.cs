@@ -8,7 +8,7 @@ public class Group__BEGENOPG__sid1__Group264 : Group
     }   
 
     public Group__BEGENOPG__sid1__Group264(Form formRoot, Section parent, string name, int nodeNo)
-       : this(formRoot, parent, null, nodeNo)
+       : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = { name };   // Create an array with a single element     
         this.name = names;

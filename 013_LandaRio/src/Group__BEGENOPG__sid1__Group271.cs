@@ -1,5 +1,4 @@
 using System;
-using LandaRio.Delf.Gui;
 
 public class Group__BEGENOPG__sid1__Group271 : LandaRio.Delf.Base.Group {
 	public Group__BEGENOPG__sid1__Group271() {

@@ -13,7 +13,7 @@ public class Group__BEGENOPG__sid1__Group283 : Group {
     /// The single name is wrapped in an array because the base constructor takes a list of names.
     /// </summary>
     public Group__BEGENOPG__sid1__Group283(Form formRoot, Section parent, String name, int nodeNo) 
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
 
         String[] names = {
             name

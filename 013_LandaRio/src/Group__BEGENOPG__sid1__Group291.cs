@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 // Group {Group291}
 public class Group__BEGENOPG__sid1__Group291 : Group

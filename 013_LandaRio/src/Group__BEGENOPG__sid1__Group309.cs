@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -7,7 +7,7 @@ public class Group__BEGENOPG__sid1__Group325 : Group {
     public Group__BEGENOPG__sid1__Group325() {}
 
     public Group__BEGENOPG__sid1__Group325(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null,  nodeNo) {
+        : this(formRoot, parent, (string[])null,  nodeNo) {
         this.name = new String[]{name};
     }
 

@@ -10,7 +10,7 @@ public class Group__BEGENOPG__sid1__Group326 : Group {
   /// The names array handed to base is null here and is replaced afterwards by the single name.
   /// </summary>
   public Group__BEGENOPG__sid1__Group326(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{ name };
   }
   /// <summary>

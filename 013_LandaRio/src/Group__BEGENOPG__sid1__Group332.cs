@@ -1,5 +1,4 @@
 using System;
-using System.DirectoryServices;
 using System.Web;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
@@ -8,9 +7,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //BEGSCRG
 using System.Net.Mail;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Xml.XPath;
-using SystemLink;
 //ENDSCRG
 // GROUP: "BEGENOPG" sid1
 
@@ -27,7 +24,7 @@ public class Group__BEGENOPG__sid1__Group332 : Group
   /// holding the given name.
   /// </summary>
   public Group__BEGENOPG__sid1__Group332 (Form formRoot, Section parent, String name, 
-      int nodeNo) : this (formRoot, parent, null, nodeNo)
+      int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
   {
     String[] t = {name};
     this.name = t;

@@ -1,5 +1,4 @@
 using System;
-using System.DirectoryServices;
 using System.Web;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
@@ -7,9 +6,7 @@ using Form = LandaRio.Delf.Base.Form;
 
 //BEGSCRG
 using System.Net.Mail;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Xml.XPath;
-using SystemLink;
 //ENDSCRG
 // GROUP: "BEGENOPG" sid1
 
@@ -21,7 +18,7 @@ public class Group__BEGENOPG__sid1__Group337 : Group
   public Group__BEGENOPG__sid1__Group337 () {}
 
   public Group__BEGENOPG__sid1__Group337 (Form formRoot, Section parent, String name, 
-      int nodeNo) : this (formRoot, parent, null, nodeNo)
+      int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
   {
     String[] t = {name};
     this.name = t;

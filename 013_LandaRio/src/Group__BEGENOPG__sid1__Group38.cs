@@ -8,7 +8,7 @@ public class Group__BEGENOPG__sid1__Group38 : Group
     }
 
     public Group__BEGENOPG__sid1__Group38(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] initArr = new string[] { name };
         this.name = initArr;

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BEGENOPG__sid1__Group59 : Group {
   public Group__BEGENOPG__sid1__Group59() : base() { }
 
-  public Group__BEGENOPG__sid1__Group59(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BEGENOPG__sid1__Group59(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = new string[] { name };
     this.name = names;
   }

@@ -13,7 +13,7 @@ public class Group__BEGENOPG__sid1__Group60 : Group
 		Section parent,
 		string name,
 		int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

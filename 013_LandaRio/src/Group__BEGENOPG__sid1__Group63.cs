@@ -4,7 +4,7 @@ public class Group__BEGENOPG__sid1__Group63 : Group
 {
 	public Group__BEGENOPG__sid1__Group63(){}	
 	public Group__BEGENOPG__sid1__Group63(Form formRoot, Section parent, string name, int nodeNo) 
-		: this(formRoot, parent, null, nodeNo) 
+		: this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new string[]{name};
 	}

@@ -9,7 +9,7 @@ public class Group__BEGENOPG__sid1__Group79 : Group
       Section parent,
       string name,
       int nodeNo)
-        : this(formRoot, parent, null,nodeNo)
+        : this(formRoot, parent, (string[])null,nodeNo)
   {
     string [] names0= { name };
     this.name = names0;

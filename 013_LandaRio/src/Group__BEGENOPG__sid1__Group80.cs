@@ -1,4 +1,3 @@
-using Mep.MepHelpView;
 using LandaRio.Delf.Base;
 
 public class Group__BEGENOPG__sid1__Group80 : Group {

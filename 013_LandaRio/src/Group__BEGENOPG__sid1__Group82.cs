@@ -9,7 +9,7 @@ public class Group__BEGENOPG__sid1__Group82 : Group {
 				      Section parent,
 				      string name,
 					 int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     // The chained constructor passes null names, so the single name is wrapped in an array
     // afterwards.

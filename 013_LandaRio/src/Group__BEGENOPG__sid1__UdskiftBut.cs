@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BEGENOPG__sid1__UdskiftBut : Group {
 	public Group__BEGENOPG__sid1__UdskiftBut() { }
-	public Group__BEGENOPG__sid1__UdskiftBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BEGENOPG__sid1__UdskiftBut(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__BEGENOPG__sid1__UdskiftBut(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

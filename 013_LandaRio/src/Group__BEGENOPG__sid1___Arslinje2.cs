@@ -18,7 +18,7 @@ public Group__BEGENOPG__sid1___Arslinje2():base() {}
 /// base constructor never sees the name.
 /// </summary>
 public Group__BEGENOPG__sid1___Arslinje2(Form formRoot, Section parent, string name, int nodeNo)
-  :this(formRoot, parent, null, nodeNo) {
+  :this(formRoot, parent, (string[])null, nodeNo) {
   string[] nn = new string[]{name};
   this.name = nn;
 }

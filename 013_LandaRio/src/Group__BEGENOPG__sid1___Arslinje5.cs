@@ -6,7 +6,7 @@ public class Group__BEGENOPG__sid1___Arslinje5 : Group
   public Group__BEGENOPG__sid1___Arslinje5() : base() { }
 
   // Constructor for when the name is known and only the name is used.
-  public Group__BEGENOPG__sid1___Arslinje5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__BEGENOPG__sid1___Arslinje5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   { this.name = new string[] {name}; }
   
   // Constructor for when the names are applied from the generator

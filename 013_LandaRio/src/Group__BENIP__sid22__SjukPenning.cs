@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BENIP__sid22__SjukPenning: Group
 {

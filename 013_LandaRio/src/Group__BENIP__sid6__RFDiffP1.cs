@@ -11,7 +11,7 @@ public class Group__BENIP__sid6__RFDiffP1 : Group {
   }
 
   public Group__BENIP__sid6__RFDiffP1(Form formRoot, Section parent, string name, int nodeNo) :
-       this(formRoot, parent, null, nodeNo) {
+       this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
 

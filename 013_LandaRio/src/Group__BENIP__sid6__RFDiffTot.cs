@@ -10,7 +10,7 @@ public class Group__BENIP__sid6__RFDiffTot : Group {
   }
 
   public Group__BENIP__sid6__RFDiffTot(Form formRoot, Section parent, string name, int nodeNo) :
-       this(formRoot, parent, null, nodeNo) {
+       this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
 

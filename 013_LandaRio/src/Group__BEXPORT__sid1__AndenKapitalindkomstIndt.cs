@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BEXPORT__sid1__AndenKapitalindkomstIndt : Group {
 	public Group__BEXPORT__sid1__AndenKapitalindkomstIndt() { }
-	public Group__BEXPORT__sid1__AndenKapitalindkomstIndt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BEXPORT__sid1__AndenKapitalindkomstIndt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__BEXPORT__sid1__AndenKapitalindkomstIndt(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -14,7 +14,7 @@ public class Group__BEXPORT__sid1__Moms : Group {
 	/// </summary>
 	public Group__BEXPORT__sid1__Moms(Form formRoot, Section parent, 
 		string name, int nodeNo) 
-		: this( formRoot, parent, null, nodeNo ) {
+		: this( formRoot, parent, (string[])null, nodeNo ) {
 		string[] names = new string[] {
 			name
 		};

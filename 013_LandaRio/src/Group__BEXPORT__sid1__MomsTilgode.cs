@@ -10,7 +10,7 @@ public class Group__BEXPORT__sid1__MomsTilgode : Group {
 
 	public Group__BEXPORT__sid1__MomsTilgode(Form formRoot, Section parent, 
 		string name, int nodeNo) 
-		: this( formRoot, parent, null, nodeNo ) {
+		: this( formRoot, parent, (string[])null, nodeNo ) {
 		string[] names = new string[] {
 			name
 		};

@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form group for stock on hand: a currency field plus an account link field, with the amount
@@ -13,7 +15,7 @@ public class Group__BEXPORT__sid1__Varebeholdninger : Group
     }
 
     public Group__BEXPORT__sid1__Varebeholdninger( Form formRoot, Section parent, String name, int nodeNo ) 
-        :this( formRoot, parent, null, nodeNo ) 
+        :this( formRoot, parent, (string[])null, nodeNo ) 
     {
         this.name = new String[] { name };
     }

@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form group for trade receivables. It mirrors the stock group, using attributes 434 to 443.
@@ -12,7 +14,7 @@ public class Group__BEXPORT__sid1__Varedebitorer : Group
     }
 
     public Group__BEXPORT__sid1__Varedebitorer( Form formRoot, Section parent, String name, int nodeNo ) 
-        :this( formRoot, parent, null, nodeNo ) 
+        :this( formRoot, parent, (string[])null, nodeNo ) 
     {
         this.name = new String[] { name };
     }

@@ -9,7 +9,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// </summary>
 public class Group__BEXPORT__sid1__Vareforbrug : Group {
     public Group__BEXPORT__sid1__Vareforbrug() { }
-    public Group__BEXPORT__sid1__Vareforbrug(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BEXPORT__sid1__Vareforbrug(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] tmp = {name};
         this.name = tmp;
     }

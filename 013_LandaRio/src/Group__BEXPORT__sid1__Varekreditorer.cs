@@ -9,7 +9,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// </summary>
 public class Group__BEXPORT__sid1__Varekreditorer : Group {
     public Group__BEXPORT__sid1__Varekreditorer() { }
-    public Group__BEXPORT__sid1__Varekreditorer(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BEXPORT__sid1__Varekreditorer(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] tmp = {name};
         this.name = tmp;
     }

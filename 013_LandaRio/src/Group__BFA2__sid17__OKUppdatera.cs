@@ -11,7 +11,7 @@ public class Group__BFA2__sid17__OKUppdatera : Group {
   public Group__BFA2__sid17__OKUppdatera(Form formRoot, Section parent,
       string name, int nodeNo)
 
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

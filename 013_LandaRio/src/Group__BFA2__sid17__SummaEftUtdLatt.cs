@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 public class Group__BFA2__sid17__SummaEftUtdLatt : Group{
 public Group__BFA2__sid17__SummaEftUtdLatt(){}
-public Group__BFA2__sid17__SummaEftUtdLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+public Group__BFA2__sid17__SummaEftUtdLatt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 string[] names={name};
 this.name=names;
 }

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group holding the button that moves to the supporting page.
@@ -10,7 +12,7 @@ public class Group__BFA2__sid19__L_oneunderlag
     public Group__BFA2__sid19__L_oneunderlag()
         : base() {}
     public Group__BFA2__sid19__L_oneunderlag(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = new string[0 + 1];
         names[0] = name;

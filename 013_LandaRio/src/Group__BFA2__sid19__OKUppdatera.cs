@@ -9,7 +9,7 @@ public class Group__BFA2__sid19__OKUppdatera
     public Group__BFA2__sid19__OKUppdatera()
         : base() {}
     public Group__BFA2__sid19__OKUppdatera(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = new string[0 + 1];
         names[0] = name;

@@ -8,7 +8,7 @@ public class Group__BFA2__sid20__SparatIB : Group {
 
 	public Group__BFA2__sid20__SparatIB() {}
 
-	public Group__BFA2__sid20__SparatIB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid20__SparatIB(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

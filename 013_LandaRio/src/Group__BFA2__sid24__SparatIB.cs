@@ -14,7 +14,7 @@ public class Group__BFA2__sid24__SparatIB : Group {
       int nodeNo) : this(
          formRoot,
          parent,
-         null,
+         (string[])null,
          nodeNo) {
      this.name = new string[] {name};
    }

@@ -15,7 +15,7 @@ public Group__BFA2__sid26__FR()
 
 public Group__BFA2__sid26__FR(Form formRoot, Section parent,
         string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
 {
 // The single name is wrapped in an array because the chained constructor receives null names.
 string[] b = {name};

@@ -1,12 +1,6 @@
 using System.Resources;
 using LandaRio;
-using LandaRio.Genform;
-using LandaRio.Compiler;
-using LandaRio.Compiler.Context;
-using LandaRio.Compiler.Errors;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Engine;
-using LandaRio.Delf.Library;
 
 //==========  Group OKUppdatera  ==========
 public class Group__BFA2__sid27__OKUppdatera : Group

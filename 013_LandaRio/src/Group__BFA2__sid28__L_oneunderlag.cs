@@ -20,7 +20,7 @@ public class Group__BFA2__sid28__L_oneunderlag : Group
                                     String name,
                                     Int32 nodeNo)
                                         :
-                                        this(formRoot, parent, null, nodeNo)
+                                        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[] {name};
     }

@@ -17,7 +17,7 @@ public class Group__BFA2__sid28__OKUppdatera : Group
                                     String name,
                                     Int32 nodeNo)
                                         :
-                                        this(formRoot, parent, null, nodeNo)
+                                        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[] {name};
     }

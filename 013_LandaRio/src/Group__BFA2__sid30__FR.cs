@@ -7,6 +7,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group of fields that decides whether the simplification rule applies. It holds three attributes

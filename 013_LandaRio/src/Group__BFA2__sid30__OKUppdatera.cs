@@ -7,7 +7,7 @@ using System.CodeDom;
 public class Group__BFA2__sid30__OKUppdatera : Group
 {
   public Group__BFA2__sid30__OKUppdatera() { }
-  public Group__BFA2__sid30__OKUppdatera(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BFA2__sid30__OKUppdatera(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 //
 // Grupp i macka Fält: 1:a sidan/Ekonomi:Tillkommande belopp/L_oneunderlag
@@ -18,7 +20,7 @@ public class Group__BFA2__sid31__L_oneunderlag : Group
 			Section parent, 
 			String name, 
 			int nodeNo) :
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] newName = { name };
 		this.name = newName;

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Salary-basis group: a button 3216 and currency field 3218.
 /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Saved opening balance group: total 3228, update flag 3229 and field 3230.
 /// </summary>

@@ -1,7 +1,5 @@
-using LandaRio.Delf.CodeGen.AppCode;
 using LandaRio.Delf.Base;
 using MepForms = LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Xml;
 using LandaRio.Delf;
 
 public class Group__BFA2__sid4__KapUnderlag : Group {

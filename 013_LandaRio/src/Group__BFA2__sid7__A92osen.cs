@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Rule group whose amount 784 is looked up from earlier entries.
@@ -8,7 +9,7 @@ public class Group__BFA2__sid7__A92osen : Group {
     public Group__BFA2__sid7__A92osen() {
     }
 
-    public Group__BFA2__sid7__A92osen(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid7__A92osen(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] nameString = new String[1];
         nameString[0] = name;
         this.name = nameString;

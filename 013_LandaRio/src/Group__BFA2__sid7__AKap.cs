@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Rule group whose amount 787 is read from an indexed reference keyed by 22.
@@ -8,7 +9,7 @@ public class Group__BFA2__sid7__AKap : Group {
     public Group__BFA2__sid7__AKap() {
     }
 
-    public Group__BFA2__sid7__AKap(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid7__AKap(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] nameString = new String[1];
         nameString[0] = name;
         this.name = nameString;

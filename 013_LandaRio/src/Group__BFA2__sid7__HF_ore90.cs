@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Builtin;
 using static Cache;
 using static Cache.c1;
 

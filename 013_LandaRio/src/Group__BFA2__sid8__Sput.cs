@@ -1,9 +1,10 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Group__BFA2__sid8__Sput : Group {
 	public Group__BFA2__sid8__Sput() :  base() {}
 
-	public Group__BFA2__sid8__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BFA2__sid8__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] nameArr = {name};
 		this.name = nameArr;
 	}

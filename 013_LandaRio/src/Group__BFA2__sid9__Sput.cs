@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__BFA2__sid9__Sput : Group {
   public Group__BFA2__sid9__Sput() {
   }
-  public Group__BFA2__sid9__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BFA2__sid9__Sput(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
   public Group__BFA2__sid9__Sput(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

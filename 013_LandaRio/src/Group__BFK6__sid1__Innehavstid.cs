@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Runtime;
 
 /// <summary>
 /// Group holding the five sub-nodes of the holding and qualification period block and wiring the

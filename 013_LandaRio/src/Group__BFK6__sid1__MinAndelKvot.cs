@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Runtime;
 
 /// <summary>
 /// Group computing the minimum-share quota result, attribute 89, from the ratio, the threshold, the

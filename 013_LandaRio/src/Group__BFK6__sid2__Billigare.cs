@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 [CLSCompliantAttribute(false)]
 public class Group__BFK6__sid2__Billigare : Group

@@ -4,7 +4,7 @@ public class Group__BFNODK12__sid1__Group12 : Group {
   public Group__BFNODK12__sid1__Group12() {
   }
 
-  public Group__BFNODK12__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+  public Group__BFNODK12__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
     this.name = new string[] {name}; }
 
   

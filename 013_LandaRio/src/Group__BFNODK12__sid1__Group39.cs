@@ -13,7 +13,7 @@ public class Group__BFNODK12__sid1__Group39 : Group
 	/// to the base.
 	/// </summary>
 	public Group__BFNODK12__sid1__Group39(Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}

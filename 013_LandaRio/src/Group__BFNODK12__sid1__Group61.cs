@@ -7,7 +7,7 @@ public class Group__BFNODK12__sid1__Group61 : Group
 	}
 
 	public Group__BFNODK12__sid1__Group61(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] nameArray = new string[1];
 		nameArray[0] = name;

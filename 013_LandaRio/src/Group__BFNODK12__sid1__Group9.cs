@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 public class Group__BFNODK12__sid1__Group9 : Group
 {
 	public Group__BFNODK12__sid1__Group9() {}
-	public Group__BFNODK12__sid1__Group9( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+	public Group__BFNODK12__sid1__Group9( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 	{
 		string[] sa={ name } ;
 		this.name=sa;

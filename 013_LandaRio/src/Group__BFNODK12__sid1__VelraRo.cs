@@ -6,7 +6,7 @@ public class Group__BFNODK12__sid1__VelraRo : Group
 	/// The single name is wrapped into a one-element array after the base constructor has run with
 	/// a null name list.
 	/// </summary>
-	public Group__BFNODK12__sid1__VelraRo( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo )
+	public Group__BFNODK12__sid1__VelraRo( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo )
 	{
 		string[] sa={ name } ;
 		this.name=sa;

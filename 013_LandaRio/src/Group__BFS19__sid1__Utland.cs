@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Graphics;
 public class Group__BFS19__sid1__Utland : Group {
 	public Group__BFS19__sid1__Utland() {
 	}

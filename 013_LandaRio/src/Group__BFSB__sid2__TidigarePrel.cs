@@ -2,7 +2,8 @@
 
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Collection;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group that ties the earlier-deferral fields to a lower-limit check against attr[195]; two

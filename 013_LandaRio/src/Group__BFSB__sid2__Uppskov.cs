@@ -2,7 +2,8 @@
 
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Collection;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group for a new deferral, which may not exceed the allowed maximum attr[195] while attr[160] is

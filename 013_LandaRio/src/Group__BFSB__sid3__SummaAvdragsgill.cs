@@ -2,7 +2,8 @@
 
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Collection;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Sums the deductible costs in attr[246] into attr[226].

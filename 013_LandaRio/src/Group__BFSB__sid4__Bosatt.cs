@@ -2,7 +2,6 @@
 
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Collection;
 
 /// <summary>
 /// Group without subnodes or rules of its own; it still builds the base once.

@@ -7,7 +7,7 @@ public class Group__BFSV__sid1__Forsaljning : Group
     {
     }
     public Group__BFSV__sid1__Forsaljning(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The single name is wrapped so both constructors store names as an array.
         string[] t_s1598 = { name };

@@ -16,7 +16,7 @@ public Group__BFSV__sid5__Delavyttring
           , Section parent
           , string name
           , int nodeNo
-          ) : this(formRoot,parent,null,nodeNo)
+          ) : this(formRoot,parent,(string[])null,nodeNo)
 {
   string[] name_1;
   name_1 = new string[1];

@@ -1,6 +1,4 @@
-using LandaRio.Delf.Util;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Standard;
 /// BLANKETT
 public class Group__BINK1__sid1__KontrollDORTAREN : Group {
   /// <summary>

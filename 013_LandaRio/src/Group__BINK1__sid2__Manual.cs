@@ -7,7 +7,7 @@ public class Group__BINK1__sid2__Manual : Group {
 
 	public Group__BINK1__sid2__Manual() { }
 	public Group__BINK1__sid2__Manual(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 			this.name = new string[] { name };
 	}
 	public Group__BINK1__sid2__Manual(Form formRoot, Section parent, string[] names, int nodeNo)

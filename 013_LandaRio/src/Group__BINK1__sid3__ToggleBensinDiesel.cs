@@ -7,7 +7,7 @@ public class Group__BINK1__sid3__ToggleBensinDiesel : Group {
 
 	public Group__BINK1__sid3__ToggleBensinDiesel() { }
 	public Group__BINK1__sid3__ToggleBensinDiesel(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 			this.name = new string[] { name };
 	}
 	public Group__BINK1__sid3__ToggleBensinDiesel(Form formRoot, Section parent, string[] names, int nodeNo)

@@ -13,7 +13,7 @@ public class Group__BINK1__sid4__OverAH : Group
 	/// Delegates with null names, then wraps the single name in a one-element array once the base
 	/// constructor has run.
 	/// </summary>
-	public Group__BINK1__sid4__OverAH(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BINK1__sid4__OverAH(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _aName = {name};
 		this.name = _aName;

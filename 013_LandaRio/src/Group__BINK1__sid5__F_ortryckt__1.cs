@@ -9,7 +9,7 @@ public class Group__BINK1__sid5__F_ortryckt__1 : Group
 	{
 	}
     
-	public Group__BINK1__sid5__F_ortryckt__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BINK1__sid5__F_ortryckt__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _aName = {name};
 		this.name = _aName;

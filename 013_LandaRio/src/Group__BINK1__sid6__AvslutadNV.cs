@@ -9,7 +9,7 @@ public class Group__BINK1__sid6__AvslutadNV : Group
 	{
 	}
     
-	public Group__BINK1__sid6__AvslutadNV(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BINK1__sid6__AvslutadNV(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _aName = {name};
 		this.name = _aName;

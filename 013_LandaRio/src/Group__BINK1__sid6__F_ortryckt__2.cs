@@ -9,7 +9,7 @@ public class Group__BINK1__sid6__F_ortryckt__2 : Group
 	{
 	}
     
-	public Group__BINK1__sid6__F_ortryckt__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BINK1__sid6__F_ortryckt__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _aName = {name};
 		this.name = _aName;

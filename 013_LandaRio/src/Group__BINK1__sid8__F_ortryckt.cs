@@ -9,7 +9,7 @@ public class Group__BINK1__sid8__F_ortryckt : Group
 	{
 	}
     
-	public Group__BINK1__sid8__F_ortryckt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BINK1__sid8__F_ortryckt(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] _aName = {name};
 		this.name = _aName;

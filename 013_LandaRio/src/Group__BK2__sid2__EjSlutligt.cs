@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group holding a personal identity number field and a conditional coded field; its rules are
 /// wired up in buildRef.
@@ -14,7 +16,7 @@ public class  Group__BK2__sid2__EjSlutligt : Group
 	/// constructor receives null here.
 	/// </summary>
 	public Group__BK2__sid2__EjSlutligt(Form formRoot, Section parent, string name, int nodeNo)
-	 : this(formRoot, parent, null, nodeNo)
+	 : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string [] tmpStrArr;
 		tmpStrArr = new string [1];

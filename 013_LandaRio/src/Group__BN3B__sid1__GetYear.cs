@@ -7,7 +7,7 @@ public class Group__BN3B__sid1__GetYear : Group {
     public Group__BN3B__sid1__GetYear() {
     }
     
-    public Group__BN3B__sid1__GetYear(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BN3B__sid1__GetYear(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] n1 = {name};
         this.name = n1;
     }

@@ -7,7 +7,7 @@ public class Group__BN6__sid1__OvergangspostHamta : Group {
   public Group__BN6__sid1__OvergangspostHamta() {
   }
   public Group__BN6__sid1__OvergangspostHamta(Form formRoot, Section parent, string name, int nodeNo) 
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] n_n_1 = {name};
     this.name = n_n_1;
   }

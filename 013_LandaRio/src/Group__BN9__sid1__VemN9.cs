@@ -8,7 +8,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// </summary>
 public class Group__BN9__sid1__VemN9 : Group {
 	public Group__BN9__sid1__VemN9(): base(){}
-	public Group__BN9__sid1__VemN9(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo) {
+	public Group__BN9__sid1__VemN9(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) {
 		string[] nameArr={name};this.name=nameArr;
 	}
 	public Group__BN9__sid1__VemN9(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot,

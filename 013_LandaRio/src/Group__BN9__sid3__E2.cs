@@ -1,6 +1,5 @@
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Vcl;
 
 public class Group__BN9__sid3__E2 : Group {
 	public Group__BN9__sid3__E2() : base() {

@@ -12,7 +12,7 @@ public class Group__BNETTOLOEN__sid1__Udskriv : LandaRio.Delf.Base.Group
             LandaRio.Delf.Base.Section parent,
             string name,
             int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
     {
             string[] tmpName = {name};
             this.name = tmpName;

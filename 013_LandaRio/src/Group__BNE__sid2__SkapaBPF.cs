@@ -10,7 +10,7 @@ public class Group__BNE__sid2__SkapaBPF : Group
 	{
 	}
 
-	public Group__BNE__sid2__SkapaBPF(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNE__sid2__SkapaBPF(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = {name};
 		this.name = names;

@@ -15,7 +15,7 @@ public class Group__BNO2S__sid1__Revisjonsplikt : Group {
     /// run with null names.
     /// </summary>
     public Group__BNO2S__sid1__Revisjonsplikt(Form formRoot, Section parent, System.String name ,int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] tmp = new String[1];
         tmp[0]=name;

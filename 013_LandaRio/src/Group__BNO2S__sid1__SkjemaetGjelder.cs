@@ -11,7 +11,7 @@ public class Group__BNO2S__sid1__SkjemaetGjelder : Group {
     }
 
     public Group__BNO2S__sid1__SkjemaetGjelder(Form formRoot, Section parent, System.String name ,int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] tmp = new String[1];
         tmp[0]=name;

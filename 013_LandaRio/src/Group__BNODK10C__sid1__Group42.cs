@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__BNODK10C__sid1__Group42 : Group {
 	public Group__BNODK10C__sid1__Group42() {}
-	public Group__BNODK10C__sid1__Group42(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = {name}; this.name = names; }
+	public Group__BNODK10C__sid1__Group42(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = {name}; this.name = names; }
 	public Group__BNODK10C__sid1__Group42(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[] {
 			new Field__CurrencyWithAccountRowListBytTegn(formRoot, this, Cache.c1.f318, 313, 0),

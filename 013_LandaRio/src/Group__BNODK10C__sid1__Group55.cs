@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BNODK10C__sid1__Group55: Group {
   public Group__BNODK10C__sid1__Group55():base() { }
-  public Group__BNODK10C__sid1__Group55(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, null, nodeNo) {
+  public Group__BNODK10C__sid1__Group55(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = {name}; this.name = names;
   }
   public Group__BNODK10C__sid1__Group55(Form formRoot, Section parent, string[] names, int nodeNo):base(formRoot, parent, names, nodeNo) {

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BNODK10__sid1__Group27: Group {
    public Group__BNODK10__sid1__Group27() {}
 
-   public Group__BNODK10__sid1__Group27(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Group__BNODK10__sid1__Group27(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
       // If no names supplied, then just use the name supplied
       this.name = new string[] { name };
    }

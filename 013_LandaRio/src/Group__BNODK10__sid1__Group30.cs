@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Visual;
-using LandaRio.Delf.Base.Report;
-using LandaRio.Delf.Base.Debug;
 
 public class Group__BNODK10__sid1__Group30: Group {
     public Group__BNODK10__sid1__Group30() {}

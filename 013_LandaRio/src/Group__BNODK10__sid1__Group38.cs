@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 #pragma warning disable CS1591  // Missing XML comment for publically visible
 #pragma warning disable CS0108  // hides inherited member; missing new

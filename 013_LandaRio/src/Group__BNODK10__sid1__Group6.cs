@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Forms.Trans;
-using LandaRio.Library.Generic;
 
 public class Group__BNODK10__sid1__Group6 : Group {
 

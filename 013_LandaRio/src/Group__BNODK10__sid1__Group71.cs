@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Group__BNODK10__sid1__Group71 : Group {
   public Group__BNODK10__sid1__Group71() {}

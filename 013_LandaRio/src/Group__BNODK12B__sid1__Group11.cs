@@ -1,4 +1,3 @@
-using Mep.Row.MepRows;
 using LandaRio.Delf.Base;
 
 public class Group__BNODK12B__sid1__Group11 : Group

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 public class Group__BNODK12B__sid1__Group17 : Group { public Group__BNODK12B__sid1__Group17() {}
-		public Group__BNODK12B__sid1__Group17(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+		public Group__BNODK12B__sid1__Group17(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
 			{
 				base.name = new string[]{name}; }
 		public Group__BNODK12B__sid1__Group17(Form formRoot, Section parent, string[] names, int nodeNo) : base (formRoot, parent, names, nodeNo)

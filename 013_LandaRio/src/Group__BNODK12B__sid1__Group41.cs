@@ -7,7 +7,7 @@ public class Group__BNODK12B__sid1__Group41 : Group {
     /// receives null for names.
     /// </summary>
     public Group__BNODK12B__sid1__Group41(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo) {
+            : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names; }
     public Group__BNODK12B__sid1__Group41(Form formRoot, Section parent, string[] names, int nodeNo)

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Common.Delf.Forms;
 
 
 

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNODK12B__sid1__Group61 : Group {
 
@@ -7,7 +9,7 @@ public class Group__BNODK12B__sid1__Group61 : Group {
   }
 
   public Group__BNODK12B__sid1__Group61(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
     // The delegated constructor passes null names, so the single name is wrapped into an array
     // only after the base constructor has run.
     this.name = new String[] { name };

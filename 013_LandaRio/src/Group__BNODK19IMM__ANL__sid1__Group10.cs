@@ -6,7 +6,7 @@ public class Group__BNODK19IMM__ANL__sid1__Group10 : Group
 	{
 	}
 
-	public Group__BNODK19IMM__ANL__sid1__Group10(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNODK19IMM__ANL__sid1__Group10(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = {name};
 		this.name = names; 

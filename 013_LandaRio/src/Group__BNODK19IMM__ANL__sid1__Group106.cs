@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BNODK19IMM__ANL__sid1__Group106 : Group {
 	public Group__BNODK19IMM__ANL__sid1__Group106() : base() {}
-	public Group__BNODK19IMM__ANL__sid1__Group106(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNODK19IMM__ANL__sid1__Group106(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] names = { name };
 		this.name = names;
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public partial class Group__BNODK19IMM__ANL__sid1__Group107 : Group {
    public Group__BNODK19IMM__ANL__sid1__Group107() {}

@@ -1,8 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.admin;
-using LandaRio.Delf.Base.mep;
-using LandaRio.Delf.Base.messageing;
-using LandaRio.Delf.Base.Utils;
  
 public class Group__BNODK19IMM__ANL__sid1__Group91 : Group {
    public Group__BNODK19IMM__ANL__sid1__Group91() {

@@ -6,7 +6,7 @@ public class Group__BNODK19IMM__ANL__sid1__Group96: Group
 	{
 	}
 
-	public Group__BNODK19IMM__ANL__sid1__Group96(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Group__BNODK19IMM__ANL__sid1__Group96(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 	this.name = new string[]{name};
 	}

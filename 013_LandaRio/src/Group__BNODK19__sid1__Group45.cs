@@ -16,7 +16,7 @@ public class Group__BNODK19__sid1__Group45 : Group
  }
 
 
- public Group__BNODK19__sid1__Group45(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+ public Group__BNODK19__sid1__Group45(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
  {
    this.name = new string[] {name};
  }

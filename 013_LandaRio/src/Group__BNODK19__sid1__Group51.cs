@@ -1,7 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Gui;
-using LandaRio.Delf.Base.Input;
-using LandaRio.Delf.Base.Options;
 
 public class Group__BNODK19__sid1__Group51 : Group {
 	public Group__BNODK19__sid1__Group51() {}

@@ -1,17 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Mep.Admin;
-using Mep.RunForms.RunGarneVoStructure;
-using Mep.Services.Base;
-using Mep.FPlus;
-using Mep.RunForms;
-using Mep.RunForms.Actions;
-using Mep.RunForms.UI;
-using Mep.RunForms.UI.MdiParent;
-using Mep.RunForms.UI.TabPages;
-using Mep.RunForms.UI.DetailForms;
-using Mep.Components.Bulletin;
-using Mep.RunForms.UI.GridForms;
 public class Group__BNODK19__sid1__Group55 : LandaRio.Delf.Base.Group{
 public Group__BNODK19__sid1__Group55(){}
 

@@ -14,7 +14,7 @@ public class Group__BNODK19__sid1__Group72 : Group {
     // <param name="name">The name of `this`</param>
     // <param name="nodeNo">The unique identifier of the node</param>
     public Group__BNODK19__sid1__Group72(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         // Set after the chained constructor, which receives null names, so this single name
         // replaces them.
         this.name = new string[] { name };

@@ -6,7 +6,7 @@ public class Group__BNODK19__sid1__Group74 : Group {
 
   // for GROUPS and STRUCTS inside one array
   public Group__BNODK19__sid1__Group74(Form formRoot, Section parent, string name, int nodeNo) : 
-      this(formRoot, parent, null, nodeNo) {
+      this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

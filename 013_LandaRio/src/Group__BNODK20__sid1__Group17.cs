@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
-using StudioHandledEvents;
-using Cache;
+using static Cache;
 
 public class Group__BNODK20__sid1__Group17 : Group {
 	public Group__BNODK20__sid1__Group17() {

@@ -12,7 +12,7 @@ public class Group__BNODK20__sid1__Group3 : Group {
   /// Wraps the single name in an array and stores it after the array constructor has run with null
   /// names.
   /// </summary>
-  public Group__BNODK20__sid1__Group3(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BNODK20__sid1__Group3(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names;
     String[] namestemp = {name};
     names = namestemp;

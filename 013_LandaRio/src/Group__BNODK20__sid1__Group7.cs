@@ -6,7 +6,7 @@ public class Group__BNODK20__sid1__Group7 : Group
     }
 
     public Group__BNODK20__sid1__Group7(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new[] { name };
     }

@@ -4,7 +4,7 @@ public class Group__BNODK21B__sid1__Group14 : Group {
   public Group__BNODK21B__sid1__Group14() {
   }
 
-  public Group__BNODK21B__sid1__Group14(Form formRoot,  Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+  public Group__BNODK21B__sid1__Group14(Form formRoot,  Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
      base.name = new string[] {name};
   }
 

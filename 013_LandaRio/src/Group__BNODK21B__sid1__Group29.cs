@@ -1,8 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.BaseUtils;
-using LandaRio.Delf.Base.DbUtils;
-using LandaRio.Delf.Base.DelfUtils;
-using LandaRio.Delf.Base.GuiUtils;
 
 public class Group__BNODK21B__sid1__Group29 : Group {
 	public Group__BNODK21B__sid1__Group29() {

@@ -5,7 +5,7 @@ public class Group__BNODK21B__sid1__Group35 : Group {
   public Group__BNODK21B__sid1__Group35() {
   }
 
-  public Group__BNODK21B__sid1__Group35(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BNODK21B__sid1__Group35(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

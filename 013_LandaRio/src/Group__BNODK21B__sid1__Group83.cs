@@ -10,7 +10,7 @@ public class  Group__BNODK21B__sid1__Group83 :
 
 	public Group__BNODK21B__sid1__Group83(Form formRoot, Section parent,
 		string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[1] { name };
 	}

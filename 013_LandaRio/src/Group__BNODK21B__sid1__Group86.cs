@@ -9,7 +9,7 @@ public class Group__BNODK21B__sid1__Group86 : Group {
 
 	public Group__BNODK21B__sid1__Group86 (Form formRoot,
 		Section parent, string name, int nodeNo) :
-		this (formRoot, parent, null, nodeNo)
+		this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string [] {name};
 	}/*constructor*/

@@ -14,7 +14,7 @@ public class Group__BNODK21__sid1__Group14 : Group {
     /// constructors end with the same name shape.
     /// </summary>
     public Group__BNODK21__sid1__Group14(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = { name };
         this.name = names;
     }

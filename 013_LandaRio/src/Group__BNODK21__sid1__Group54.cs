@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BNODK21__sid1__Group54 : Group {
     public Group__BNODK21__sid1__Group54() : base() {}
 
-    public Group__BNODK21__sid1__Group54(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo)
+    public Group__BNODK21__sid1__Group54(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo)
       { string[] key=new string[] {name};  this.name=key;}
 
     public Group__BNODK21__sid1__Group54(Form formRoot,Section parent,string[] names,int nodeNo) : base(formRoot,parent,names,nodeNo){

@@ -1,6 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNODK21__sid1__Group59 : Group {
     public Group__BNODK21__sid1__Group59() {

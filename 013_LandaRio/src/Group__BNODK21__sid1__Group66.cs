@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNODK21__sid1__Group66 : Group {
     public Group__BNODK21__sid1__Group66() { }
@@ -8,7 +10,7 @@ public class Group__BNODK21__sid1__Group66 : Group {
     /// null names.
     /// </summary>
     public Group__BNODK21__sid1__Group66(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo) {
+        this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
     public Group__BNODK21__sid1__Group66(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -6,7 +6,7 @@
    public Group__BNODK21__sid1__Group71() {
    }
    public Group__BNODK21__sid1__Group71(Form formRoot, Section parent, String name, int nodeNo)
-       : this(formRoot, parent, null, nodeNo) {
+       : this(formRoot, parent, (string[])null, nodeNo) {
       String[] names = 
       {name};
       this.name = names;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base ;
-using LandaRio.Delf.Base.SqlWrapper ;
 using LandaRio.Delf;
 
 

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BNODK24__sid1__Group14 : Group {
     public Group__BNODK24__sid1__Group14() { }
-    public Group__BNODK24__sid1__Group14(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNODK24__sid1__Group14(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
     public Group__BNODK24__sid1__Group14(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -11,7 +11,7 @@ public class Group__BNODK28__sid1__Group4 : Group
     /// <param name="nodeNo">the number of this node in its context</param>
 
     public Group__BNODK28__sid1__Group4(Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tmp_names;
 

@@ -8,7 +8,7 @@ public class Group__BNODK52__sid1__Group64 : Group
 	/// <summary>
 	/// A single name is wrapped into a one-element array after the base constructor has run.
 	/// </summary>
-	public Group__BNODK52__sid1__Group64(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo)
+	public Group__BNODK52__sid1__Group64(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new string[]{name};
 	}

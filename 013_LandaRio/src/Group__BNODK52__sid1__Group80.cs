@@ -4,7 +4,7 @@ public class Group__BNODK52__sid1__Group80: Group {
   public Group__BNODK52__sid1__Group80() {
   }
 
-  public Group__BNODK52__sid1__Group80(Form       formRoot, Section parent, string name,   int nodeNo): this(formRoot, parent, null, nodeNo) {
+  public Group__BNODK52__sid1__Group80(Form       formRoot, Section parent, string name,   int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
       this.name = new[]{ name };
   }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections; /* Hashtable */
 using Mep;
-using Mep.MepRuntime;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

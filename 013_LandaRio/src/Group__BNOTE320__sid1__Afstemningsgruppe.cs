@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__BNOTE320__sid1__Afstemningsgruppe : Group {
 public Group__BNOTE320__sid1__Afstemningsgruppe() {}
 public Group__BNOTE320__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) :
-this(formRoot, parent, null, nodeNo) { this.name = new string[]{ name}; }
+this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{ name}; }
 public Group__BNOTE320__sid1__Afstemningsgruppe(Form formRoot, Section parent, String[] names, int nodeNo) :
 base(formRoot, parent, names, nodeNo) {this.subNode = new Section[] {
 new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50),

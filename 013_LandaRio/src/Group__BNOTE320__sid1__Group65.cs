@@ -10,7 +10,7 @@ public class Group__BNOTE320__sid1__Group65 : Group {
 	public Group__BNOTE320__sid1__Group65() {}
 	
 	public Group__BNOTE320__sid1__Group65(Form formRoot, Section parent, string name, int nodeNo) 
-			: this(formRoot, parent, null, nodeNo) {
+			: this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	

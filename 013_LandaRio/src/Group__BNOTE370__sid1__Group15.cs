@@ -5,7 +5,7 @@ public class Group__BNOTE370__sid1__Group15 : Group {
     public Group__BNOTE370__sid1__Group15() {
     }
 
-    public Group__BNOTE370__sid1__Group15(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE370__sid1__Group15(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] name11 = {name};
         this.name = name11;
     }

@@ -24,7 +24,7 @@ $Name	->	Name "Group18"
 public Group__BNOTE370__sid1__Group18(Form formRoot, Section parent, 
       String name,
       int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
 {
    // The single name is wrapped in a one-element array, since the fields expect name arrays.
    String[] scribix_temp0;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Common;
 public class Group__BNOTE370__sid1__Group33: Group {
     // constructors
     public Group__BNOTE370__sid1__Group33() {

@@ -10,7 +10,7 @@ public class Group__BNOTE370__sid1__Group38 : Group
 		{
 		}
 	
-	public Group__BNOTE370__sid1__Group38(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE370__sid1__Group38(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 		{
 		this.name = new string[] {name};
 		}

@@ -10,7 +10,7 @@ public class Group__BNOTE370__sid1__Group40 : Group
 	/// </summary>
 	public Group__BNOTE370__sid1__Group40(
 		Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[1];
 		names[0] = name;

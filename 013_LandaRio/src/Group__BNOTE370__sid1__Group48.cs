@@ -11,7 +11,7 @@ public class Group__BNOTE370__sid1__Group48 : LandaRio.Delf.Base.Group
     }
 
     // create group node and sub nodes
-    public Group__BNOTE370__sid1__Group48(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE370__sid1__Group48(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	// The single name is wrapped in an array to match the multi-name constructor, which receives
 	// null for the names.
 	string[] n = {name}; this.name = n;

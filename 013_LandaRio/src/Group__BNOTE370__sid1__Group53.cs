@@ -11,7 +11,7 @@ public class Group__BNOTE370__sid1__Group53 : Delf.Group
     /// The names array is passed as null to the base and filled in afterwards with the single name.
     /// </summary>
     public Group__BNOTE370__sid1__Group53 (Delf.Form formRoot, Delf.Section parent, 
-        string name, int nodeNo) : this (formRoot, parent,  null, nodeNo)
+        string name, int nodeNo) : this (formRoot, parent,  (string[])null, nodeNo)
     {
         this.name = new string[1] { name };
     }

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Basics;
-using LandaRio.Delf.Base.ViewInterfaces;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

@@ -12,7 +12,7 @@ public class Group__BNOTE400__sid1__Group55: LandaRio.Delf.Base.Group
   /// <param name="Section">The parent node.</param>
   /// <param name="String">Declared name of the node.</param>
   /// <param name="int">The unique node identifier.</param>
-  public Group__BNOTE400__sid1__Group55(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BNOTE400__sid1__Group55(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new String[] { name };
   }

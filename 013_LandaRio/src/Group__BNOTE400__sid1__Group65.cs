@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Communication;
-using LandaRio.Delf.Base.Utility;
 
 /// <summary>
 /// This file contains the definition of the Delf class/struct Group__BNOTE400__sid1__Group65

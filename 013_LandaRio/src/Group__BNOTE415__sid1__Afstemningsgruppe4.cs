@@ -9,7 +9,7 @@ public class Group__BNOTE415__sid1__Afstemningsgruppe4 : Group {
   /// names.
   /// </summary>
   public Group__BNOTE415__sid1__Afstemningsgruppe4(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] namesArr = { name };
     this.name = namesArr;

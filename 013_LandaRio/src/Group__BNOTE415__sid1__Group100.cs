@@ -1,14 +1,6 @@
 using System;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Conversion;
-using LandaRio.Delf.Cache;
-using LandaRio.Delf.Implementation;
-using LandaRio.Delf.Implementation.Debugging;
-using Mep.Products.Abakus;
-using Mep.Products.Abakus.Cache;
-using Mep.Products.Abakus.Execute;
-using Mep.Products.Abakus.Execute.Cache;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 //

@@ -11,7 +11,7 @@ public class Group__BNOTE415__sid1__Group12 : Group
     /// Wraps the single name in a one-element array after the base has been built with null names.
     /// </summary>
     public Group__BNOTE415__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names=new string[1];
         names[0]=name;

@@ -10,7 +10,7 @@ public class Group__BNOTE415__sid1__Group41 : Group {
   
   public Group__BNOTE415__sid1__Group41(Form formRoot, Section parent, String name, 
                                  int nodeNo) 
-                      : this(formRoot, parent, null, nodeNo) {
+                      : this(formRoot, parent, (string[])null, nodeNo) {
     // This wraps a single name in a one-element array, because the chained constructor passes null
     // for the names.
     String[] names = { name };

@@ -7,7 +7,7 @@ public class @Group__BNOTE415__sid1__Group6: Group {
 	}
 	
 	public @Group__BNOTE415__sid1__Group6(Form formRoot,Section parent,string name,int nodeNo)
-			:this(formRoot,parent,null,nodeNo)
+			:this(formRoot,parent,(string[])null,nodeNo)
 		{
 		string[]names={name};
 		this.name=names;

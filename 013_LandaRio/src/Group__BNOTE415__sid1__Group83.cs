@@ -5,7 +5,7 @@ public class Group__BNOTE415__sid1__Group83 : Group {
   public Group__BNOTE415__sid1__Group83(): base() {
   }
   public Group__BNOTE415__sid1__Group83(Form formRoot, Section parent, string name, 
-	int nodeNo): this(formRoot, parent, null, nodeNo)
+	int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
 	this.name = new string[] { name };
   }

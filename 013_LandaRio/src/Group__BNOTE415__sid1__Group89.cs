@@ -10,7 +10,7 @@ public class Group__BNOTE415__sid1__Group89 : Group
 	/// <summary>
 	/// Constructor for a group without subnode descriptors
 	/// </summary>
-	public Group__BNOTE415__sid1__Group89(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BNOTE415__sid1__Group89(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		// Wraps a single name into the names array the base constructor expects; the chained call
 		// passes null, so the name is set afterwards.
 		string[] names = new string[1];

@@ -7,7 +7,7 @@ public class Group__BNOTE415__sid1__Group9 : Group
 	{
 	}
 
-	public Group__BNOTE415__sid1__Group9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE415__sid1__Group9(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] strArrays = new string[] { name };
 		this.name = strArrays;

@@ -1,4 +1,4 @@
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
 
 public class Group__BNOTE440__sid1__Group2 : Group

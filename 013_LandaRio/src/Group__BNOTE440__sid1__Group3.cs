@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BNOTE440__sid1__Group3 : Group {
       public Group__BNOTE440__sid1__Group3() : base() {}
-      public Group__BNOTE440__sid1__Group3(Form formRoot,  Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+      public Group__BNOTE440__sid1__Group3(Form formRoot,  Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
       { 
 	 this.name = new string[] {name}; 
       }

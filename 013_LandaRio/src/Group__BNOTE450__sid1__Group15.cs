@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 public class Group__BNOTE450__sid1__Group15 : Group {
     public Group__BNOTE450__sid1__Group15(){}
-    public Group__BNOTE450__sid1__Group15(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo){string[] b; b = new string []{name}; this.name = b;}
+    public Group__BNOTE450__sid1__Group15(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){string[] b; b = new string []{name}; this.name = b;}
     public Group__BNOTE450__sid1__Group15(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
     {
         // The order matters: both currency fields come first and the button comes last. buildRef

@@ -12,7 +12,7 @@ public class Group__BNOTE450__sid1__Group6: Group {
 	/// </summary>
 	public Group__BNOTE450__sid1__Group6
 		(Form formRoot, Section parent, String name, int nodeNo):
-		 this(formRoot, parent, null, nodeNo) {
+		 this(formRoot, parent, (string[])null, nodeNo) {
 			String[] names = new String[1];
 			names[0] = name;
 			this.name = names;

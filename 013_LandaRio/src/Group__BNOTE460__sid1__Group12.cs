@@ -5,7 +5,7 @@ public class Group__BNOTE460__sid1__Group12 : Group {
   /// <summary>
   /// Wraps the single name in an array and passes it on through the array-based constructor.
   /// </summary>
-  public Group__BNOTE460__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo) {
+  public Group__BNOTE460__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
     string[] names = new string[] {name};
     this.name = names;
   }

@@ -1,6 +1,6 @@
 public class Group__BNOTE460__sid1__VelraRo : LandaRio.Delf.Base.Group {
      public Group__BNOTE460__sid1__VelraRo() {}
-     public Group__BNOTE460__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string name,int nodeNo) : this (formRoot,parent,null,nodeNo) { string[] names;
+     public Group__BNOTE460__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string name,int nodeNo) : this (formRoot,parent,(string[])null,nodeNo) { string[] names;
         names=new string[1]{name};
         this.name=names; }
      public Group__BNOTE460__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string[] names,int nodeNo) : base(formRoot,parent,names,nodeNo){

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 //Source file Group__BNOTE480__sid1__Group11
 public class Group__BNOTE480__sid1__Group11 : Group {
   public Group__BNOTE480__sid1__Group11() {}
-  public Group__BNOTE480__sid1__Group11(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo){
+  public Group__BNOTE480__sid1__Group11(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo){
     String[] names = new String[1];
     names[0] = name;
     this.name = names;

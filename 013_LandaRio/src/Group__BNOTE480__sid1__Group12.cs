@@ -11,7 +11,7 @@ public class Group__BNOTE480__sid1__Group12
     /// after the base constructor has run.
     /// </summary>
     public Group__BNOTE480__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = {name};
         this.name = names;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Visualize;
 
 public class Group__BNOTE480__sid1__Group15 : Group {
 

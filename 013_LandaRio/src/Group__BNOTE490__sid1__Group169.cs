@@ -9,7 +9,7 @@ public class Group__BNOTE490__sid1__Group169:Group {
 		Section parent,
 		string name,
 		int nodeNo)
-		: this(formRoot, parent, null, nodeNo) 
+		: this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		// Passes null names to the array constructor first, then wraps the single name.
 		this.name = new string[] { name };

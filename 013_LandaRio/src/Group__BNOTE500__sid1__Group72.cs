@@ -10,7 +10,7 @@ public class Group__BNOTE500__sid1__Group72 : Group{
   /// The name is applied after the chained constructor runs, which passes null for the names.
   /// </summary>
   public Group__BNOTE500__sid1__Group72(Form formRoot, Section parent, String name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo){
+    : this(formRoot, parent, (string[])null, nodeNo){
     this.name = new String[]{name};
   }
   public Group__BNOTE500__sid1__Group72(Form formRoot, Section parent, String[] names, int nodeNo)

@@ -5,7 +5,7 @@ public Group__BNOTE510__sid1__Group2() {
 }
 
 public Group__BNOTE510__sid1__Group2(Form formRoot, Section parent, string name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo) {
+	: this(formRoot, parent, (string[])null, nodeNo) {
 	this.name = new string[] { name };
 }
 

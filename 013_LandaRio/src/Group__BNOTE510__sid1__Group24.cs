@@ -7,7 +7,7 @@ public class Group__BNOTE510__sid1__Group24 : Group
     public Group__BNOTE510__sid1__Group24() { }
 
     public Group__BNOTE510__sid1__Group24(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The single name is wrapped in an array so both constructors end up storing names the
         // same way.

@@ -5,7 +5,7 @@ public class Group__BNOTE510__sid1__udskrivBut : LandaRio.Delf.Base.Group
 	}
 
 	public Group__BNOTE510__sid1__udskrivBut (LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) 
-		: this (formRoot, parent, null, nodeNo)
+		: this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string []{name};
 	}

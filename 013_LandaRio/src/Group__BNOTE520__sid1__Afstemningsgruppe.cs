@@ -5,7 +5,7 @@ public class Group__BNOTE520__sid1__Afstemningsgruppe : LandaRio.Delf.Base.Group
 	}
 
 	public Group__BNOTE520__sid1__Afstemningsgruppe (LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) 
-		: this (formRoot, parent, null, nodeNo)
+		: this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string []{name};
 	}

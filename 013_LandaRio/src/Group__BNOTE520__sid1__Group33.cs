@@ -6,7 +6,7 @@ public class Group__BNOTE520__sid1__Group33 : Group
     {
     }
 
-    public Group__BNOTE520__sid1__Group33(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BNOTE520__sid1__Group33(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] namess = { name };
         this.name = namess;

@@ -17,7 +17,7 @@ public Group__BNOTE520__sid1__Group38()
 /// the same sub-nodes.
 /// </summary>
 public Group__BNOTE520__sid1__Group38(Form formRoot, Section parent, string name, int nodeNo)
-: this(formRoot, parent, null, nodeNo)
+: this(formRoot, parent, (string[])null, nodeNo)
 {
 this.name = new string[]{name};
 }

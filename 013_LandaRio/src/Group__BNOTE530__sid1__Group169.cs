@@ -12,7 +12,7 @@ public class Group__BNOTE530__sid1__Group169 : Group
     public Group__BNOTE530__sid1__Group169(Form formRoot,
                                            Section parent,
                                            String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] namesVar;
 

@@ -1,4 +1,3 @@
-using util;
 using LandaRio.Delf.Base;
 public class Group__BNOTE530__sid1__Group55 : Group {
 public Group__BNOTE530__sid1__Group55() {}

@@ -6,7 +6,7 @@ public class Group__BNOTE530__sid1__Group60 : LandaRio.Delf.Base.Group
     /// null names.
     /// </summary>
     public Group__BNOTE530__sid1__Group60( LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo )
-        : this(formRoot, parent, null, nodeNo )
+        : this(formRoot, parent, (string[])null, nodeNo )
     {
         this.name = new string[] { name };
     }

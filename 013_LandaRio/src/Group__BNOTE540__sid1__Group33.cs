@@ -1,4 +1,5 @@
 using System;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 using global::LandaRio.Delf.Base;
 public class Group__BNOTE540__sid1__Group33 : Group {
 	public Group__BNOTE540__sid1__Group33()

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using System.Windows.Threading;
 using System.Timers;
 using System.Net.Sockets;
 using System.IO.Ports;

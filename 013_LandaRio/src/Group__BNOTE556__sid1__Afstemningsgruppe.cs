@@ -12,7 +12,7 @@ public class Group__BNOTE556__sid1__Afstemningsgruppe : Group
 	}
 
 	public Group__BNOTE556__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

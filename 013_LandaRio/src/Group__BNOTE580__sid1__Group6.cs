@@ -5,7 +5,7 @@ public class Group__BNOTE580__sid1__Group6 : Group
     {
     }
     public Group__BNOTE580__sid1__Group6(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1] { name };
     }

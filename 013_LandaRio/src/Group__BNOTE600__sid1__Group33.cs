@@ -14,7 +14,7 @@ public class Group__BNOTE600__sid1__Group33 : Group
                               	        Section  parent,
                               	        string   name,
                               	        int      nodeNo
-                              	       ) : this(formRoot,parent,null, nodeNo)
+                              	       ) : this(formRoot,parent,(string[])null, nodeNo)
     {
         string[] names = {name};
         this.name = names;

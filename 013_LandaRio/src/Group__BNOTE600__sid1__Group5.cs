@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 	public class Group__BNOTE600__sid1__Group5 : Group { 
 		public Group__BNOTE600__sid1__Group5() {}
-		public Group__BNOTE600__sid1__Group5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+		public Group__BNOTE600__sid1__Group5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 			string[] names = new string[]{name}; this.name = names; }
 		public Group__BNOTE600__sid1__Group5(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 			// These are two currency amounts and the button that links rows to both. The numbers

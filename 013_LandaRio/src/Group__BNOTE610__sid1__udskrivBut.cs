@@ -1,10 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNOTE610__sid1__udskrivBut : Group {
   public Group__BNOTE610__sid1__udskrivBut() : base() {}
   public Group__BNOTE610__sid1__udskrivBut(Form formRoot, Section parent, String name, int nodeNo)
-                          : this(formRoot, parent, null, nodeNo) {
+                          : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names = { name };
     this.name = names;
   }    

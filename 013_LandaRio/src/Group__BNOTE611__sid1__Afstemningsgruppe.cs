@@ -1,10 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNOTE611__sid1__Afstemningsgruppe : Group {
   public Group__BNOTE611__sid1__Afstemningsgruppe() : base() {}
   public Group__BNOTE611__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo)
-                          : this(formRoot, parent, null, nodeNo) {
+                          : this(formRoot, parent, (string[])null, nodeNo) {
     String[] names = { name };
     this.name = names;
   }    

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BNOTE611__sid1__Group1 : Group {
   public Group__BNOTE611__sid1__Group1() {}
-  public Group__BNOTE611__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BNOTE611__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Group__BNOTE611__sid1__Group1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

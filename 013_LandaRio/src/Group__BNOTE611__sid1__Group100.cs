@@ -5,7 +5,7 @@ public class Group__BNOTE611__sid1__Group100: Group{
 	}
 
 
-	public Group__BNOTE611__sid1__Group100(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE611__sid1__Group100(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] nam = new string[]{name} ;
 		base.name = nam;

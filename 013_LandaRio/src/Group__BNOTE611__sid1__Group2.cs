@@ -1,4 +1,3 @@
-using Statistic;
 using LandaRio.Delf.Base;
 
 public class Group__BNOTE611__sid1__Group2 : Group

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BNOTE611__sid1__Group21 : Group {
     public Group__BNOTE611__sid1__Group21() { }
 
-    public Group__BNOTE611__sid1__Group21(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE611__sid1__Group21(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] tmp1 =  { name }; this.name = tmp1;
     }
     public Group__BNOTE611__sid1__Group21(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -1,14 +1,5 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Rop;
-using LandaRio.Delf.Base.Rdf;
-using LandaRio.Delf.Base.Delta;
-using LandaRio.Delf.Base.Query;
-using LandaRio.Delf.CdDef;
-using LandaRio.Delf.Base.Bakery.MessageBox;
-using Mep.Util;
-using Mep.Util.PDF;
 using System.Web;
-using LandaRio.Delf.Base.Bakery;
 
     public class Group__BNOTE611__sid1__Group23 : Group {
     

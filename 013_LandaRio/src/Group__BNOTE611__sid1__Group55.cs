@@ -13,7 +13,7 @@ public class Group__BNOTE611__sid1__Group55 : Group {
     ) : this(
         formRoot,
         parent,
-        null,
+        (string[])null,
         nodeNo
     ) {
         string[]    n;

@@ -1,6 +1,4 @@
-	using BabelNoteGui;
 	using LandaRio.Delf.Base;
-	using LandaRio.Delf.Engines.Form;
 	
 	
 public class Group__BNOTE611__sid1__GroupK14 : Group {

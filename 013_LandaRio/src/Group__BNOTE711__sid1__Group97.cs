@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Group__BNOTE711__sid1__Group97 : Group
 {

@@ -17,7 +17,7 @@ public class Group__BNOTE712__sid1__Group38 : Group
   /// null names.
   /// </summary>
   public Group__BNOTE712__sid1__Group38(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] nm = { name };
     this.name = nm;

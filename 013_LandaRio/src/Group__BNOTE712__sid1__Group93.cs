@@ -8,7 +8,7 @@ public class Group__BNOTE712__sid1__Group93 : Group {
 	/// A single name is wrapped into a one-element array, so the array constructor does the actual
 	/// setup.
 	/// </summary>
-	public Group__BNOTE712__sid1__Group93(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE712__sid1__Group93(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names;
 		string[] filler1 = new string[1];

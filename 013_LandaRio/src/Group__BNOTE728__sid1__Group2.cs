@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.BKLib;
-using LandaRio.Delf.Base.Containers;
 
 public class Group__BNOTE728__sid1__Group2 : Group
 {

@@ -13,7 +13,7 @@ public class Group__BNOTE728__sid1__VelraRo: Group
   /// Chains to the array constructor with null names, then replaces them with a one-element array
   /// holding the given name.
   /// </summary>
-  public Group__BNOTE728__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)  {
+  public Group__BNOTE728__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)  {
     String[] names_15 = new String[] {name};
     this.name = names_15;
   }

@@ -12,7 +12,7 @@ public class Group__BNOTE728__sid1__udskrivBut: Group
   /// <summary>
   /// The single name is wrapped into a one-element array after the array constructor has run.
   /// </summary>
-  public Group__BNOTE728__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)  {
+  public Group__BNOTE728__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)  {
     String[] names_15 = new String[] {name};
     this.name = names_15;
   }

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 public class Group__BNOTE980__sid1__Group15 : Group {
 	public Group__BNOTE980__sid1__Group15() {}
 	public Group__BNOTE980__sid1__Group15(Form formRoot, Section parent, string name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo) {
+	: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] n = new string[]{name};
 		this.name = n;
 	}

@@ -11,7 +11,7 @@ public class Group__BNSA__sid1__Knapp__NSA3 : Group
   }
 
   public Group__BNSA__sid1__Knapp__NSA3(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

@@ -7,7 +7,7 @@ public class Group__BPG21__sid1__Group2 : LandaRio.Delf.Base.Group
 {
     public Group__BPG21__sid1__Group2(): base() {}
     public Group__BPG21__sid1__Group2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) { this.name = new String[] { name }; }
+        : this(formRoot, parent, (string[])null, nodeNo) { this.name = new String[] { name }; }
     public Group__BPG21__sid1__Group2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String[] names, int nodeNo)
         : base(formRoot, parent, names, nodeNo)
     {

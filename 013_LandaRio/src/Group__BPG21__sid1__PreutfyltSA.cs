@@ -8,7 +8,7 @@ public class Group__BPG21__sid1__PreutfyltSA : LandaRio.Delf.Base.Group
 {
     public Group__BPG21__sid1__PreutfyltSA(): base() {}
     public Group__BPG21__sid1__PreutfyltSA(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) { this.name = new String[] { name }; }
+        : this(formRoot, parent, (string[])null, nodeNo) { this.name = new String[] { name }; }
     public Group__BPG21__sid1__PreutfyltSA(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, String[] names, int nodeNo)
         : base(formRoot, parent, names, nodeNo)
     {

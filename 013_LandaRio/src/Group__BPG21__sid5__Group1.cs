@@ -11,7 +11,7 @@ public class Group__BPG21__sid5__Group1 : Group {
   }
   
   public Group__BPG21__sid5__Group1(Form formRoot, Section parent, String name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
     String[] b;
     String[] c={name};
     b=c;

@@ -7,7 +7,7 @@ public class Group__BPR100__sid1__Afstemningsgruppe : Group {
   /// Wraps the single name in a one-element array.
   /// </summary>
   public Group__BPR100__sid1__Afstemningsgruppe(Form formRoot, Section parent, string name, int nodeNo) 
-  : this(formRoot, parent, null, nodeNo) 
+  : this(formRoot, parent, (string[])null, nodeNo) 
   {
      string[] one = new string[1];
      one[0] = name;

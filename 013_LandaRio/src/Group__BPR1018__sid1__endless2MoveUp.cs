@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BPR1018__sid1__endless2MoveUp : Group {
 	//////////////////////////////////////////////////////////////////

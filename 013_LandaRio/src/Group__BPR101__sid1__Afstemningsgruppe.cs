@@ -15,7 +15,7 @@ public
 	Group__BPR101__sid1__Afstemningsgruppe(Form formRoot, Section parent,
 	                                 string name,
 	                                 int nodeNo)
-       : this(formRoot, parent, null, nodeNo)
+       : this(formRoot, parent, (string[])null, nodeNo)
 {
 	this.name = new string[1] { name };
 }

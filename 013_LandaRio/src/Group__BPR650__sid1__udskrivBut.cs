@@ -12,7 +12,7 @@ public class Group__BPR650__sid1__udskrivBut: Group
    /// array.
    /// </summary>
    public Group__BPR650__sid1__udskrivBut(Form formRoot, Section parent, string name, int nodeNo):
-      this(formRoot, parent, null, nodeNo)
+      this(formRoot, parent, (string[])null, nodeNo)
    {
       this.name = new[] { name };
    }

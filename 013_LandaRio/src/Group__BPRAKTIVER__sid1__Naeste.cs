@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Page group that holds the next-record button; it steps attr[311] forward and is enabled only
@@ -8,7 +9,7 @@ using LandaRio.Delf.Base;
 public class Group__BPRAKTIVER__sid1__Naeste : Group {
 
   public Group__BPRAKTIVER__sid1__Naeste () : base() { }
-  public Group__BPRAKTIVER__sid1__Naeste(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  null, nodeNo)
+  public Group__BPRAKTIVER__sid1__Naeste(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  (string[])null, nodeNo)
      { this.name =  new String[] { name }; }
   public Group__BPRAKTIVER__sid1__Naeste(Form formRoot, Section parent,  String[] names, int nodeNo) : base(formRoot, parent,  names, nodeNo)
   {

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BPRAKTIVER__sid1__Opret : Group {
 
   public Group__BPRAKTIVER__sid1__Opret () : base() { }
-  public Group__BPRAKTIVER__sid1__Opret(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  null, nodeNo)
+  public Group__BPRAKTIVER__sid1__Opret(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  (string[])null, nodeNo)
      { this.name =  new String[] { name }; }
   public Group__BPRAKTIVER__sid1__Opret(Form formRoot, Section parent,  String[] names, int nodeNo) : base(formRoot, parent,  names, nodeNo)
   {

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BPRAKTIVER__sid1__SletLinje : Group {
 
   public Group__BPRAKTIVER__sid1__SletLinje () : base() { }
-  public Group__BPRAKTIVER__sid1__SletLinje(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  null, nodeNo)
+  public Group__BPRAKTIVER__sid1__SletLinje(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent,  (string[])null, nodeNo)
      { this.name =  new String[] { name }; }
   public Group__BPRAKTIVER__sid1__SletLinje(Form formRoot, Section parent,  String[] names, int nodeNo) : base(formRoot, parent,  names, nodeNo)
   {

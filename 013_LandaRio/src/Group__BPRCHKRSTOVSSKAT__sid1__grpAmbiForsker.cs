@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker : Group {
     public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker() {
@@ -8,7 +9,7 @@ public class Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker : Group {
     /// Chains to the array constructor with null names, then replaces them with a single-element
     /// array holding the given name.
     /// </summary>
-    public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo ) {
+    public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo ) {
         this.name = new string[] { name };
     }
     public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiForsker(Form formRoot,

@@ -1,10 +1,11 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiTastet__2 : Group {
     public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiTastet__2() {
     }
-    public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiTastet__2(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, null, nodeNo ) {
+    public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiTastet__2(Form formRoot, Section parent, string name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo ) {
         this.name = new string[] { name };
     }
     public Group__BPRCHKRSTOVSSKAT__sid1__grpAmbiTastet__2(Form formRoot,

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Page group whose button records an undo step and then opens another page; it holds no child

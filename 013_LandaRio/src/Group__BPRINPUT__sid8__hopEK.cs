@@ -11,7 +11,7 @@ public class Group__BPRINPUT__sid8__hopEK : Group
     public Group__BPRINPUT__sid8__hopEK(Form formRoot, Section parent,
                                         String name, int nodeNo)
         :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     { String[] temp; temp = new String[1]; { {temp[0] = name;}} ; this.name = temp; }
 
     public Group__BPRINPUT__sid8__hopEK(Form formRoot, Section parent,

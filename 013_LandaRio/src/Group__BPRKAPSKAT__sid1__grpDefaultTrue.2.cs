@@ -1,4 +1,3 @@
-using Meldeclub;
 using LandaRio.Delf.Base;
 
 public partial class Group__BPRKAPSKAT__sid1__grpDefaultTrue : Group {

@@ -1,4 +1,3 @@
-using Meldeclub;
 using LandaRio.Delf.Base;
 
 /// <summary>

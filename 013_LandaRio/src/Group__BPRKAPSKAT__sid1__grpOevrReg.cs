@@ -4,7 +4,7 @@ public class Group__BPRKAPSKAT__sid1__grpOevrReg:Group
   public Group__BPRKAPSKAT__sid1__grpOevrReg()
   {
   }
-  public Group__BPRKAPSKAT__sid1__grpOevrReg(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,null,nodeNo)
+  public Group__BPRKAPSKAT__sid1__grpOevrReg(Form formRoot,Section parent,string name,int nodeNo) : this(formRoot,parent,(string[])null,nodeNo)
   {
     base.name = new string[]{name};
   }

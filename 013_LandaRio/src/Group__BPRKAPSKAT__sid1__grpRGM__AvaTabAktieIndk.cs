@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Group__BPRKAPSKAT__sid1__grpRGM__AvaTabAktieIndk : Group  {
   public Group__BPRKAPSKAT__sid1__grpRGM__AvaTabAktieIndk() : base() {

@@ -1,21 +1,7 @@
 using System;
 using System.Data.Common;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Sql;
-using LandaRio.Delf.Relational;
-using LandaRio.Delf.Relational.Sql;
-using LandaRio.Delf.Output;
-using LandaRio.Delf.Gui;
-using LandaRio.Delf.Internet;
-using LandaRio.Delf.Internet.Win;
-using LandaRio.Delf.Xml.WspSerializer;
-using LandaRio.Delf.Base.DatabaseAccess;
-using LandaRio.Delf.Base.DatabaseAccess.Driver;
-using LandaRio.Delf.Base.DatabaseAccess.Quoter;
-using LandaRio.Delf.Base.DatabaseAccess.Execution;
-using LandaRio.Delf.Base.DatabaseAccess.Search.Execution;
-using LandaRio.Delf.Gui.Win;
-using LandaRio.Delf.Gui.Spec;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BPRKAPSKAT__sid1__grpRGM__ResVirk : Group
 {
 	public Group__BPRKAPSKAT__sid1__grpRGM__ResVirk() : base()

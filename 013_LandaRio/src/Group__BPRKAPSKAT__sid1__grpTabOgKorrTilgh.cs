@@ -9,7 +9,7 @@ public class Group__BPRKAPSKAT__sid1__grpTabOgKorrTilgh : LandaRio.Delf.Base.Gro
     LandaRio.Delf.Base.Form formRoot,
     LandaRio.Delf.Base.Section parent,
     string name,
-    int nodeNo) : this (formRoot, parent, null, nodeNo) {
+    int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
     // The single name is wrapped as a one-element array after the names constructor has run with
     // null.
     this.name = new string[] {name};

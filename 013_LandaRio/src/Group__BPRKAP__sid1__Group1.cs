@@ -15,7 +15,7 @@ public class Group__BPRKAP__sid1__Group1 : LandaRio.Delf.Base.Group
   /// the name array always has one element.
   /// </summary>
   public Group__BPRKAP__sid1__Group1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

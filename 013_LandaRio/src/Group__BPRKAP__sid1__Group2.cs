@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

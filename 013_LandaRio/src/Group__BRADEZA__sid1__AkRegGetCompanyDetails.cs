@@ -2,11 +2,7 @@ using System;
 
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Templates;
 
-using LandaRio.Delf.StdLib;
-using LandaRio.Delf.StdLib.Pr;
-using LandaRio.Delf.StdLib.IO;
 
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

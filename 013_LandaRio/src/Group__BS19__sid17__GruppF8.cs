@@ -13,7 +13,7 @@ public class Group__BS19__sid17__GruppF8 : Group
     /// Single-name form; it delegates to the array constructor.
     /// </summary>
     public Group__BS19__sid17__GruppF8(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[]{name};
     }

@@ -14,7 +14,7 @@ public class Group__BS19__sid1__Skiktgr_enserF8 : Group
     /// the same sub-nodes.
     /// </summary>
     public Group__BS19__sid1__Skiktgr_enserF8(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[]{name};
     }

@@ -10,7 +10,7 @@ public class Group__BS19__sid1__Sverige : Group
     public Group__BS19__sid1__Sverige() {}
 
     public Group__BS19__sid1__Sverige(Form formRoot, Section parent, String name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new String[]{name};
     }

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.ExtClasses;
 
 /// <summary>
 /// Radio-button group of two boolean choices; its buttons are nodes 688 and 690, each paired with

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Reset group for one page. F8 zeroes twelve attributes spread across that page.

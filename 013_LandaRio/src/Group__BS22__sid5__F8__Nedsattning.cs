@@ -1,6 +1,7 @@
 using System.Resources;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 
 public class Group__BS22__sid5__F8__Nedsattning: Group {
 public Group__BS22__sid5__F8__Nedsattning() : base

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.ExtFun.Delphi;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 public class Group__BS23__sid5__F8__Nedsattning : Group

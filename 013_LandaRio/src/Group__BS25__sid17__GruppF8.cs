@@ -8,7 +8,7 @@ public class Group__BS25__sid17__GruppF8 : Group
     { }
 
     public Group__BS25__sid17__GruppF8(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tmpNames = { name };
         this.name = tmpNames;

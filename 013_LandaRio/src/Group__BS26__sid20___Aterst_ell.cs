@@ -6,7 +6,7 @@ public class Group__BS26__sid20___Aterst_ell : Group {
 	/// Chains to the array constructor with null names, then replaces them with a one-element array
 	/// holding the given name.
 	/// </summary>
-	public Group__BS26__sid20___Aterst_ell(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BS26__sid20___Aterst_ell(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__BS26__sid20___Aterst_ell(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 
 public class Group__BS26__sid5__F8__Nedsattning : Group {
 	public Group__BS26__sid5__F8__Nedsattning() {}
-	public Group__BS26__sid5__F8__Nedsattning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BS26__sid5__F8__Nedsattning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 	public Group__BS26__sid5__F8__Nedsattning(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

@@ -7,7 +7,7 @@ public class Group__BS26__sid6__ExpGrupp : Group
 	}
 
 	public Group__BS26__sid6__ExpGrupp(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

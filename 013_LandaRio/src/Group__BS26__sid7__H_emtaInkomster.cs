@@ -7,7 +7,7 @@ public class Group__BS26__sid7__H_emtaInkomster : Group
 	}
 
 	public Group__BS26__sid7__H_emtaInkomster(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] { name };
 	}

@@ -12,7 +12,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt436__2 : Group
     /// <summary>
     /// Chains with null names, then wraps the single name in a one-element array.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt436__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt436__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -12,7 +12,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__1 : Group
     /// <summary>
     /// The null passed on is replaced at once by a one-element name array.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -11,7 +11,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__2 : Group
     /// <summary>
     /// The single name becomes a one-element array after the names constructor has run with null.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt437__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

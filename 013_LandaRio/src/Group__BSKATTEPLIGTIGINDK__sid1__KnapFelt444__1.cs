@@ -12,7 +12,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__1 : Group
     /// <summary>
     /// Delegates with null names, then stores the given name as a one-element array.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

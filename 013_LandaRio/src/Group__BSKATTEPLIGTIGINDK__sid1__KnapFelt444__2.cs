@@ -11,7 +11,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__2 : Group
     /// <summary>
     /// The names constructor runs first with null; the name array is filled in afterwards.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt444__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -11,7 +11,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__1 : Group
     /// <summary>
     /// Replaces the null names with a one-element array holding the given name.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -11,7 +11,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__2 : Group
     /// <summary>
     /// The name becomes a one-element array once the chained constructor has finished.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt473__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

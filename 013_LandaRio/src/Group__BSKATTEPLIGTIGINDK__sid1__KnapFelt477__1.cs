@@ -11,7 +11,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt477__1 : Group
     /// <summary>
     /// Delegates with null names, then sets a one-element name array.
     /// </summary>
-    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt477__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BSKATTEPLIGTIGINDK__sid1__KnapFelt477__1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

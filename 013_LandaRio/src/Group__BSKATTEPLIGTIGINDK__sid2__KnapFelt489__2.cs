@@ -1,15 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Database;
-using LandaRio.Delf.Internal.Analyze;
-using LandaRio.Delf.Internal.Build;
-using LandaRio.Delf.Internal.Build.Cs;
-using LandaRio.Delf.Internal.Build.XmlDoc;
-using LandaRio.Delf.Internal.Build.XmlHelp;
-using LandaRio.Delf.Internal.Build.XmlDelf;
-using LandaRio.Delf.Process;
-using Mep.System.Generic;
-using Mep.System.Text;
 
 /// <summary>
 /// Group holding the single button for this spot on the page; its only child is a standard bit
@@ -24,7 +14,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__2 : LandaRio.Delf.Bas
     /// runs with a null name list.
     /// </summary>
     public Group__BSKATTEPLIGTIGINDK__sid2__KnapFelt489__2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         string[] tmp23441 = new string[] {
                 name};
         this.name = tmp23441;

@@ -12,7 +12,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid3__KnapFelt464__1 : Group
     /// </summary>
     public Group__BSKATTEPLIGTIGINDK__sid3__KnapFelt464__1(Form formRoot, Section parent,
                                                         string name, int nodeNo)
-                : this(formRoot, parent, null, nodeNo)
+                : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new string[] {name};
         }

@@ -8,7 +8,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid3__KnapUdland : Group
     public Group__BSKATTEPLIGTIGINDK__sid3__KnapUdland() {}
     public Group__BSKATTEPLIGTIGINDK__sid3__KnapUdland(Form formRoot, Section parent,
                                                         string name, int nodeNo)
-                : this(formRoot, parent, null, nodeNo)
+                : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new string[] {name};
         }

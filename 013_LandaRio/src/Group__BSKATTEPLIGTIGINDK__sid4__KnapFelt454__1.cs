@@ -8,7 +8,7 @@ public class Group__BSKATTEPLIGTIGINDK__sid4__KnapFelt454__1 : Group
     public Group__BSKATTEPLIGTIGINDK__sid4__KnapFelt454__1() {}
     public Group__BSKATTEPLIGTIGINDK__sid4__KnapFelt454__1(Form formRoot, Section parent,
                                                         string name, int nodeNo)
-                : this(formRoot, parent, null, nodeNo)
+                : this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new string[] {name};
         }

@@ -9,7 +9,7 @@ public class Group__BSPEC100__sid1__Endless8MoveUpGroup : LandaRio.Delf.Base.Gro
   public Group__BSPEC100__sid1__Endless8MoveUpGroup() : base() {}
 
   public Group__BSPEC100__sid1__Endless8MoveUpGroup(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] {name};
   }
 

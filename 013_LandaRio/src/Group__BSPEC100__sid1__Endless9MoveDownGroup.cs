@@ -8,7 +8,7 @@ public class Group__BSPEC100__sid1__Endless9MoveDownGroup : LandaRio.Delf.Base.G
   public Group__BSPEC100__sid1__Endless9MoveDownGroup() : base() {}
 
   public Group__BSPEC100__sid1__Endless9MoveDownGroup(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] {name};
   }
 

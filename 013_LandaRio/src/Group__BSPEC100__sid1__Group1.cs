@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.UnSerializer;
-using LandaRio.BaseEngine;
 
 /// <summary>
 /// Group1

@@ -5,7 +5,7 @@ public class Group__BSPEC100__sid1__Group5 : Group
 	public Group__BSPEC100__sid1__Group5() : base()
 	{	}
 	public Group__BSPEC100__sid1__Group5(Form formRoot, Section parent, string name,int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
 	}

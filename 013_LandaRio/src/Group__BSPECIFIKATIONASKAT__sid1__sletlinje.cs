@@ -6,7 +6,7 @@ public class Group__BSPECIFIKATIONASKAT__sid1__sletlinje : Group
     /// Sets a single name after chaining with null names, so the base constructor never receives
     /// the caller's name array.
     /// </summary>
-    public Group__BSPECIFIKATIONASKAT__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = { name }; this.name = names; }
+    public Group__BSPECIFIKATIONASKAT__sid1__sletlinje(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = { name }; this.name = names; }
     public Group__BSPECIFIKATIONASKAT__sid1__sletlinje(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
     {
         // This group owns no child sections, so the loop over subNode in buildRef does nothing

@@ -8,7 +8,7 @@ public class Group__BSPECIFIKATION__sid1__CloseForm : Group {
 	}
 
 	public Group__BSPECIFIKATION__sid1__CloseForm(Form formRoot, Section parent, string name, int nodeNo) :
-			this(formRoot, parent, null, nodeNo) {
+			this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name };
 	}
 

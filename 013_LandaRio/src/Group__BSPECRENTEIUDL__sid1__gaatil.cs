@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BSPECRENTEIUDL__sid1__gaatil: Group {
     public Group__BSPECRENTEIUDL__sid1__gaatil(): base() {}
     public Group__BSPECRENTEIUDL__sid1__gaatil(Form formRoot, Section parent, string name, int nodeNo):
-    this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+    this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name }; }
 
     public Group__BSPECRENTEIUDL__sid1__gaatil(Form formRoot, Section parent, string[] names, int nodeNo):
     base(formRoot, parent, names, nodeNo) {

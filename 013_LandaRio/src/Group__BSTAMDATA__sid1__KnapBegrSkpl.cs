@@ -11,7 +11,7 @@ public class Group__BSTAMDATA__sid1__KnapBegrSkpl : Group {
     public Group__BSTAMDATA__sid1__KnapBegrSkpl() {
     }
     public Group__BSTAMDATA__sid1__KnapBegrSkpl(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         String[] lNames = new String[] { name };
         this.name = lNames;
     }

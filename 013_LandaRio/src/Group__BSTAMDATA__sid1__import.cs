@@ -10,7 +10,7 @@ public class Group__BSTAMDATA__sid1__import : Group {
     public Group__BSTAMDATA__sid1__import() {
     }
     public Group__BSTAMDATA__sid1__import(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         String[] lNames = new String[] { name };
         this.name = lNames;
     }

@@ -1,8 +1,5 @@
-using LandaRio.System;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.C2006.Bootstrap;
-using LandaRio.Delf.Private;
 
 
 

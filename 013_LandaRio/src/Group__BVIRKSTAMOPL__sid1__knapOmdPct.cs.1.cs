@@ -1,7 +1,7 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Button group holding two standard buttons; a click shows a message through the external Msg

@@ -1,7 +1,7 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Opens the edit page for the property in the current row, using the row index in attribute 183

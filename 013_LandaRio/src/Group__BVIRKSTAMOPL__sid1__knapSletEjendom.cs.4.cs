@@ -1,7 +1,7 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Deletes the property in the current row after the user confirms it.

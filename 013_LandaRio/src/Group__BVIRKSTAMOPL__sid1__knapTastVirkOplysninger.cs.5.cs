@@ -1,7 +1,7 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Panel-style group that jumps to the business-details page for the instance numbered by attribute

@@ -1,7 +1,7 @@
 using System;
 using Mep;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Jumps to a related page, picking instance 1 or the instance in attribute 9 depending on an

@@ -10,7 +10,7 @@ public class Group__EVVELOR__sid1__Drift5 : Group
         : base() { }
 		 
     public Group__EVVELOR__sid1__Drift5(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

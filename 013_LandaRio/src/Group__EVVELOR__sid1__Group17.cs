@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group holding one button; pressing it binds three locals from the external call and, on
 /// success, copies them into two field sets.

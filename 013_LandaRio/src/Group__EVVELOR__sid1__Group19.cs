@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Same shape as Group17 and Group18, with its own attribute indices.
 /// </summary>

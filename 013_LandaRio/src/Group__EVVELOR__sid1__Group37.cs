@@ -12,7 +12,7 @@ public class Group__EVVELOR__sid1__Group37 : Group {
 	       Section parent,
 	       string name,
 	       int nodeNo)
-	: this(formRoot, parent, null, nodeNo) {
+	: this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

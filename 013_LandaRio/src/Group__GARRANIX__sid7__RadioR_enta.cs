@@ -10,7 +10,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__GARRANIX__sid7__RadioR_enta: Group {
     public Group__GARRANIX__sid7__RadioR_enta(): base() {}
 
-    public Group__GARRANIX__sid7__RadioR_enta(Form formRoot, Section parent, string name, Int32 nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Group__GARRANIX__sid7__RadioR_enta(Form formRoot, Section parent, string name, Int32 nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
         string[] myStringArray = {name};
         this.name = myStringArray;
     }

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__GARRANIX__sid8__SkattereduktionFastSkatt09: Group {
     public Group__GARRANIX__sid8__SkattereduktionFastSkatt09(): base() {}
 
-    public Group__GARRANIX__sid8__SkattereduktionFastSkatt09(Form formRoot, Section parent, string name, Int32 nodeNo): this(formRoot, parent, null, nodeNo) {
+    public Group__GARRANIX__sid8__SkattereduktionFastSkatt09(Form formRoot, Section parent, string name, Int32 nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
         string[] myStringArray = {name};
         this.name = myStringArray;
     }

@@ -19,7 +19,7 @@ public class Group__LANRITOR__sid1__Knapp2
         : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo)
     {
         this.name = new string[] {name};

@@ -20,7 +20,7 @@ public class Group__LANRITOR__sid1__Reatax00
         : this(
             formRoot,
             parent,
-            null,
+            (string[])null,
             nodeNo)
     {
         this.name = new string[] {name};

@@ -13,7 +13,7 @@ public class Group__LANRITOR__sid1__Tax95 : Group {
 
 	public Group__LANRITOR__sid1__Tax95(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
 			String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new String[] {name};
 	}
 

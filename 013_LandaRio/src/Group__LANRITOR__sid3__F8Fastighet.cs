@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group pairing an F8 reset button with a currency field; the amount follows a linked value until
@@ -15,7 +16,7 @@ public class Group__LANRITOR__sid3__F8Fastighet : Group
   /// array.
   /// </summary>
   public Group__LANRITOR__sid3__F8Fastighet(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

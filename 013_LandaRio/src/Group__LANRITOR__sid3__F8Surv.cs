@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Same layout as the F8Fastighet group: an F8 button plus a currency amount that follows a linked
@@ -11,7 +12,7 @@ public class Group__LANRITOR__sid3__F8Surv : Group
   {}
   
   public Group__LANRITOR__sid3__F8Surv(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

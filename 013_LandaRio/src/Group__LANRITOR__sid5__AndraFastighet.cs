@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that jumps to the page of the property selected in attr[880].
@@ -10,7 +12,7 @@ public class Group__LANRITOR__sid5__AndraFastighet : Group
   {}
   
   public Group__LANRITOR__sid5__AndraFastighet(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

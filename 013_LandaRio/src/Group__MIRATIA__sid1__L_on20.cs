@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Loan row with a currency amount, two bit buttons and a plain button; F8 zeroes the amount.
@@ -10,7 +11,7 @@ public class Group__MIRATIA__sid1__L_on20 : Group
   {}
   
   public Group__MIRATIA__sid1__L_on20(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

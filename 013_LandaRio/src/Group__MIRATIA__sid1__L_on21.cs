@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Same row layout as L_on20, but the amount follows attr[5461] instead.
@@ -10,7 +11,7 @@ public class Group__MIRATIA__sid1__L_on21 : Group
   {}
   
   public Group__MIRATIA__sid1__L_on21(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     String[] tmp_name = { name };
     this.name = tmp_name;

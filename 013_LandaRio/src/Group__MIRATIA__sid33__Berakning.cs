@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.CRT;
+using Type = LandaRio.Delf.Base.Type;
 
 
 public class Group__MIRATIA__sid33__Berakning : Group
@@ -10,7 +10,7 @@ public class Group__MIRATIA__sid33__Berakning : Group
 	{
 	}
 	
-	public Group__MIRATIA__sid33__Berakning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__MIRATIA__sid33__Berakning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

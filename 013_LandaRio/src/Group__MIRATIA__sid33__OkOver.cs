@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.CRT;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 
 public class Group__MIRATIA__sid33__OkOver : Group
@@ -10,7 +11,7 @@ public class Group__MIRATIA__sid33__OkOver : Group
 	{
 	}
 	
-	public Group__MIRATIA__sid33__OkOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__MIRATIA__sid33__OkOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

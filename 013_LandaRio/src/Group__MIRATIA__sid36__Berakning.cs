@@ -5,7 +5,7 @@ public class Group__MIRATIA__sid36__Berakning : Group {
 
   public Group__MIRATIA__sid36__Berakning() {}
 
-  public Group__MIRATIA__sid36__Berakning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__MIRATIA__sid36__Berakning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] {name};
   }
 

@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__MIRATIA__sid46__OKOver : Group {
 	public Group__MIRATIA__sid46__OKOver() {}
 	public Group__MIRATIA__sid46__OKOver(Form formRoot, Section parent, String name, Int32 nodeNo):
-				this(formRoot, parent, null, nodeNo) { this.name = new String[] {name}; }
+				this(formRoot, parent, (string[])null, nodeNo) { this.name = new String[] {name}; }
 	public Group__MIRATIA__sid46__OKOver(Form formRoot, Section parent, String[] names, Int32 nodeNo):
 				base (formRoot, parent, names, nodeNo) {
         subNode = new Section[1];

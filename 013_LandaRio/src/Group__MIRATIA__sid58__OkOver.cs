@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 public class Group__MIRATIA__sid58__OkOver : Group {
     public Group__MIRATIA__sid58__OkOver() { }
 
-    public Group__MIRATIA__sid58__OkOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__MIRATIA__sid58__OkOver(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] ns = { name };
         this.name = ns;
     }

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group with one button that copies stored values into the form.
 /// </summary>

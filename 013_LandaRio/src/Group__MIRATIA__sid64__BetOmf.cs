@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Group__MIRATIA__sid64__BetOmf : Group
 {

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__MIRATIA__sid6__Betomf : Group
 {
   public Group__MIRATIA__sid6__Betomf() { }
-  public Group__MIRATIA__sid6__Betomf(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = { name }; this.name = names;  } 
+  public Group__MIRATIA__sid6__Betomf(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = { name }; this.name = names;  } 
   public Group__MIRATIA__sid6__Betomf(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) 
   { 
     subNode = new Section[2];

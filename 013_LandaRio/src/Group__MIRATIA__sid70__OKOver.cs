@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 
 /// <summary>
 /// Confirm section holding a single button whose handler checks the people list and pushes the
@@ -13,7 +14,7 @@ public class Group__MIRATIA__sid70__OKOver : Group
   {
   }
   public Group__MIRATIA__sid70__OKOver(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

@@ -7,7 +7,7 @@ public class Group__MIRATIA__sid73__Hamta : Group
     }
 
     public Group__MIRATIA__sid73__Hamta(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -10,7 +10,7 @@ public class Group__MIRATIA__sid86__OKOver : Group
 
   public
   Group__MIRATIA__sid86__OKOver(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     { string[] t = new string[] {name}; this.name = t; }
 
   public

@@ -4,7 +4,7 @@ public class Group__OBLALIN__sid1__G_aTillSkapaAHA : Group {
     public Group__OBLALIN__sid1__G_aTillSkapaAHA () {
     }
 
-    public Group__OBLALIN__sid1__G_aTillSkapaAHA (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+    public Group__OBLALIN__sid1__G_aTillSkapaAHA (Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
             this.name = new string [] {name};
     }
 

@@ -22,7 +22,7 @@ public class Group__OBNERO__sid1__DynamicsC5Import : Group
 	}
 	
 	public Group__OBNERO__sid1__DynamicsC5Import( Form formRoot,  Section parent,  String name,  int nodeNo):
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] n = {name};
 		this.name = n;

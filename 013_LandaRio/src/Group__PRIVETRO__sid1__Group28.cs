@@ -4,7 +4,7 @@ public class Group__PRIVETRO__sid1__Group28 : LandaRio.Delf.Base.Group {
   }
 
   public Group__PRIVETRO__sid1__Group28(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo) {
+    this(formRoot, parent, (string[])null, nodeNo) {
     // Delegates to the array overload with null names, then sets a single name.
     this.name = new string[] {name};
   }

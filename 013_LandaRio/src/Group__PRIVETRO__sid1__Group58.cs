@@ -12,7 +12,7 @@ public class Group__PRIVETRO__sid1__Group58 : LandaRio.Delf.Base.Group
 	/// array.
 	/// </summary>
 	public Group__PRIVETRO__sid1__Group58(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{ name };
 	}

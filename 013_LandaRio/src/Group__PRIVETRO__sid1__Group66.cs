@@ -9,7 +9,7 @@ public class Group__PRIVETRO__sid1__Group66 : Group
 	}
 
 	public Group__PRIVETRO__sid1__Group66(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		base.name = new string[]{name};
 	}

@@ -10,7 +10,7 @@ public class Group__VALROLIX__sid1__K_orjournal : Group
   {
   }
 
-  public Group__VALROLIX__sid1__K_orjournal(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__VALROLIX__sid1__K_orjournal(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] b = { name };
     this.name = b;

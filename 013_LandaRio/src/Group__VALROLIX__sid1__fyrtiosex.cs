@@ -13,7 +13,7 @@ public class Group__VALROLIX__sid1__fyrtiosex : Group
   /// <summary>
   /// Delegates with a null name list, then stores the single name as a one-element array.
   /// </summary>
-  public Group__VALROLIX__sid1__fyrtiosex(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__VALROLIX__sid1__fyrtiosex(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] b = { name };
     this.name = b;

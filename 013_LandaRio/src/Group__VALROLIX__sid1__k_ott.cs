@@ -9,7 +9,7 @@ public class Group__VALROLIX__sid1__k_ott : Group
   {
   }
 
-  public Group__VALROLIX__sid1__k_ott(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Group__VALROLIX__sid1__k_ott(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] b = { name };
     this.name = b;

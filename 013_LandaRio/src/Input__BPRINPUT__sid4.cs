@@ -14,7 +14,7 @@ public class Endless__BPRINPUT__sid4__Endless39 : Endless
   /// </summary>
   public Endless__BPRINPUT__sid4__Endless39(
     Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }
@@ -148,7 +148,7 @@ public class Endless__BPRINPUT__sid4__Endless4 : Endless
 {
   public Endless__BPRINPUT__sid4__Endless4(
     Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }
@@ -264,7 +264,7 @@ public class Endless__BPRINPUT__sid4__Endless5 : Endless
 {
   public Endless__BPRINPUT__sid4__Endless5(
     Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

@@ -10,7 +10,7 @@ public class Page__BK8__sid2:Page
     /// Chains to the array constructor with null names, then sets the single name and the attribute
     /// range 172 to 178.
     /// </summary>
-    public Page__BK8__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Page__BK8__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         firstAttrNo = 172;
@@ -79,7 +79,7 @@ public class Page__BK8__sid3:Page
     /// <summary>
     /// Works like the first page's constructor, with the range 180 to 212.
     /// </summary>
-    public Page__BK8__sid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Page__BK8__sid3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[]{name};
         firstAttrNo = 180;

@@ -6,7 +6,7 @@ public class Group__BNOTE370__sid1__Group41 : Group
   /// Wraps the single name in an array and passes it on to the array constructor.
   /// </summary>
   public Group__BNOTE370__sid1__Group41 (Form formRoot, Section parent, string name, int nodeNo)
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp;
     { string[] _1={name};tmp = _1;

@@ -13,7 +13,7 @@ public class Page__B1028__sid6 : LandaRio.Delf.Base.Page
 	}
 
 	public Page__B1028__sid6(Form formRoot, Section parent, string name, int nodeNo)
-			: this(formRoot, parent, null, nodeNo)
+			: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// The single name is wrapped in a one-element array because the base stores names as an
 		// array; the chained constructor got null.

@@ -8,7 +8,7 @@ public class Page__B1040__sid11 : Page {
       Console.WriteLine("Loading Page__B1040__sid11");
     }
 
-    public Page__B1040__sid11(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+    public Page__B1040__sid11(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
     {
       String[] names = new String[1];
       names[0] = name;

@@ -12,7 +12,7 @@ public class Page__B1040__sid12 : Page {
     /// The single name is wrapped into a one-element array after delegating, because the delegated
     /// call passes null for names.
     /// </summary>
-    public Page__B1040__sid12(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo)
+    public Page__B1040__sid12(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo)
     {
       String[] names = new String[1];
       names[0] = name;

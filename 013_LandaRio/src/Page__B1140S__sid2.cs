@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1140S__sid2 : Page {
   public Page__B1140S__sid2 () {

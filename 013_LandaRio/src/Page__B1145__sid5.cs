@@ -16,7 +16,7 @@ public class Page__B1145__sid5 : Page
     /// one-element array and sets the slot bounds afterwards.
     /// </summary>
     public Page__B1145__sid5(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] a;
         this.name = a = new string[1];

@@ -2,7 +2,7 @@ using System;
 
 using LandaRio.Delf.Base;
 
-using Cache;
+using static Cache;
 
 using Type = LandaRio.Delf.Base.Type;
 

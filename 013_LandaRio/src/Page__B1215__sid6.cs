@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using Mep.MepSql;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.ExtSupport;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__B1223__sid1 : Page

@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1231__sid2:Page {

@@ -18,7 +18,7 @@ public class Page__B1234__sid4 : Page
   /// The string[] constructor runs first with null names, so the single name is set afterwards,
   /// along with the attribute range 620..627.
   /// </summary>
-  public Page__B1234__sid4( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, null, nodeNo )
+  public Page__B1234__sid4( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, (string[])null, nodeNo )
 	{
     string[] names;
     names = new string[]{ name };

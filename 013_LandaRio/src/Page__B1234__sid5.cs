@@ -18,7 +18,7 @@ public class Page__B1234__sid5 : Page
   /// The names array is replaced after chaining with null, and the range 629..636 is set here
   /// rather than in the other constructor.
   /// </summary>
-  public Page__B1234__sid5( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, null, nodeNo )
+  public Page__B1234__sid5( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, (string[])null, nodeNo )
 	{
     string[] names;
     names = new string[]{ name };

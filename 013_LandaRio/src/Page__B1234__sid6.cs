@@ -17,7 +17,7 @@ public class Page__B1234__sid6 : Page
   /// <summary>
   /// Chaining passes null names, so this body assigns the single-name array and the range 638..645.
   /// </summary>
-  public Page__B1234__sid6( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, null, nodeNo )
+  public Page__B1234__sid6( Form formRoot, Section parent,  string name, int nodeNo ) : this ( formRoot, parent, (string[])null, nodeNo )
 	{
     string[] names;
     names = new string[]{ name };

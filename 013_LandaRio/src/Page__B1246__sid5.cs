@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One generated page whose attributes occupy form attribute slots 916 to 925; slot 924 holds the

@@ -2,12 +2,6 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.MsAccess;
-using LandaRio.Delf.OdbcUtil;
-using LandaRio.Delf.MyUtil;
-using LandaRio.Delf.Arithmetic;
-using LandaRio.Delf.Datamanager;
-using Mep.Common;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.ExtClasses;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Exception;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B2__sid4 : Page {

@@ -19,7 +19,7 @@ public class Page__B30S09__sid5: Page
 	/// The range set here must match the numbers passed to subNode 0 and 1 at the end of buildRef.
 	/// </summary>
 	public Page__B30S09__sid5(Form formRoot, Section parent, String name, int nodeNo) 
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String [] {name};
 		firstAttrNo = 165 ;

@@ -18,7 +18,7 @@ public class Page__B30S09__sid6: Page
 	/// The range set here must agree with the final setExpr calls in buildRef.
 	/// </summary>
 	public Page__B30S09__sid6(Form formRoot, Section parent, String name, int nodeNo) 
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String [] {name};
 		firstAttrNo = 197 ;

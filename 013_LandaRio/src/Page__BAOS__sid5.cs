@@ -10,7 +10,7 @@ public class Page__BAOS__sid5 : Page {
     }
 
     public Page__BAOS__sid5(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
         firstAttrNo = 928;
         lastAttrNo = 962;

@@ -10,7 +10,7 @@ public class Page__BAOS__sid6 : Page {
     }
 
     public Page__BAOS__sid6(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
         // This page owns attribute numbers 964 to 973, which begin right after the previous page's
         // range.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Page 16 of the form, which owns attribute numbers 1137 to 1169; every attrs index in buildRef
 /// must stay inside that range or point at another page's attribute on purpose.

@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// A form page whose attributes occupy the fixed range 1629 to 1637 in the form's shared attribute

@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// A form page whose attributes occupy 1214 to 1252; fields start at 1221 and each uses two

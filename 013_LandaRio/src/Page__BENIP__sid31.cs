@@ -17,7 +17,7 @@ public class Page__BENIP__sid31 : Page
     /// Names the page and records its attribute range; the range must match the slot numbers given
     /// to the sub-nodes below.
     /// </summary>
-    public Page__BENIP__sid31(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Page__BENIP__sid31(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[1]{ name };
         this.firstAttrNo = 4409;

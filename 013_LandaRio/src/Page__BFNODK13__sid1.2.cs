@@ -1,9 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Delfos;
-using Mep.Finance.ExchangeDeclaration.Data;
-using Mep.Finance.ExchangeDeclaration.Engine;
-using Mep.Finance.ExchangeDeclaration.Engine.Delf.Steuererklaerung_2013;
-using Mep.Finance.ExchangeDeclaration.Engine.Delf.UI;
 
 public partial class Page__BFNODK13__sid1 : Page
 {private void anothermethod0()

@@ -9,7 +9,7 @@ Console.WriteLine("Loading Page__BINK1__sid13");
 }
 
 public Page__BINK1__sid13(Form formRoot, Section parent, string name, int nodeNo)
- : this(formRoot,parent,null,  nodeNo)
+ : this(formRoot,parent,(string[])null,  nodeNo)
 {
     string[] tempNames = new string[1];
     tempNames[0] = name;

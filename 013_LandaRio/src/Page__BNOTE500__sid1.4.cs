@@ -4,6 +4,7 @@ using System.Drawing.Imaging;
 using System.Xml.Xsl;
 using Microsoft.Win32;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BNOTE500__sid1:Page
 {

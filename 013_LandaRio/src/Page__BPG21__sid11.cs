@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
-using Cache;
+using Type = LandaRio.Delf.Base.Type;
+using static Cache;
 
 public class Page__BPG21__sid11: Page
 {
@@ -12,7 +13,7 @@ public class Page__BPG21__sid11: Page
  /// is built before name is set. The attr range 1794..1847 must match the indices used in buildRef.
  /// </summary>
  public Page__BPG21__sid11( Form formRoot, Section parent, string name, int nodeNo)
-   :this(formRoot, parent, null, nodeNo)
+   :this(formRoot, parent, (string[])null, nodeNo)
  {
    string[] snames = new string[]{name};
    this.name = snames;

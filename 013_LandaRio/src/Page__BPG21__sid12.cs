@@ -1,7 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using LandaRio.Delf.Base;
-using Cache;
+using Type = LandaRio.Delf.Base.Type;
+using static Cache;
 
 public class Page__BPG21__sid12: Page
 {
@@ -12,7 +13,7 @@ public class Page__BPG21__sid12: Page
  /// single name is stored. The attr range is 1849..1857.
  /// </summary>
  public Page__BPG21__sid12( Form formRoot, Section parent, string name, int nodeNo)
-   :this(formRoot, parent, null, nodeNo)
+   :this(formRoot, parent, (string[])null, nodeNo)
  {
    string[] snames = new string[]{name};
    this.name = snames;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 4 of the form. It owns attribute numbers 281 to 313, and it binds its text fields to values
@@ -15,7 +16,7 @@ public class Page__BR59O__sid4 : Page {
     /// receives null for the names, so the base constructor never sees this name.
     /// </summary>
     public Page__BR59O__sid4(Form formRoot, Section parent, string name, int nodeNo) 
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new String[] { name };
         // This range must cover every attribute number used by the subnodes below. The last field
         // starts at 312 and uses 313 as well.

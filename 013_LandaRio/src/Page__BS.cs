@@ -9,7 +9,7 @@ public class Page__BS__sid21 : Page {
         System.Console.WriteLine("Loading Page__BS__sid21");
     }
     public Page__BS__sid21(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
         this.firstAttrNo = 1741;
         this.lastAttrNo = 1762;
@@ -93,7 +93,7 @@ public class Page__BS__sid22 : Page {
         System.Console.WriteLine("Loading Page__BS__sid22");
     }
     public Page__BS__sid22(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
         this.firstAttrNo = 1764;
         this.lastAttrNo = 1770;

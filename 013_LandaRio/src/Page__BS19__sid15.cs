@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 15 owns attribute slots 1130 to 1136; numbers outside that range belong to other pages.

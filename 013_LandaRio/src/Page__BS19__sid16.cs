@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 16 owns attribute slots 1138 to 1144; numbers outside that range belong to other pages.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 17 spans slots 1146 to 1170: seven standard attributes, then a group, four percent fields,

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Form page 15, owning attribute numbers 1268 to 1274; the first seven slots are the status

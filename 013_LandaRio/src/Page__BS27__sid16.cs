@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Form page 16, owning attribute numbers 1276 to 1282, with only the seven status attributes.

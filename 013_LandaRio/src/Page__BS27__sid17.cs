@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Form page 17, owning attribute numbers 1284 to 1308: the status attributes, a group, the

@@ -19,7 +19,7 @@ public class Page__BUNDERSPECUNDERHOLD__sid2 : Page {
     /// attribute range 350 to 400 must cover every number used in the sub nodes and in buildRef
     /// below.
     /// </summary>
-    public Page__BUNDERSPECUNDERHOLD__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BUNDERSPECUNDERHOLD__sid2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[]{name};
 	this.firstAttrNo =  350;
 	this.lastAttrNo  =  400;

@@ -12,7 +12,7 @@ public class Page__MIRATIA__sid93 : Page
 	/// 7042.
 	/// </summary>
 	public Page__MIRATIA__sid93 (Form formRoot, Section parent, string name , int nodeNo) :
-		this (formRoot, parent, null, nodeNo)
+		this (formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] myNames = { name };
 		this.name = myNames;

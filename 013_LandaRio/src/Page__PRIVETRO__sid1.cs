@@ -2,15 +2,6 @@ using System;
 using System.Net.Sockets;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Smarty;
-using LandaRio.Delf.Framework;
-using LandaRio.Delf.DbTxt;
-using LandaRio.Delf.CRC;
-using LandaRio.Delf.TS;
-using LandaRio.Delf.MD5;
-using LandaRio.Delf.Tours;
-using LandaRio.Delf.XLib;
-using LandaRio.Delf.CClvProto;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__PRIVETRO__sid1: Page {

@@ -18,7 +18,7 @@ public class Page__SYNOREL__sid1 : Page {
 	/// array. The range 26..260 must match the first and last attribute numbers used by the
 	/// subnodes below.
 	/// </summary>
-	public Page__SYNOREL__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Page__SYNOREL__sid1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		String[] nameArray = new String[1];
 
 		nameArray[0] = name;

@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 public class Group__BINK1__sid1__G_ava : Group {
 	public Group__BINK1__sid1__G_ava() {}
 	public Group__BINK1__sid1__G_ava(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] n = {name};
 		this.name = n;
 	}
@@ -58,7 +58,7 @@ public class Group__BINK1__sid1__G_ava : Group {
 public class Group__BINK1__sid1__Gr_onTeknik : Group {
 	public Group__BINK1__sid1__Gr_onTeknik() {}
 	public Group__BINK1__sid1__Gr_onTeknik(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] n = {name};
 		this.name = n;
 	}

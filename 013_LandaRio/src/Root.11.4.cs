@@ -11,7 +11,7 @@ public class Group__B1175__sid1__Group3 : Group {
 	public Group__B1175__sid1__Group3() {}
 
 	public Group__B1175__sid1__Group3(Form formRoot, Section parent,
-	 string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	 string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] { name } ;
 	}
@@ -103,7 +103,7 @@ public class Group__B1175__sid1__Tjenestepensjon1 : Group {
 	public Group__B1175__sid1__Tjenestepensjon1() {}
 
 	public Group__B1175__sid1__Tjenestepensjon1(Form formRoot, Section parent,
-	 string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	 string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] { name } ;
 	}
@@ -190,7 +190,7 @@ public class Group__B1175__sid1__Tjenestepensjon2 : Group {
 	public Group__B1175__sid1__Tjenestepensjon2() {}
 
 	public Group__B1175__sid1__Tjenestepensjon2(Form formRoot, Section parent,
-	 string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	 string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String[] { name } ;
 	}

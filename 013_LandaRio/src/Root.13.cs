@@ -11,7 +11,7 @@ public class Group__BRES__sid1__Del_egare : Group {
   /// <summary>
   /// Wraps a single name into the names array after the array constructor has run with null names.
   /// </summary>
-  public Group__BRES__sid1__Del_egare(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BRES__sid1__Del_egare(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
   }
   
@@ -90,7 +90,7 @@ public class Group__BRES__sid1__Skatteber_ekning : Group {
   public Group__BRES__sid1__Skatteber_ekning() : base() {
   }
   
-  public Group__BRES__sid1__Skatteber_ekning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BRES__sid1__Skatteber_ekning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
   }
   
@@ -132,7 +132,7 @@ public class Group__BRES__sid10__F_orv_ervsk_ella : Group {
   public Group__BRES__sid10__F_orv_ervsk_ella() : base() {
   }
   
-  public Group__BRES__sid10__F_orv_ervsk_ella(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BRES__sid10__F_orv_ervsk_ella(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
   }
   
@@ -189,7 +189,7 @@ public class Group__BRES__sid10__Hopp : Group {
   public Group__BRES__sid10__Hopp() : base() {
   }
   
-  public Group__BRES__sid10__Hopp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BRES__sid10__Hopp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
   }
   

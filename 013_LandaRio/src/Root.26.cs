@@ -1,9 +1,6 @@
 using System;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Functions;
-using LandaRio.Delf.Base.Comparers;
-using LandaRio.Delf.Base.TypeFormats;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1030__sid9__Endless2 : Endless {

@@ -1,10 +1,5 @@
 using System;
 using System.Dynamic;
-using Mep.System;
-using Mep.System.Oracle;
-using Mep.System.Rda;
-using Mep.System.Text;
-using Mep.System.Windows;
 
 public class Group__B1016__sid1__FinnKommune : LandaRio.Delf.Base.Group
 {
@@ -16,7 +11,7 @@ public class Group__B1016__sid1__FinnKommune : LandaRio.Delf.Base.Group
   /// names.
   /// </summary>
   public Group__B1016__sid1__FinnKommune(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
-    System.String name, System.Int32 nodeNo): this(formRoot, parent, null, nodeNo)
+    System.String name, System.Int32 nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     var tmp = new [] {name};
     this.name = tmp;
@@ -168,7 +163,7 @@ public class Group__B1016__sid1__Group1 : LandaRio.Delf.Base.Group
   {}
   
   public Group__B1016__sid1__Group1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
-    System.String name, System.Int32 nodeNo): this(formRoot, parent, null, nodeNo)
+    System.String name, System.Int32 nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     var tmp = new [] {name};
     this.name = tmp;
@@ -250,7 +245,7 @@ public class Group__B1016__sid1__Group2 : LandaRio.Delf.Base.Group
   {}
   
   public Group__B1016__sid1__Group2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
-    System.String name, System.Int32 nodeNo): this(formRoot, parent, null, nodeNo)
+    System.String name, System.Int32 nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     var tmp = new [] {name};
     this.name = tmp;

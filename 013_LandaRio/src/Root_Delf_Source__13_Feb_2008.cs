@@ -13,7 +13,7 @@ public class Group__B1028__sid1__Group14 : Group {
         /// </summary>
         public Group__B1028__sid1__Group14
                 (Form formRoot, Section parent, String name, int nodeNo) :
-                this (formRoot, parent, null, nodeNo) {
+                this (formRoot, parent, (string[])null, nodeNo) {
                 this.name = new String [] { name };
         }
                 
@@ -129,7 +129,7 @@ public class Group__B1028__sid1__Group15 : Group {
 
         public Group__B1028__sid1__Group15
                 (Form formRoot, Section parent, String name, int nodeNo) :
-                this (formRoot, parent, null, nodeNo) {
+                this (formRoot, parent, (string[])null, nodeNo) {
                 this.name = new String [] { name };
         }
                 
@@ -235,7 +235,7 @@ public class Group__B1028__sid1__Group16 : Group {
 
         public Group__B1028__sid1__Group16
                 (Form formRoot, Section parent, String name, int nodeNo) :
-                this (formRoot, parent, null, nodeNo) {
+                this (formRoot, parent, (string[])null, nodeNo) {
                 this.name = new String [] { name };
         }
                 

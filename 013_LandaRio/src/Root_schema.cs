@@ -1,8 +1,5 @@
 using System;
-using Mep.Ui.Wrappers.Ui;
 using LandaRio.Delf.Base;
-using Mep.Ui.Delf.Common;
-using Mep.Ui.Delf;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

@@ -9,7 +9,7 @@ public class Group__B1028__sid1__Salg__2 : Group {
     /// The single-name form wraps the name in a one-element array after the array constructor has
     /// run with null.
     /// </summary>
-    public Group__B1028__sid1__Salg__2(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1028__sid1__Salg__2(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] g = new String[1];
         g[0] = name;
@@ -63,7 +63,7 @@ public class Group__B1028__sid1__Salg__2 : Group {
 
 public class Group__B1028__sid1__Salg__uttak : Group {
     public Group__B1028__sid1__Salg__uttak() {}
-    public Group__B1028__sid1__Salg__uttak(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1028__sid1__Salg__uttak(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] g = new String[1];
         g[0] = name;
@@ -106,7 +106,7 @@ public class Group__B1028__sid1__Salg__uttak : Group {
 
 public class Group__B1028__sid1__SMB : Group {
     public Group__B1028__sid1__SMB() {}
-    public Group__B1028__sid1__SMB(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1028__sid1__SMB(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] g = new String[1];
         g[0] = name;
@@ -145,7 +145,7 @@ public class Group__B1028__sid1__SMB : Group {
 
 public class Group__B1028__sid1__Utfusjonert__toggle : Group {
     public Group__B1028__sid1__Utfusjonert__toggle() {}
-    public Group__B1028__sid1__Utfusjonert__toggle(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1028__sid1__Utfusjonert__toggle(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] g = new String[1];
         g[0] = name;
@@ -183,7 +183,7 @@ public class Group__B1028__sid1__Utfusjonert__toggle : Group {
 
 public class Group__B1028__sid1__Utleie : Group {
     public Group__B1028__sid1__Utleie() {}
-    public Group__B1028__sid1__Utleie(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1028__sid1__Utleie(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] g = new String[1];
         g[0] = name;

@@ -1,7 +1,6 @@
 using Mep;
 using LandaRio;
 using LandaRio.Delf;
-using LandaRio.Delf.Util;
 using LandaRio.Delf.Base;
 
 /// <summary>

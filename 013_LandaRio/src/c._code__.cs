@@ -1,17 +1,5 @@
 using System;
-using Mep.MepRuntime;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Common;
-using Mep.Modules.Delf.Usint;
-using Mep.Modules.Delf.Schedule;
-using Mep.Modules.Delf.Cash;
-using Mep.Modules.Delf.Fin;
-using Mep.Modules.Delf.Invoice;
-using Mep.Modules.Delf.StdCommon;
-using Mep.Modules.Delf.Banking;
-using Mep.Modules.Delf.Resource;
-using Mep.Modules.Delf.Act;
-using Mep.Modules.Delf.Sample;
 public class Group__BNOTE415__sid1__Group53 : LandaRio.Delf.Base.Group {
     public Group__BNOTE415__sid1__Group53() {}
     public Group__BNOTE415__sid1__Group53(

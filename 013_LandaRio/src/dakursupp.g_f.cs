@@ -1,7 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-using Cache;
-using PrimMethodDef;
+using static Cache;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BAHAJ__sid1__DagskursUppdatering : Group
@@ -10,7 +9,7 @@ public class Group__BAHAJ__sid1__DagskursUppdatering : Group
     {
     }
     public Group__BAHAJ__sid1__DagskursUppdatering(Form formRoot, Section parent, String name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         String[] l_name = { name };
         this.name = l_name;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BPRINPUT__sid5__grpSkjulVis : Group
 {
@@ -8,7 +9,7 @@ public class Group__BPRINPUT__sid5__grpSkjulVis : Group
 	}
 
 	public Group__BPRINPUT__sid5__grpSkjulVis(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

@@ -8,7 +8,7 @@ public class Group__BPRINPUT__sid5__opretaktiver : Group
 	}
 
 	public Group__BPRINPUT__sid5__opretaktiver(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BPRINPUT__sid5__opretgaeld : Group
 {
@@ -8,7 +10,7 @@ public class Group__BPRINPUT__sid5__opretgaeld : Group
 	}
 
 	public Group__BPRINPUT__sid5__opretgaeld(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}

@@ -10,7 +10,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapNegativSkplIndk : Group{
     public Group__BAARSOPGPERSON__sid2__KnapNegativSkplIndk(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -83,7 +83,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapAlvevanSkplIndk : Group{
     public Group__BAARSOPGPERSON__sid2__KnapAlvevanSkplIndk(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -123,7 +123,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPersFrdrKommune : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPersFrdrKommune(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -162,7 +162,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPersFrdrSundh : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPersFrdrSundh(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -200,7 +200,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPersonfradrag : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPersonfradrag(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -237,7 +237,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPR : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPR(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -278,7 +278,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPSL11 : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPSL11(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -315,7 +315,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapPSL26 : Group{
     public Group__BAARSOPGPERSON__sid2__KnapPSL26(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;
@@ -353,7 +353,7 @@ public class Group__BAARSOPGPERSON__sid2__KnapSundhedsbidrag : Group{
     public Group__BAARSOPGPERSON__sid2__KnapSundhedsbidrag(
 		Form formRoot, Section parent, string name, 
 		int nodeNo)
-		:this(formRoot, parent, null, nodeNo){
+		:this(formRoot, parent, (string[])null, nodeNo){
         string[] m;
         m = new string[1];
         m[0] = name;

@@ -35,7 +35,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			// Attribute indices run in steps of three per group: here the button takes 2364 and
 			// buildRef clears 2365, the next group's button takes 2367. Keep that pairing when
 			// renumbering.
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f214, 2364);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f214, 2364);
 		}
 
 		public override void buildRef()
@@ -79,7 +79,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f215, 2367);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f215, 2367);
 		}
 
 		public override void buildRef()
@@ -153,7 +153,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f341, 2371);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f341, 2371);
 		}
 
 		public override void buildRef()
@@ -190,7 +190,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f311, 2374);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f311, 2374);
 		}
 
 		public override void buildRef()
@@ -227,7 +227,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f304, 2377);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f304, 2377);
 		}
 
 		public override void buildRef()
@@ -261,7 +261,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f337, 2380);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f337, 2380);
 		}
 
 		public override void buildRef()
@@ -295,7 +295,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f353, 2383);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f353, 2383);
 		}
 
 		public override void buildRef()
@@ -331,7 +331,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f309, 2386);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f309, 2386);
 		}
 
 		public override void buildRef()
@@ -366,7 +366,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f299, 2389);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f299, 2389);
 		}
 
 		public override void buildRef()
@@ -401,7 +401,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
 			base(formRoot, parent, names, nodeNo)
 		{
 			subNode = new Section[1];
-			subNode[0] = new Field.Field__StandardBitBtn(formRoot, this, Cache.c1.f219, 2392);
+			subNode[0] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f219, 2392);
 		}
 
 		public override void buildRef()

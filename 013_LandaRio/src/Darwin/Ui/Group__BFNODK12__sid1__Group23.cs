@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using Mep.StdLib;
 using Darwin.Ui;
 
 namespace Darwin.Ui {

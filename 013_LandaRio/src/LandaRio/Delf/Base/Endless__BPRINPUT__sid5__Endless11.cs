@@ -12,7 +12,7 @@ namespace LandaRio.Delf.Base
   /// The single name is set only after the array overload has run with null names.
   /// </summary>
   public Endless__BPRINPUT__sid5__Endless11(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

@@ -12,7 +12,7 @@ namespace LandaRio.Delf.Base
   /// Sets the single name after chaining to the array overload, which receives null names.
   /// </summary>
   public Endless__BPRINPUT__sid5__Endless12(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

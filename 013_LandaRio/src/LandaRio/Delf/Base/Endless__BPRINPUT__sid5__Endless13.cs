@@ -11,7 +11,7 @@ namespace LandaRio.Delf.Base
   /// Chains with null names, then stores the single name as a one-element array.
   /// </summary>
   public Endless__BPRINPUT__sid5__Endless13(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

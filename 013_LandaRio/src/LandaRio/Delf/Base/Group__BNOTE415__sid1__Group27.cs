@@ -11,7 +11,7 @@ namespace LandaRio.Delf.Base {
 public class Group__BNOTE415__sid1__Group27: Group {
 public Group__BNOTE415__sid1__Group27 () {
 }
-public Group__BNOTE415__sid1__Group27 (Form formRoot, Section parent, string name, int nodeNo): this (formRoot, parent, null, nodeNo)
+public Group__BNOTE415__sid1__Group27 (Form formRoot, Section parent, string name, int nodeNo): this (formRoot, parent, (string[])null, nodeNo)
 {
   string[] names = {name};
   this.name = names;

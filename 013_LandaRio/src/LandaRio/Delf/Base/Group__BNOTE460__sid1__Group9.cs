@@ -1,18 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using Cyvevia.Tbv.Mom.Attribute;
-using Cyvevia.Tbv.Mom.Event;
-using Cyvevia.Tbv.Mom.Expression;
-using Cyvevia.Tbv.Mom.Rule;
-using ProcessEngine.ExtFun.Doub;
-using ProcessEngine.ExtFun.Str;
-using LandaRio.Delf.CoreForm;
-using LandaRio.Delf.DbForm;
-using LandaRio.Delf.TbvForm;
-using LandaRio.Delf.BasicForm;
-using LandaRio.Delf.SysForm;
-using Cyvevia.Tbv.Dom;
-using Cyvevia.Tbv.Reporting;
 using System.Windows.Forms;
 namespace LandaRio.Delf.Base
 {

@@ -1,11 +1,5 @@
 using System;
 using System.Windows.Forms;
-using LandaRio.Option;
-using LandaRio.Base;
-using LandaRio.Dataportal.RuntimeMetadata;
-using LandaRio.EngineFrame.Activators;
-using LandaRio.Operations;
-using LandaRio.Dataportal;
 
 namespace LandaRio.Delf.Base
 {

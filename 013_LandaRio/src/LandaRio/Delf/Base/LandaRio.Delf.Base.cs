@@ -1,11 +1,5 @@
 using System;
 
-using Mep.Fdb.Base;
-using Mep.Fdb.Client;
-using Mep.Fdb.Client.Base;
-using Mep.ClientServerSessions;
-using Mep.Base;
-using Mep.CsParser;
 
 namespace LandaRio.Delf.Base {
 public partial class Page__BK2__sid1 : Page {

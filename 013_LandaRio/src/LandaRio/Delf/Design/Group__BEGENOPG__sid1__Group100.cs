@@ -2,7 +2,6 @@ using System;
 
 namespace LandaRio.Delf.Design {
   using Base;
-  using Interp;
 
   public class Group__BEGENOPG__sid1__Group100: Group {
     public Group__BEGENOPG__sid1__Group100() {

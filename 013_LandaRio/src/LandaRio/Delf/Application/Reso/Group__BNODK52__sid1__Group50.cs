@@ -8,7 +8,7 @@ namespace LandaRio.Delf.Application.Reso
     {
     }
     public Group__BNODK52__sid1__Group50(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
       string[] val = new string[] { name };
       this.name = val;
