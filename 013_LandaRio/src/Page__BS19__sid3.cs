@@ -1,12 +1,13 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 /// <summary>
 /// A page with fields numbered 228 to 387 in the form's attribute space. Each sub-node takes the
 /// next free number, so inserting, removing or resizing one shifts every number after it.
 /// </summary>
-public class Page__BS19__sid3: Page
+public partial class Page__BS19__sid3: Page
 {
 	/// <summary>
 	/// The parameterless constructor only logs. It builds no sub-nodes, so `subNode`, `name` and
