@@ -160,10 +160,12 @@ public static readonly ValueLost s2696 = ValueLost.valueLost;
 public static readonly ValueLost s2698 = ValueLost.valueLost;
 }
 public partial class c7 {
+public static readonly ValueLost i3387 = ValueLost.valueLost;
 public static readonly ValueLost s3192 = ValueLost.valueLost;
 public static readonly ValueLost s3194 = ValueLost.valueLost;
 }
 public partial class c8 {
+public static readonly ValueLost i3674 = ValueLost.valueLost;
 public static readonly ValueLost i3699 = ValueLost.valueLost;
 public static readonly ValueLost i3700 = ValueLost.valueLost;
 public static readonly ValueLost i3701 = ValueLost.valueLost;

@@ -20,6 +20,17 @@ namespace LandaRio.Delf.Base
         /// <summary>A reference to an attribute of the form, made from a node of it.</summary>
         public static AttrRef New(Form formRoot, Section from, Attr attr) { return attr; }
 
+        /// <summary>
+        /// A reference by number: attribute attrNo of the form being computed, found when it is used
+        /// (the generated files that call it give no form); with a form number, as AttrRefWithSelection.
+        /// </summary>
+        public static AttrRef createAttrRef(int attrNo) { return new AttrRefByNo(attrNo); }
+
+        public static AttrRef createAttrRef(int formNo, int attrNo, int kind, int selection) { return AttrRefWithSelection.New(formNo, attrNo, kind, selection); }
+
+        /// <summary>An attribute's number where a reference is taken (VariableAttr, ActionAssign, setObserver), as createAttrRef.</summary>
+        public static implicit operator AttrRef(int attrNo) { return createAttrRef(attrNo); }
+
         /// <summary>The attribute referred to, or null where it is not open.</summary>
         public virtual Attr resolve(Env env) { return attr; }
 
@@ -28,6 +39,19 @@ namespace LandaRio.Delf.Base
         {
             Attr a = resolve(env);
             if (a != null) a.recompute(a.formRoot == env.form ? env : new Env(a.formRoot));
+        }
+    }
+
+    /// <summary>Attribute attrNo of the form of the environment (createAttrRef(attrNo)).</summary>
+    class AttrRefByNo : AttrRef
+    {
+        readonly int attrNo;
+
+        public AttrRefByNo(int attrNo) { this.attrNo = attrNo; }
+
+        public override Attr resolve(Env env)
+        {
+            return env == null || env.form == null || attrNo >= env.form.attr.Length ? null : env.form.attr[attrNo];
         }
     }
 
@@ -81,6 +105,8 @@ namespace LandaRio.Delf.Base
         {
             this.formNo = formNo; this.attrNo = attrNo; this.kind = kind; this.selection = selection;
         }
+
+        public AttrRefWithSelection(uint formNo, uint attrNo, uint kind, int selection) : this((int)formNo, (int)attrNo, (int)kind, selection) {}
 
         public override Attr resolve(Env env)
         {
