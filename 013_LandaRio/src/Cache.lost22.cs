@@ -1202,7 +1202,6 @@ public static readonly ValueLost i3338 = ValueLost.valueLost;
 public static readonly ValueLost i3340 = ValueLost.valueLost;
 public static readonly ValueLost i3342 = ValueLost.valueLost;
 public static readonly ValueLost i3348 = ValueLost.valueLost;
-public static readonly ValueLost i3387 = ValueLost.valueLost;
 public static readonly ValueLost i3479 = ValueLost.valueLost;
 public static readonly ValueLost i3496 = ValueLost.valueLost;
 public static readonly ValueLost s3050 = ValueLost.valueLost;
