@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating table section whose rows hold a flag, three texts, three currency amounts and an
 /// amount field; row limits live in the first four subnodes.
@@ -7,7 +8,7 @@ using LandaRio.Delf.Base;
 public class Endless__B30S09__sid47__Endless57 : Endless {
   public Endless__B30S09__sid47__Endless57(Form formRoot, Section parent,
       string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
   public Endless__B30S09__sid47__Endless57(Form formRoot, Section parent,

@@ -7,7 +7,8 @@ using Type = LandaRio.Delf.Base.Type;
 // for types, null for a type. Do not fill them with invented texts or numbers. (c6.s2853, s2881 and
 // s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program; c3.i1406
 // and c4.i1588 stand in Cache-class3.cs and Cache-class4.cs, declared there without a value; those the
-// forms of issue 15 read too stand in Cache.lost15.cs, as ValueLost.)
+// forms of issue 15 read too stand in Cache.lost15.cs, and those that issue 22's files read as names in
+// Cache.lost22c.cs, as ValueLost.)
 partial class Cache {
 public partial class c1 {
 public static readonly Value i82 = ValueNothing.valueNothing;
@@ -49,13 +50,11 @@ public static readonly Value i586 = ValueNothing.valueNothing;
 public static readonly Value i689 = ValueNothing.valueNothing;
 public static readonly Value i701 = ValueNothing.valueNothing;
 public static readonly Value i773 = ValueNothing.valueNothing;
-public static readonly Value f774 = ValueNothing.valueNothing;
 public static readonly Value i858 = ValueNothing.valueNothing;
 public static readonly Value s962 = ValueNothing.valueNothing;
 }
 public partial class c3 {
 public static readonly Value s1367 = ValueNothing.valueNothing;
-public static readonly Value f1405 = ValueNothing.valueNothing;
 public static readonly Value f1450 = ValueNothing.valueNothing;
 public static readonly Type[] ta1484 = new Type[0];
 }
@@ -212,7 +211,6 @@ public static readonly Value s4709 = ValueNothing.valueNothing;
 public static readonly Value s4710 = ValueNothing.valueNothing;
 public static readonly Value i4744 = ValueNothing.valueNothing;
 public static readonly Value f4772 = ValueNothing.valueNothing;
-public static readonly Value f4803 = ValueNothing.valueNothing;
 public static readonly Value f4821 = ValueNothing.valueNothing;
 public static readonly Value f4848 = ValueNothing.valueNothing;
 public static readonly Value f4970 = ValueNothing.valueNothing;

@@ -17,7 +17,7 @@ public class Group__MIRATIA__sid72__AntalAktier : Group
    /// <summary>
    /// A single name is wrapped into the one-element name array.
    /// </summary>
-   public Group__MIRATIA__sid72__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+   public Group__MIRATIA__sid72__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
    {
       
       string[] temp_array = new string[1];
@@ -108,7 +108,7 @@ public class Group__MIRATIA__sid72__BetOmf : Group
    {
    }
 
-   public Group__MIRATIA__sid72__BetOmf(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+   public Group__MIRATIA__sid72__BetOmf(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
    {
       
       string[] temp_array = new string[1];

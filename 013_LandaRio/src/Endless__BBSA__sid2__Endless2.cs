@@ -9,7 +9,7 @@ public class Endless__BBSA__sid2__Endless2 : LandaRio.Delf.Base.Endless
 	                                     LandaRio.Delf.Base.Section  parent,
 	                                     string                         name,
 	                                     int                            nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		// Chains to the array constructor with null names, so the name is set only after all
 		// subnodes already exist.

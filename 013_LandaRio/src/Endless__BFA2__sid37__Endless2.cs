@@ -2,6 +2,7 @@
 
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 //Declarations of attributes, variables and endless sections.
 public class Endless__BFA2__sid37__Endless2 : Endless
@@ -11,7 +12,7 @@ public class Endless__BFA2__sid37__Endless2 : Endless
 /// same way.
 /// </summary>
 public Endless__BFA2__sid37__Endless2(Form formRoot, Section parent, String name, int nodeNo)
-: this(formRoot, parent, null, nodeNo)
+: this(formRoot, parent, (string[])null, nodeNo)
 {
 	String[] names2 = {name};
 	this.name = names2;

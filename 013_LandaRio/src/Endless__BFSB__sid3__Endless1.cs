@@ -8,7 +8,7 @@ public class Endless__BFSB__sid3__Endless1 : Endless {
   /// </summary>
   public Endless__BFSB__sid3__Endless1(Form formRoot, Section parent,
     string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   } // Constructor

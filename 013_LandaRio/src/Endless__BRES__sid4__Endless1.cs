@@ -4,7 +4,7 @@ public class Endless__BRES__sid4__Endless1 : LandaRio.Delf.Base.Endless {
   /// The single-name overload wraps the name in a one-element array after chaining with null names.
   /// </summary>
   public Endless__BRES__sid4__Endless1(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, 
-	string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
      string[] names = {name};
      setName(names);
   }

@@ -11,7 +11,7 @@ public class Endless__OBLALIN__sid2__Endless1 : Endless {
     /// with the same array-shaped name.
     /// </summary>
     public Endless__OBLALIN__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo) : 
-            this(formRoot, parent, null, nodeNo) {
+            this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = new string[1];
         names[0] = name;
         this.name = names;

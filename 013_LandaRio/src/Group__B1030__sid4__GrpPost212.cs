@@ -11,7 +11,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 	/// and is passed null.
 	/// </summary>
 	public Group__B1030__sid4__GrpPost212(Form formRoot, Section parent, string name, int nodeNo)
-			: this(formRoot, parent, null, nodeNo) {
+			: this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _names0 = { name };
 		this.name = _names0;
 	}

@@ -12,7 +12,7 @@ public class Group__B1030__sid9__Post314__452__2 : Group
     /// Passes null names to the array constructor, then stores the single name as a one-element
     /// array, so both constructors end with name as a string array.
     /// </summary>
-    public Group__B1030__sid9__Post314__452__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__B1030__sid9__Post314__452__2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] temp = { name };
         this.name = temp;

@@ -16,7 +16,7 @@ public class Group__BFA2__sid17__FRAntal : Group {
   public Group__BFA2__sid17__FRAntal(Form formRoot, Section parent,
       string name, int nodeNo)
 
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// One group of the deferred-gain page: a count attribute (1601), a radio amount field (1602) and a
@@ -16,7 +17,7 @@ public class Group__BFA2__sid19__FRAntal
     /// one-element array so the name field is never left null.
     /// </summary>
     public Group__BFA2__sid19__FRAntal(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] names = new string[0 + 1];
         names[0] = name;

@@ -14,7 +14,7 @@ public Group__BFA2__sid26__FRAntal()
 
 public Group__BFA2__sid26__FRAntal(Form formRoot, Section parent,
         string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
 {
 string[] b = {name};
 this.name = b;

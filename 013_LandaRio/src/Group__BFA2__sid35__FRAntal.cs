@@ -6,7 +6,7 @@ public	Group__BFA2__sid35__FRAntal()
 	{
 	}
 
-public	Group__BFA2__sid35__FRAntal(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, null, nodeNo)
+public	Group__BFA2__sid35__FRAntal(Form formRoot, Section parent, string name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] nnames = new string[] {name};
 		this.name = nnames;

@@ -8,7 +8,7 @@ public class Group__BFA2__sid6__Aktieandel : Group {
     public Group__BFA2__sid6__Aktieandel() {
     }
 
-    public Group__BFA2__sid6__Aktieandel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BFA2__sid6__Aktieandel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] nameString = new String[1];
         nameString[0] = name;
         this.name = nameString;

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using variant=System.Variant;
 using symbol=System.String;
 using unicode=System.String;
 

@@ -17,7 +17,7 @@ public class Group__BFNODK11__sid1__Saldo19 : Group
     /// constructor therefore never sees the name.
     /// </summary>
     public Group__BFNODK11__sid1__Saldo19(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

@@ -9,7 +9,7 @@ public class Group__BFNODK13__sid1__Saldo1 : Group
     /// The single name is wrapped into a one-element array after the array constructor has run with
     /// null.
     /// </summary>
-    public Group__BFNODK13__sid1__Saldo1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__BFNODK13__sid1__Saldo1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] tmp0;
         tmp0 = new string[]{name};

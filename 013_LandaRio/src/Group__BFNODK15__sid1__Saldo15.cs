@@ -15,7 +15,7 @@ public class Group__BFNODK15__sid1__Saldo15 : Group
     /// Convenience overload for a single name.
     /// </summary>
     public Group__BFNODK15__sid1__Saldo15(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         // The chained constructor passes null for the names and replaces them here with a
         // one-element array.

@@ -6,7 +6,7 @@ public class Group__BFSV__sid8__Uppskov: Group
    /// Single-name form wraps the name into the names array after the shared constructor runs.
    /// </summary>
    public Group__BFSV__sid8__Uppskov(Form formRoot, Section parent, string name,
-                               int nodeNo):this(formRoot, parent, null, nodeNo)
+                               int nodeNo):this(formRoot, parent, (string[])null, nodeNo)
    { this.name = new string[] { name }; }
    
    public Group__BFSV__sid8__Uppskov(Form formRoot, Section parent, string[] names,

@@ -9,7 +9,7 @@ public class Group__BNOTE510__sid1__VelraRo : LandaRio.Delf.Base.Group
 	/// The base constructor therefore sees null names.
 	/// </summary>
 	public Group__BNOTE510__sid1__VelraRo (LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) 
-		: this (formRoot, parent, null, nodeNo)
+		: this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string []{name};
 	}

@@ -12,7 +12,7 @@ public class Group__BSPEC100__sid1__GroupEndl7 : Group
   /// Chains to the array constructor with null names, then wraps the single name.
   /// </summary>
   public Group__BSPEC100__sid1__GroupEndl7(Form formRoot, Section parent, string name, int nodeNo)
- : this(formRoot, parent, null, nodeNo)
+ : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

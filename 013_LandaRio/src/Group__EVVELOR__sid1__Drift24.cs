@@ -15,7 +15,7 @@ public class Group__EVVELOR__sid1__Drift24 : Group
     /// wrapped in a one-element array.
     /// </summary>
     public Group__EVVELOR__sid1__Drift24(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         string[] names = {name};
         this.name = names;
     }

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Group__MIRATIA__sid25__AntalAktier :Group {
 	public Group__MIRATIA__sid25__AntalAktier() : base() {}
-	public Group__MIRATIA__sid25__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {string[] b = new string[] {name};this.name = b;}
+	public Group__MIRATIA__sid25__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {string[] b = new string[] {name};this.name = b;}
 	public Group__MIRATIA__sid25__AntalAktier(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[4];
 		subNode[0] = new Attr(formRoot, this, "Position1", 1470, Type.typeAmount);

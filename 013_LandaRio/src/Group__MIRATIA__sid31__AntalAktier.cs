@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Group deriving two share-position codes from the business file and keeping the two account
@@ -10,7 +12,7 @@ public class Group__MIRATIA__sid31__AntalAktier : Group {
    }
 
    public Group__MIRATIA__sid31__AntalAktier(Form formRoot, Section parent, String name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo) {
+      : this(formRoot, parent, (string[])null, nodeNo) {
 
       String[] names = { name };
       this.name = names;

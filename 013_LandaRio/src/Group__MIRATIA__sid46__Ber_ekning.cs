@@ -9,7 +9,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__MIRATIA__sid46__Ber_ekning : Group {
 	public Group__MIRATIA__sid46__Ber_ekning() {}
 	public Group__MIRATIA__sid46__Ber_ekning(Form formRoot, Section parent, String name, Int32 nodeNo):
-				this(formRoot, parent, null, nodeNo) { this.name = new String[] {name}; }
+				this(formRoot, parent, (string[])null, nodeNo) { this.name = new String[] {name}; }
 	public Group__MIRATIA__sid46__Ber_ekning(Form formRoot, Section parent, String[] names, Int32 nodeNo):
 				base (formRoot, parent, names, nodeNo) {
 		subNode = new Section[8];

@@ -6,7 +6,7 @@ public class Group__MIRATIA__sid51__AntalAktier1 : Group
     {
     }
 
-    public Group__MIRATIA__sid51__AntalAktier1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Group__MIRATIA__sid51__AntalAktier1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

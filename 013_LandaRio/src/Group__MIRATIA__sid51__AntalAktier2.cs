@@ -4,7 +4,7 @@ public class Group__MIRATIA__sid51__AntalAktier2 : LandaRio.Delf.Base.Group {
 	public Group__MIRATIA__sid51__AntalAktier2() {
 	}
 	public Group__MIRATIA__sid51__AntalAktier2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		// Wraps the single name in a one-element array, since the chained constructor was passed
 		// null for the names.
 		this.name = new string[1] {name};

@@ -11,7 +11,7 @@ public class Group__MIRATIA__sid58__Ber_ekning : Group {
     /// Single-name overload: chains with null names, then stores the one name as a one-element
     /// array.
     /// </summary>
-    public Group__MIRATIA__sid58__Ber_ekning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__MIRATIA__sid58__Ber_ekning(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] ns = { name };
         this.name = ns;
     }

@@ -15,7 +15,7 @@ public class Group__MIRATIA__sid63__AntalAktier1 : Group
     Section parent,
     string name,
     int nodeNo
-  ) : this(formRoot, parent, null, nodeNo)
+  ) : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[1] { name };
   }

@@ -17,7 +17,7 @@ public class Group__MIRATIA__sid68__AntalAktier : Group
   Section parent,
   string name,
   int nodeNo
-  ) : this(formRoot, parent, null, nodeNo)
+  ) : this(formRoot, parent, (string[])null, nodeNo)
   {
     // The name is set after the chained constructor has run with null names, so the single name
     // replaces whatever the base stored for null.

@@ -10,7 +10,7 @@ public class Group__MIRATIA__sid6__AntalAktier : Group
   /// <summary>
   /// Passes null names to the array constructor, then wraps the single name in a one-element array.
   /// </summary>
-  public Group__MIRATIA__sid6__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { string[] names = { name }; this.name = names;  } 
+  public Group__MIRATIA__sid6__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { string[] names = { name }; this.name = names;  } 
   public Group__MIRATIA__sid6__AntalAktier(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) 
   { 
     // Node numbers 454 and 456 are the nodes the restrictions below send "Set" to, so these

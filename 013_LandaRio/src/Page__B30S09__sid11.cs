@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__B30S09__sid11 : Page {
  public Page__B30S09__sid11() : base () {
   Console.WriteLine("Loading Page__B30S09__sid11");
@@ -8,7 +9,7 @@ public class Page__B30S09__sid11 : Page {
  /// Chains with null names, then sets the single name and the range 377..407 (31 slots). The names
  /// constructor leaves firstAttrNo and lastAttrNo unset.
  /// </summary>
- public Page__B30S09__sid11(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo){
+ public Page__B30S09__sid11(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo){
   this.name = new String[]{name};
   firstAttrNo = 377;
   lastAttrNo = 407;

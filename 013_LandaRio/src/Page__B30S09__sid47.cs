@@ -20,7 +20,7 @@ public class Page__B30S09__sid47: Page
 	/// range must match the first and last numbers used below.
 	/// </summary>
 	public Page__B30S09__sid47(Form formRoot, Section parent, String name, int nodeNo) 
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String [] {name};
 		firstAttrNo = 1606 ;

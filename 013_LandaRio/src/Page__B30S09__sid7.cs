@@ -18,7 +18,7 @@ public class Page__B30S09__sid7: Page
 	/// The range set here must match the numbers given to subNode 0 and 1 in buildRef.
 	/// </summary>
 	public Page__B30S09__sid7(Form formRoot, Section parent, String name, int nodeNo) 
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String [] {name};
 		firstAttrNo = 229 ;

@@ -19,7 +19,7 @@ public class Page__B30S09__sid8: Page
 	/// The bounds 265 and 305 must match the final setExpr calls in buildRef.
 	/// </summary>
 	public Page__B30S09__sid8(Form formRoot, Section parent, String name, int nodeNo) 
-    : this (formRoot, parent, null, nodeNo)
+    : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new String [] {name};
 		firstAttrNo = 265 ;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BAHS__sid8 : Page
 {
@@ -18,7 +19,7 @@ public class Page__BAHS__sid8 : Page
 	/// sub-node below must fall in that range.
 	/// </summary>
 	public Page__BAHS__sid8(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = { name };
 		this.name = names;

@@ -16,7 +16,7 @@ public class Page__BAH__sid3
 
 	/*FUNCTION*/
 	public Page__BAH__sid3(Form formRoot, Section parent, string name, int nodeNo)
-	:	this(formRoot, parent, null, nodeNo)
+	:	this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[] {
 			name

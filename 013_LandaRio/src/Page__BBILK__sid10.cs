@@ -11,7 +11,7 @@ public class Page__BBILK__sid10 : Page
     { Console.WriteLine("Loading Page__BBILK__sid10"); }
 
   public Page__BBILK__sid10(Form formRoot, Section parent, string name, int nodeNo) :
-    this(formRoot, parent, null, nodeNo)
+    this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[1] {name};
     // This page owns attribute numbers 814 to 913; the indices used in buildRef must stay inside

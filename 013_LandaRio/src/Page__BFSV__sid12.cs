@@ -5,7 +5,7 @@ public class Page__BFSV__sid12 : LandaRio.Delf.Base.Page {
   
   // Constructor for when the page name is provided.  Such as for new pages.
   public Page__BFSV__sid12(Form formRoot,Section parent,string name,
-                        int nodeNo) : this(formRoot,parent,null,nodeNo) {
+                        int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
       // Chains with null names, then replaces them with a one-element array so a single named page
       // behaves like one loop instance.
       string[] tempVar0 = new string[] {name};

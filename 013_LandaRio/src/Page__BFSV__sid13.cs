@@ -5,7 +5,7 @@ public class Page__BFSV__sid13 : LandaRio.Delf.Base.Page {
   
   // Constructor for when the page name is provided.  Such as for new pages.
   public Page__BFSV__sid13(Form formRoot,Section parent,string name,
-                        int nodeNo) : this(formRoot,parent,null,nodeNo) {
+                        int nodeNo) : this(formRoot,parent,(string[])null,nodeNo) {
       string[] tempVar0 = new string[] {name};
       this.name = tempVar0;
       // The page owns attribute numbers 719 through 742.

@@ -12,7 +12,7 @@ public class Page__BS20__sid7 : Page {
   /// 571–658, which must cover every attr this page touches here.
   /// </summary>
   public Page__BS20__sid7(Form formRoot, Section parent, String name, int nodeNo) :
-       this(formRoot, parent, null, nodeNo) {
+       this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new String[] { name };
     this.firstAttrNo = 571;
     this.lastAttrNo = 658;

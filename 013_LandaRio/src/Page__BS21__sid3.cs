@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BS21__sid3 : Page
 {
@@ -18,7 +19,7 @@ public partial class Page__BS21__sid3 : Page
 	/// </summary>
 	public Page__BS21__sid3(Form formRoot, Section parent, string name,
 				 int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 		// Matches the number given to the FirstAttrNo attribute in subNode[0].

@@ -15,7 +15,7 @@ public class Page__BSKATTEPLIGTIGINDK__sid8 : LandaRio.Delf.Base.Page {
 	/// Chains with null names and sets the single name afterwards. The first and last attribute
 	/// numbers come after the chain, so they are assigned only on this path.
 	/// </summary>
-	public Page__BSKATTEPLIGTIGINDK__sid8(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+	public Page__BSKATTEPLIGTIGINDK__sid8(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] {
 			name
 		};

@@ -11,7 +11,7 @@ public class Page__MIRATIA__sid18 : Page {
 	/// </summary>
 	public Page__MIRATIA__sid18(Form formRoot,
 			Section parent, string name, int nodeNo)
-			:this(formRoot, parent, null, nodeNo) {
+			:this(formRoot, parent, (string[])null, nodeNo) {
 		{ string[] b = { name }; this.name = b; }
 		firstAttrNo = 1080;
 		lastAttrNo = 1144;

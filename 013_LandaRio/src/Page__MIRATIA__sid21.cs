@@ -8,7 +8,7 @@ public class Page__MIRATIA__sid21 : Page {
    /// This chains with null names, so all sub-nodes are built before base.name is set to the single
    /// given name.
    /// </summary>
-   public Page__MIRATIA__sid21(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, null, nodeNo) {
+   public Page__MIRATIA__sid21(Form formRoot, Section parent, string name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo) {
       base.name = new string[1]{name};
       // This page owns attribute numbers 1252 through 1290; the sub-node and attr[] indexes below
       // must stay inside that range.

@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Page__MIRATIA__sid26: Page
 {public Page__MIRATIA__sid26()
@@ -8,7 +10,7 @@ public class Page__MIRATIA__sid26: Page
   }
  public Page__MIRATIA__sid26
    (Form formRoot, Section parent, String name, int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
   {String[] nameArray=new String[]{name};
    this.name=nameArray;
    // The attribute range 1539 to 1579 must cover every attribute number that the sub-nodes below

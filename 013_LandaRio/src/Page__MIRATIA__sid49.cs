@@ -15,7 +15,7 @@ public class Page__MIRATIA__sid49 : Page {
   /// numbers 3146 to 3197 form this page's range.
   /// </summary>
   public Page__MIRATIA__sid49(Form formRoot, Section parent, string name, int nodeNo)
-  : this(formRoot, parent, null, nodeNo)
+  : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = { name };
     this.name = tmp;

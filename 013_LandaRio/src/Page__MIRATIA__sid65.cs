@@ -13,7 +13,7 @@ public class Page__MIRATIA__sid65 : Page
 		{
 		Console.WriteLine("Loading Page__MIRATIA__sid65");
 		}
-	public Page__MIRATIA__sid65(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Page__MIRATIA__sid65(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 		{
 		String[] def_name={name}; this.name=def_name;
 		// The two-argument path fixes the attribute range here; the names-array constructor leaves

@@ -14,7 +14,7 @@ public class Page__TELRIREX__sid14 : LandaRio.Delf.Base.Page
     public Page__TELRIREX__sid14(
         LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent,
         string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         System.String[] temp_0001;
         System.String[] temp_0002 = new String[1];
         temp_0002[0] = name;
