@@ -27,11 +27,14 @@ public static readonly ValueLost s269 = ValueLost.valueLost;
 public static readonly ValueLost s270 = ValueLost.valueLost;
 }
 public partial class c2 {
+public static readonly ValueLost i535 = ValueLost.valueLost;
 public static readonly ValueLost i597 = ValueLost.valueLost;
+public static readonly ValueLost i911 = ValueLost.valueLost;
 public static readonly ValueLost s504 = ValueLost.valueLost;
 public static readonly ValueLost s506 = ValueLost.valueLost;
 public static readonly ValueLost s507 = ValueLost.valueLost;
 public static readonly ValueLost s510 = ValueLost.valueLost;
+public static readonly ValueLost s511 = ValueLost.valueLost;
 public static readonly ValueLost s512 = ValueLost.valueLost;
 public static readonly ValueLost s513 = ValueLost.valueLost;
 public static readonly ValueLost s516 = ValueLost.valueLost;
@@ -70,6 +73,8 @@ public static readonly ValueLost ta722 = ValueLost.valueLost;
 public partial class c3 {
 public static readonly ValueLost f1101 = ValueLost.valueLost;
 public static readonly ValueLost f1102 = ValueLost.valueLost;
+public static readonly ValueLost i1174 = ValueLost.valueLost;
+public static readonly ValueLost i1175 = ValueLost.valueLost;
 public static readonly ValueLost i1297 = ValueLost.valueLost;
 public static readonly ValueLost i1298 = ValueLost.valueLost;
 public static readonly ValueLost i1305 = ValueLost.valueLost;
@@ -96,6 +101,9 @@ public static readonly ValueLost i1558 = ValueLost.valueLost;
 public static readonly ValueLost i1612 = ValueLost.valueLost;
 public static readonly ValueLost i1940 = ValueLost.valueLost;
 public static readonly ValueLost s1736 = ValueLost.valueLost;
+public static readonly ValueLost s1737 = ValueLost.valueLost;
+public static readonly ValueLost s1798 = ValueLost.valueLost;
+public static readonly ValueLost s1806 = ValueLost.valueLost;
 public static readonly ValueLost s1904 = ValueLost.valueLost;
 public static readonly ValueLost s1905 = ValueLost.valueLost;
 public static readonly ValueLost s1906 = ValueLost.valueLost;
@@ -116,6 +124,9 @@ public static readonly ValueLost s1933 = ValueLost.valueLost;
 public static readonly ValueLost s1934 = ValueLost.valueLost;
 }
 public partial class c5 {
+public static readonly ValueLost i2203 = ValueLost.valueLost;
+public static readonly ValueLost i2209 = ValueLost.valueLost;
+public static readonly ValueLost i2211 = ValueLost.valueLost;
 public static readonly ValueLost i2313 = ValueLost.valueLost;
 public static readonly ValueLost i2316 = ValueLost.valueLost;
 public static readonly ValueLost i2318 = ValueLost.valueLost;
@@ -131,6 +142,10 @@ public static readonly ValueLost i2338 = ValueLost.valueLost;
 public static readonly ValueLost i2339 = ValueLost.valueLost;
 public static readonly ValueLost i2340 = ValueLost.valueLost;
 public static readonly ValueLost i2341 = ValueLost.valueLost;
+public static readonly ValueLost i2374 = ValueLost.valueLost;
+public static readonly ValueLost i2376 = ValueLost.valueLost;
+public static readonly ValueLost i2458 = ValueLost.valueLost;
+public static readonly ValueLost i2470 = ValueLost.valueLost;
 public static readonly ValueLost s2424 = ValueLost.valueLost;
 public static readonly ValueLost s2425 = ValueLost.valueLost;
 public static readonly ValueLost s2426 = ValueLost.valueLost;
@@ -144,8 +159,18 @@ public static readonly ValueLost s2436 = ValueLost.valueLost;
 public static readonly ValueLost s2438 = ValueLost.valueLost;
 }
 public partial class c6 {
+public static readonly ValueLost f2577 = ValueLost.valueLost;
+public static readonly ValueLost f2663 = ValueLost.valueLost;
 public static readonly ValueLost i2565 = ValueLost.valueLost;
 public static readonly ValueLost i2566 = ValueLost.valueLost;
+public static readonly ValueLost i2578 = ValueLost.valueLost;
+public static readonly ValueLost i2580 = ValueLost.valueLost;
+public static readonly ValueLost i2633 = ValueLost.valueLost;
+public static readonly ValueLost i2634 = ValueLost.valueLost;
+public static readonly ValueLost i2636 = ValueLost.valueLost;
+public static readonly ValueLost i2638 = ValueLost.valueLost;
+public static readonly ValueLost i2816 = ValueLost.valueLost;
+public static readonly ValueLost i2819 = ValueLost.valueLost;
 public static readonly ValueLost s2567 = ValueLost.valueLost;
 public static readonly ValueLost s2569 = ValueLost.valueLost;
 public static readonly ValueLost s2571 = ValueLost.valueLost;
@@ -158,11 +183,23 @@ public static readonly ValueLost s2652 = ValueLost.valueLost;
 public static readonly ValueLost s2658 = ValueLost.valueLost;
 public static readonly ValueLost s2696 = ValueLost.valueLost;
 public static readonly ValueLost s2698 = ValueLost.valueLost;
+public static readonly ValueLost s2741 = ValueLost.valueLost;
+public static readonly ValueLost s2747 = ValueLost.valueLost;
+public static readonly ValueLost s2748 = ValueLost.valueLost;
+public static readonly ValueLost s2772 = ValueLost.valueLost;
+public static readonly ValueLost s2776 = ValueLost.valueLost;
+public static readonly ValueLost t2524 = ValueLost.valueLost;
 }
 public partial class c7 {
+public static readonly ValueLost i3195 = ValueLost.valueLost;
+public static readonly ValueLost i3236 = ValueLost.valueLost;
 public static readonly ValueLost i3387 = ValueLost.valueLost;
+public static readonly ValueLost s3077 = ValueLost.valueLost;
 public static readonly ValueLost s3192 = ValueLost.valueLost;
 public static readonly ValueLost s3194 = ValueLost.valueLost;
+public static readonly ValueLost s3198 = ValueLost.valueLost;
+public static readonly ValueLost s3199 = ValueLost.valueLost;
+public static readonly ValueLost s3385 = ValueLost.valueLost;
 }
 public partial class c8 {
 public static readonly ValueLost i3674 = ValueLost.valueLost;
@@ -205,11 +242,14 @@ public static readonly ValueLost s3857 = ValueLost.valueLost;
 public static readonly ValueLost s3858 = ValueLost.valueLost;
 public static readonly ValueLost s3859 = ValueLost.valueLost;
 public static readonly ValueLost s3860 = ValueLost.valueLost;
+public static readonly ValueLost ta3738 = ValueLost.valueLost;
+public static readonly ValueLost ta3739 = ValueLost.valueLost;
 }
 public partial class c9 {
 public static readonly ValueLost i4009 = ValueLost.valueLost;
 public static readonly ValueLost i4353 = ValueLost.valueLost;
 public static readonly ValueLost i4365 = ValueLost.valueLost;
+public static readonly ValueLost i4401 = ValueLost.valueLost;
 public static readonly ValueLost i4495 = ValueLost.valueLost;
 public static readonly ValueLost s4119 = ValueLost.valueLost;
 }
@@ -238,8 +278,28 @@ public static readonly ValueLost s4563 = ValueLost.valueLost;
 public partial class c11 {
 public static readonly ValueLost f5158 = ValueLost.valueLost;
 public static readonly ValueLost i5159 = ValueLost.valueLost;
+public static readonly ValueLost i5498 = ValueLost.valueLost;
 }
 public partial class c12 {
+public static readonly ValueLost i5501 = ValueLost.valueLost;
+public static readonly ValueLost i5513 = ValueLost.valueLost;
+public static readonly ValueLost i5525 = ValueLost.valueLost;
+public static readonly ValueLost s5522 = ValueLost.valueLost;
+public static readonly ValueLost s5523 = ValueLost.valueLost;
+public static readonly ValueLost s5524 = ValueLost.valueLost;
+public static readonly ValueLost s5526 = ValueLost.valueLost;
+public static readonly ValueLost s5527 = ValueLost.valueLost;
+public static readonly ValueLost s5528 = ValueLost.valueLost;
+public static readonly ValueLost s5529 = ValueLost.valueLost;
+public static readonly ValueLost s5530 = ValueLost.valueLost;
+public static readonly ValueLost s5531 = ValueLost.valueLost;
+public static readonly ValueLost s5532 = ValueLost.valueLost;
+public static readonly ValueLost s5533 = ValueLost.valueLost;
+public static readonly ValueLost s5534 = ValueLost.valueLost;
+public static readonly ValueLost s5690 = ValueLost.valueLost;
+public static readonly ValueLost s5691 = ValueLost.valueLost;
+public static readonly ValueLost s5692 = ValueLost.valueLost;
+public static readonly ValueLost s5693 = ValueLost.valueLost;
 public static readonly ValueLost s5734 = ValueLost.valueLost;
 public static readonly ValueLost s5735 = ValueLost.valueLost;
 public static readonly ValueLost s5736 = ValueLost.valueLost;
@@ -250,6 +310,23 @@ public static readonly ValueLost s5752 = ValueLost.valueLost;
 public static readonly ValueLost s5753 = ValueLost.valueLost;
 public static readonly ValueLost s5754 = ValueLost.valueLost;
 public static readonly ValueLost s5755 = ValueLost.valueLost;
+public static readonly ValueLost s5885 = ValueLost.valueLost;
+public static readonly ValueLost s5886 = ValueLost.valueLost;
+public static readonly ValueLost s5887 = ValueLost.valueLost;
+public static readonly ValueLost s5888 = ValueLost.valueLost;
+public static readonly ValueLost s5889 = ValueLost.valueLost;
+public static readonly ValueLost s5890 = ValueLost.valueLost;
+public static readonly ValueLost s5891 = ValueLost.valueLost;
+public static readonly ValueLost s5892 = ValueLost.valueLost;
+public static readonly ValueLost s5893 = ValueLost.valueLost;
+public static readonly ValueLost s5894 = ValueLost.valueLost;
+public static readonly ValueLost s5895 = ValueLost.valueLost;
+public static readonly ValueLost s5896 = ValueLost.valueLost;
+public static readonly ValueLost s5897 = ValueLost.valueLost;
+public static readonly ValueLost s5898 = ValueLost.valueLost;
+public static readonly ValueLost s5899 = ValueLost.valueLost;
+public static readonly ValueLost s5900 = ValueLost.valueLost;
+public static readonly ValueLost s5901 = ValueLost.valueLost;
 }
 public partial class c14 {
 public static readonly ValueLost s6848 = ValueLost.valueLost;
@@ -292,6 +369,12 @@ public static readonly ValueLost s6891 = ValueLost.valueLost;
 public static readonly ValueLost s6892 = ValueLost.valueLost;
 public static readonly ValueLost s6893 = ValueLost.valueLost;
 }
+public partial class c15 {
+public static readonly ValueLost f7097 = ValueLost.valueLost;
+public static readonly ValueLost f7098 = ValueLost.valueLost;
+public static readonly ValueLost f7100 = ValueLost.valueLost;
+public static readonly ValueLost f7158 = ValueLost.valueLost;
+}
 public partial class c16 {
 public static readonly ValueLost s7948 = ValueLost.valueLost;
 }
@@ -299,6 +382,28 @@ public partial class c18 {
 public static readonly ValueLost s8837 = ValueLost.valueLost;
 }
 public partial class c19 {
+public static readonly ValueLost s9152 = ValueLost.valueLost;
+public static readonly ValueLost s9153 = ValueLost.valueLost;
+public static readonly ValueLost s9154 = ValueLost.valueLost;
+public static readonly ValueLost s9155 = ValueLost.valueLost;
+public static readonly ValueLost s9156 = ValueLost.valueLost;
+public static readonly ValueLost s9157 = ValueLost.valueLost;
+public static readonly ValueLost s9158 = ValueLost.valueLost;
+public static readonly ValueLost s9159 = ValueLost.valueLost;
+public static readonly ValueLost s9160 = ValueLost.valueLost;
+public static readonly ValueLost s9161 = ValueLost.valueLost;
+public static readonly ValueLost s9162 = ValueLost.valueLost;
+public static readonly ValueLost s9163 = ValueLost.valueLost;
+public static readonly ValueLost s9164 = ValueLost.valueLost;
+public static readonly ValueLost s9165 = ValueLost.valueLost;
+public static readonly ValueLost s9166 = ValueLost.valueLost;
+public static readonly ValueLost s9167 = ValueLost.valueLost;
+public static readonly ValueLost s9168 = ValueLost.valueLost;
+public static readonly ValueLost s9169 = ValueLost.valueLost;
+public static readonly ValueLost s9170 = ValueLost.valueLost;
+public static readonly ValueLost s9171 = ValueLost.valueLost;
+public static readonly ValueLost s9172 = ValueLost.valueLost;
+public static readonly ValueLost s9173 = ValueLost.valueLost;
 public static readonly ValueLost s9248 = ValueLost.valueLost;
 public static readonly ValueLost s9287 = ValueLost.valueLost;
 public static readonly ValueLost s9288 = ValueLost.valueLost;

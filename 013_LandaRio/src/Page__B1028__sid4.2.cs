@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// This page wires the expressions, restrictions and observers for its attributes. Every index into
 /// formRoot.attr and formRoot.node is fixed, so it must line up with the form's layout.
 /// </summary>
-public class Page__B1028__sid4 : Page
+public partial class Page__B1028__sid4 : Page
 {
   /// <summary>
   /// Assigns every attribute's expression, restriction and observer list for this page. It reads

@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__B1045__sid1: Page {
+public partial class Page__B1045__sid1: Page {
   // Constructors -----------------------------------------------------------
   public Page__B1045__sid1() {
     // This constructor sets no child nodes and no attribute range of its own. It only writes a

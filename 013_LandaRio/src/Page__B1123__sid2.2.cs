@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// This page's whole structure is fixed when the object is built: status attributes first, then
 /// every input element in layout order, each tied to its field code and node number.
 /// </summary>
-public class Page__B1123__sid2 : Page
+public partial class Page__B1123__sid2 : Page
 {
 	/// <summary>
 	/// Node numbers of the children are fixed constants inside this constructor, not computed from

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B1125__sid1 : Page {
+public partial class Page__B1125__sid1 : Page {
 
     /// <summary>
     /// Wires the calculated expressions, observer lists and input checks for the fields on this

@@ -4,7 +4,7 @@ using System;
 /// A page of the calculation form; this part wires fields of formRoot.attr by fixed index, so each
 /// index must match the field order of the form definition.
 /// </summary>
-public class Page__B1167__sid2 : LandaRio.Delf.Base.Page {
+public partial class Page__B1167__sid2 : LandaRio.Delf.Base.Page {
     /// <summary>
     /// Binds formulas, observer lists and input checks for the fields of this stretch of the page,
     /// then hands over to anothermethod1, so the order of these steps matters only within each

@@ -2,7 +2,7 @@
 /// One page of the form. Its child nodes are built once, in the constructor, and their numbering
 /// follows on from the page's own nodeNo range.
 /// </summary>
-public class Page__B1167__sid2 : LandaRio.Delf.Base.Page
+public partial class Page__B1167__sid2 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// names and nodeNo go straight to the base Page. Every child gets the same formRoot and this

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__B1167__sid3 : Page {
+public partial class Page__B1167__sid3 : Page {
 	private void anothermethod3 ()
 	{
 		Attr[] attr = formRoot.attr;

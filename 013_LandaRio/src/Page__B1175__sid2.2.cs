@@ -6,7 +6,7 @@ using LandaRio.Delf.Base;
 /// and the node numbers 297 to 646 form one unbroken range, with each entry starting where the
 /// previous one ends.
 /// </summary>
-public class Page__B1175__sid2 : Page
+public partial class Page__B1175__sid2 : Page
 {
     /// <summary>
     /// nodeNo is passed to the base Page unchanged. The node numbers of the children below are

@@ -1,4 +1,4 @@
-public class Page__B1215__sid3 : LandaRio.Delf.Base.Page
+public partial class Page__B1215__sid3 : LandaRio.Delf.Base.Page
 {
 	/// <summary>
 	/// Wires the calculated fields of this page as five repeated groups, each reading one lookup

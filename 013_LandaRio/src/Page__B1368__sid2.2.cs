@@ -1,7 +1,7 @@
 using System.Resources;
 using LandaRio.Delf.Base;
 
-public class Page__B1368__sid2: Page {
+public partial class Page__B1368__sid2: Page {
    public Page__B1368__sid2(Form formRoot, Section parent, string[] names, int nodeNo):
      base(formRoot, parent, names, nodeNo)
    {

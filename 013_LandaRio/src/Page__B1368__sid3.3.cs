@@ -2,7 +2,7 @@
 /// Calculation rules for one form page. Each field gets a formula (or none, for entry fields), an
 /// optional decimal setting, and the list of fields to recalculate when its own value changes.
 /// </summary>
-public class Page__B1368__sid3 : LandaRio.Delf.Base.Page {
+public partial class Page__B1368__sid3 : LandaRio.Delf.Base.Page {
     public override void buildRef() {
         LandaRio.Delf.Base.Attr[] b = formRoot.attr;
         LandaRio.Delf.Base.Section[] c = formRoot.node;

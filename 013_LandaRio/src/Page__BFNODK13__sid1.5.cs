@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BFNODK13__sid1 : Page {
+public partial class Page__BFNODK13__sid1 : Page {
 	/// <summary>
 	/// Wires the calculated fields of this page into the form's shared attribute array. The calls
 	/// are grouped by field, and each group follows one of a few repeating patterns. Fields used as

@@ -1,4 +1,4 @@
-public class Page__BFNODK13__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BFNODK13__sid1 : LandaRio.Delf.Base.Page {
 	/// <summary>
 	/// Attaches formulas, lock restrictions and observer lists to a fixed range of form attributes.
 	/// Each setObserver list names the attributes to recompute when this one changes, and it must

@@ -8,7 +8,7 @@ using LandaRio.Delf.Base;
 /// the form root. Each total is the sum of two computed parts, and each part picks between two
 /// source amounts depending on earlier answers.
 /// </summary>
-public class Page__BINPUTDKINDKSLUT__sid40: Page
+public partial class Page__BINPUTDKINDKSLUT__sid40: Page
 {
 
    /// <summary>

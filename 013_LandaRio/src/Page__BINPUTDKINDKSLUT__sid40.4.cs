@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 /// total comes out the same whichever branch is taken, and only the split between the two amounts
 /// changes.
 /// </summary>
-public class Page__BINPUTDKINDKSLUT__sid40 : Page
+public partial class Page__BINPUTDKINDKSLUT__sid40 : Page
 {
   /// <summary>
   /// This method wires expressions, rounding and recalculation links for attributes 7318 through

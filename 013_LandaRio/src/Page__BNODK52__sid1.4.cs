@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// One page of the form, wired as a graph of attributes: each gets a formula (setExpr), an optional
 /// restriction run when it is written, and observers that recompute when it changes.
 /// </summary>
-public class Page__BNODK52__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BNODK52__sid1 : LandaRio.Delf.Base.Page {
     /// <summary>
     /// Wires attributes 1193 to 1439 in one pass and then hands on to anothermethod2; every index
     /// points into the shared formRoot.attr array, so inserting or renumbering an attribute shifts

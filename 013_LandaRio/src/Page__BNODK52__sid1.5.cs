@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Wires the expressions, restrictions and observers for two parallel derived amount fields; both
 /// groups follow the same layout, 1441–1448 and 1450–1457.
 /// </summary>
-public class Page__BNODK52__sid1: Page
+public partial class Page__BNODK52__sid1: Page
 {
  void anothermethod2 ()
  {

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BNOTE370__sid1 : Page {
+public partial class Page__BNOTE370__sid1 : Page {
     /// <summary>
     /// Wires the expressions, restrictions and observer lists for this page's attributes. Each
     /// setObserver call names the attributes to recompute when this one changes. If one is missing

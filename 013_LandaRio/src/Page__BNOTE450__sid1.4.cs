@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 /// index, so an index changed in one place must be changed everywhere it occurs in this method and
 /// the next.
 /// </summary>
-public class Page__BNOTE450__sid1 : Page {
+public partial class Page__BNOTE450__sid1 : Page {
   /// <summary>
   /// Wires one slice of the page's attributes and then continues in anothermethod1. Registration
   /// order matters only because observer lists refer to the same array. Every attribute named here

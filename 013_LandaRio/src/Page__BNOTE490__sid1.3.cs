@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 /// Page setup for one form page. All rules are attached by index into formRoot.attr, so every
 /// number here must match a position in that array. Setup continues in anothermethod2.
 /// </summary>
-public class Page__BNOTE490__sid1: Page {
+public partial class Page__BNOTE490__sid1: Page {
   /// <summary>
   /// Attaches expressions, rounding, lock restrictions and observer lists to fields. Nothing is
   /// computed here. Throughout, a field's observer list names the fields whose expressions read it,

@@ -3,7 +3,7 @@
 /// slot, so inserting, removing or reordering an entry shifts every later number and breaks
 /// anything that stores or looks up these numbers.
 /// </summary>
-public class Page__BPG20__sid10 : LandaRio.Delf.Base.Page {
+public partial class Page__BPG20__sid10 : LandaRio.Delf.Base.Page {
 	/// <summary>
 	/// Parameterless constructor. It only logs and builds no subnodes, so subNode stays unset until
 	/// one of the other constructors runs.

@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// as an observer of X uses X in its own formula, so these lists must change whenever a formula's
 /// inputs change.
 /// </summary>
-public class Page__BPG20__sid13 : Page {
+public partial class Page__BPG20__sid13 : Page {
     private void anothermethod0() {        Attr []attr = formRoot.attr;
         Section []node = formRoot.node;
         // This total adds five parts to 1886. Because 1886 is 1922 minus the same five parts, 1884

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BPR689__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__BPR689__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// Parameterless constructor used when the engine creates the page without form context. It

@@ -1,7 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 
-public class Page__BPRKAO__sid1:LandaRio.Delf.Base.Page
+public partial class Page__BPRKAO__sid1:LandaRio.Delf.Base.Page
 	{
 	/// <summary>
 	/// This wires this part of the page. Each input field gets an empty starting value

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BS22__sid3 : Page {
+public partial class Page__BS22__sid3 : Page {
 
 	/// <summary>
 	/// The parameterless constructor only writes a console message. It builds no subnodes and sets

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Wires formulas, rounding, restrictions and observers for one block of fields on this page; each
 /// attr index must match the form definition it is built against.
 /// </summary>
-public class Page__BSKATTEPLIGTIGINDK__sid3 : LandaRio.Delf.Base.Page{
+public partial class Page__BSKATTEPLIGTIGINDK__sid3 : LandaRio.Delf.Base.Page{
   private void anothermethod6(){
     Attr[] attr = formRoot.attr;
     Section[] node = formRoot.node;

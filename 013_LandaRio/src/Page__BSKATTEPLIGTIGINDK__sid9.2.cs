@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 
 
-public class Page__BSKATTEPLIGTIGINDK__sid9 : Page
+public partial class Page__BSKATTEPLIGTIGINDK__sid9 : Page
 {
     public Page__BSKATTEPLIGTIGINDK__sid9(Form formRoot,Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
     {

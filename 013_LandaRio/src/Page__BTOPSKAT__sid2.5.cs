@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Rule wiring for one form page: each field gets a formula, a decimal count and, where present, an
 /// observer or a check.
 /// </summary>
-public class Page__BTOPSKAT__sid2 : Page {
+public partial class Page__BTOPSKAT__sid2 : Page {
 	private void anothermethod3() {
 		Attr[] attrArray = this.formRoot.attr;
 		Section[] sectionArray = this.formRoot.node;

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BVIRKFORSIDE__sid2 : Page {
+public partial class Page__BVIRKFORSIDE__sid2 : Page {
 
  /// <summary>
  /// Wires one block of this page's fields, all through index into formRoot.attr and formRoot.node.

@@ -4,7 +4,7 @@ using System;
 /// One repeating row section of the share-holdings form; subNode holds four row-control attributes
 /// followed by the per-row fields, in a fixed order.
 /// </summary>
-public class Endless__BFA2__sid1__Endless1 : LandaRio.Delf.Base.Endless
+public partial class Endless__BFA2__sid1__Endless1 : LandaRio.Delf.Base.Endless
 {
 
    public Endless__BFA2__sid1__Endless1(

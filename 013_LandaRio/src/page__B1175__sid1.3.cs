@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// One page of the form's rules. All wiring happens in anothermethod0, against formRoot's attribute
 /// and section arrays by fixed position.
 /// </summary>
-public class Page__B1175__sid1 : Page
+public partial class Page__B1175__sid1 : Page
 {
     /// <summary>
     /// Sets the formula, decimals, restriction and observers of each field. Observer lists name the

@@ -1,4 +1,4 @@
-public class Page__BHBIP__sid4 : LandaRio.Delf.Base.Page {
+public partial class Page__BHBIP__sid4 : LandaRio.Delf.Base.Page {
     /// <summary>
     /// The parameterless constructor only logs a line. It builds no child nodes and sets no
     /// attribute range.

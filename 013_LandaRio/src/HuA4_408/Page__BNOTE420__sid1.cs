@@ -1,4 +1,4 @@
-namespace HuA4_408 {  // surrounding namespace begin
+// surrounding namespace begin
 public partial class Page__BNOTE420__sid1 : LandaRio.Delf.Base.Page {
     /// <summary>
     /// Wires the calculation rules for one block of attributes on the form, then continues in
@@ -342,4 +342,3 @@ public partial class Page__BNOTE420__sid1 : LandaRio.Delf.Base.Page {
         manualAmount.setObserver(amount);
     }
 }
-}  // namespace HuA4_408 

@@ -1,7 +1,5 @@
 using System;
 
-namespace Mep.Draverix
-{
     public partial class Page__BNOTE540__sid1 : LandaRio.Delf.Base.Page
     {
         /// <summary>
@@ -741,4 +739,3 @@ namespace Mep.Draverix
             anothermethod4();
         }
     }
-}

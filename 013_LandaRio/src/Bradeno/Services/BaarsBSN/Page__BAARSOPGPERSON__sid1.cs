@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-namespace Bradeno.Services.BaarsBSN {
 	public partial class Page__BAARSOPGPERSON__sid1 : Page {
 		private void anothermethod3()
 		{
@@ -83,4 +82,3 @@ namespace Bradeno.Services.BaarsBSN {
 		}
 		
 	}
-}

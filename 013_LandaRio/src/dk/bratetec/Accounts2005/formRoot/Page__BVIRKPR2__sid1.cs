@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-namespace dk.bratetec.Accounts2005.formRoot
-{
 public partial class Page__BVIRKPR2__sid1 : LandaRio.Delf.Base.Page
 {
 /// <summary>
@@ -324,6 +322,5 @@ private void anothermethod0()
 		// above in the same way that c1.f499 gives way to c2.f500.
 		subNode[580]=new Field__StandardCurrency(this.formRoot,(Section)this,Cache.c2.f678,1415);
 		subNode[581]=new Field__StandardCurrency(this.formRoot,(Section)this,Cache.c2.f679,1417);
-}
 }
 }

@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-namespace LandaRio.Delf.User.AP.Conversion.Pages.LANRITOR
-{
 	public partial class Page__LANRITOR__sid1 : Page
 	{
 		private void anothermethod1()
@@ -416,4 +414,3 @@ namespace LandaRio.Delf.User.AP.Conversion.Pages.LANRITOR
 			this.anothermethod2();
 		}
 	}
-}
