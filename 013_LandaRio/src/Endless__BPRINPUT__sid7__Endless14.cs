@@ -16,11 +16,11 @@ public class Endless__BPRINPUT__sid7__Endless14 : Endless
 			new Attr(formRoot, this, "MinRows", 3994, LandaRio.Delf.Base.Type.typeInt, 1),
 			new Attr(formRoot, this, "MaxRows", 3995, LandaRio.Delf.Base.Type.typeInt, Int32.MaxValue),
 			new Attr(formRoot, this, "CurrRow", 3996, LandaRio.Delf.Base.Type.typeInt),
-			new LandaRio.Delf.Base.Field__StandardCurrency(formRoot, this, new string[] {"F162", "kontonrUIndk_2", ""}, 3997),
-			new LandaRio.Delf.Base.Field__StandardString(formRoot, this, new string[] {"F163", "tekstUIndk_2", ""}, 3999),
-			new LandaRio.Delf.Base.Field__StandardCurrency(formRoot, this, new string[] {"F164", "detteAarUIndk_2", ""}, 4001),
-			new LandaRio.Delf.Base.Field__StandardCurrency(formRoot, this, new string[] {"F165", "sidsteAarUIndk_2", ""}, 4003),
-			new LandaRio.Delf.Base.Field__StandardAmount(formRoot, this, Cache.c1.f367, 4005),
+			new Field__StandardCurrency(formRoot, this, new string[] {"F162", "kontonrUIndk_2", ""}, 3997),
+			new Field__StandardString(formRoot, this, new string[] {"F163", "tekstUIndk_2", ""}, 3999),
+			new Field__StandardCurrency(formRoot, this, new string[] {"F164", "detteAarUIndk_2", ""}, 4001),
+			new Field__StandardCurrency(formRoot, this, new string[] {"F165", "sidsteAarUIndk_2", ""}, 4003),
+			new Field__StandardAmount(formRoot, this, Cache.c1.f367, 4005),
 		};
 	}
 

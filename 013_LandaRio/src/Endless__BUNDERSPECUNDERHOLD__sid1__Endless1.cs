@@ -3,6 +3,7 @@ using System;
 using System.Resources;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 ///<summary>
 /// Endless class for gruppen UNDERHOLD

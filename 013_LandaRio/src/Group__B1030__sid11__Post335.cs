@@ -1,8 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.DelfEngine;
-using LandaRio.Delf.XmlSupport;
-using LandaRio.Delf.Serialize;
 /// <summary>
 /// Form group holding a fetch switch, a table, a checkbox, a currency total summed from one table
 /// column, and a button.

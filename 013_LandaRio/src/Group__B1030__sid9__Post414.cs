@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Form = LandaRio.Delf.Base.Form;
+using Group = LandaRio.Delf.Base.Group;
 
-using Cyvevia.Data.Circa.Output.Delfforms.Feltgrupper;
-using Cyvevia.Data.Circa.Output.Delfforms.Grupper;
 
 public class Group__B1030__sid9__Post414: Group {
     public Group__B1030__sid9__Post414() {

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Group of four list fields filled from rows of another table, plus a flag field that copies them

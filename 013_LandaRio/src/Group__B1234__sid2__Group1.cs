@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 /// <summary>
 /// Same pattern as the PostIII group, but with fourteen list fields copied into fourteen columns of

@@ -13,10 +13,10 @@ this.name[0] = name;
 }
    public Group__B2323__sid1__Skattemyndighet(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
    {   this.subNode = new LandaRio.Delf.Base.Section[4];
-   this.subNode[0] = new LandaRio.Delf.Base.Field__StandardString(formRoot,this,LandaRio.Delf.Base.Cache.c1.f18,38);
-   this.subNode[1] = new LandaRio.Delf.Base.Field__StandardString(formRoot,this,LandaRio.Delf.Base.Cache.c1.f102,40);
-   this.subNode[2] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f48,42);
-   this.subNode[3] = new LandaRio.Delf.Base.Field__StandardString(formRoot,this,LandaRio.Delf.Base.Cache.c1.f19,44);
+   this.subNode[0] = new Field__StandardString(formRoot,this,Cache.c1.f18,38);
+   this.subNode[1] = new Field__StandardString(formRoot,this,Cache.c1.f102,40);
+   this.subNode[2] = new Field__StandardCurrency(formRoot,this,Cache.c1.f48,42);
+   this.subNode[3] = new Field__StandardString(formRoot,this,Cache.c1.f19,44);
 }
    public override void buildRef()
    {   var  _B62_Attr=this.formRoot.attr;

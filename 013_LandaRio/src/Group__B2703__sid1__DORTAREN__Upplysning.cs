@@ -15,7 +15,7 @@ this.name[0] = name;
 }
    public Group__B2703__sid1__DORTAREN__Upplysning(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
    {   this.subNode = new LandaRio.Delf.Base.Section[1];
-   this.subNode[0] = new LandaRio.Delf.Base.Field__StandardBitBtn(formRoot,this,LandaRio.Delf.Base.Cache.c1.f47,36,'a');
+   this.subNode[0] = new Field__StandardBitBtn(formRoot,this,Cache.c1.f47,36,'a');
 }
    public override void buildRef()
    {   var  _B62_Attr=this.formRoot.attr;
@@ -31,7 +31,7 @@ if (! this.buildRef_hasBeenCalled) base.buildRef();
    {   this.eventHandler = new LandaRio.Delf.Base.EventHandler[1];
    // A "Button" event calls the external function OpenPdfFile with a cached argument, and the
    // function returns a boolean.
-   this.eventHandler[0] = new LandaRio.Delf.Base.EventHandler("Button",null,0,new LandaRio.Delf.Base.Expr[1]{new LandaRio.Delf.Base.ExprExtFun("OpenPdfFile",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[1]{LandaRio.Delf.Base.Cache.c1.s453},LandaRio.Delf.Base.Cache.c1.ta98)});
+   this.eventHandler[0] = new LandaRio.Delf.Base.EventHandler("Button",null,0,new LandaRio.Delf.Base.Expr[1]{new LandaRio.Delf.Base.ExprExtFun("OpenPdfFile",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[1]{Cache.c1.s453},Cache.c1.ta98)});
    _B62_Attr[37].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
    // Attribute 38 is the logical negation of form attribute (1,26,7) at index 1. It is recomputed
    // whenever that attribute changes.

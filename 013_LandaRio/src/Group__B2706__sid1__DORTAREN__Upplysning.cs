@@ -15,7 +15,7 @@ this.name[0] = name;
 }
    public Group__B2706__sid1__DORTAREN__Upplysning(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
    {   this.subNode = new LandaRio.Delf.Base.Section[1];
-   this.subNode[0] = new LandaRio.Delf.Base.Field__StandardBitBtn(formRoot,this,LandaRio.Delf.Base.Cache.c1.f454,35,'a');
+   this.subNode[0] = new Field__StandardBitBtn(formRoot,this,Cache.c1.f454,35,'a');
 }
    public override void buildRef()
    {   var  _B62_Attr=this.formRoot.attr;
@@ -30,7 +30,7 @@ if (! this.buildRef_hasBeenCalled) base.buildRef();
 }
    {   this.eventHandler = new LandaRio.Delf.Base.EventHandler[1];
    // The same PDF action as B2703, with a different cached argument.
-   this.eventHandler[0] = new LandaRio.Delf.Base.EventHandler("Button",null,0,new LandaRio.Delf.Base.Expr[1]{new LandaRio.Delf.Base.ExprExtFun("OpenPdfFile",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[1]{LandaRio.Delf.Base.Cache.c1.s483},LandaRio.Delf.Base.Cache.c1.ta98)});
+   this.eventHandler[0] = new LandaRio.Delf.Base.EventHandler("Button",null,0,new LandaRio.Delf.Base.Expr[1]{new LandaRio.Delf.Base.ExprExtFun("OpenPdfFile",LandaRio.Delf.Base.Type.typeBool,new LandaRio.Delf.Base.Expr[1]{Cache.c1.s483},Cache.c1.ta98)});
    _B62_Attr[36].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
    // Attribute 37 is the negation of the same form attribute (1,26,7) that B2703 uses. Changing
    // that attribute affects both buttons.

@@ -15,15 +15,15 @@ this.name[0] = name;
 }
    public Group__B2707__sid1__F8__Kolumn__A(LandaRio.Delf.Base.Form formRoot,LandaRio.Delf.Base.Section parent,string[] names,int nodeNo):base(formRoot,parent,names,nodeNo)
    {   this.subNode = new LandaRio.Delf.Base.Section[9];
-   this.subNode[0] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f14,38,0);
-   this.subNode[1] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f42,41,0);
-   this.subNode[2] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f43,44,0);
-   this.subNode[3] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f309,47,0);
-   this.subNode[4] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f310,50,0);
-   this.subNode[5] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f17,53,0);
-   this.subNode[6] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f49,56,0);
-   this.subNode[7] = new LandaRio.Delf.Base.Field__StandardCurrency(formRoot,this,LandaRio.Delf.Base.Cache.c1.f22,59,0);
-   this.subNode[8] = new LandaRio.Delf.Base.Field__StandardButton(formRoot,this,LandaRio.Delf.Base.Cache.c1.f356,62,'a');
+   this.subNode[0] = new Field__StandardCurrency(formRoot,this,Cache.c1.f14,38,0);
+   this.subNode[1] = new Field__StandardCurrency(formRoot,this,Cache.c1.f42,41,0);
+   this.subNode[2] = new Field__StandardCurrency(formRoot,this,Cache.c1.f43,44,0);
+   this.subNode[3] = new Field__StandardCurrency(formRoot,this,Cache.c1.f309,47,0);
+   this.subNode[4] = new Field__StandardCurrency(formRoot,this,Cache.c1.f310,50,0);
+   this.subNode[5] = new Field__StandardCurrency(formRoot,this,Cache.c1.f17,53,0);
+   this.subNode[6] = new Field__StandardCurrency(formRoot,this,Cache.c1.f49,56,0);
+   this.subNode[7] = new Field__StandardCurrency(formRoot,this,Cache.c1.f22,59,0);
+   this.subNode[8] = new Field__StandardButton(formRoot,this,Cache.c1.f356,62,'a');
 }
    public override void buildRef()
    {   var  _B62_Attr=this.formRoot.attr;

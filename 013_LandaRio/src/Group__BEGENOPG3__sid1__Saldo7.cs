@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.CompactBinary;
 
 public class Group__BEGENOPG3__sid1__Saldo7 : Group
 {

@@ -7,6 +7,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Group that finds the row number and column limit, and keeps the entered count within that limit.

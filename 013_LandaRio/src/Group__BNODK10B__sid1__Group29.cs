@@ -27,8 +27,8 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
         // The child order fixes the subnode indexes: 0 is the currency field, 1 is the button.
         // Code that reaches the fields by position depends on this order.
         this.subNode = new LandaRio.Delf.Base.Section[]{
-            new LandaRio.Delf.Base.Field__CurrencyWithAccountList(formRoot, this, LandaRio.Delf.Base.Cache.c1.f262, 1100, 0),
-            new LandaRio.Delf.Base.Field__StandardBitBtn(formRoot, this, LandaRio.Delf.Base.Cache.c1.f263, 1109)
+            new Field__CurrencyWithAccountList(formRoot, this, Cache.c1.f262, 1100, 0),
+            new Field__StandardBitBtn(formRoot, this, Cache.c1.f263, 1109)
         };
     }
 
@@ -69,7 +69,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                             // ExprExtFun(name, returnType, actualParams, handler)
                             new LandaRio.Delf.Base.ExprExtFun(
                                 "GetSaldobalansList",
-                                LandaRio.Delf.Base.Cache.c5.t2280,
+                                Cache.c5.t2280,
                                 new LandaRio.Delf.Base.Expr[] {
                                     // VariableAttr(AttrRef ref)
                                     new LandaRio.Delf.Base.VariableAttr(attr[1104]),
@@ -78,7 +78,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                                     LandaRio.Delf.Base.ValueInt.New(1),
                                     LandaRio.Delf.Base.ValueInt.New(1)
                                 },
-                                LandaRio.Delf.Base.Cache.c5.ta2281
+                                Cache.c5.ta2281
                             )
                         ),
                         // ActionList
@@ -109,7 +109,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                                         }
                                     ),
                                     new LandaRio.Delf.Base.ActionList(
-                                        LandaRio.Delf.Base.Cache.c1.ea18
+                                        Cache.c1.ea18
                                     )
                                 )
                             }
@@ -197,7 +197,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                         ),
                         // ActionList
                         new LandaRio.Delf.Base.ActionList(
-                            LandaRio.Delf.Base.Cache.c1.ea18
+                            Cache.c1.ea18
                         )
                     ),
                     // ExprIf(cond, then, else)
@@ -278,7 +278,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                         ),
                         // ActionList
                         new LandaRio.Delf.Base.ActionList(
-                            LandaRio.Delf.Base.Cache.c1.ea18
+                            Cache.c1.ea18
                         )
                     )
                 }
@@ -358,7 +358,7 @@ public class Group__BNODK10B__sid1__Group29 : LandaRio.Delf.Base.Group {
                         new LandaRio.Delf.Base.VariableAttr(attr[1104]),
                         LandaRio.Delf.Base.ValueInt.valueInt0
                     },
-                    LandaRio.Delf.Base.Cache.c5.ta2282
+                    Cache.c5.ta2282
                 ),
                 // VariableAttr(AttrRef ref)
                 new LandaRio.Delf.Base.VariableAttr(attr[1106])

@@ -3,6 +3,7 @@
 using System;
 using System.Xml.Serialization;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Form group holding the Endless3 repeat section and a standard button, whose "Button" event

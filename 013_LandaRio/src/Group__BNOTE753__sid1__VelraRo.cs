@@ -2,8 +2,9 @@ using System;
 using System.Text.RegularExpressions;
 using System.IO; // StringReader
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 using LandaRio.Delf;
-using Cache;
+using static Cache;
 //----------  Group  ------------
 
 public class Group__BNOTE753__sid1__VelraRo : Group {
@@ -13,7 +14,7 @@ public class Group__BNOTE753__sid1__VelraRo : Group {
     public Group__BNOTE753__sid1__VelraRo()
     {
     }
-    public Group__BNOTE753__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNOTE753__sid1__VelraRo(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
        this.name = new string[] {name}; }
     public Group__BNOTE753__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : 
     

@@ -13,7 +13,7 @@ public class Group__BNOTE925__sid1__Afstemningsgruppe : LandaRio.Delf.Base.Group
   }
 
   public Group__BNOTE925__sid1__Afstemningsgruppe(Form formRoot, Section parent, string []names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
-    subNode = new Section[] { new LandaRio.Delf.Base.Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50), new LandaRio.Delf.Base.Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f150, 52), new LandaRio.Delf.Base.Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0), new LandaRio.Delf.Base.Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0) };
+    subNode = new Section[] { new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50), new Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f150, 52), new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0), new Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0) };
   }
 
   public override void buildRef() {

@@ -1,10 +1,10 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Library;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BUTSKPR__sid2__GetDisp : Group {
   public Group__BUTSKPR__sid2__GetDisp() { }
-  public Group__BUTSKPR__sid2__GetDisp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BUTSKPR__sid2__GetDisp(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
   }
   public Group__BUTSKPR__sid2__GetDisp(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

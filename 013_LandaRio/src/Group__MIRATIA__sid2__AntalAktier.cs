@@ -118,7 +118,7 @@ public class Group__MIRATIA__sid2__AntalAktier : Group
     pAttr[194].setExpr(
       new ExprIf(
        new ExprEqqInt(
-        new ExprFun(LandaRio.Delf.Base.FunUserDef.AssocieraUppTom_331,
+        new ExprFun(FunUserDef.AssocieraUppTom_331,
                ValueInt.valueInt1994,
                new LandaRio.Delf.Base.ExprZip(
                  new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(154,205,7,new LandaRio.Delf.Base.VariableAttr(pAttr[0x16]))),

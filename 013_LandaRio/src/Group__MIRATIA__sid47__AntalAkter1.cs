@@ -1,12 +1,5 @@
 using System;
-using Mep.Editor;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.LabelerPart;
-using LandaRio.Delf.RewritePart;
-using LandaRio.Delf.NoFormsPart;
-using LandaRio.Delf.WriteAsTextPart;
-using LandaRio.Delf.WriteEvbeRaPart;
-using Mep.Helpers;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

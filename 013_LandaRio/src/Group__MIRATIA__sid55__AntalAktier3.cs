@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__MIRATIA__sid55__AntalAktier3 : Group {
 public Group__MIRATIA__sid55__AntalAktier3() {

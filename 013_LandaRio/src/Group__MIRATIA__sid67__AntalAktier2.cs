@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.JSON;
-using LandaRio.Delf.Base.XML;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;
 

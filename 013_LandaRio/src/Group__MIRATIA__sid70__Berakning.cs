@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Group = LandaRio.Delf.Base.Group;
 
 /// <summary>
 /// Section that derives the required salary draw and lets the user apply it to every person row;
@@ -17,7 +18,7 @@ public class Group__MIRATIA__sid70__Berakning : Group
   /// name with a one-element array.
   /// </summary>
   public Group__MIRATIA__sid70__Berakning(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
   }

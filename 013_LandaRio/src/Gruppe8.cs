@@ -1,7 +1,6 @@
 using System.Data.OleDb;
 using LandaRio.Delf;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Builtins;
 	public class Group__BFNODK16__sid1__Gruppe8 : Group {
 	public Group__BFNODK16__sid1__Gruppe8() {}
 	public Group__BFNODK16__sid1__Gruppe8(Form formRoot, Section parent, string name, int nodeNo)

@@ -1,8 +1,5 @@
 using System;
-using Mep.Client.ClientObj.Forms.Patient;
-using Mep.Client.Engines.Delf;
 using LandaRio.Delf.Base;
-using Mep.Client.Engines.Delf.Printing;
 
 public partial class Page__B1040__sid1 : LandaRio.Delf.Base.Page
 {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing.Printing;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__B1175__sid3 : Page
 {

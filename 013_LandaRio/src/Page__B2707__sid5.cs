@@ -1,4 +1,4 @@
-using Cache;
+using static Cache;
 using LandaRio.Delf.Base;
 
 

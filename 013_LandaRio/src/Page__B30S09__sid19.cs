@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Run;
 using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>

@@ -88,7 +88,7 @@ public class Page__B4313__sid1 : LandaRio.Delf.Base.Page
                           this,
                           "nr",
                           32,
-                          LandaRio.Delf.Base.TypeUserDef.tPAGENO(),
+                          TypeUserDef.tPAGENO(),
                           1);
 
      this.subNode[6] = new Attr(formRoot,

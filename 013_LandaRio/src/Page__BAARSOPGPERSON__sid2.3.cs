@@ -1,9 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.BasicTypes;
-using Mep.BuildingBlocks.LogBook.BasicTypes;
-using LandaRio.Delf.Classes.Commands;
-using LandaRio.Delf.Classes.Commands.BasicTypes;
-using LandaRio.Delf.Classes.Commands.QueryBuilderTypes;
 
 // +----------------------+
 // | PAGE BAARSOPGPERSON__sid2

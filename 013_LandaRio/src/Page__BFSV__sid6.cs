@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__BFSV__sid6 : Page {
   public Page__BFSV__sid6() {
     Console.WriteLine("Loading Page__BFSV__sid6");

@@ -1,5 +1,3 @@
-using IPJK;
-using Mep.Lib;
 using LandaRio.Delf.Base;
 public partial class Page__BINBOX__sid1 : Page {
 /// <summary>

@@ -36,8 +36,8 @@ public class Page__BINPUTDKINDKSLUT__sid15:Page {
 		subNode[2]=new Attr(formRoot,this,"PageIsVisible",6312,Type.typeBool);
 		subNode[3]=new Attr(formRoot,this,"PageIsFocused",6313,Type.typeBool);
 		subNode[4]=new Attr(formRoot,this,"CurrField",6314,Type.typeInt);
-		subNode[5]=new Attr(formRoot,this,"nr",6315,LandaRio.Delf.Base.TypeUserDef.tPAGENO(),15);
-		subNode[6]=new Attr(formRoot,this,"FieldNotes",6316,LandaRio.Delf.Base.Cache.c1.t126);
+		subNode[5]=new Attr(formRoot,this,"nr",6315,TypeUserDef.tPAGENO(),15);
+		subNode[6]=new Attr(formRoot,this,"FieldNotes",6316,Cache.c1.t126);
 		subNode[7]=new Field__StandardCurrency(formRoot,this,new string[]{"F1","Felt509",""},6317);
 		subNode[8]=new Field__StandardCurrency(formRoot,this,new string[]{"F319","Felt509_1",""},6319);
 		subNode[9]=new Field__StandardCurrency(formRoot,this,new string[]{"F320","Felt509_2",""},6321);

@@ -33,8 +33,8 @@ public class Page__BINPUTDKINDKSLUT__sid16:Page {
 		subNode[2]=new Attr(formRoot,this,"PageIsVisible",6326,Type.typeBool);
 		subNode[3]=new Attr(formRoot,this,"PageIsFocused",6327,Type.typeBool);
 		subNode[4]=new Attr(formRoot,this,"CurrField",6328,Type.typeInt);
-		subNode[5]=new Attr(formRoot,this,"nr",6329,LandaRio.Delf.Base.TypeUserDef.tPAGENO(),16);
-		subNode[6]=new Attr(formRoot,this,"FieldNotes",6330,LandaRio.Delf.Base.Cache.c1.t126);
+		subNode[5]=new Attr(formRoot,this,"nr",6329,TypeUserDef.tPAGENO(),16);
+		subNode[6]=new Attr(formRoot,this,"FieldNotes",6330,Cache.c1.t126);
 		subNode[7]=new Field__StandardString(formRoot,this,new string[]{"F57000","_ScrollDummy_",""},6331);
 	}
 

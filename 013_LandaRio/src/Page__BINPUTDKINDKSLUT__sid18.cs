@@ -33,8 +33,8 @@ public class Page__BINPUTDKINDKSLUT__sid18:Page {
 		subNode[2]=new Attr(formRoot,this,"PageIsVisible",6346,Type.typeBool);
 		subNode[3]=new Attr(formRoot,this,"PageIsFocused",6347,Type.typeBool);
 		subNode[4]=new Attr(formRoot,this,"CurrField",6348,Type.typeInt);
-		subNode[5]=new Attr(formRoot,this,"nr",6349,LandaRio.Delf.Base.TypeUserDef.tPAGENO(),18);
-		subNode[6]=new Attr(formRoot,this,"FieldNotes",6350,LandaRio.Delf.Base.Cache.c1.t126);
+		subNode[5]=new Attr(formRoot,this,"nr",6349,TypeUserDef.tPAGENO(),18);
+		subNode[6]=new Attr(formRoot,this,"FieldNotes",6350,Cache.c1.t126);
 		subNode[7]=new Field__StandardString(formRoot,this,new string[]{"F57000","_ScrollDummy_",""},6351);
 	}
 

@@ -33,8 +33,8 @@ public class Page__BINPUTDKINDKSLUT__sid19:Page {
 		subNode[2]=new Attr(formRoot,this,"PageIsVisible",6356,Type.typeBool);
 		subNode[3]=new Attr(formRoot,this,"PageIsFocused",6357,Type.typeBool);
 		subNode[4]=new Attr(formRoot,this,"CurrField",6358,Type.typeInt);
-		subNode[5]=new Attr(formRoot,this,"nr",6359,LandaRio.Delf.Base.TypeUserDef.tPAGENO(),19);
-		subNode[6]=new Attr(formRoot,this,"FieldNotes",6360,LandaRio.Delf.Base.Cache.c1.t126);
+		subNode[5]=new Attr(formRoot,this,"nr",6359,TypeUserDef.tPAGENO(),19);
+		subNode[6]=new Attr(formRoot,this,"FieldNotes",6360,Cache.c1.t126);
 		subNode[7]=new Field__StandardString(formRoot,this,new string[]{"F57000","_ScrollDummy_",""},6361);
 	}
 

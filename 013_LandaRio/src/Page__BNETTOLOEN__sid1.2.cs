@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BNETTOLOEN__sid1 : Page {
    /// <summary>
    /// Builds this page's child nodes in a fixed order. Each child's position in subNode is its slot

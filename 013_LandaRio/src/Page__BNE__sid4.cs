@@ -25,14 +25,14 @@ public class Page__BNE__sid4 : Page {
         subNode[2] = new  LandaRio.Delf.Base.Attr(formRoot, this, "PageIsVisible", 1079, LandaRio.Delf.Base.Type.typeBool);
         subNode[3] = new  LandaRio.Delf.Base.Attr(formRoot, this, "PageIsFocused", 1080, LandaRio.Delf.Base.Type.typeBool);
         subNode[4] = new  LandaRio.Delf.Base.Attr(formRoot, this, "CurrField", 1081, LandaRio.Delf.Base.Type.typeInt);
-        subNode[5] = new  LandaRio.Delf.Base.Attr(formRoot, this, "nr", 1082, LandaRio.Delf.Base.TypeUserDef.tPAGENO(), 4);
+        subNode[5] = new  LandaRio.Delf.Base.Attr(formRoot, this, "nr", 1082, TypeUserDef.tPAGENO(), 4);
         subNode[6] =
             new  LandaRio.Delf.Base.Attr(
                      formRoot,
                      this,
                      "FieldNotes",
                      1083,
-                     LandaRio.Delf.Base.Cache.c1.t13
+                     Cache.c1.t13
                      );
     }
 

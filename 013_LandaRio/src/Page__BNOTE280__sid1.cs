@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public class Page__BNOTE280__sid1 : Page {
     public Page__BNOTE280__sid1() {

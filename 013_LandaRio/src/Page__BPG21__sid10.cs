@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BPG21__sid10 : Page
 {
    /// <summary>

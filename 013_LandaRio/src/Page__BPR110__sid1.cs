@@ -36,7 +36,7 @@ public class Page__BPR110__sid1: LandaRio.Delf.Base.Page
     subNode[2]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "PageIsVisible", 42, LandaRio.Delf.Base.Type.typeBool);
     subNode[3]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "PageIsFocused", 43, LandaRio.Delf.Base.Type.typeBool);
     subNode[4]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrField", 44, LandaRio.Delf.Base.Type.typeInt);
-    subNode[5]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "nr", 45, LandaRio.Delf.Base.TypeUserDef.tPAGENO(), 1);
+    subNode[5]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "nr", 45, TypeUserDef.tPAGENO(), 1);
     subNode[6]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "KontoFields", 46, Cache.c1.t190);
     subNode[7]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "ExcludedTemplateFieldsEndless2", 47, Cache.c1.t190);
     subNode[8]                                             = new LandaRio.Delf.Base.Attr(formRoot, this, "ExcludedTemplateFieldsEndless3", 48, Cache.c1.t190);

@@ -1,10 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Delegates;
-using Delf;
-using Common;
-using Utilities.Delf;
-using Common.Delf;
 using System.Security.Cryptography.X509Certificates;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

@@ -1,7 +1,6 @@
 using System;
 	
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Editor;
 using Type = LandaRio.Delf.Base.Type;
                        
 public class Page__TELRIREX__sid22: Page 

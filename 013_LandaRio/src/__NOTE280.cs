@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Button group that links the note to account rows; its child nodes are numbered 185 and 192.

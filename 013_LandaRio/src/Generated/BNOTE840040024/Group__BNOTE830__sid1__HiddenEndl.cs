@@ -31,7 +31,7 @@ namespace Generated.BNOTE840040024
             // formRoot.attr by index.
             subNode = new Section[2];
             subNode[0] = new Attr(formRoot, this, "HiddenEndl", 93, Cache.c5.t2304);
-            subNode[1] = new Generated.BNOTE840040024.Endless__BNOTE830__sid1__HiddenEndl__Endless3(formRoot, this, "Endless3", 94);
+            subNode[1] = new Endless__BNOTE830__sid1__HiddenEndl__Endless3(formRoot, this, "Endless3", 94);
         }
         public override void buildRef()
         {

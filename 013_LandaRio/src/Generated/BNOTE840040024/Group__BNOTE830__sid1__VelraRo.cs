@@ -23,9 +23,9 @@ namespace Generated.BNOTE840040024
         public Group__BNOTE830__sid1__VelraRo(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
         {
             subNode = new Section[2];
-            subNode[0] = new Generated.BNOTE840040024.Endless__BNOTE830__sid1__VelraRo__Endless1(formRoot, this, "Endless1", 112);
+            subNode[0] = new Endless__BNOTE830__sid1__VelraRo__Endless1(formRoot, this, "Endless1", 112);
             // The trailing 0 is an extra constructor argument that the print button's field lacks.
-            subNode[1] = new Generated.BNOTE840040024.Field__StandardButton(formRoot, this, Cache.c1.f148, 119, 0);
+            subNode[1] = new Field__StandardButton(formRoot, this, Cache.c1.f148, 119, 0);
         }
         public override void buildRef()
         {

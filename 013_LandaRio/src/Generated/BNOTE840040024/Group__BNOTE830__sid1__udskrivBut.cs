@@ -24,7 +24,7 @@ namespace Generated.BNOTE840040024
         {
             subNode = new Section[2];
             subNode[0] = new Attr(formRoot, this, "Test", 123, Type.typeBool);
-            subNode[1] = new Generated.BNOTE840040024.Field__StandardButton(formRoot, this, Cache.c1.f149, 124);
+            subNode[1] = new Field__StandardButton(formRoot, this, Cache.c1.f149, 124);
         }
         public override void buildRef()
         {

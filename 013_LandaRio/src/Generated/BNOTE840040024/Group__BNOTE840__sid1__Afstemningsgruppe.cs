@@ -24,10 +24,10 @@ namespace Generated.BNOTE840040024
         public Group__BNOTE840__sid1__Afstemningsgruppe(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
         {
             subNode = new Section[4];
-            subNode[0] = new Generated.BNOTE840040024.Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50);
-            subNode[1] = new Generated.BNOTE840040024.Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f150, 52);
-            subNode[2] = new Generated.BNOTE840040024.Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0);
-            subNode[3] = new Generated.BNOTE840040024.Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0);
+            subNode[0] = new Field__StandardCurrency(formRoot, this, Cache.c1.f49, 50);
+            subNode[1] = new Field__GetAccountsAndValueEngOnRowManager(formRoot, this, Cache.c1.f150, 52);
+            subNode[2] = new Field__StandardCurrency(formRoot, this, Cache.c1.f42, 59, 0);
+            subNode[3] = new Field__StandardString(formRoot, this, Cache.c1.f40, 62, 0);
         }
         public override void buildRef()
         {

@@ -62,12 +62,12 @@ public class Form__BNOTE706 : Form {
      new Attr(this, this, "RootNo", 10, Delf.Base.Type.typeInstanceNo, 0), 
      new Attr(this, this, "Bilageklarmarkering", 11, Delf.Base.Type.typeBool, 0), 
      new Attr(this, this, "ConnectionState", 12, Delf.Base.Type.typeInt, 0), 
-     new Attr(this, this, "ChildList", 13, LandaRio.Delf.Cache.c1.t110), 
+     new Attr(this, this, "ChildList", 13, Cache.c1.t110), 
      new Attr(this, this, "GfoSettings", 14, Delf.Base.Type.typeInt), 
      new Attr(this, this, "ConvertYear", 15, Delf.Base.Type.typeBool, 1), 
      new Attr(this, this, "ConvertPeriod", 16, Delf.Base.Type.typeBool, 1), 
-     new Attr(this, this, "AccountRowManagerRows", 17, LandaRio.Delf.Cache.c1.t110), 
-     new Attr(this, this, "DGDInstanceId", 18, LandaRio.Delf.Cache.c4.t1943), 
+     new Attr(this, this, "AccountRowManagerRows", 17, Cache.c1.t110), 
+     new Attr(this, this, "DGDInstanceId", 18, Cache.c4.t1943), 
      new Attr(this, this, "NoteUsed", 19, Delf.Base.Type.typeBool, 0), 
      new Attr(this, this, "NoteUsedSet", 20, Delf.Base.Type.typeBool, 0), 
      new Attr(this, this, "NoteNumber", 21, Delf.Base.Type.typeAmount), 
@@ -87,7 +87,7 @@ public class Form__BNOTE706 : Form {
      new Attr(this, this, "NoteKind", 35, Delf.Base.Type.typeInt, 0), 
      new Attr(this, this, "IsFirstFinancialYear", 36, Delf.Base.Type.typeBool), 
      new Attr(this, this, "NoteNumberLocked", 37, Delf.Base.Type.typeBool, 0), 
-     new Attr(this, this, "TabCaption", 38, LandaRio.Delf.Cache.c1.t110), 
+     new Attr(this, this, "TabCaption", 38, Cache.c1.t110), 
      new Page__BNOTE706__sid1(this, this, "sid1", 39)
      };
     __FormDep = (Attr)subNode[4];
@@ -348,13 +348,13 @@ public class Form__BNOTE706 : Form {
     attr[17].setExpr(ValueNothing.valueNothing);
     attr[17].setRestriction(new Restriction(new ExprExtFun("IsEvalOn", LandaRio.Delf.Base.Type.typeBool, new Expr[] 
                                            {
-                                           ValueInt.New(1)}, LandaRio.Delf.Cache.c1.ta14), new Expr[] 
+                                           ValueInt.New(1)}, Cache.c1.ta14), new Expr[] 
                                                                                               {
                                                                                               new ActionAssign((AttrRef)attr[79], (Expr)new ExprLength(new VariableAttr((AttrRef)attr[17])), false
                                                                                               ), 
-                                                                                              new ActionAssignColumn(attr[84], (Expr)new ExprExtFun("GetAccountRowManagerRowCaptions", LandaRio.Delf.Cache.c1.t110, new Expr[] 
+                                                                                              new ActionAssignColumn(attr[84], (Expr)new ExprExtFun("GetAccountRowManagerRowCaptions", Cache.c1.t110, new Expr[] 
                                                                                                                                      {
-                                                                                                                                     new VariableAttr((AttrRef)attr[17])}, LandaRio.Delf.Cache.c3.ta1038), false
+                                                                                                                                     new VariableAttr((AttrRef)attr[17])}, Cache.c3.ta1038), false
                                                                                               )}));
     attr[17].setObserver(new AttrRef[] 
      {
@@ -371,7 +371,7 @@ public class Form__BNOTE706 : Form {
     attr[23].setExpr(new VariableAttr((AttrRef)attr[141]));
     attr[23].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", LandaRio.Delf.Base.Type.typeBool, new Expr[] 
                                                             {
-                                                            ValueInt.New(1)}, LandaRio.Delf.Cache.c1.ta14), new ExprIsLocked(
+                                                            ValueInt.New(1)}, Cache.c1.ta14), new ExprIsLocked(
                                                             new VariableAttr((AttrRef)attr[23]))), new Expr[] 
                                                                                                    {
                                                                                                    new ActionAssign((AttrRef)attr[141], (Expr)new VariableAttr((AttrRef)attr[23]), false
@@ -387,7 +387,7 @@ public class Form__BNOTE706 : Form {
     attr[28].setExpr(new ExprUminusInt(ValueInt.valueInt1));
     attr[29].setExpr(new ExprExtFun("GetAccountRowManagerIsIncomeStatement", LandaRio.Delf.Base.Type.typeBool, new Expr[] 
                                                                              {
-                                                                             new VariableAttr((AttrRef)attr[17])}, LandaRio.Delf.Cache.c3.ta1038));
+                                                                             new VariableAttr((AttrRef)attr[17])}, Cache.c3.ta1038));
     attr[30].setExpr(1);
     attr[31].setExpr(0);
     attr[32].setExpr(0);
@@ -405,7 +405,7 @@ public class Form__BNOTE706 : Form {
     attr[37].setExpr(0);
     attr[38].setExpr(new ExprList(new Expr[] 
                                   {
-                                  LandaRio.Delf.Cache.c4.s1944}));
+                                  Cache.c4.s1944}));
   }
 
   void initSharedExpr() {

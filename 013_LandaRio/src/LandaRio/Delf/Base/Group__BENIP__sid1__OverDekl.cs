@@ -15,7 +15,7 @@ namespace LandaRio.Delf.Base {
             : base(formRoot, parent, names, nodeNo) { 
 
             subNode = new LandaRio.Delf.Base.Section[1];
-            subNode[0] = new LandaRio.Delf.Base.Field__StandardButton(formRoot, this, LandaRio.Delf.Base.Cache.c1.f456, 274);
+            subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f456, 274);
         } 
         override public void buildRef() {
             LandaRio.Delf.Base.Attr[] attr = formRoot.attr;

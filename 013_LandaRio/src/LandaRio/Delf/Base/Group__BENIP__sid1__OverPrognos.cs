@@ -14,7 +14,7 @@ namespace LandaRio.Delf.Base {
 
             subNode = new LandaRio.Delf.Base.Section[1];
             // Unlike the declaration section, this button gets an extra true flag.
-            subNode[0] = new LandaRio.Delf.Base.Field__StandardButton(formRoot, this, LandaRio.Delf.Base.Cache.c1.f18, 277, true);
+            subNode[0] = new Field__StandardButton(formRoot, this, Cache.c1.f18, 277, true);
         } 
         override public void buildRef() {
             LandaRio.Delf.Base.Attr[] attr = formRoot.attr;

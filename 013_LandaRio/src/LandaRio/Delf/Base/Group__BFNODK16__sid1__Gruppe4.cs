@@ -1,7 +1,5 @@
 namespace LandaRio.Delf.Base {
 using Delf;
-using Delf.Engine.External.LowLevel;
-using Delf.Engine.External.HighLevel.Forms;
 using System;
 public class Group__BFNODK16__sid1__Gruppe4 : LandaRio.Delf.Base.Group { 	public Group__BFNODK16__sid1__Gruppe4() {
 	}
