@@ -86,7 +86,6 @@ public static readonly ValueLost i2221 = ValueLost.valueLost;
 public static readonly ValueLost i2223 = ValueLost.valueLost;
 public static readonly ValueLost i2263 = ValueLost.valueLost;
 public static readonly ValueLost i2349 = ValueLost.valueLost;
-public static readonly ValueLost i2374 = ValueLost.valueLost;
 public static readonly ValueLost i2415 = ValueLost.valueLost;
 public static readonly ValueLost i2589 = ValueLost.valueLost;
 public static readonly ValueLost s2064 = ValueLost.valueLost;
