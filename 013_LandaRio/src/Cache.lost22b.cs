@@ -8,8 +8,11 @@ using Type = LandaRio.Delf.Base.Type;
 // empty for names, types or actions (ValueLost), null for a type. Do not fill them with invented texts or numbers.
 partial class Cache {
 public partial class c2 {
+public static readonly ValueLost i634 = ValueLost.valueLost;
 public static readonly ValueLost i671 = ValueLost.valueLost;
 public static readonly ValueLost i672 = ValueLost.valueLost;
+public static readonly ValueLost s747 = ValueLost.valueLost;
+public static readonly ValueLost s748 = ValueLost.valueLost;
 }
 public partial class c4 {
 public static readonly ValueLost i1870 = ValueLost.valueLost;

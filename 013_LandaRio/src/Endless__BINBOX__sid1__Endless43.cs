@@ -1,4 +1,3 @@
-using Cache = LandaRio.Delf.Base.Cache;
 
 /// <summary>
 /// This class is one repeating row block of the form. The constructor creates the fields, and

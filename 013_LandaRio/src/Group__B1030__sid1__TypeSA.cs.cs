@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache = LandaRio.Delf.Base.Cache;
 public  class Group__B1030__sid1__TypeSA : Group {
     	public Group__B1030__sid1__TypeSA() { }
     /// <summary>

@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache = LandaRio.Delf.Base.Cache;
 
 public class Group__BEGENOPG__sid1__Group73 : Group
 {

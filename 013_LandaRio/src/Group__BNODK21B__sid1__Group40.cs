@@ -1,7 +1,8 @@
 using System;
 
 using LandaRio.Delf.Base;
-using Cache=LandaRio.Delf.Generated.Cache;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__BNODK21B__sid1__Group40 : Group
 {

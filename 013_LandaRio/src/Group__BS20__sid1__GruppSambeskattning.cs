@@ -1,6 +1,4 @@
 using LandaRio.Delf.Base;
-using Cache = Root.Cache;
-using TypeUserDef = Root.TypeUserDef;
 public class Group__BS20__sid1__GruppSambeskattning : Group
 {
     /// <summary>
