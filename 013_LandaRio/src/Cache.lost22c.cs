@@ -88,11 +88,22 @@ public static readonly ValueLost i2263 = ValueLost.valueLost;
 public static readonly ValueLost i2349 = ValueLost.valueLost;
 public static readonly ValueLost i2374 = ValueLost.valueLost;
 public static readonly ValueLost i2415 = ValueLost.valueLost;
+public static readonly ValueLost i2464 = ValueLost.valueLost;
+public static readonly ValueLost i2465 = ValueLost.valueLost;
+public static readonly ValueLost i2467 = ValueLost.valueLost;
+public static readonly ValueLost i2468 = ValueLost.valueLost;
+public static readonly ValueLost i2470 = ValueLost.valueLost;
+public static readonly ValueLost i2471 = ValueLost.valueLost;
+public static readonly ValueLost i2472 = ValueLost.valueLost;
+public static readonly ValueLost i2473 = ValueLost.valueLost;
+public static readonly ValueLost i2475 = ValueLost.valueLost;
+public static readonly ValueLost i2476 = ValueLost.valueLost;
 public static readonly ValueLost i2589 = ValueLost.valueLost;
 public static readonly ValueLost s2064 = ValueLost.valueLost;
 }
 public partial class c6 {
 public static readonly ValueLost i2981 = ValueLost.valueLost;
+public static readonly ValueLost s2767 = ValueLost.valueLost;
 }
 public partial class c7 {
 public static readonly ValueLost f3095 = ValueLost.valueLost;
@@ -236,6 +247,7 @@ public static readonly ValueLost f8451 = ValueLost.valueLost;
 public static readonly ValueLost s8065 = ValueLost.valueLost;
 }
 public partial class c18 {
+public static readonly ValueLost s8503 = ValueLost.valueLost;
 public static readonly ValueLost s8537 = ValueLost.valueLost;
 }
 public partial class c20 {

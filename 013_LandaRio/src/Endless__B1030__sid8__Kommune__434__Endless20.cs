@@ -22,7 +22,7 @@ public class Endless__B1030__sid8__Kommune__434__Endless20 : Endless {
     // as expressions in buildRef, so change both places together.
     subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 3406, Type.typeInt, 1);
     subNode[1] = new Attr(formRoot, this, "MinRows", 3407, Type.typeInt, 1);
-    subNode[2] = new Attr(formRoot, this, "MaxRows", 3408, Type.typeInt, Int32.MaxValue);
+    subNode[2] = new Attr(formRoot, this, "MaxRows", 3408, Type.typeInt, int.MaxValue);
     subNode[3] = new Attr(formRoot, this, "CurrRow", 3409, Type.typeInt);
     subNode[4] = new Field__StandardAmount(formRoot, this, Cache.c2.f604, 3410);
     subNode[5] = new Field__StandardBoolean(formRoot, this, Cache.c1.f24, 3412);
@@ -64,7 +64,7 @@ public class Endless__B1030__sid8__Kommune__434__Endless20 : Endless {
     attr[3406].EndlessParent = ((Endless)(((Form)formRoot).node[3405]));
     attr[3407].setExpr(1);
     attr[3407].EndlessParent = ((Endless)(((Form)formRoot).node[3405]));
-    attr[3408].setExpr(Int32.MaxValue);
+    attr[3408].setExpr(int.MaxValue);
     attr[3408].EndlessParent = ((Endless)(((Form)formRoot).node[3405]));
     attr[3409].setExpr(ValueNothing.valueNothing);
     attr[3409].EndlessParent = ((Endless)(((Form)formRoot).node[3405]));

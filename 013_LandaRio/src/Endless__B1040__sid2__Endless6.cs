@@ -27,9 +27,9 @@ public class Endless__B1040__sid2__Endless6 : Endless
 		// and the minimum both start at 1.
 		subNode [2] = new Attr (formRoot, this, "MaxRows", 506, Type.typeInt, 0X7FFFFFFF);
 		subNode [3] = new Attr (formRoot, this, "CurrRow", 507, Type.typeInt);
-		subNode [4] = new Field__StandardString (formRoot, this, "ER_EmployerName_L3", 508);
-		subNode [5] = new Field__StandardString (formRoot, this, "ER_NumberOfEmployees_L3", 510);
-		subNode [6] = new Field__StandardCurrency (formRoot, this, "ER_PayrollAmount_L3", 512);
+		subNode [4] = new Field__StandardString (formRoot, this, new string[]{"ER_EmployerName_L3"}, 508);
+		subNode [5] = new Field__StandardString (formRoot, this, new string[]{"ER_NumberOfEmployees_L3"}, 510);
+		subNode [6] = new Field__StandardCurrency (formRoot, this, new string[]{"ER_PayrollAmount_L3"}, 512);
 	}
 
 	public override void buildRef ()

@@ -27,9 +27,9 @@ public class Endless__B1040__sid2__Endless7 : Endless
 		// and the minimum both start at 1.
 		subNode [2] = new Attr (formRoot, this, "MaxRows", 517, Type.typeInt, 0X7FFFFFFF);
 		subNode [3] = new Attr (formRoot, this, "CurrRow", 518, Type.typeInt);
-		subNode [4] = new Field__StandardString (formRoot, this, "Sav_ER_EmployerName_L4", 519);
-		subNode [5] = new Field__StandardString (formRoot, this, "Sav_ER_NumberOfEmployees_L4", 521);
-		subNode [6] = new Field__StandardCurrency (formRoot, this, "Sav_ER_PayrollAmount_L4", 523);
+		subNode [4] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_EmployerName_L4"}, 519);
+		subNode [5] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_NumberOfEmployees_L4"}, 521);
+		subNode [6] = new Field__StandardCurrency (formRoot, this, new string[]{"Sav_ER_PayrollAmount_L4"}, 523);
 	}
 
 	public override void buildRef ()

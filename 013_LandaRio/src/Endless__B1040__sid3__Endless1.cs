@@ -27,9 +27,9 @@ public class Endless__B1040__sid3__Endless1 : Endless
 		// and the minimum both start at 1.
 		subNode [2] = new Attr (formRoot, this, "MaxRows", 734, Type.typeInt, 0X7FFFFFFF);
 		subNode [3] = new Attr (formRoot, this, "CurrRow", 735, Type.typeInt);
-		subNode [4] = new Field__StandardString (formRoot, this, "Sav_ER_NumberOfEmployees_L12", 736);
-		subNode [5] = new Field__StandardString (formRoot, this, "Sav_ER_PayrollAmount_L12", 738);
-		subNode [6] = new Field__StandardCurrency (formRoot, this, "ER_PayrollAmount_L12", 740);
+		subNode [4] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_NumberOfEmployees_L12"}, 736);
+		subNode [5] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_PayrollAmount_L12"}, 738);
+		subNode [6] = new Field__StandardCurrency (formRoot, this, new string[]{"ER_PayrollAmount_L12"}, 740);
 	}
 
 	public override void buildRef ()

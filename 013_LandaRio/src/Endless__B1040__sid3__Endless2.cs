@@ -27,9 +27,9 @@ public class Endless__B1040__sid3__Endless2 : Endless
 		// and the minimum both start at 1.
 		subNode [2] = new Attr (formRoot, this, "MaxRows", 745, Type.typeInt, 0X7FFFFFFF);
 		subNode [3] = new Attr (formRoot, this, "CurrRow", 746, Type.typeInt);
-		subNode [4] = new Field__StandardString (formRoot, this, "Sav_ER_NumberOfEmployees_L13", 747);
-		subNode [5] = new Field__StandardString (formRoot, this, "Sav_ER_PayrollAmount_L13", 749);
-		subNode [6] = new Field__StandardCurrency (formRoot, this, "Sav_ER_PayrollAmount_L13", 751);
+		subNode [4] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_NumberOfEmployees_L13"}, 747);
+		subNode [5] = new Field__StandardString (formRoot, this, new string[]{"Sav_ER_PayrollAmount_L13"}, 749);
+		subNode [6] = new Field__StandardCurrency (formRoot, this, new string[]{"Sav_ER_PayrollAmount_L13"}, 751);
 	}
 
 	public override void buildRef ()

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 public class Endless__BAHAJ__sid2__Endless1: Endless {
-  public Endless__BAHAJ__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) {
+  public Endless__BAHAJ__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) {
     string[] a;
     a = new string[]{name};
     this.name = a;
@@ -13,7 +13,7 @@ public class Endless__BAHAJ__sid2__Endless1: Endless {
     subNode = new Section[11];
     subNode[0] = new AttrRowCount(formRoot, this, "RowCount", 434, Type.typeInt, 1);
     subNode[1] = new Attr(formRoot, this, "MinRows", 435, Type.typeInt, 1);
-    subNode[2] = new Attr(formRoot, this, "MaxRows", 436, Type.typeInt, Int32.MaxValue);
+    subNode[2] = new Attr(formRoot, this, "MaxRows", 436, Type.typeInt, int.MaxValue);
     subNode[3] = new Attr(formRoot, this, "CurrRow", 437, Type.typeInt);
     subNode[4] = new Field__VillkoradDate(formRoot, this, new string[]{"F1", "datum", ""}, 438);
     subNode[5] = new Field__StandardShare(formRoot, this, new string[]{"F2", "antal", ""}, 441);
@@ -39,7 +39,7 @@ public class Endless__BAHAJ__sid2__Endless1: Endless {
     attrs[434].EndlessParent = formRoot.node[433];
     attrs[435].setExpr(1);
     attrs[435].EndlessParent = formRoot.node[433];
-    attrs[436].setExpr(Int32.MaxValue);
+    attrs[436].setExpr(int.MaxValue);
     attrs[436].EndlessParent = formRoot.node[433];
     attrs[437].setExpr(ValueNothing.valueNothing);
     attrs[437].EndlessParent = formRoot.node[433];

@@ -12,7 +12,7 @@ public class Endless__BFNODK11__sid1__Saldo18__Endless19 : LandaRio.Delf.Base.En
       subNode = new LandaRio.Delf.Base.Section[7];
       subNode[0] = new LandaRio.Delf.Base.AttrRowCount(formRoot, this, "RowCount", 306, LandaRio.Delf.Base.Type.typeInt, 1);
       subNode[1] = new LandaRio.Delf.Base.Attr(formRoot, this, "MinRows", 307, LandaRio.Delf.Base.Type.typeInt, 1);
-      subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 308, LandaRio.Delf.Base.Type.typeInt, Int32.MaxValue);
+      subNode[2] = new LandaRio.Delf.Base.Attr(formRoot, this, "MaxRows", 308, LandaRio.Delf.Base.Type.typeInt, int.MaxValue);
       subNode[3] = new LandaRio.Delf.Base.Attr(formRoot, this, "CurrRow", 309, LandaRio.Delf.Base.Type.typeInt);
       subNode[4] = new Field__BKStringWithAccountList(formRoot, this, new string[] { "F231", "tekst", "" }, 310, 0);
       subNode[5] = new Field__CurrencyWithAccountList(formRoot, this, new string[] { "F232", "ThisYear", "" }, 317, 0);
@@ -38,7 +38,7 @@ public class Endless__BFNODK11__sid1__Saldo18__Endless19 : LandaRio.Delf.Base.En
       attr[306].EndlessParent = (LandaRio.Delf.Base.Endless)(formRoot.node[305]);
       attr[307].setExpr(1);
       attr[307].EndlessParent = (LandaRio.Delf.Base.Endless)(formRoot.node[305]);
-      attr[308].setExpr(Int32.MaxValue);
+      attr[308].setExpr(int.MaxValue);
       attr[308].EndlessParent = (LandaRio.Delf.Base.Endless)(formRoot.node[305]);
       attr[309].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
       attr[309].EndlessParent = (LandaRio.Delf.Base.Endless)(formRoot.node[305]);

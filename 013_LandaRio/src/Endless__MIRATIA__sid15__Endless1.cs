@@ -23,19 +23,19 @@ public class Endless__MIRATIA__sid15__Endless1 : Endless {
     subNode[3] = new Attr(formRoot, this,
 		"CurrRow", 943, Type.typeInt);
     subNode[4] = new Field__StandardString(formRoot, this,
-		"_Anm",944);
+		new string[]{"_Anm"},944);
     subNode[5] = new Field__StandardCurrency(formRoot, this,
-		"Acknowledged",946);
+		new string[]{"Acknowledged"},946);
     subNode[6] = new Field__StandardCurrency(formRoot, this,
-		"Completed",948);
+		new string[]{"Completed"},948);
     subNode[7] = new Field__StandardCurrency(formRoot, this,
-		"Assigned",950);
+		new string[]{"Assigned"},950);
     subNode[8] = new Field__RadioAmountMedAssign(formRoot, this,
-		"Acknowledge",952);
+		new string[]{"Acknowledge"},952);
     subNode[9] = new Field__RadioAmountMedAssign(formRoot, this,
-		"Complete",954);
+		new string[]{"Complete"},954);
     subNode[10] = new Field__StandardCurrency(formRoot, this,
-		"Held",956);
+		new string[]{"Held"},956);
     subNode[11] = new Field__StandardAmount(formRoot, this,
 		new string[]{"F8", "Radnummer", ""},958);
   }//Endless__MIRATIA__sid15__Endless1

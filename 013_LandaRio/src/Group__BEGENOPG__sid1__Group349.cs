@@ -1,5 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BEGENOPG__sid1__Group349 : Group {
 	public Group__BEGENOPG__sid1__Group349() {}
 	public Group__BEGENOPG__sid1__Group349(Form formRoot, Section parent, string name, int nodeNo)
@@ -8,8 +10,8 @@ public class Group__BEGENOPG__sid1__Group349 : Group {
 	}
 	public Group__BEGENOPG__sid1__Group349(Form formRoot, Section parent,  string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[2];
-		subNode[0] = new Field__CurrencyWithAccountRowList(formRoot, this, "CurrencyWithAccountRowList", 3596, 0);
-		subNode[1] = new Field__StandardBitBtn(formRoot, this, "BitButton_Ok", 3606);
+		subNode[0] = new Field__CurrencyWithAccountRowList(formRoot, this, new string[]{"CurrencyWithAccountRowList"}, 3596, 0);
+		subNode[1] = new Field__StandardBitBtn(formRoot, this, new string[]{"BitButton_Ok"}, 3606);
 	}
 	public override void buildRef() {
 		Attr[ ]a = formRoot.attr;

@@ -18,7 +18,7 @@ public class Group__BFNODK11__sid1__Saldo18 : Group
     /// on for this overload.
     /// </summary>
     public Group__BFNODK11__sid1__Saldo18(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
     }

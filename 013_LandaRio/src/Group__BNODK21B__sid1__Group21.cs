@@ -30,15 +30,15 @@ public class Group__BNODK21B__sid1__Group21 : Group {
     LocBind accountList = new LocBind(3, new ExprExtFun("GetSaldobalansList", Cache.c5.t2280,
       new Expr[] {
         new VariableAttr((AttrRef) attrs[209]),
-        ValueInt.New((long) 1),
-        ValueInt.New((long) 1),
-        ValueInt.New((long) 1)
+        ValueInt.New(1),
+        ValueInt.New(1),
+        ValueInt.New(1)
       }, Cache.c5.ta2281));
     // Local 0 tells whether accounts were found. Only then are the list, the amount reset and the
     // sign flag from local 2 applied, so a failed lookup keeps the earlier state.
     Expr onAccountsFound = new ExprIf(new VariableLocal(0), new ActionList(new Expr[] {
         new ActionAssign((AttrRef) attrs[209], new VariableLocal(1), false),
-        new ActionAssign((AttrRef) attrs[206], ValueInt.New((long) 0), true),
+        new ActionAssign((AttrRef) attrs[206], ValueInt.New(0), true),
         new ActionAssign((AttrRef) attrs[212], new VariableLocal(2), false)
       }), new ActionList(Cache.c1.ea18));
     eventHandler = new EventHandler[] {
@@ -52,7 +52,7 @@ public class Group__BNODK21B__sid1__Group21 : Group {
     // 212 is set. Example: balance 1500 with 212 set shows -1500.
     attrs[206].setExpr(new ExprIf(new VariableAttr((AttrRef) attrs[207]),
       new VariableAttr((AttrRef) attrs[213]),
-      new ExprIf(new ExprOrBool(ValueInt.New((long) 0), new ExprEmpty((Expr) new VariableAttr(
+      new ExprIf(new ExprOrBool(ValueInt.New(0), new ExprEmpty((Expr) new VariableAttr(
           (AttrRef) attrs[209]))),
         (Expr) ValueNothing.valueNothing,
         new ExprIf(new VariableAttr((AttrRef) attrs[212]),
@@ -61,14 +61,14 @@ public class Group__BNODK21B__sid1__Group21 : Group {
     attrs[206].Decimals = 0;
     // Locking the amount empties the account list and resets 211 and 212. The second step keeps
     // 213 in step with the field, but only while no accounts are bound.
-    attrs[206].setRestriction(new Restriction(ValueInt.New((long) 1), new Expr[] {
+    attrs[206].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {
       new ExprIf(new ExprIsLocked(new VariableAttr((AttrRef) attrs[206])), new ActionList(new Expr[] {
           new ActionAssign((AttrRef) attrs[209], new ExprList(new Expr[0]), false),
-          new ActionAssign((AttrRef) attrs[211], ValueInt.New((long) 0), true),
-          new ActionAssign((AttrRef) attrs[212], ValueInt.New((long) 0), true)
+          new ActionAssign((AttrRef) attrs[211], ValueInt.New(0), true),
+          new ActionAssign((AttrRef) attrs[212], ValueInt.New(0), true)
         }), new ActionList(Cache.c1.ea18)),
       new ExprIf(new ExprOrBool(new VariableAttr((AttrRef) attrs[207]), new ExprOrBool(
-          ValueInt.New((long) 0), new ExprEmpty((Expr) new VariableAttr((AttrRef) attrs[209])))),
+          ValueInt.New(0), new ExprEmpty((Expr) new VariableAttr((AttrRef) attrs[209])))),
         new ActionList(new Expr[] {
           new ActionAssign((AttrRef) attrs[213], new VariableAttr((AttrRef) attrs[206]), false)
         }),
@@ -82,10 +82,10 @@ public class Group__BNODK21B__sid1__Group21 : Group {
       attrs[209]))));
     // Once accounts are bound, 206 is reset to 0 so that its expression drives the value and no
     // stale manual amount remains.
-    attrs[207].setRestriction(new Restriction(ValueInt.New((long) 1), new Expr[] {
+    attrs[207].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {
       new ExprIf(new ExprNot(new VariableAttr((AttrRef) attrs[207])),
         new ActionList(new Expr[] {
-          new ActionAssign((AttrRef) attrs[206], ValueInt.New((long) 0), true)
+          new ActionAssign((AttrRef) attrs[206], ValueInt.New(0), true)
         }),
         new ActionList(Cache.c1.ea18))
     }));
@@ -97,8 +97,8 @@ public class Group__BNODK21B__sid1__Group21 : Group {
     attrs[209].setExpr(new ExprList(new Expr[0]));
     // Each change to the account list sets 208, so the next evaluation of 210 reads the balance
     // again.
-    attrs[209].setRestriction(new Restriction(ValueInt.New((long) 1), new Expr[] {
-      new ActionAssign((AttrRef) attrs[208], ValueInt.New((long) 1), false)
+    attrs[209].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {
+      new ActionAssign((AttrRef) attrs[208], ValueInt.New(1), false)
     }));
     attrs[209].setObserver(new AttrRef[] { attrs[210], attrs[207], attrs[206] });
 
@@ -119,7 +119,7 @@ public class Group__BNODK21B__sid1__Group21 : Group {
       new ExprAndBool(new VariableAttr((AttrRef) attrs[208]), new VariableAttr(
         (AttrRef) new AttrRefWithIndex(2, 39, 7, (Expr) ValueInt.valueInt1))),
       new Expr[] {
-        new ActionAssign((AttrRef) attrs[208], ValueInt.New((long) 0), false),
+        new ActionAssign((AttrRef) attrs[208], ValueInt.New(0), false),
         new ActionAssign((AttrRef) attrs[211], new VariableAttr((AttrRef) attrs[210]), false)
       }));
     attrs[210].setObserver(new AttrRef[] { attrs[206] });

@@ -27,7 +27,7 @@ public class Group__EVVELOR__sid1__Group33 : Group
 	{
 		subNode = new Section[1];
 		// The single child is the button; 466 is passed through as given.
-		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f340, new int?(466));
+		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f340, 466);
 	}
 
 	public override void buildRef()

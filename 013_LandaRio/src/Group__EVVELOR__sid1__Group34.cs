@@ -22,7 +22,7 @@ public class Group__EVVELOR__sid1__Group34 : Group
 	public Group__EVVELOR__sid1__Group34(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		subNode = new Section[1];
-		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f344, new int?(469));
+		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f344, 469);
 	}
 
 	public override void buildRef()

@@ -22,7 +22,7 @@ public class Group__EVVELOR__sid1__Group36 : Group
 	public Group__EVVELOR__sid1__Group36(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
 		subNode = new Section[1];
-		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f352, new int?(475));
+		subNode[0] = new global::Field__StandardBitBtn(formRoot, this, Cache.c1.f352, 475);
 	}
 
 	public override void buildRef()

@@ -51,7 +51,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         // The observer list must name every attribute whose formula reads b[1796], including
         // b[1816], b[1818], b[1830] and b[1841], which copy it directly. Leaving one out means
         // that attribute is not refreshed when b[1796] changes.
-        b[1796].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, (uint)2, (uint)7), b[1841], b[1830], b[1818], b[1816], b[1801], b[984], b[959], b[833], b[823], b[821], b[644], b[633], b[623], b[577], b[567], b[351], b[341], b[168], b[163]});
+        b[1796].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, 2, 7), b[1841], b[1830], b[1818], b[1816], b[1801], b[984], b[959], b[833], b[823], b[821], b[644], b[633], b[623], b[577], b[567], b[351], b[341], b[168], b[163]});
         // First-slot test over the tuple in b[1810]. The result is true when any element's value
         // part is non-empty.
         b[1797].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1810])), false))));
@@ -85,7 +85,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1805].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1805])), new ActionAssign(b[1804], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1804]))), new ExprOrBool(new VariableAttr(b[1805]), new ExprOrBool(new VariableAttr(b[1806]), ValueInt.New(0)))), false), new ActionAssign(b[1805], ValueInt.New(0), true)));
         // Besides the local tuple b[1810], this notifies two selection-based references elsewhere
         // on the form. Those must track b[1805] as well.
-        b[1805].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, (uint)2, (uint)7), b[1810], new AttrRefWithSelection(138, 38, (uint)2, (uint)7)});
+        b[1805].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, 2, 7), b[1810], new AttrRefWithSelection(138, 38, 2, 7)});
         b[1806].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1801])), false))));
         b[1806].setObserver(new AttrRef[]{b[1811], b[1808]});
         b[1807].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1801])), false))));
@@ -107,7 +107,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1820].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1820])), new ActionAssign(b[1819], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1819]))), new ExprOrBool(new VariableAttr(b[1820]), new ExprOrBool(new VariableAttr(b[1821]), ValueInt.New(0)))), false), new ActionAssign(b[1820], ValueInt.New(0), true)));
         // The observer list is long because many attributes outside this block copy b[1820]. When
         // adding a copy of b[1820], it has to be added here too.
-        b[1820].setObserver(new AttrRef[]{b[2023], b[2012], b[2002], b[1977], b[1966], b[1956], b[1892], b[1879], b[1869], b[1825], b[1421], b[1418], b[1307], b[611], b[459], b[449], b[203], b[193], new AttrRefWithSelection(138, 39, (uint)2, (uint)7)});
+        b[1820].setObserver(new AttrRef[]{b[2023], b[2012], b[2002], b[1977], b[1966], b[1956], b[1892], b[1879], b[1869], b[1825], b[1421], b[1418], b[1307], b[611], b[459], b[449], b[203], b[193], new AttrRefWithSelection(138, 39, 2, 7)});
         b[1821].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1837])), false))));
         b[1821].setObserver(new AttrRef[]{b[1826], b[1823]});
         b[1822].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1837])), false))));
@@ -125,7 +125,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1831].setObserver(new AttrRef[]{b[1838], b[1834], b[1837], b[1832]});
         b[1832].setExpr(new VariableAttr(b[1831]));
         b[1832].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1832])), new ActionAssign(b[1831], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1831]))), new ExprOrBool(new VariableAttr(b[1832]), new ExprOrBool(new VariableAttr(b[1833]), ValueInt.New(0)))), false), new ActionAssign(b[1832], ValueInt.New(0), true)));
-        b[1832].setObserver(new AttrRef[]{b[1867], b[1856], b[1846], b[1844], b[1837], b[373], b[363], new AttrRefWithSelection(138, 40, (uint)2, (uint)7)});
+        b[1832].setObserver(new AttrRef[]{b[1867], b[1856], b[1846], b[1844], b[1837], b[373], b[363], new AttrRefWithSelection(138, 40, 2, 7)});
         b[1833].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1825])), false))));
         b[1833].setObserver(new AttrRef[]{b[1838], b[1835]});
         b[1834].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1825])), false))));
@@ -146,7 +146,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1847].setObserver(new AttrRef[]{b[1854], b[1853], b[1850], b[1848]});
         b[1848].setExpr(new VariableAttr(b[1847]));
         b[1848].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1848])), new ActionAssign(b[1847], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1847]))), new ExprOrBool(new VariableAttr(b[1848]), new ExprOrBool(new VariableAttr(b[1849]), ValueInt.New(0)))), false), new ActionAssign(b[1848], ValueInt.New(0), true)));
-        b[1848].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6380, (uint)2, (uint)7), b[1853]});
+        b[1848].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6380, 2, 7), b[1853]});
         b[1849].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1863])), false))));
         b[1849].setObserver(new AttrRef[]{b[1854], b[1851]});
         b[1850].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1863])), false))));
@@ -200,7 +200,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1880].setObserver(new AttrRef[]{b[1887], b[1883], b[1886], b[1881]});
         b[1881].setExpr(new VariableAttr(b[1880]));
         b[1881].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1881])), new ActionAssign(b[1880], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1880]))), new ExprOrBool(new VariableAttr(b[1881]), new ExprOrBool(new VariableAttr(b[1882]), ValueInt.New(0)))), false), new ActionAssign(b[1881], ValueInt.New(0), true)));
-        b[1881].setObserver(new AttrRef[]{b[1886], new AttrRefWithSelection(138, 41, (uint)2, (uint)7)});
+        b[1881].setObserver(new AttrRef[]{b[1886], new AttrRefWithSelection(138, 41, 2, 7)});
         b[1882].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1876])), false))));
         b[1882].setObserver(new AttrRef[]{b[1887], b[1884]});
         b[1883].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1876])), false))));
@@ -294,7 +294,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1938].setExpr(new VariableAttr(b[1871]));
         // Reads element 1 of an indexed attribute on another section. The index is the shared
         // integer constant 1.
-        b[1940].setExpr(new VariableAttr(new AttrRefWithIndex(1, 56, (uint)7, ValueInt.valueInt1)));
+        b[1940].setExpr(new VariableAttr(new AttrRefWithIndex(1, 56, 7, ValueInt.valueInt1)));
         b[1942].setExpr(ValueNothing.valueNothing);
         b[1944].setExpr(ValueNothing.valueNothing);
         // b[1945] copies b[1958], which is set up further down. Expressions are evaluated later,
@@ -307,7 +307,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1948].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1948])), new ActionAssign(b[1947], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1947]))), new ExprOrBool(new VariableAttr(b[1948]), new ExprOrBool(new VariableAttr(b[1949]), ValueInt.New(0)))), false), new ActionAssign(b[1948], ValueInt.New(0), true)));
         // The observers include fields outside the block (b[789], b[699] and b[613]) as well as a
         // selection reference. Any of them that reads b[1948] depends on this registration.
-        b[1948].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, (uint)2, (uint)7), b[789], b[699], b[613], b[1953]});
+        b[1948].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6500, 2, 7), b[789], b[699], b[613], b[1953]});
         // Unlike the other groups, this one reads the tuple b[477] from outside the block.
         // Correspondingly, b[1953] notifies b[474] and b[473], which makes the partner link cross
         // blocks.
@@ -346,7 +346,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1967].setObserver(new AttrRef[]{b[1974], b[1970], b[1973], b[1968]});
         b[1968].setExpr(new VariableAttr(b[1967]));
         b[1968].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1968])), new ActionAssign(b[1967], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1967]))), new ExprOrBool(new VariableAttr(b[1968]), new ExprOrBool(new VariableAttr(b[1969]), ValueInt.New(0)))), false), new ActionAssign(b[1968], ValueInt.New(0), true)));
-        b[1968].setObserver(new AttrRef[]{b[1973], new AttrRefWithSelection(138, 42, (uint)2, (uint)7)});
+        b[1968].setObserver(new AttrRef[]{b[1973], new AttrRefWithSelection(138, 42, 2, 7)});
         b[1969].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1963])), false))));
         b[1969].setObserver(new AttrRef[]{b[1974], b[1971]});
         b[1970].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1963])), false))));
@@ -365,7 +365,7 @@ public partial class Page__BCHKFYS__sid1 : Page {
         b[1980].setObserver(new AttrRef[]{b[1987], b[1986], b[1983], b[1981]});
         b[1981].setExpr(new VariableAttr(b[1980]));
         b[1981].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(b[1981])), new ActionAssign(b[1980], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(b[1980]))), new ExprOrBool(new VariableAttr(b[1981]), new ExprOrBool(new VariableAttr(b[1982]), ValueInt.New(0)))), false), new ActionAssign(b[1981], ValueInt.New(0), true)));
-        b[1981].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6392, (uint)2, (uint)7), b[1986]});
+        b[1981].setObserver(new AttrRef[]{new AttrRefWithSelection(0, 6392, 2, 7), b[1986]});
         b[1982].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1996])), false))));
         b[1982].setObserver(new AttrRef[]{b[1987], b[1984]});
         b[1983].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal((int)0)), ValueInt.New(1), new ExprList(new VariableAttr(b[1996])), false))));

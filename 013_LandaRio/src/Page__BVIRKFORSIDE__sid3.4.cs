@@ -368,7 +368,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         // other backing text untouched.
         attrs[3751].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3751]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -378,7 +378,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3752], (Expr) new VariableAttr((AttrRef) attrs[3751]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3751], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3751], (Expr) ValueInt.New(0), true)
         }));
         // Both backing texts start from the same GetDfnText call with key Cache.c7.s3446 and
         // attrs[31] and attrs[32]. They only differ once an edit has been copied into one of them.
@@ -438,7 +438,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         attrs[3794].setExpr(new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new VariableAttr((AttrRef) attrs[3796]), new VariableAttr((AttrRef) attrs[3795])));
         attrs[3794].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3794]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -448,7 +448,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3795], (Expr) new VariableAttr((AttrRef) attrs[3794]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3794], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3794], (Expr) ValueInt.New(0), true)
         }));
         // Both backing texts for attrs[3794] start from GetDfnText with key Cache.c3.s1010.
         attrs[3795].setExpr(new ExprExtFun("GetDfnText", Type.typeString, new Expr[3]
@@ -500,7 +500,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         attrs[3820].setExpr(new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new VariableAttr((AttrRef) attrs[3822]), new VariableAttr((AttrRef) attrs[3821])));
         attrs[3820].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3820]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -510,7 +510,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3821], (Expr) new VariableAttr((AttrRef) attrs[3820]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3820], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3820], (Expr) ValueInt.New(0), true)
         }));
         attrs[3821].setExpr(new ExprExtFun("GetDfnText", Type.typeString, new Expr[3]
         {
@@ -532,7 +532,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         attrs[3826].setExpr(new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new VariableAttr((AttrRef) attrs[3828]), new VariableAttr((AttrRef) attrs[3827])));
         attrs[3826].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3826]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -542,7 +542,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3827], (Expr) new VariableAttr((AttrRef) attrs[3826]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3826], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3826], (Expr) ValueInt.New(0), true)
         }));
         attrs[3827].setExpr(new ExprExtFun("GetDfnText", Type.typeString, new Expr[3]
         {
@@ -566,7 +566,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         attrs[3836].setExpr(new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new VariableAttr((AttrRef) attrs[3838]), new VariableAttr((AttrRef) attrs[3837])));
         attrs[3836].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3836]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -576,7 +576,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3837], (Expr) new VariableAttr((AttrRef) attrs[3836]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3836], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3836], (Expr) ValueInt.New(0), true)
         }));
         attrs[3837].setExpr(new ExprExtFun("GetDfnText", Type.typeString, new Expr[3]
         {
@@ -597,7 +597,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
         attrs[3840].setExpr(new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new VariableAttr((AttrRef) attrs[3842]), new VariableAttr((AttrRef) attrs[3841])));
         attrs[3840].setRestriction(new Restriction((Expr) new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[1]
         {
-          ValueInt.New(1L)
+          ValueInt.New(1)
         }, Cache.c1.ta306), (Expr) new ExprIsLocked(new VariableAttr((AttrRef) attrs[3840]))), new Expr[2]
         {
           new ExprIf(new VariableAttr((AttrRef) new AttrRefWithIndex(1, 32, 7, ValueInt.valueInt1)), new ActionList(new Expr[1]
@@ -607,7 +607,7 @@ public partial class Page__BVIRKFORSIDE__sid3 : Page
           {
             (Expr) new ActionAssign((AttrRef) attrs[3841], (Expr) new VariableAttr((AttrRef) attrs[3840]), false)
           })),
-          (Expr) new ActionAssign((AttrRef) attrs[3840], (Expr) ValueInt.New(0L), true)
+          (Expr) new ActionAssign((AttrRef) attrs[3840], (Expr) ValueInt.New(0), true)
         }));
         attrs[3841].setExpr(new ExprExtFun("GetDfnText", Type.typeString, new Expr[3]
         {
