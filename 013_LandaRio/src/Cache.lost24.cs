@@ -124,6 +124,7 @@ public static readonly ValueLost s1933 = ValueLost.valueLost;
 public static readonly ValueLost s1934 = ValueLost.valueLost;
 }
 public partial class c5 {
+public static readonly ValueLost f2135 = ValueLost.valueLost;
 public static readonly ValueLost i2203 = ValueLost.valueLost;
 public static readonly ValueLost i2209 = ValueLost.valueLost;
 public static readonly ValueLost i2211 = ValueLost.valueLost;
@@ -159,6 +160,7 @@ public static readonly ValueLost s2436 = ValueLost.valueLost;
 public static readonly ValueLost s2438 = ValueLost.valueLost;
 }
 public partial class c6 {
+public static readonly ValueLost f2575 = ValueLost.valueLost;
 public static readonly ValueLost f2577 = ValueLost.valueLost;
 public static readonly ValueLost f2663 = ValueLost.valueLost;
 public static readonly ValueLost i2565 = ValueLost.valueLost;
@@ -189,8 +191,40 @@ public static readonly ValueLost s2748 = ValueLost.valueLost;
 public static readonly ValueLost s2772 = ValueLost.valueLost;
 public static readonly ValueLost s2776 = ValueLost.valueLost;
 public static readonly ValueLost t2524 = ValueLost.valueLost;
+public static readonly ValueLost t2571 = ValueLost.valueLost;
 }
 public partial class c7 {
+public static readonly ValueLost f3262 = ValueLost.valueLost;
+public static readonly ValueLost f3272 = ValueLost.valueLost;
+public static readonly ValueLost f3273 = ValueLost.valueLost;
+public static readonly ValueLost f3274 = ValueLost.valueLost;
+public static readonly ValueLost f3276 = ValueLost.valueLost;
+public static readonly ValueLost f3277 = ValueLost.valueLost;
+public static readonly ValueLost f3278 = ValueLost.valueLost;
+public static readonly ValueLost f3279 = ValueLost.valueLost;
+public static readonly ValueLost f3280 = ValueLost.valueLost;
+public static readonly ValueLost f3281 = ValueLost.valueLost;
+public static readonly ValueLost f3282 = ValueLost.valueLost;
+public static readonly ValueLost f3283 = ValueLost.valueLost;
+public static readonly ValueLost f3284 = ValueLost.valueLost;
+public static readonly ValueLost f3285 = ValueLost.valueLost;
+public static readonly ValueLost f3286 = ValueLost.valueLost;
+public static readonly ValueLost f3287 = ValueLost.valueLost;
+public static readonly ValueLost f3288 = ValueLost.valueLost;
+public static readonly ValueLost f3289 = ValueLost.valueLost;
+public static readonly ValueLost f3291 = ValueLost.valueLost;
+public static readonly ValueLost f3292 = ValueLost.valueLost;
+public static readonly ValueLost f3294 = ValueLost.valueLost;
+public static readonly ValueLost f3295 = ValueLost.valueLost;
+public static readonly ValueLost f3296 = ValueLost.valueLost;
+public static readonly ValueLost f3297 = ValueLost.valueLost;
+public static readonly ValueLost f3298 = ValueLost.valueLost;
+public static readonly ValueLost f3299 = ValueLost.valueLost;
+public static readonly ValueLost f3300 = ValueLost.valueLost;
+public static readonly ValueLost f3301 = ValueLost.valueLost;
+public static readonly ValueLost f3303 = ValueLost.valueLost;
+public static readonly ValueLost f3304 = ValueLost.valueLost;
+public static readonly ValueLost f3306 = ValueLost.valueLost;
 public static readonly ValueLost i3195 = ValueLost.valueLost;
 public static readonly ValueLost i3236 = ValueLost.valueLost;
 public static readonly ValueLost i3387 = ValueLost.valueLost;
@@ -252,6 +286,7 @@ public static readonly ValueLost i4365 = ValueLost.valueLost;
 public static readonly ValueLost i4401 = ValueLost.valueLost;
 public static readonly ValueLost i4495 = ValueLost.valueLost;
 public static readonly ValueLost s4119 = ValueLost.valueLost;
+public static readonly ValueLost s4438 = ValueLost.valueLost;
 }
 public partial class c10 {
 public static readonly ValueLost s4500 = ValueLost.valueLost;
@@ -404,6 +439,11 @@ public static readonly ValueLost s9170 = ValueLost.valueLost;
 public static readonly ValueLost s9171 = ValueLost.valueLost;
 public static readonly ValueLost s9172 = ValueLost.valueLost;
 public static readonly ValueLost s9173 = ValueLost.valueLost;
+public static readonly ValueLost s9203 = ValueLost.valueLost;
+public static readonly ValueLost s9204 = ValueLost.valueLost;
+public static readonly ValueLost s9205 = ValueLost.valueLost;
+public static readonly ValueLost s9206 = ValueLost.valueLost;
+public static readonly ValueLost s9207 = ValueLost.valueLost;
 public static readonly ValueLost s9248 = ValueLost.valueLost;
 public static readonly ValueLost s9287 = ValueLost.valueLost;
 public static readonly ValueLost s9288 = ValueLost.valueLost;

@@ -1,5 +1,5 @@
 using LandaRio.Delf.Base;
-using Cache;
+using static Cache;
 
 public partial class Endless__BPRINVESTERINGSBEV__sid1__Endless2 : Endless {
     /// <summary>

@@ -1,8 +1,9 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BGRAENSEGAENGER__sid8 : Page {
+public partial class Page__BGRAENSEGAENGER__sid8 : Page {
 	// default constructor
 	public Page__BGRAENSEGAENGER__sid8() {
 		// This constructor builds no subnodes and no number range. It only logs to the console.

@@ -1,4 +1,3 @@
-using atp_BNOTE728;
 using LandaRio.Delf.Base;
 /// <summary>
 /// This page wires each numbered attribute of the form to its formula, its rounding and the

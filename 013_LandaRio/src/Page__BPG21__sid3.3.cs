@@ -1,8 +1,9 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BPG21__sid3: Page {
+public partial class Page__BPG21__sid3: Page {
 	    private void anothermethod0() {
 		Attr[] attrTable = formRoot.attr;
 		Section[] nodeTable = formRoot.node;

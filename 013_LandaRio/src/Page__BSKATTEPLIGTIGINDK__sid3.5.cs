@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Declares one page as expression trees over the shared formRoot.attr array. Each slot may get a
@@ -9,7 +10,7 @@ using LandaRio.Delf.Base;
 /// Renumbering the array means every index on this page moves with it, in formulas and observer
 /// lists alike.
 /// </summary>
-public class Page__BSKATTEPLIGTIGINDK__sid3 : Page {
+public partial class Page__BSKATTEPLIGTIGINDK__sid3 : Page {
 	/// <summary>
 	/// The restriction on a switch field fires only while IsEvalOn(1) holds and the field is
 	/// locked. It copies the field's value into the partner chosen by the same flag, then assigns 0

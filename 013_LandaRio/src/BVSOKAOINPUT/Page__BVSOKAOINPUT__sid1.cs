@@ -1,10 +1,6 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Recalc;
 
-using EGOVBlankedieCommon;
-using EGOVBlankedieCommon.Delf;
 
-namespace BVSOKAOINPUT {
   //-----------------------------------------------------------------------------------------------
   // Page: 1. Side - struktur                                                                [Delf]
   //-----------------------------------------------------------------------------------------------
@@ -288,4 +284,3 @@ namespace BVSOKAOINPUT {
       };
     } // end constructor
   } // end page
-} // end namespace

@@ -1,10 +1,5 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.Utility.eDec;
-using LandaRio.Delf.Base.XfaForm.Dynamics;
-using TaxSchemes;
 
-namespace TaxSchemes
-{
     public partial class Page__BTOPSKAT__sid2 : Page
     {
         /// <summary>
@@ -33,4 +28,3 @@ namespace TaxSchemes
             subNode[317] = new Field__StandardPercent(formRoot, this, Cache.c1.f228, 776);
         }
     }
-}

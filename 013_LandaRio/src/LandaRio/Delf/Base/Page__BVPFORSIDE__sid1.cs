@@ -1,6 +1,8 @@
 using System;
 
-namespace LandaRio.Delf.Base {
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 public partial class Page__BVPFORSIDE__sid1 :Page {
 
   /// <summary>
@@ -1788,5 +1790,4 @@ public partial class Page__BVPFORSIDE__sid1 :Page {
     anothermethod0();
   }
 
-}
 }
