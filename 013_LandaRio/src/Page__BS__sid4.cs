@@ -4,7 +4,7 @@ public class Page__BS__sid4 : LandaRio.Delf.Base.Page
 			System.Console.WriteLine("Loading Page__BS__sid4");
 	}
 	public Page__BS__sid4(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, 						 string name, int nodeNo)
-		: this(formRoot, parent,null,nodeNo)
+		: this(formRoot, parent,(string[])null,nodeNo)
 	{
 		string[] _names = {
 			name
