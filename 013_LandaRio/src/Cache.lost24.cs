@@ -417,6 +417,8 @@ public partial class c18 {
 public static readonly ValueLost s8837 = ValueLost.valueLost;
 }
 public partial class c19 {
+public static readonly ValueLost s9016 = ValueLost.valueLost;
+public static readonly ValueLost s9017 = ValueLost.valueLost;
 public static readonly ValueLost s9152 = ValueLost.valueLost;
 public static readonly ValueLost s9153 = ValueLost.valueLost;
 public static readonly ValueLost s9154 = ValueLost.valueLost;

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace LandaRio.Delf.Base {
+using LandaRio.Delf.Base; using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BK2__sid1 : Page {
 private void anothermethod0() {
 Attr[] attr = formRoot.attr;
@@ -29,4 +29,4 @@ subNode[0].setExpr(101);
 subNode[1].setExpr(262);
 }
 }
-} // End namespace
+
