@@ -37,18 +37,20 @@ namespace BranchetalConnect.Tests
             var start = new ProcessStartInfo("mono", "BranchetalConnect.Tests.exe tester " + _server.BaseAddress + " 412000 2023")
             {
                 WorkingDirectory = _dir,
-                UseShellExecute = false
+                UseShellExecute = false,
+                RedirectStandardError = true
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             start.EnvironmentVariables["AppData"] = _appData;
             using (var run = Process.Start(start))
             {
                 // The program closes itself once the file is written; a message box would keep it open.
+                var error = run.StandardError.ReadToEndAsync();
                 if (!run.WaitForExit(60000))
                 {
                     run.Kill();
                 }
-                Assert.True(run.HasExited && run.ExitCode == 0, "the form did not close by itself");
+                Assert.True(run.HasExited && run.ExitCode == 0, "the form did not close by itself: " + (run.HasExited ? "exit code " + run.ExitCode + ", " : "") + error.Result);
             }
 
             var lines = File.ReadAllLines(Path.Combine(_appData, "Solritia Dalnovik DK", "Aarsafslutning", "logs", "tester_2023_Benchmark.sta"));
