@@ -1,7 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
+using Delf = LandaRio.Delf;
 
-namespace LandaRio.Delf {
 public class Form__BNOTE706 : Form {
 
   /// <summary>
@@ -412,4 +412,4 @@ public class Form__BNOTE706 : Form {
   }
 
 }
-}
+
