@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Forms;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__B1213__sid1 : Page {

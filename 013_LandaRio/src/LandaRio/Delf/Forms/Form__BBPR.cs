@@ -1,8 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
-
-namespace LandaRio.Delf.Forms
-{
+using Base = LandaRio.Delf.Base;
 public class Form__BBPR : LandaRio.Delf.Base.Form 
 {
 	/// <summary>
@@ -584,4 +582,4 @@ private void initSharedExpr()
 	{
 	}
 }
-}
+
