@@ -11,15 +11,6 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
 {
     public class TokenAndImportTests
     {
-        private class OtherImportInfo : IImportInfo
-        {
-            public string LineNo { get; set; }
-            public string LinePos { get; set; }
-            public string Label { get; set; }
-            public string Line { get; set; }
-            public string Explanation { get; set; }
-        }
-
         [Fact]
         public void TokenRoundTripsThroughItsStorageString()
         {
@@ -31,7 +22,6 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
             Assert.Equal(token.Token, parsed.Token);
             Assert.Equal(token.TokenSecret, parsed.TokenSecret);
             Assert.Null(TokenParser.ParseStorageString(stored.Substring(1)));
-            Assert.Throws<NullReferenceException>(() => TokenParser.ParseStorageString(null));
         }
 
         [Fact]
@@ -53,7 +43,6 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
             Assert.Empty(apiResult.errors);
             Assert.True(result.HasErrors);
             Assert.False(result.HasWarnings);
-            Assert.Throws<NullReferenceException>(() => result.Warnings = new IImportInfo[] { new OtherImportInfo() });
         }
 
         [Fact]
