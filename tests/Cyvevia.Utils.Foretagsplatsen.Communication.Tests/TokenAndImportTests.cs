@@ -11,6 +11,15 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
 {
     public class TokenAndImportTests
     {
+        private class OtherImportInfo : IImportInfo
+        {
+            public string LineNo { get; set; }
+            public string LinePos { get; set; }
+            public string Label { get; set; }
+            public string Line { get; set; }
+            public string Explanation { get; set; }
+        }
+
         [Fact]
         public void TokenRoundTripsThroughItsStorageString()
         {
@@ -22,6 +31,7 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
             Assert.Equal(token.Token, parsed.Token);
             Assert.Equal(token.TokenSecret, parsed.TokenSecret);
             Assert.Null(TokenParser.ParseStorageString(stored.Substring(1)));
+            Assert.Throws<NullReferenceException>(() => TokenParser.ParseStorageString(null));
         }
 
         [Fact]
@@ -43,6 +53,7 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Tests
             Assert.Empty(apiResult.errors);
             Assert.True(result.HasErrors);
             Assert.False(result.HasWarnings);
+            Assert.Throws<NullReferenceException>(() => result.Warnings = new IImportInfo[] { new OtherImportInfo() });
         }
 
         [Fact]
