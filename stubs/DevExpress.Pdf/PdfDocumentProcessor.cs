@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.Pdf.PdfDocumentProcessor (commercial, not served): loads, appends,
 // draws and writes PDF documents through PDFsharp. Only the members PdfExtDoc calls.
 using System;
+using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf.IO;
 using SharpDocument = PdfSharp.Pdf.PdfDocument;
@@ -72,7 +73,13 @@ namespace DevExpress.Pdf
          {
             Document.Inner.Outlines.Add(bookmark.Title, bookmark.Destination.Page);
          }
-         Document.Inner.Save(outputPath);
+         // Saved to memory first: PDFsharp opens (and empties) the file before it refuses a document with no pages,
+         // and the output may be the input file itself.
+         using (MemoryStream buffer = new MemoryStream())
+         {
+            Document.Inner.Save(buffer, false);
+            File.WriteAllBytes(outputPath, buffer.ToArray());
+         }
          outputPath = null;
       }
 

@@ -50,9 +50,12 @@ namespace LandaRio.Tests
             Assert.Equal("[1, 2, 3]", Call(FunUserDef.Quicksort_523, new[] { 3, 1, 2 }));
             // Makelist_630 has no body in the source: it is the same tree as Makelist_355.
             Assert.Equal("[x, x, x]", Call(FunUserDef.Makelist_630, 3, "x"));
-            // Without a count the recursion would not end: it is stopped and told.
             TextWriter old = ExprExtFun.output;
             ExprExtFun.output = new StringWriter();
+            // Some's And guards its recursive call, so it ends at the list's end and is not stopped.
+            Assert.Equal("0", Call(FunUserDef.Some_512, new[] { 0, 0 }));
+            Assert.Equal("", ExprExtFun.output.ToString());
+            // Without a count the recursion would not end: it is stopped and told.
             new ExprFun(FunUserDef.Makelist_353, ValueNothing.valueNothing, ValueString.New("x")).eval(new Env(null));
             Assert.StartsWith("User function Makelist does not end", ExprExtFun.output.ToString());
             ExprExtFun.output = old;

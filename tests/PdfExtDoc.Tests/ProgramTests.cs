@@ -120,5 +120,16 @@ namespace PdfExtDoc.Tests
          Assert.Contains($"Det externa dokumentet {missing} finns inte.", error);
          Assert.Contains($"This file {fake}  is not pdf file.", error);
       }
+
+      [Fact]
+      public void Main_WithoutOutputFile_KeepsTheInputWhenNoPageIsLeft()
+      {
+         string input = WritePdf("in.pdf", new[] { ("EXTDOC", Path.Combine(dir, "mangler.pdf")) });
+         byte[] before = File.ReadAllBytes(input);
+
+         Assert.Equal(1, Run(input).Code);
+
+         Assert.Equal(before, File.ReadAllBytes(input));
+      }
    }
 }

@@ -160,7 +160,7 @@ namespace LandaRio
             Section s = form.find(key);
             Attr a = s is Field ? ((Field)s).valueAttr() : s as Attr;
             if (a == null) throw new ArgumentException("No field " + key);
-            if (a.isRow() && (row < 0 || row >= a.endless.rowCount())) throw new ArgumentException("Field " + key + " is in a table of " + a.endless.rowCount() + " rows: give FIELD:ROW");
+            if (a.isRow() && (row < 0 || row >= a.endless.rowCount())) throw new ArgumentException("Field " + key + " is in a table of " + a.endless.rowCount() + " rows: " + (row < 0 ? "give FIELD:ROW" : "row " + (row + 1) + " is not there (add adds one)"));
             if (!a.isRow()) row = -1;
             return a;
         }

@@ -105,7 +105,8 @@ namespace LandaRio.Delf.Base
 
     /// <summary>
     /// And (dominant false) or Or (dominant true) of any number of terms: a term of the dominant
-    /// truth decides, Nothing wins over the other truth.
+    /// truth decides, Nothing wins over the other truth. The terms are evaluated in order and the
+    /// first of the dominant truth ends it: the forms guard a recursive call with the terms before it.
     /// </summary>
     public abstract class ExprJunction : Expr
     {
@@ -117,8 +118,9 @@ namespace LandaRio.Delf.Base
         public override Value eval(Env env)
         {
             bool nothing = false;
-            foreach (Value v in evalAll(terms, env))
+            foreach (Expr term in terms ?? new Expr[0])
             {
+                Value v = evalOf(term, env);
                 if (v.isNothing()) nothing = true;
                 else if (v.toBool() == dominant) return ValueBool.New(dominant);
             }
