@@ -28,6 +28,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BlanRowSumAddsTheCellsAsHeldAndIsRoundedOnce()
+        {
+            // Row 3: 80.43 amortisation and 8.42 interest, shown as 80 and 8; their sum 88.85 is shown as 89.
+            string o = StartTests.Run("BLAN", "set 54 1000", "set 56 12", "set 58 12", "set 61 2024-01-01", "set 65 1", "show 214:3", "show 218:3");
+            Assert.EndsWith("[214:3] = 80 (entered)\n[218:3] = 89\n", o);
+        }
+
+        [Fact]
         public void BlanAmortisationTypedPerPaymentShortensTheStraightLoan()
         {
             // The rule that copies it stands on a constant (78) that observes the typed amount (93).

@@ -168,7 +168,7 @@ namespace LandaRio
         static string field(Attr a, int row)
         {
             Section f = a.parent is Field && ((Field)a.parent).valueAttr() == a ? a.parent : a;
-            Value v = a.get(row);
+            Value v = a.rounded(a.get(row));
             string shown = v.isNothing() ? "(empty)" : a.type == null ? v.show() : a.type.toString(v);
             string label = string.Join(" ", new[] { f.id, f.caption }.Where(x => x != ""));
             return "[" + f.nodeNo + (row >= 0 ? ":" + (row + 1) : "") + "]" + (label == "" ? "" : " " + label) + " = " + shown + (a.isLocked(row) ? " (entered)" : "");

@@ -14,7 +14,10 @@ namespace LandaRio.Delf.Base
     {
         public Type type;
         public Expr expr;
-        /// <summary>Decimals a computed number is rounded to; -1 leaves it.</summary>
+        /// <summary>
+        /// Decimals a computed number is rounded to, and every number is shown with; -1 leaves it. An
+        /// entered number is held as entered: a sum over entered cells is rounded once (BLAN's 218).
+        /// </summary>
         public int Decimals = -1;
         /// <summary>The repeating table; the generated files set it from formRoot.node with or without a cast.</summary>
         public new Section EndlessParent { get { return endless; } set { endless = value as Endless; } }
@@ -35,7 +38,7 @@ namespace LandaRio.Delf.Base
         public Attr(Form formRoot, Section parent, string name, int nodeNo, Type type, int initial) : this(formRoot, parent, name, nodeNo, type)
         {
             setExpr(initial);
-            value = coerce(ValueInt.New(initial));
+            value = coerce(ValueInt.New(initial), false);
         }
 
         public new void setExpr(Expr e) { expr = e; }
@@ -78,17 +81,22 @@ namespace LandaRio.Delf.Base
             return row >= 0 ? e.atRow(endless, row) : e;
         }
 
-        Value coerce(Value v)
+        Value coerce(Value v, bool entered)
         {
             if (type != null) v = type.coerce(v);
-            if (Decimals >= 0 && v is ValueDouble) v = ValueDouble.New(Math.Round(v.toDouble(), Decimals, MidpointRounding.AwayFromZero));
-            return v;
+            return entered ? v : rounded(v);
+        }
+
+        /// <summary>A number rounded to Decimals, as it is shown.</summary>
+        public Value rounded(Value v)
+        {
+            return Decimals >= 0 && v is ValueDouble ? ValueDouble.New(Math.Round(v.toDouble(), Decimals, MidpointRounding.AwayFromZero)) : v;
         }
 
         /// <summary>Stores a value; true when it, or whether it is locked, differs from before.</summary>
         bool store(int row, Value v, bool lockIt)
         {
-            v = coerce(v);
+            v = coerce(v, lockIt);
             if (row < 0 || !isRow())
             {
                 bool changed = !v.Equals(value) || locked != lockIt;

@@ -19,7 +19,7 @@ namespace LandaRio.Delf.Base
                         if (x.get(r).isNothing()) continue;
                         string label = string.Join(" ", new[] { x.parent.id, x.parent.caption }.Where(s => s != ""));
                         ExprExtFun.report("PRINT [" + x.parent.nodeNo + (r < 0 ? "" : ":" + (r + 1)) + "]" + (label == "" ? "" : " " + label)
-                            + " = " + (x.type == null ? x.get(r).show() : x.type.toString(x.get(r))));
+                            + " = " + (x.type == null ? x.rounded(x.get(r)).show() : x.type.toString(x.rounded(x.get(r)))));
                     }
                 return ValueBool.valueBoolTrue;
             });
