@@ -19,20 +19,14 @@ namespace LandaRio.Tests
         public void BlanAnnuityGivesTheRepaymentRows()
         {
             string o = StartTests.Run("BLAN", "set 54 1000", "set 56 12", "set 58 12", "set 61 2024-01-01", "set 65 1",
-                "show 63", "show 37", "show 218:1", "show 212:12");
+                "show 63", "show 37", "show 218:1", "show 212:12", "show 214:3", "show 218:3");
             Assert.Contains("[63] F6 FörstaAmorteringsdag = 2024-01-31\n", o);
             // 1 % a month on 1000 over 12 months: a payment of 88.85, of which 10 interest in the first month.
             Assert.Contains("Lån = [(2024-01-31, 78.848789, 921.151211, 10), (, 79.637277, 841.513935, 9.211512), ", o);
             Assert.Contains("[218:1] = 89\n[212:12] = 0 (entered)\n", o);
+            // Row 3: 80.43 amortisation and 8.42 interest, shown as 80 and 8; their sum 88.85 is rounded once, to 89.
+            Assert.Contains("[214:3] = 80 (entered)\n[218:3] = 89\n", o);
             Assert.DoesNotContain("MSG", o);
-        }
-
-        [Fact]
-        public void BlanRowSumAddsTheCellsAsHeldAndIsRoundedOnce()
-        {
-            // Row 3: 80.43 amortisation and 8.42 interest, shown as 80 and 8; their sum 88.85 is shown as 89.
-            string o = StartTests.Run("BLAN", "set 54 1000", "set 56 12", "set 58 12", "set 61 2024-01-01", "set 65 1", "show 214:3", "show 218:3");
-            Assert.EndsWith("[214:3] = 80 (entered)\n[218:3] = 89\n", o);
         }
 
         [Fact]
