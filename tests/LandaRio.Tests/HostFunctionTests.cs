@@ -97,6 +97,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void CurrencyRatesAreThePriceOfAHundredUnitsAsTheSecuritiesFormsDivideThem()
+        {
+            // CYDEDEX: a price of 98.5 at a rate of 745.2 gives 98.5 * 745.2 / 100; 100 is the own currency's.
+            Assert.Equal(1102.0, ExprExtFun.functions["GetValutaKurs"](new Value[] { ValueInt.New(2025), ValueString.New("EUR") }, null).toDouble(), 6);
+        }
+
+        [Fact]
         public void PrintButtonOfFormBNODK03PrintsItsLines()
         {
             string o = StartTests.Run("BNODK03", "set 72:1 500", "press 63");

@@ -142,9 +142,10 @@ namespace LandaRio.Delf.Base
             add(f, "GetInvesteringsbevISINListe", (a, env) => list(securities.OfType("fund").Select(s => s.Isin)));
             // (year, security, day): the price at the day, or at the end of the year when no day is given.
             add(f, "GetAktieUltimoKurs,GetObligationUltimoKurs,GetInvesteringsbevUltimoKurs", (a, env) => num(securities.Quote(text(a, 1), yearEnd(a))?.Amount));
+            // A currency rate is the price of 100 units, as the forms divide it by 100 (100 for the own currency).
             add(f, "GetAktieUltimoValutaKurs,GetObligationUltimoValutaKurs,GetInvesteringsbevUltimoValutaKurs", (a, env) =>
-                securities.Find(text(a, 1)) == null ? ValueNothing.valueNothing : num(securities.Rate(securities.Find(text(a, 1)).Currency, yearEnd(a))));
-            add(f, "GetValutaKurs", (a, env) => num(securities.Rate(text(a, 1), yearEnd(a))));
+                securities.Find(text(a, 1)) == null ? ValueNothing.valueNothing : num(securities.Rate(securities.Find(text(a, 1)).Currency, yearEnd(a)) * 100));
+            add(f, "GetValutaKurs", (a, env) => num(securities.Rate(text(a, 1), yearEnd(a)) * 100));
             add(f, "GetDividend", (a, env) => num(securities.Dividend(text(a, 0))?.Amount));
             add(f, "GetDividendDate", (a, env) => date(securities.Dividend(text(a, 0))?.Date));
             // The ISIN of the first security an argument names.
