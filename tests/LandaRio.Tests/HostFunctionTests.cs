@@ -47,6 +47,8 @@ namespace LandaRio.Tests
             Assert.Contains("[49] = -148300\n[211] = Företagskonto (entered)\n", o);
             // BNOTE757 keeps the last-year balance of the rows it fetches while form 2's attribute 22 holds.
             Assert.EndsWith("[80:1] = 2800 (entered)\n", StartTests.Run("BNOTE757", "send 65 Button", "CASH", "show 80:1"));
+            // BPR269's rows take the name and this year's balance of each account, the sign reversed as chosen.
+            Assert.EndsWith("[72:2] = Balanserad vinst (entered)\n[75:2] = 167450 (entered)\n", StartTests.Run("BPR269", "press 65", "EQUITY -", "show 72:2", "show 75:2"));
         }
 
         /// <summary>Runs the forms with the exchange folder in a new temporary folder; gives that folder.</summary>

@@ -25,9 +25,10 @@ namespace LandaRio.Delf.Base
         {
             // (rows, consolidated): the accounts the rows group.
             add(f, "GetAccountsOnRowManager", (a, env) => list(onRows(arg(a, 0)).Select(x => x.Number)));
-            // (rows, more rows, …): the accounts with their name and the balances of this and last year.
-            add(f, "GetAccountsAndValueOnRowManager", (a, env) => accountsAndValues(a, x => x.Name));
-            add(f, "GetAccountsAndValueEngOnRowManager", (a, env) => accountsAndValues(a, x => x.EnglishName));
+            // (rows, reverse the sign, …, consolidated): the accounts with their name and the balances of this and
+            // last year; the Eng variant gives the English name after the name.
+            add(f, "GetAccountsAndValueOnRowManager", (a, env) => accountsAndValues(a, x => new[] { str(x.Name) }));
+            add(f, "GetAccountsAndValueEngOnRowManager", (a, env) => accountsAndValues(a, x => new[] { str(x.Name), str(x.EnglishName) }));
             // (rows, year, consolidated): year 0 is this year, -1 last year.
             add(f, "GetSaldoFromAccountRowList", (a, env) => num(books.Saldo(onRows(arg(a, 0)).Select(x => x.Number), arg(a, 1).toInt())));
             add(f, "GetSaldoFromKontoList", (a, env) => num(books.Saldo(texts(arg(a, 0)), arg(a, 1).toInt())));
@@ -72,10 +73,10 @@ namespace LandaRio.Delf.Base
 
         static IEnumerable<Account> onRows(Value rows) { return books.AccountsOnRows(texts(rows)); }
 
-        static Value accountsAndValues(Value[] a, Func<Account, string> name)
+        static Value accountsAndValues(Value[] a, Func<Account, Value[]> names)
         {
-            return list(onRows(new ValueList(Expr.itemsOf(arg(a, 0)).Concat(Expr.itemsOf(arg(a, 1)))))
-                .Select(x => tuple(str(x.Number), str(name(x)), num(x.Balance[0]), num(x.Balance[1]))));
+            int sign = arg(a, 1).toBool() ? -1 : 1;
+            return list(onRows(arg(a, 0)).Select(x => tuple(names(x).Concat(new[] { num(sign * x.Balance[0]), num(sign * x.Balance[1]) }).ToArray())));
         }
 
         static Value pickRows(Value current)
