@@ -22,6 +22,13 @@ namespace LandaRio.Tests
         public void FormBK2K5K6BUCreatesItsFollowUpFormByName()
         {
             Assert.EndsWith("Form K2 is not in this build\n", StartTests.Run("BK2K5K6BU", "set 32 1", "send 24 evPostConvert 1"));
+            // DeleteEndlessRow counts rows from 0, as the forms pass their 1-based row number minus 1 (BSPECIFIKATIONI).
+            Form__BABS f = new Form__BABS();
+            f.build();
+            ((Endless)f.node[86]).addRow();
+            f.attr[96].assign(ValueInt.New(400), new Env(f).atRow((Endless)f.node[86], 1), false);
+            ExprExtFun.functions["DeleteEndlessRow"](new Value[] { ValueInt.valueInt1, ValueString.New("86"), ValueInt.valueInt0 }, new Env(f));
+            Assert.Equal("[400]", new VariableAttr(f.attr[96]).eval(new Env(f)).show());
         }
 
         [Fact]

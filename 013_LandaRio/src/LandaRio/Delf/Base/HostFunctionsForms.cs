@@ -52,13 +52,13 @@ namespace LandaRio.Delf.Base
                 l.Add(text(a, 0) + ":" + text(a, 2));
                 return ValueBool.valueBoolTrue;
             });
-            // DeleteEndlessRow(…, table, row): the row counted from 1, or every row with 0.
+            // DeleteEndlessRow(…, table, row): the row counted from 0, as the forms pass a 1-based number minus 1.
             add(f, "DeleteEndlessRow", (a, env) =>
             {
                 Endless e = table(env, arg(a, 1));
                 int row = arg(a, 2).toInt();
-                if (e == null || row < 0 || row > e.rowCount()) return ValueBool.valueBoolFalse;
-                reorder(e, row == 0 ? new int[0] : Enumerable.Range(0, e.rowCount()).Where(r => r != row - 1).ToArray());
+                if (e == null || row < 0 || row >= e.rowCount()) return ValueBool.valueBoolFalse;
+                reorder(e, Enumerable.Range(0, e.rowCount()).Where(r => r != row).ToArray());
                 return ValueBool.valueBoolTrue;
             });
             // EndlessAdd(form id, instance, …, table node): a row added to the table of that form (this form when it is not open).
