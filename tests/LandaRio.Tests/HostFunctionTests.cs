@@ -103,6 +103,9 @@ namespace LandaRio.Tests
         {
             string o = StartTests.Run("B1321", "set 42:1 Exempel Handel", "send 18 Button", "show 29");
             Assert.Contains("FOUND 556000-0000 Exempel Handel AB, Storgatan 1, 111 22 Stockholm\n[29] AkRegDownloaded = 1 (entered)\n", o);
+            // VehicleSearch gives (found, …, model year, price): B1030 and B1125 bind five locals and act when the first holds.
+            HostFunctions.input = new StringReader("ABC123\n");
+            Assert.Equal("(1, ABC123, Exempel Kombi 2.0, 2023, 389000)", ExprExtFun.functions["VehicleSearch"](new Value[] { ValueInt.valueInt0 }, null).show());
         }
 
         [Fact]

@@ -37,11 +37,12 @@ namespace LandaRio.Delf.Base
             add(f, "AkRegChangeField", (a, env) => ValueBool.valueBoolTrue);
             // The register holds no pension data.
             add(f, "FolkePensionist", (a, env) => ValueNothing.valueNothing);
-            // VehicleSearch: the registration number is asked on the console.
+            // VehicleSearch: the registration number is asked on the console; (found, registration, make and model, model year, price),
+            // as the forms bind five locals and act only when the first holds (B1030 puts the fourth in the acquisition year, the fifth in the value).
             add(f, "VehicleSearch", (a, env) =>
             {
                 Vehicle v = vehicles.Search(ask("Registration number:")).FirstOrDefault();
-                return v == null ? ValueNothing.valueNothing : tuple(str(v.RegistrationNumber), str(v.Make + " " + v.Model), ValueInt.New(v.ModelYear), num(v.NewPrice));
+                return v == null ? ValueNothing.valueNothing : tuple(ValueBool.valueBoolTrue, str(v.RegistrationNumber), str(v.Make + " " + v.Model), ValueInt.New(v.ModelYear), num(v.NewPrice));
             });
             // GetBilCtrlI(…): the first vehicle an argument names: registration, make and model, model year, price, fuel.
             add(f, "GetBilCtrlI", (a, env) =>
