@@ -22,6 +22,13 @@ namespace LandaRio.Tests
         public void FormBK2K5K6BUCreatesItsFollowUpFormByName()
         {
             Assert.EndsWith("Form K2 is not in this build\n", StartTests.Run("BK2K5K6BU", "set 32 1", "send 24 evPostConvert 1"));
+            // DeleteEndlessRow counts rows from 0, as the forms pass their 1-based row number minus 1 (BSPECIFIKATIONI).
+            Form__BABS f = new Form__BABS();
+            f.build();
+            ((Endless)f.node[86]).addRow();
+            f.attr[96].assign(ValueInt.New(400), new Env(f).atRow((Endless)f.node[86], 1), false);
+            ExprExtFun.functions["DeleteEndlessRow"](new Value[] { ValueInt.valueInt1, ValueString.New("86"), ValueInt.valueInt0 }, new Env(f));
+            Assert.Equal("[400]", new VariableAttr(f.attr[96]).eval(new Env(f)).show());
         }
 
         [Fact]
@@ -96,6 +103,9 @@ namespace LandaRio.Tests
         {
             string o = StartTests.Run("B1321", "set 42:1 Exempel Handel", "send 18 Button", "show 29");
             Assert.Contains("FOUND 556000-0000 Exempel Handel AB, Storgatan 1, 111 22 Stockholm\n[29] AkRegDownloaded = 1 (entered)\n", o);
+            // VehicleSearch gives (found, …, model year, price): B1030 and B1125 bind five locals and act when the first holds.
+            HostFunctions.input = new StringReader("ABC123\n");
+            Assert.Equal("(1, ABC123, Exempel Kombi 2.0, 2023, 389000)", ExprExtFun.functions["VehicleSearch"](new Value[] { ValueInt.valueInt0 }, null).show());
         }
 
         [Fact]
