@@ -22,6 +22,7 @@ namespace LandaRio.Tests
             Value n = ValueNothing.valueNothing;
             Assert.True(new ExprAddDouble(n, V(1)).eval(env).isNothing());
             Assert.True(new ExprDivDouble(V(1), V(0)).eval(env).isNothing());
+            Assert.Equal("A", new ExprAddString(ValueString.New("A"), n).eval(env).show());
             Assert.True(new ExprNot(new ExprGtDouble(V(1), n)).eval(env).isNothing());
             Assert.False(new ExprAndBool(ValueBool.valueBoolFalse, n).eval(env).toBool());
             Assert.Equal("2", new ExprIf(new ExprEqqInt(n, n), V(1), V(2)).eval(env).show());

@@ -7,7 +7,7 @@ namespace LandaRio.Delf.Base
     /// </summary>
     public abstract class ExprBinary : Expr
     {
-        readonly Expr a, b;
+        protected readonly Expr a, b;
 
         protected ExprBinary(Expr a, Expr b) { this.a = a; this.b = b; }
 
@@ -61,9 +61,19 @@ namespace LandaRio.Delf.Base
         }
     }
 
+    /// <summary>
+    /// Two texts joined. A side without value joins as the empty text, so an empty part leaves its
+    /// separators (BTEXT, B1242) and a part left Nothing drops out (B1189: an empty 119 gives 105 alone).
+    /// </summary>
     public class ExprAddString : ExprBinary
     {
         public ExprAddString(Expr a, Expr b) : base(a, b) {}
+
+        public override Value eval(Env env)
+        {
+            Value x = evalOf(a, env), y = evalOf(b, env);
+            return x.isNothing() && y.isNothing() ? (Value)ValueNothing.valueNothing : apply(x, y);
+        }
 
         protected override Value apply(Value x, Value y) { return ValueString.New(x.show() + y.show()); }
     }
