@@ -40,6 +40,7 @@ namespace LandaRio.Tests
             Value d = new ExprTriNewDate(I(2024), I(2), I(29)).eval(env);
             Assert.Equal("2024-03-01", new ExprAddDate(d, I(1)).eval(env).show());
             Assert.Equal("3", new ExprMonth(new ExprAddDate(d, I(1))).eval(env).show());
+            Assert.Equal("5", new ExprWeekDay(ValueDate.New(2024, 6, 1)).eval(env).show());
         }
     }
 }

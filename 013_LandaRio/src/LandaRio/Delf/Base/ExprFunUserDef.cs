@@ -296,12 +296,12 @@ namespace LandaRio.Delf.Base
         protected override Value apply(Value x) { return date(x, d => ValueInt.New(d.DayOfYear)); }
     }
 
-    /// <summary>The day of the week: Monday 1 to Sunday 7.</summary>
+    /// <summary>The day of the week: Monday 0 to Sunday 6 (BINDATA moves a deadline on weekday 5 two days and on 6 one day, to the Monday).</summary>
     public class ExprWeekDay : ExprUnary
     {
         public ExprWeekDay(Expr a) : base(a) {}
 
-        protected override Value apply(Value x) { return date(x, d => ValueInt.New(d.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)d.DayOfWeek)); }
+        protected override Value apply(Value x) { return date(x, d => ValueInt.New(((int)d.DayOfWeek + 6) % 7)); }
     }
 
     /// <summary>Whether the year of a date (or a year number) is a leap year; Nothing for a year no date has (outside 1 to 9999), as for a text that is no date.</summary>
