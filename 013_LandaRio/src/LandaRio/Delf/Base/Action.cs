@@ -30,7 +30,12 @@ namespace LandaRio.Delf.Base
         }
     }
 
-    /// <summary>Fills a column of a repeating table from a list: one row an item.</summary>
+    /// <summary>
+    /// Fills a column of a repeating table from a list: one row an item. The table keeps its row count,
+    /// which the forms set first: a longer list gets no extra rows (BAHS, B1030PEXTRA: the count comes
+    /// from the first list only), and rows beyond a shorter one are emptied (BAHS: no match leaves one
+    /// empty row).
+    /// </summary>
     public class ActionAssignColumn : Action
     {
         readonly Attr attr;
@@ -51,8 +56,7 @@ namespace LandaRio.Delf.Base
             Attr attr = this.attr ?? aref.resolve(env);
             if (attr == null) return ValueNothing.valueNothing;
             Endless e = attr.endless;
-            while (e.rowCount() < values.Length && e.addRow()) {}
-            for (int r = 0; r < values.Length && r < e.rowCount(); r++) attr.assign(values[r], env.atRow(e, r), unlock);
+            for (int r = 0; r < e.rowCount(); r++) attr.assign(r < values.Length ? values[r] : ValueNothing.valueNothing, env.atRow(e, r), unlock);
             return ValueNothing.valueNothing;
         }
     }
