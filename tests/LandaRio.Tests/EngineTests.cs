@@ -57,6 +57,7 @@ namespace LandaRio.Tests
             Assert.Equal("300", new VariableAttr(f.attr[96], true).eval(env.atRow(t, 1)).show());
             Assert.True(new VariableAttr(f.attr[96], true).eval(env.atRow(t, 0)).isNothing());
             Assert.Equal("[300, 400]", new VariableAttr(f.attr[96]).eval(env).show());
+            Assert.Equal("[1, 1]", new ExprIsLocked(new VariableAttr(f.attr[96])).eval(env).show());
             new ActionAssignColumn(f.attr[96], new ExprList(V(5), V(6), V(7)), false).eval(env);
             Assert.Equal("[5, 6]", new VariableAttr(f.attr[96]).eval(env).show());
             new ActionAssignColumn(f.attr[96], new ExprList(V(5)), false).eval(env);

@@ -158,7 +158,11 @@ namespace LandaRio.Delf.Base
         }
     }
 
-    /// <summary>True when the user (or an action as the user) set the attribute: recomputation leaves it.</summary>
+    /// <summary>
+    /// True when the user (or an action as the user) set the attribute: recomputation leaves it. A column
+    /// read outside its row gives each row's flag, as the forms zip it with the columns (BDKOLL1030,
+    /// BRINOLOR06) and take its head or length (BPRGAELD, BVPINVESTERINGSBEV).
+    /// </summary>
     public partial class ExprIsLocked : Expr
     {
         readonly Expr v;
@@ -171,7 +175,7 @@ namespace LandaRio.Delf.Base
             Attr a = va == null ? null : va.attrOf(env);
             if (a == null) return ValueBool.valueBoolFalse;
             if (a.isRow() && (env.endless != a.EndlessParent || env.row < 0))
-                return ValueBool.New(Enumerable.Range(0, a.endless.rowCount()).Any(a.isLocked));
+                return new ValueList(Enumerable.Range(0, a.endless.rowCount()).Select(r => (Value)ValueBool.New(a.isLocked(r))));
             return ValueBool.New(a.isLocked(va.rowOf(a, env)));
         }
     }
