@@ -16,10 +16,11 @@ namespace LandaRio.Delf.Base
                 foreach (Attr x in env.form.attr.Where(x => x != null && x.parent is Field && ((Field)x.parent).valueAttr() == x))
                     foreach (int r in x.isRow() ? Enumerable.Range(0, x.column().items.Length) : new[] { -1 })
                     {
-                        if (x.get(r).isNothing()) continue;
+                        Value v = x.rounded(x.get(r));
+                        if (v.isNothing()) continue;
                         string label = string.Join(" ", new[] { x.parent.id, x.parent.caption }.Where(s => s != ""));
                         ExprExtFun.report("PRINT [" + x.parent.nodeNo + (r < 0 ? "" : ":" + (r + 1)) + "]" + (label == "" ? "" : " " + label)
-                            + " = " + (x.type == null ? x.rounded(x.get(r)).show() : x.type.toString(x.rounded(x.get(r)))));
+                            + " = " + (x.type == null ? v.show() : x.type.toString(v)));
                     }
                 return ValueBool.valueBoolTrue;
             });
