@@ -1,6 +1,8 @@
 // Stand-in for xsp4's application host: lives in the application's domain, takes requests from an
 // HttpListener and hands each to HttpRuntime.
 using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Web;
@@ -42,7 +44,17 @@ namespace Xsp4Host
                 {
                     try
                     {
-                        HttpRuntime.ProcessRequest(new ListenerWorkerRequest(context));
+                        // As IIS, ASP.NET's reserved folders bin and App_Data are not served: 404 for a path whose file
+                        // lies in one, however the path is written (/BIN/x, //bin/x, /Files%2F..%2Fbin/x).
+                        ListenerWorkerRequest worker = new ListenerWorkerRequest(context);
+                        string file = Path.GetFullPath(worker.GetFilePathTranslated()) + Path.DirectorySeparatorChar;
+                        if (new[] { "bin", "App_Data" }.Any(folder => file.StartsWith(Path.Combine(HttpRuntime.AppDomainAppPath, folder) + Path.DirectorySeparatorChar, StringComparison.OrdinalIgnoreCase)))
+                        {
+                            context.Response.StatusCode = 404;
+                            context.Response.Close();
+                        }
+                        else
+                            HttpRuntime.ProcessRequest(worker);
                     }
                     catch (Exception e)
                     {

@@ -210,6 +210,14 @@ namespace Root.Tests
         }
 
         [Fact]
+        public async Task ReservedFoldersAreNotServed()
+        {
+            // As IIS, however the path is written; the pages and files beside them are served (the tests above).
+            foreach (string path in new[] { "/bin/Root.dll", "/App_Data/Root.db", "/BIN/Root.dll", "//App_Data/Root.db", "/Files%2F..%2Fbin/Root.dll", "/App_Data/" })
+                Assert.Equal(HttpStatusCode.NotFound, (await site.Client().GetAsync(site.BaseUrl + path)).StatusCode);
+        }
+
+        [Fact]
         public async Task HomePageLinksTheParts()
         {
             Assert.Contains("<a href=\"/Articles\">", await Get(site.Client(), "/"));
