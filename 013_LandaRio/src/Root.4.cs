@@ -2,12 +2,6 @@ using LandaRio.Delf.Base;
 using System;
 using Type = LandaRio.Delf.Base.Type;
 
-public partial class Form__BS27 : Form
-{
-	private void initSharedExpr()
-	{
-	}
-}
 public class Form__BSECDATA : Form
 {
 	public Form__BSECDATA() : this((Form)null, (Section)null, (string[])null, 1)

@@ -1,0 +1,9 @@
+// Lines 5-10 of src/Root.4.3.cs, unchanged: the part of Form__BVIRKFORSIDE, whose constructor part is left out.
+using LandaRio.Delf.Base;
+
+// BVIRKFORSIDE
+public partial class Form__BVIRKFORSIDE : Form {
+  private void initSharedExpr() {
+  }
+}
+
