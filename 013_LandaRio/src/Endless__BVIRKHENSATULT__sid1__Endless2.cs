@@ -15,7 +15,7 @@ public class Endless__BVIRKHENSATULT__sid1__Endless2: Endless
         subNode[2] = new Attr(formRoot, this, "MaxRows", 45, Type.typeInt, int.MaxValue);
         subNode[3] = new Attr(formRoot, this, "CurrRow", 46, Type.typeInt);
         subNode[4] = new Field__StandardString(formRoot, this, new string[] {"F13", "VirkNavn_2", ""}, 47);
-        subNode[5] = new Field__StandardCurrency(formRoot, this, new string[] {"F14", "HensatUltVirk_2", ""}, 49);
+        subNode[5] = new Field__StandardCurrency(formRoot, this, new string[] {"F14", "HensatUltVirk_2", ""}, 49, 0);
         subNode[6] = new Field__StandardAmount(formRoot, this, new string[] {"F15", "VirkMult_2", ""}, 52);
     }
     
