@@ -2,12 +2,6 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// BVIRKFORSIDE
-public partial class Form__BVIRKFORSIDE : Form {
-  private void initSharedExpr() {
-  }
-}
-
 // BVIRKHENSATULT
 public class Form__BVIRKHENSATULT : Form {
   public Form__BVIRKHENSATULT(): this(null, null, (string[])null, 1) { }
