@@ -1,7 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace Root
-{
   public partial class Form__B2R : Form
   {
     /// <summary>
@@ -11,4 +9,3 @@ namespace Root
     {
     }
   }
-}
