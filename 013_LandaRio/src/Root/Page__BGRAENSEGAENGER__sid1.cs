@@ -1,4 +1,3 @@
-namespace Root {
 public partial class Page__BGRAENSEGAENGER__sid1 : LandaRio.Delf.Base.Page {
   /// <summary>
   /// Configures one stretch of this page's fields on the shared form tree. Each field gets a
@@ -342,5 +341,4 @@ public partial class Page__BGRAENSEGAENGER__sid1 : LandaRio.Delf.Base.Page {
     // that reference later indices still bind to the same attrs array.
     anothermethod5();
   }
-}
 }
