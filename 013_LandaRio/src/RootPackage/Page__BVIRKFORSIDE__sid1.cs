@@ -1,6 +1,5 @@
 using LandaRio.Delf.Base;
 
-namespace RootPackage {
 	public partial class Page__BVIRKFORSIDE__sid1 : LandaRio.Delf.Base.Page {
 		/// <summary>
 		/// Wires calculation rules for this slice of the page; the method ends by calling
@@ -153,4 +152,3 @@ namespace RootPackage {
 			attrs[index].setObserver(new AttrRefWithSelection(2, observer, 2, 7));
 		}
 	}
-}
