@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 // s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program; c3.i1406
 // and c4.i1588 stand in Cache-class3.cs and Cache-class4.cs, declared there without a value; those the
 // forms of issue 15 read too stand in Cache.lost15.cs, and those that issue 22's files read as names in
-// Cache.lost22c.cs, as ValueLost.)
+// Cache.lost22c.cs, and c10.f4848, which issue 27's pages read as names, in Cache.lost24.cs, as ValueLost.)
 partial class Cache {
 public partial class c1 {
 public static readonly Value i82 = ValueNothing.valueNothing;
@@ -212,7 +212,6 @@ public static readonly Value s4710 = ValueNothing.valueNothing;
 public static readonly Value i4744 = ValueNothing.valueNothing;
 public static readonly Value f4772 = ValueNothing.valueNothing;
 public static readonly Value f4821 = ValueNothing.valueNothing;
-public static readonly Value f4848 = ValueNothing.valueNothing;
 public static readonly Value f4970 = ValueNothing.valueNothing;
 public static readonly Value f4974 = ValueNothing.valueNothing;
 public static readonly Value f4975 = ValueNothing.valueNothing;

@@ -236,6 +236,11 @@ public static readonly ValueLost s3199 = ValueLost.valueLost;
 public static readonly ValueLost s3385 = ValueLost.valueLost;
 }
 public partial class c8 {
+public static readonly ValueLost f3660 = ValueLost.valueLost;
+public static readonly ValueLost f3661 = ValueLost.valueLost;
+public static readonly ValueLost f3663 = ValueLost.valueLost;
+public static readonly ValueLost f3664 = ValueLost.valueLost;
+public static readonly ValueLost f3666 = ValueLost.valueLost;
 public static readonly ValueLost i3674 = ValueLost.valueLost;
 public static readonly ValueLost i3699 = ValueLost.valueLost;
 public static readonly ValueLost i3700 = ValueLost.valueLost;
@@ -309,6 +314,51 @@ public static readonly ValueLost s4555 = ValueLost.valueLost;
 public static readonly ValueLost s4558 = ValueLost.valueLost;
 public static readonly ValueLost s4561 = ValueLost.valueLost;
 public static readonly ValueLost s4563 = ValueLost.valueLost;
+public static readonly ValueLost f4751 = ValueLost.valueLost;
+public static readonly ValueLost f4832 = ValueLost.valueLost;
+public static readonly ValueLost f4833 = ValueLost.valueLost;
+public static readonly ValueLost f4835 = ValueLost.valueLost;
+public static readonly ValueLost f4836 = ValueLost.valueLost;
+public static readonly ValueLost f4838 = ValueLost.valueLost;
+public static readonly ValueLost f4840 = ValueLost.valueLost;
+public static readonly ValueLost f4841 = ValueLost.valueLost;
+public static readonly ValueLost f4842 = ValueLost.valueLost;
+public static readonly ValueLost f4844 = ValueLost.valueLost;
+public static readonly ValueLost f4845 = ValueLost.valueLost;
+public static readonly ValueLost f4847 = ValueLost.valueLost;
+public static readonly ValueLost f4848 = ValueLost.valueLost;
+public static readonly ValueLost f4850 = ValueLost.valueLost;
+public static readonly ValueLost f4851 = ValueLost.valueLost;
+public static readonly ValueLost f4853 = ValueLost.valueLost;
+public static readonly ValueLost f4854 = ValueLost.valueLost;
+public static readonly ValueLost f4855 = ValueLost.valueLost;
+public static readonly ValueLost f4856 = ValueLost.valueLost;
+public static readonly ValueLost f4857 = ValueLost.valueLost;
+public static readonly ValueLost f4858 = ValueLost.valueLost;
+public static readonly ValueLost f4859 = ValueLost.valueLost;
+public static readonly ValueLost f4860 = ValueLost.valueLost;
+public static readonly ValueLost f4863 = ValueLost.valueLost;
+public static readonly ValueLost f4864 = ValueLost.valueLost;
+public static readonly ValueLost f4865 = ValueLost.valueLost;
+public static readonly ValueLost f4866 = ValueLost.valueLost;
+public static readonly ValueLost f4867 = ValueLost.valueLost;
+public static readonly ValueLost f4869 = ValueLost.valueLost;
+public static readonly ValueLost f4870 = ValueLost.valueLost;
+public static readonly ValueLost f4871 = ValueLost.valueLost;
+public static readonly ValueLost f4872 = ValueLost.valueLost;
+public static readonly ValueLost f4873 = ValueLost.valueLost;
+public static readonly ValueLost f4875 = ValueLost.valueLost;
+public static readonly ValueLost f4878 = ValueLost.valueLost;
+public static readonly ValueLost f4879 = ValueLost.valueLost;
+public static readonly ValueLost f4880 = ValueLost.valueLost;
+public static readonly ValueLost f4881 = ValueLost.valueLost;
+public static readonly ValueLost f4883 = ValueLost.valueLost;
+public static readonly ValueLost f4884 = ValueLost.valueLost;
+public static readonly ValueLost f4885 = ValueLost.valueLost;
+public static readonly ValueLost f4886 = ValueLost.valueLost;
+public static readonly ValueLost f4887 = ValueLost.valueLost;
+public static readonly ValueLost f4889 = ValueLost.valueLost;
+public static readonly ValueLost f4890 = ValueLost.valueLost;
 }
 public partial class c11 {
 public static readonly ValueLost f5158 = ValueLost.valueLost;
@@ -414,6 +464,24 @@ public partial class c16 {
 public static readonly ValueLost s7948 = ValueLost.valueLost;
 }
 public partial class c18 {
+public static readonly ValueLost f8569 = ValueLost.valueLost;
+public static readonly ValueLost f8667 = ValueLost.valueLost;
+public static readonly ValueLost f8669 = ValueLost.valueLost;
+public static readonly ValueLost f8670 = ValueLost.valueLost;
+public static readonly ValueLost f8671 = ValueLost.valueLost;
+public static readonly ValueLost f8672 = ValueLost.valueLost;
+public static readonly ValueLost f8673 = ValueLost.valueLost;
+public static readonly ValueLost f8674 = ValueLost.valueLost;
+public static readonly ValueLost f8675 = ValueLost.valueLost;
+public static readonly ValueLost f8676 = ValueLost.valueLost;
+public static readonly ValueLost f8677 = ValueLost.valueLost;
+public static readonly ValueLost f8678 = ValueLost.valueLost;
+public static readonly ValueLost f8679 = ValueLost.valueLost;
+public static readonly ValueLost f8680 = ValueLost.valueLost;
+public static readonly ValueLost f8681 = ValueLost.valueLost;
+public static readonly ValueLost f8682 = ValueLost.valueLost;
+public static readonly ValueLost f8683 = ValueLost.valueLost;
+public static readonly ValueLost f8684 = ValueLost.valueLost;
 public static readonly ValueLost s8837 = ValueLost.valueLost;
 }
 public partial class c19 {

@@ -1,7 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-namespace LandaRio.Delf.Sample1
-{
     public partial class Page__BVSO__sid2 : Page
     {
         /// <summary>
@@ -372,4 +370,3 @@ namespace LandaRio.Delf.Sample1
             this.anothermethod1();
         }
     }
-}
