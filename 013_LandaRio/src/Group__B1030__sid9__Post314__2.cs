@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Root;
 
 
 public class Group__B1030__sid9__Post314__2 : Group {

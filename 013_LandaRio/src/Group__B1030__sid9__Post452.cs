@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Root;
 
 public class Group__B1030__sid9__Post452 : LandaRio.Delf.Base.Group {
     public Group__B1030__sid9__Post452()

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Root;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BAHJS__sid6: Page {

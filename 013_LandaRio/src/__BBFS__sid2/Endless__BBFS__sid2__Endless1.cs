@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Root4;
 namespace __BBFS__sid2 {
   public partial class Endless__BBFS__sid2__Endless1 : LandaRio.Delf.Base.Endless {
     /// <summary>
