@@ -158,6 +158,7 @@ public static readonly ValueLost s2434 = ValueLost.valueLost;
 public static readonly ValueLost s2435 = ValueLost.valueLost;
 public static readonly ValueLost s2436 = ValueLost.valueLost;
 public static readonly ValueLost s2438 = ValueLost.valueLost;
+public static readonly ValueLost ta2280 = ValueLost.valueLost;
 }
 public partial class c6 {
 public static readonly ValueLost f2575 = ValueLost.valueLost;

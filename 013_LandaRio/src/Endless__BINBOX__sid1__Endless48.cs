@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using LandaRio.Obdaren.Base;
-using Type = LandaRio.Obdaren.Base.Type;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BINBOX__sid1__Endless48 : Endless {
   public Endless__BINBOX__sid1__Endless48(Form formRoot, Section parent, String name, int nodeNo) : 

@@ -1,11 +1,11 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 public class Endless__BSPEC100__sid1__GroupEndl2__Endless2:Endless {
 	/// <summary>
 	/// A single name is stored as a one-element array after the main constructor runs with a null
 	/// name list.
 	/// </summary>
-	public Endless__BSPEC100__sid1__GroupEndl2__Endless2(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo) {
+	public Endless__BSPEC100__sid1__GroupEndl2__Endless2(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo) {
 		string[] names={name};
 		this.name=names;
 	}

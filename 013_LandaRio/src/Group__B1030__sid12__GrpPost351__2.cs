@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// Group that, when evaluation is on and its fetch flag is set, fills four result columns and a row

@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 /// <summary>
 /// Same fetch as the other group, from other table fields, plus a button and a non-empty check.

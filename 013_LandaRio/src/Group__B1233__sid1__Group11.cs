@@ -1,5 +1,7 @@
 using System;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
    /// <summary>
    /// Form group of four radio yes/no fields; its "Set" handler keeps the first two fields

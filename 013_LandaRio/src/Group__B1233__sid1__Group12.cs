@@ -1,5 +1,7 @@
 using System;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
    /// <summary>
    /// Same layout as Group11 with its own attributes 70–79; the last two codes come from other

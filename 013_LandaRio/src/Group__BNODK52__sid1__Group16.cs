@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 public class Group__BNODK52__sid1__Group16 : Group {
 	public Group__BNODK52__sid1__Group16() {

@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 	
 /// <summary>
 /// One section of the overview line with five currency fields and one button. Each field follows

@@ -1,7 +1,7 @@
 using System;
-using LandaRio.Obdaren.Base;
-using EventHandler = LandaRio.Obdaren.Base.EventHandler;
-using Type = LandaRio.Obdaren.Base.Type;
+using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE460__sid1__Group6 : Group
 {

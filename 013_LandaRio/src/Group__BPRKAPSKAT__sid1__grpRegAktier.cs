@@ -1,4 +1,4 @@
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 public class Group__BPRKAPSKAT__sid1__grpRegAktier:Group{
 

@@ -1,7 +1,8 @@
 using System;
 
-using LandaRio.Obdaren;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Group__PRIVETRO__sid1__Group4 : Group {
   public Group__PRIVETRO__sid1__Group4() {}

@@ -1,7 +1,7 @@
 using System;
-using LandaRio.Obdaren.Base;
-using Type = LandaRio.Obdaren.Base.Type;
-using EventHandler = LandaRio.Obdaren.Base.EventHandler;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 public class Page__B1123__sid47 : Page
 {

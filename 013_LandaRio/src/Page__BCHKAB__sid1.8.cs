@@ -1,5 +1,5 @@
 using System;
-using LandaRio.Obdaren.Base;
+using LandaRio.Delf.Base;
 
 public partial class Page__BCHKAB__sid1 : Page {
   /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base.RunTimeInterface;
 using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BINBOX__sid1:LandaRio.Delf.Base.Page

@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
-using LandaRio.Obdaren.Base;
-using Type = LandaRio.Obdaren.Base.Type;
+using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public partial class Page__BINPUTDKINDKSLUT__sid1 : Page
 {
