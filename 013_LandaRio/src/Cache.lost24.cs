@@ -310,6 +310,7 @@ public static readonly ValueLost s4555 = ValueLost.valueLost;
 public static readonly ValueLost s4558 = ValueLost.valueLost;
 public static readonly ValueLost s4561 = ValueLost.valueLost;
 public static readonly ValueLost s4563 = ValueLost.valueLost;
+public static readonly ValueLost t4820 = ValueLost.valueLost;
 }
 public partial class c11 {
 public static readonly ValueLost f5158 = ValueLost.valueLost;

@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Page__BBFS__sid1 : Page {
+public partial class Page__BBFS__sid1 : Page {
 
 	public override void buildRef() {
 		Attr [] attrs = formRoot.attr;

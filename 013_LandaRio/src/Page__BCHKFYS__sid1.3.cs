@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// b[32] through b[53] to entries of the shared table. Each linked field also gets a restriction
 /// made of nested ExprIf tests over pairs of other fields.
 /// </summary>
-public class Page__BCHKFYS__sid1 : Page {
+public partial class Page__BCHKFYS__sid1 : Page {
     /// <summary>
     /// The order of steps is fixed. The hash is prepared first, then the base build runs, then the
     /// sub-nodes are built. Only after that are expressions and restrictions attached, and

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// Sets up part of one form page. Each hd_attr entry gets a formula, its observers and, for the two
 /// balance amounts 1485 and 1495, restrictions that keep a value the user typed.
 /// </summary>
-public class Page__BNODK12B__sid1 : Page
+public partial class Page__BNODK12B__sid1 : Page
 {
     /// <summary>
     /// The attrs in each setObserver list are the ones whose formulas read the attr being set up.

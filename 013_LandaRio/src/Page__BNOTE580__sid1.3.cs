@@ -1,6 +1,6 @@
 using System;
 using LandaRio.Delf;
-public class Page__BNOTE580__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__BNOTE580__sid1 : LandaRio.Delf.Base.Page
 {
    /// <summary>
    /// Wires the rules for this page's fields. Every expression and observer list below indexes into

@@ -2,7 +2,7 @@
 /// This class is one page of the form. Its methods only wire rules onto attributes that already
 /// exist in formRoot and create no attributes of their own.
 /// </summary>
-public class Page__BPRKAO__sid1 : LandaRio.Delf.Base.Page
+public partial class Page__BPRKAO__sid1 : LandaRio.Delf.Base.Page
 {
     /// <summary>
     /// This method attaches expressions, restrictions and observers to a fixed range of attributes.
