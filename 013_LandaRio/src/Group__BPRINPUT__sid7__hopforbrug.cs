@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-public class Group__BPRINPUT__sid7__hopforbrug : Group
+public partial class Group__BPRINPUT__sid7__hopforbrug : Group
 {
     public Group__BPRINPUT__sid7__hopforbrug() { }
 

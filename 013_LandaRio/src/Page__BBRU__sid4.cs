@@ -3,7 +3,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BBRU__sid4 : Page {
+public partial class Page__BBRU__sid4 : Page {
 
     /// <summary>
     /// This constructor builds no child nodes and sets no attribute bounds. It only logs to the

@@ -5,8 +5,8 @@ using System.Text.RegularExpressions;
 using var = LandaRio.Delf.Base.Attr;
 using Section = LandaRio.Delf.Base.Section;
 using Expression = LandaRio.Delf.Base.Expr;
-namespace LandaRio.Delf.Base
-{
+using LandaRio.Delf.Base;
+
     public partial class Group__BPRINPUT__sid7__hopforbrug : LandaRio.Delf.Base.Group
     {
         private void anothermethod0()
@@ -19,4 +19,4 @@ namespace LandaRio.Delf.Base
             b[3945].setExpr(0);
         }
     }
-}
+

@@ -1,4 +1,4 @@
-namespace LandaRio.Delf.Base {
+using LandaRio.Delf.Base;
 public partial class Page__BBRU__sid4: LandaRio.Delf.Base.Page{
    /// <summary>
    /// Sets up computed fields, their observers and the selectable entries of this page; each
@@ -141,4 +141,4 @@ public partial class Page__BBRU__sid4: LandaRio.Delf.Base.Page{
    }
 }
 
-}
+
