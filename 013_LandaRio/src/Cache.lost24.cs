@@ -158,6 +158,7 @@ public static readonly ValueLost s2434 = ValueLost.valueLost;
 public static readonly ValueLost s2435 = ValueLost.valueLost;
 public static readonly ValueLost s2436 = ValueLost.valueLost;
 public static readonly ValueLost s2438 = ValueLost.valueLost;
+public static readonly ValueLost ta2280 = ValueLost.valueLost;
 }
 public partial class c6 {
 public static readonly ValueLost f2575 = ValueLost.valueLost;
@@ -362,6 +363,7 @@ public static readonly ValueLost f4886 = ValueLost.valueLost;
 public static readonly ValueLost f4887 = ValueLost.valueLost;
 public static readonly ValueLost f4889 = ValueLost.valueLost;
 public static readonly ValueLost f4890 = ValueLost.valueLost;
+public static readonly ValueLost t4820 = ValueLost.valueLost;
 }
 public partial class c11 {
 public static readonly ValueLost f5158 = ValueLost.valueLost;
