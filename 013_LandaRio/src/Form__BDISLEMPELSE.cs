@@ -1,6 +1,5 @@
 using System;
 
-using LandaRio.Base;
 
 /// <summary>
 /// Form definition for BDISLEMPELSE: owns a flat table of 314 sections and attributes, indexed by

@@ -1,3 +1,4 @@
+using LandaRio.Delf.Forem_06_1133a.MeNeed2;
 using System;
 using LandaRio.Delf.Base;
 

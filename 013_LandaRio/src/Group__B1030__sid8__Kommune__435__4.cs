@@ -1,3 +1,4 @@
+using LandaRio.Delf;
 using LandaRio.Delf.Base;
 
 /// <summary>

@@ -1,3 +1,4 @@
+using LandaRio.NTax.B2145;
 using LandaRio.Delf.Base;
 
 /// <summary>

@@ -1,3 +1,4 @@
+using Externalize;
 using LandaRio.Delf.Base;
 
 /**

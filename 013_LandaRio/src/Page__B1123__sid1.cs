@@ -1,3 +1,4 @@
+using ralrarix.prosper.b1123;
 using LandaRio.Delf.Base;
 using System;
 using Type = LandaRio.Delf.Base.Type;

@@ -1,4 +1,3 @@
-using Cyvevia;
 using LandaRio.Delf.Base;
 
 public partial class Page__B1215__sid3 : Page {

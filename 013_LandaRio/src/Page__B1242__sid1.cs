@@ -1,3 +1,4 @@
+using ElkWeb4490.Observer;
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;

@@ -1,7 +1,5 @@
+using Mep.Schema.Src;
 using System;
-using LSSql;
-using Mep.Delf.Utils;
-using Mep.CSharpForms;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using EventHandler = LandaRio.Delf.Base.EventHandler;

@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
 /// attributes to recompute when it changes. Every index used here must exist in formRoot.attr, or
 /// the setup throws an IndexOutOfRangeException.
 /// </summary>
-public class Page__BNOTE728__sid1 : LandaRio.Delf.Base.Page {
+public partial class Page__BNOTE728__sid1 : LandaRio.Delf.Base.Page {
 		/// <summary>
 		/// The order of calls within one attribute does not matter for correctness, but every
 		/// attribute named in an observer list must have its own expression set somewhere.

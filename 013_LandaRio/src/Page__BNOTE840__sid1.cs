@@ -1,8 +1,8 @@
+using Generated.BNOTE840040024;
 using System;
 
 
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Util;
 
 public class Page__BNOTE840__sid1 : LandaRio.Delf.Base.Page {
     public Page__BNOTE840__sid1()
