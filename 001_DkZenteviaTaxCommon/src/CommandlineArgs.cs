@@ -60,6 +60,9 @@ namespace Dk.Zentevia.Tax.Common
                     inNamedArgSearch = true;
                 }
             }
+
+            if (!inNamedArgSearch)
+                yield return new KeyValuePair<string, string>(nextNameLowered, "");
         }
 
         public void ParseArgs(string[] args)

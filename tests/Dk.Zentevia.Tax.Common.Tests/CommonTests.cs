@@ -54,6 +54,15 @@ namespace Dk.Zentevia.Tax.Common.Tests
         }
 
         [Fact]
+        public void CommandlineArgsKeepsAFlagAtTheEnd()
+        {
+            var args = new CommandlineArgs();
+            args.ParseArgs(new[] { "-File", "a.log", "-verbose" });
+
+            Assert.Equal(new[] { "file", "verbose" }, args.ToDictionary().Keys.OrderBy(k => k));
+        }
+
+        [Fact]
         public void CommandlineArgsWithARepeatedKeyIsInvalid()
         {
             var args = new CommandlineArgs();
