@@ -162,6 +162,10 @@ namespace PdfExtDoc
                   {
                      outputPdfCopy.AppendDocument(tempPdfFile);
                   }
+                  else
+                  {
+                     AddErrorMsg(string.Format("This file {0}  cannot be aded as office file.", pathToExtDocument));
+                  }
                }
                catch (Exception)
                {
