@@ -132,10 +132,11 @@ namespace ELDETEC.AnalyticAggregator.Client
         }
 
         /// <summary>
-        /// The send outcome becomes the new on/off state.
+        /// The send outcome becomes the new on/off state; while sending is off, nothing is sent
+        /// and it stays off.
         /// </summary>
         public bool SendSingleMetricWrap(AnalyticInfo analyticInfo) =>
-            _isSendVal = SendSingleMetricAsync(analyticInfo).Result;
+            _isSendVal = _isSendVal && SendSingleMetricAsync(analyticInfo).Result;
 
         public async Task<HttpStatusCode> SendSingleEventAndGetStatusAsync(AnalyticInfo analyticInfo)
         {

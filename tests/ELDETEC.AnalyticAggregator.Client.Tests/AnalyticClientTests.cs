@@ -96,6 +96,15 @@ namespace ELDETEC.AnalyticAggregator.Client.Tests
         }
 
         [Fact]
+        public void MetricWrapLeavesSendingOffWhenItIsOff()
+        {
+            var client = new AnaliticAggregatorClient(NewTransport()) { SendingOn = false };
+
+            Assert.False(client.SendSingleMetricWrap(new AnalyticInfo { AnalyticName = "Queue", MetricValue = 1 }));
+            Assert.False(client.SendingOn);
+        }
+
+        [Fact]
         public void PerformanceHelperSendsMethodNameAndDuration()
         {
             var result = PerformanceHelper.ComputeMethodPerformance(() => { Thread.Sleep(60); return 7; }, NewClient(), "Load");
