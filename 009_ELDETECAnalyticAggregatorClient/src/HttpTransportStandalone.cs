@@ -223,13 +223,13 @@ namespace ELDETEC.AnalyticAggregator.Client
                                                                 NullValueHandling = NullValueHandling.Ignore
                                                             };
 
-                    // Do not put using here because then the subsequent calls will fail
-                    var client =  new HttpClient()
+                    // The client is disposed once the buffered response has been received
+                    using (var client =  new HttpClient()
                                      {
                                          BaseAddress = new Uri(AnalyticAggregatorEndPoint),
                                          Timeout = TimeSpan.FromMilliseconds(TimeOut)
-                                     };
-                    
+                                     })
+                    {
                     client.DefaultRequestHeaders.Clear();
                     client.DefaultRequestHeaders.Accept.Clear();
                     client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(JsonFormatString));
@@ -243,6 +243,7 @@ namespace ELDETEC.AnalyticAggregator.Client
                     // A non-success status code is returned as it is. Only exceptions are turned
                     // into a null result.
                     return t;
+                    }
                 }
                 catch (Exception) { /* ignore all errors  */}
             }
