@@ -23,8 +23,8 @@ namespace BranchetalConnect
             // ignored. Only the 0 case reads the form.
             if (myYear == 0)
             { 
-                // An empty box leaves that end at 0. Non-numeric text makes Convert.ToInt32 throw
-                // a FormatException, and nothing here catches it.
+                // An empty box leaves that end at 0. The click handlers let only empty or
+                // four-digit years through, so Convert.ToInt32 does not throw here.
                 if (this.fraAarTextBox.Text != "")
                 {
                     FraAarInt32 = Convert.ToInt32(this.fraAarTextBox.Text);

@@ -29,8 +29,8 @@ namespace BranchetalConnect
                 Company.CvrNumber = dto.CVRNumber;
 
                 
-                // Convert.ToInt32 throws on text that is not a whole number, so a non-numeric year
-                // box stops the whole refresh.
+                // The click handlers let only empty or four-digit years through, so
+                // Convert.ToInt32 does not throw on the year boxes.
                 if (fraAarTextBox.Text != "")
                 {
                     faar = Convert.ToInt32(fraAarTextBox.Text);

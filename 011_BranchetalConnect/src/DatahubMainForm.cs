@@ -186,9 +186,8 @@ namespace BranchetalConnect
        {
            Cursor.Current = Cursors.WaitCursor;
             LogClass.Logger("Hele landet valgt");
-            // Only lengths are checked: a CVR must be empty or 8 characters and each year empty or
-            // 4 characters. Non-digit text passes here and throws in Convert.ToInt32 further down.
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4))
+            // A CVR must be empty or 8 characters and each year empty or 4 digits.
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;
@@ -320,7 +319,7 @@ namespace BranchetalConnect
 
             // The CVR part of this check is always true here, because a non-empty CVR already
             // returned above.
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4))
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;
@@ -335,10 +334,14 @@ namespace BranchetalConnect
              return;
             }
 
+            if (FraPostnummerNrComboBox.SelectedItem == null || TilPostnummerNrComboBox.SelectedItem == null)
+            {MessageBox.Show("Der er ikke valgt et postnummer interval.");
+             return;
+            }
+
             Cursor.Current = Cursors.WaitCursor;
             _formWait.Visible = true;
-            // SelectedItem is read without a null check, so both interval combo boxes must have a
-            // selection before this button is used.
+            // Both interval combo boxes have a selection here, as checked above.
             var fraPostnummer = FraPostnummerNrComboBox.SelectedItem.ToString();
             var tilPostnummer = TilPostnummerNrComboBox.SelectedItem.ToString();
             BenchmarkAarsController.BenchmarkAarsDtoList = datahubController.GetByPostalCodeSpan(IndustriCodeList, fraPostnummer, tilPostnummer);
@@ -423,7 +426,7 @@ namespace BranchetalConnect
                return;
            }
 
-           if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4))
+           if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
            {
                MessageBox.Show("CVR nummer eller årstal ugyldig.");
                return;
@@ -464,7 +467,7 @@ namespace BranchetalConnect
                 HeleLandetButton_Click(sender, e);
                 return;
             }
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4))
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;
