@@ -770,7 +770,7 @@ namespace BranchetalConnect
                         }
                         if (report.UltimoEquity != null)
                         {
-                            returnOnEquityProfitLossUltimoEquity = returnOnEquityProfitLossUltimoEquity + report.UltimoEquity;
+                            returnOnEquityProfitLossUltimoEquity = (returnOnEquityProfitLossUltimoEquity ?? 0) + report.UltimoEquity;
                         }
                         returnOnEquityProfitLossNumerator = returnOnEquityProfitLossNumerator + report.ProfitLoss;
 
@@ -780,10 +780,7 @@ namespace BranchetalConnect
                         {
                             if (report.PrimoEquity != null)
                             {
-                                if (report.UltimoEquity != null)
-                                {
-                                    returnOnEquityProfitLossPrimoEquity = report.PrimoEquity;
-                                }
+                                returnOnEquityProfitLossPrimoEquity = report.PrimoEquity;
                             }
                             else if (report.UltimoEquity != null)
                             {
@@ -860,10 +857,10 @@ namespace BranchetalConnect
                     {
                         if (report.FinancingIncome != null)
                         {
-                            interestCoverageFinanceIncome = interestCoverageFinanceIncome + report.OtherFinanceIncome;
+                            interestCoverageFinanceIncome = interestCoverageFinanceIncome + report.FinancingIncome;
                             if (financeIncomeCount == 0)
                             {
-                                interestCoverageFinanceIncome = report.OtherFinanceIncome;
+                                interestCoverageFinanceIncome = report.FinancingIncome;
                             }
                             financeIncomeCount++;
                         }

@@ -41,6 +41,21 @@ namespace BranchetalConnect.Tests
         }
 
         [Fact]
+        public void Average_return_on_equity_from_profit_takes_a_report_with_only_opening_equity()
+        {
+            var reports = new List<Report>
+            {
+                new Report { ProfitLoss = 60, PrimoEquity = 400 },
+                new Report { ProfitLoss = 40, PrimoEquity = 600, UltimoEquity = 600 }
+            };
+
+            var summary = new MainKeyFiguresCalculation().CalcSummaryFiguresAverage(reports)[0];
+
+            // 100 over the mean of the pooled primo (1000) and ultimo (600) equity: 100 / 800.
+            Assert.Equal(0.125m, summary.ReturnOnEquityProfitLoss);
+        }
+
+        [Fact]
         public void Average_of_no_reports_is_null()
         {
             Assert.Null(new MainKeyFiguresCalculation().CalcSummaryFiguresAverage(new List<Report>()));
