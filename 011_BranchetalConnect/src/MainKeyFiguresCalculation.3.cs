@@ -105,12 +105,12 @@ namespace BranchetalConnect
             if ((retval.Assets != 0) && (retval.Assets != null))
             {
                 // Asset turnover, debt to assets and solidity are computed only inside this
-                // branch. A zero or missing pre-tax profit therefore leaves them unset even when
-                // revenue, debt or equity are known.
+                // branch. Each of them needs only its own inputs, not the pre-tax profit.
                 if ((retval.ProfitLossFromOrdinaryActivitiesBeforeTax != 0) && (retval.ProfitLossFromOrdinaryActivitiesBeforeTax != null))
                 {
                     // For example, a pre-tax profit of 50 on assets of 1,000 gives 0.05.
                     retval.ReturnOnAssets = (decimal)retval.ProfitLossFromOrdinaryActivitiesBeforeTax / (decimal)retval.Assets;
+                }
 
 
                     if (report.Revenue != null)
@@ -131,7 +131,6 @@ namespace BranchetalConnect
                             retval.SolidityRatio = (decimal)report.UltimoEquity / (decimal)retval.Assets;
                     }
 
-                }
             }
 
 
@@ -159,7 +158,7 @@ namespace BranchetalConnect
                         {
                             if (report.PrimoEquity != 0)
                             {
-                                if (report.UltimoEquity != 0)
+                                if (report.UltimoEquity != 0 && ((decimal)report.PrimoEquity + (decimal)report.UltimoEquity) != 0)
                                 {
                                     // Pre-tax profit is divided by average equity. For example, a
                                     // profit of 30 with opening equity 100 and closing equity 200
