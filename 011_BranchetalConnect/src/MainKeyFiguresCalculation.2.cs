@@ -459,9 +459,10 @@ namespace BranchetalConnect
                         revenueCount++;
                     }
 
-                    // Per-report mean of the primo and ultimo long-term and short-term liabilities
-                    // that are present. For example, 100, 200, 300 and 400 give 1000 / 4 = 250. It
-                    // starts at 0, not null, so missing parts do not null it out.
+                    // Per-report long-term plus short-term liabilities, averaged over the periods
+                    // (primo, ultimo) present. For example, primo 100 + 200 and ultimo 300 + 400
+                    // give 1000 / 2 = 500. It starts at 0, not null, so missing parts do not null
+                    // it out.
                     long? longtermShorttermLiabilitiesOtherThanProvisions = 0;
                     long count = 0;
                     if (report.PrimoLongtermLiabilitiesOtherThanProvisions != null)
@@ -489,9 +490,10 @@ namespace BranchetalConnect
                     // which adds it.
                     if (longtermShorttermLiabilitiesOtherThanProvisions != 0 && count != 0)
                     {
-                        // This is long division and truncates, so 100 + 201 over 2 parts gives
+                        // This is long division and truncates, so 100 + 201 over 2 periods gives
                         // 150.
-                        longtermShorttermLiabilitiesOtherThanProvisions = longtermShorttermLiabilitiesOtherThanProvisions / count;
+                        longtermShorttermLiabilitiesOtherThanProvisions = longtermShorttermLiabilitiesOtherThanProvisions / ((report.PrimoLongtermLiabilitiesOtherThanProvisions != null || report.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
+                            + (report.UltimoLongtermLiabilitiesOtherThanProvisions != null || report.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
                     }
 
                     //Caclulate Return on assets:
@@ -1392,8 +1394,8 @@ namespace BranchetalConnect
                 {
                     daysCreditDebtorsDenominator = null;
                 }
-                // The numerator is nulled too, because the final debtor-days formula divides by
-                // it.
+                // The numerator is nulled too, so a zero receivables sum gives no debtor days
+                // rather than 0.
                 if (daysCreditDebtorsNumerator == 0)
                 {
                     daysCreditDebtorsNumerator = null;
@@ -1625,9 +1627,9 @@ namespace BranchetalConnect
                 {
                     ret.GearingAverageCount++;
                 }
-                // Long division at each step. Revenue 10000 over receivables 800 gives 12, and 365
-                // / 12 gives 30.
-                ret.DaysCreditDebtors = 365 / (daysCreditDebtorsDenominator / daysCreditDebtorsNumerator);
+                // Long division once. Receivables 800 and revenue 10000 give 365 * 800 / 10000 =
+                // 29.
+                ret.DaysCreditDebtors = 365 * daysCreditDebtorsNumerator / daysCreditDebtorsDenominator;
                 if (daysCreditDebtorsDenominator != null && daysCreditDebtorsNumerator != null)
                 {
                     ret.DaysCreditDebtorsAverageCount++;

@@ -71,9 +71,9 @@ namespace BranchetalConnect
 
 
 
-            // DebtSum ends up as the mean of whichever of the four opening and closing liability
-            // figures are present. For example, 100, 200, 50 and 50 give 400 / 4 = 100. If none is
-            // present it stays 0, and every ratio that uses it is then skipped.
+            // DebtSum ends up as the long-term plus short-term liabilities, averaged over the
+            // periods (opening, closing) present. For example, 100, 200, 50 and 50 give 400 / 2 =
+            // 200. If none is present it stays 0, and every ratio that uses it is then skipped.
             long? DebtSum = 0;
             long DebtNumber = 0;
             if (report.PrimoLongtermLiabilitiesOtherThanProvisions != null)
@@ -98,7 +98,8 @@ namespace BranchetalConnect
             }
             // This guards against dividing by zero when no liability figure was present.
             if (DebtNumber != 0)
-                DebtSum = DebtSum / DebtNumber;
+                DebtSum = DebtSum / ((report.PrimoLongtermLiabilitiesOtherThanProvisions != null || report.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
+                    + (report.UltimoLongtermLiabilitiesOtherThanProvisions != null || report.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
 
 
             // 1. Solidity
@@ -264,13 +265,13 @@ namespace BranchetalConnect
                 {
                     if (report.Revenue != 0)
                     {
-                        // This prevents a zero divisor in the next line when revenue rounds to
-                        // less than one times the adjusted receivables.
+                        // A report whose revenue is less than one times the adjusted receivables
+                        // is left out, as in the summaries.
                         if (Convert.ToInt64(report.Revenue / ShortDebtdebtRevenuePcPeriod2) != 0)
                         {
                             // For example, receivables of 1,000,000 become 800,000. Revenue of
-                            // 8,000,000 then gives a quotient of 10, so 365 / 10 is about 36 days.
-                            retval.DaysCreditDebtors = (365 / (report.Revenue / ShortDebtdebtRevenuePcPeriod2));
+                            // 8,000,000 then gives 365 * 800,000 / 8,000,000, about 36 days.
+                            retval.DaysCreditDebtors = 365 * ShortDebtdebtRevenuePcPeriod2 / report.Revenue;
                         }
                     }
                 }

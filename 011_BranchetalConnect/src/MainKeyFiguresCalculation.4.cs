@@ -341,8 +341,7 @@ namespace BranchetalConnect
                     currentAssetsCount = currentAssetsCount + 1;
                 }
                 // When a report gives no Assets figure, non-current plus current assets stands in
-                // for it. The substitute is added to summary.Assets, but the count it increments
-                // is noncurrentAssetsCount, not assetsCount.
+                // for it. The substitute is added to summary.Assets and counted in assetsCount.
                 if (item.Assets != null)
                 {
                     summary.Assets = summary.Assets + item.Assets;
@@ -361,11 +360,11 @@ namespace BranchetalConnect
                         if (item.CurrentAssets != null)
                         {
                             summary.Assets = summary.Assets + item.NoncurrentAssets + item.CurrentAssets;
-                            if (noncurrentAssetsCount == 0)
+                            if (assetsCount == 0)
                             {
                                 summary.Assets = item.NoncurrentAssets + item.CurrentAssets;
                             }
-                            noncurrentAssetsCount = noncurrentAssetsCount + 1;
+                            assetsCount = assetsCount + 1;
                         }
                     }
                 }
@@ -380,9 +379,9 @@ namespace BranchetalConnect
                     revenueCount = revenueCount + 1;
                 }
 
-                // This is a per-report average of whichever of the four liability figures (opening
-                // and closing, long and short term) are present. For example, opening long 100,
-                // closing long 140 and closing short 60 give 300 / 3 = 100. The value starts at 0
+                // This is a per-report liability summed over the four figures (opening and closing,
+                // long and short term) and averaged over the periods present. For example, opening
+                // long 100, closing long 140 and closing short 60 give 300 / 2 = 150. The value starts at 0
                 // rather than null, so a missing figure is skipped instead of making the sum null.
                 long? liabilityAtEndOfPeriod = 0;
                 long comparingPeriodCount = 0;
@@ -415,10 +414,11 @@ namespace BranchetalConnect
                 // This guard prevents division by a zero count. A report with no liability figures
                 // keeps the value 0, and the 0 checks below then leave it out of debt interest and
                 // gearing. The division is integer division on long, so any remainder is dropped:
-                // 301 / 3 gives 100.
+                // 301 / 2 gives 150.
                 if (liabilityAtEndOfPeriod != 0 && comparingPeriodCount != 0)
                 {
-                    liabilityAtEndOfPeriod = liabilityAtEndOfPeriod / comparingPeriodCount;
+                    liabilityAtEndOfPeriod = liabilityAtEndOfPeriod / ((item.PrimoLongtermLiabilitiesOtherThanProvisions != null || item.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
+                        + (item.UltimoLongtermLiabilitiesOtherThanProvisions != null || item.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
                 }
 
                 //returnOnAssets
@@ -549,7 +549,7 @@ namespace BranchetalConnect
                     }
                 }
                 //returnOnEquityProfitLoss
-                if (item.ProfitLossFromOrdinaryActivitiesBeforeTax != null)
+                if (item.ProfitLossFromOrdinaryActivitiesBeforeTax != null && item.ProfitLoss != null)
                 {
                     if (item.PrimoEquity != null)
                     {
@@ -558,8 +558,8 @@ namespace BranchetalConnect
                             returnOnEquityProfitLossDividend = returnOnEquityProfitLossDividend + item.PrimoEquity;
                             returnOnEquityProfitLossDivisor = returnOnEquityProfitLossDivisor + item.UltimoEquity;
 
-                            // Pre-tax profit and both equity values decide whether a report takes
-                            // part. The value summed here, however, is ProfitLoss.
+                            // Pre-tax profit, ProfitLoss and both equity values decide whether a
+                            // report takes part. The value summed here, however, is ProfitLoss.
                             returnOnEquityProfitLossProfit = returnOnEquityProfitLossProfit + item.ProfitLoss;
 
                             if (returnOnEquityProfitLossCount == 0m)
@@ -815,10 +815,10 @@ namespace BranchetalConnect
 
             summary.Gearing = (decimal?)gearingDividend / (decimal?)gearingDivisor;
 
-            // This uses integer long division in both steps. Revenue 1000 over receivables 200
-            // gives a turnover of 5, and 365 / 5 gives 73 days. A turnover above 365 gives 0 days.
+            // This uses integer long division once. Revenue 1000 over receivables 200 gives
+            // 365 * 200 / 1000 = 73 days. A turnover above 365 gives 0 days.
             // With no qualifying reports the result is null.
-            summary.DaysCreditDebtors = 365L / (daysCreditDebtorsDividend / daysCreditDebtorsDivisor);
+            summary.DaysCreditDebtors = 365L * daysCreditDebtorsDivisor / daysCreditDebtorsDividend;
 
             // This is the number of reports passed in, counting those that contributed nothing to
             // any figure.
