@@ -18,7 +18,7 @@ using FieldStyle = System.Int32;
 public class Endless__B1123__sid41__Endless1 : Endless
 {
 	public Endless__B1123__sid41__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -99,7 +99,7 @@ public class Endless__B1123__sid41__Endless1 : Endless
 public class Endless__B1123__sid42__Endless1 : Endless
 {
 	public Endless__B1123__sid42__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
@@ -165,7 +165,7 @@ public class Endless__B1123__sid42__Endless1 : Endless
 public class Endless__B1123__sid43__Endless1 : Endless
 {
 	public Endless__B1123__sid43__Endless1(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 	}
