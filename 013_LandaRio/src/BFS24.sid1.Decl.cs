@@ -1227,15 +1227,13 @@ LandaRio.Delf.Base.ValueInt.valueInt1)));
 (LandaRio.Delf.Base.AttrRef)attr[158]/*tag158*/,
 (LandaRio.Delf.Base.AttrRef)attr[93]/*tag93*/}
 /**/);
-	// Trunc(B.tag119 × f7255(i1071)) with no decimals. It feeds 109 and 156 through its observers.
+	// Trunc(119 × f7255(i1071)) with no decimals. It feeds 109 and 156 through its observers.
 	attr[89].setExpr(/*tag89*/ 
 new LandaRio.Delf.Base.ExprTrunc1(
 /****/
 new LandaRio.Delf.Base.ExprMulDouble(
 new LandaRio.Delf.Base.VariableAttr(
-9 /*B*/,
-119 /*B.tag119*/, 7 /* B.tag119*/,
-LandaRio.Delf.Base.ValueInt.valueInt1),
+(LandaRio.Delf.Base.AttrRef)attr[119]),
 new LandaRio.Delf.Base.ExprFun(
 c15.f7255,
 new LandaRio.Delf.Base.Expr [1]{
