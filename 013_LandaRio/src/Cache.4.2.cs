@@ -15,7 +15,7 @@ public static class Cache {
         public static LandaRio.Delf.Base.Type[] ta14;
         static c1() {
             ea18 = new LandaRio.Delf.Base.ExprList[] { new LandaRio.Delf.Base.ExprList(new LandaRio.Delf.Base.Expr[0x0])};
-            ta14 = new LandaRio.Delf.Base.Type[] { new LandaRio.Delf.Base.TypeList(LandaRio.Delf.Base.Type.typeInt)};
+            ta14 = new LandaRio.Delf.Base.Type[] { LandaRio.Delf.Base.Type.typeInt};
         }
     }
     public class c2 {
