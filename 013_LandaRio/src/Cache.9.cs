@@ -172,7 +172,7 @@ internal partial class Cache
 						public static LandaRio.Delf.Base.Value s11605 = LandaRio.Delf.Base.ValueString.New("PITEÅ");
 						public static LandaRio.Delf.Base.Value s11606 = LandaRio.Delf.Base.ValueString.New("ÄLVSBYN");
 						public static LandaRio.Delf.Base.Value s11607 = LandaRio.Delf.Base.ValueString.New("ÖVERKALIX");
-						public static LandaRio.Delf.Base.Value s11608 = LandaRio.Delf.Base.ValueString.New("ÖVERTÅRNEÅ");
+						public static LandaRio.Delf.Base.Value s11608 = LandaRio.Delf.Base.ValueString.New("ÖVERTORNEÅ");
 						public static LandaRio.Delf.Base.Value s11609 = LandaRio.Delf.Base.ValueString.New("ARVIKA");
 						public static LandaRio.Delf.Base.Value s11610 = LandaRio.Delf.Base.ValueString.New("EDA");
 						public static LandaRio.Delf.Base.Value s11611 = LandaRio.Delf.Base.ValueString.New("FILIPSTAD");

@@ -91,5 +91,11 @@ namespace LandaRio.Tests
             // A tax rule that is not in the source yields Nothing.
             Assert.Equal("", Call(FunUserDef.BruttoInkomstNV_Intern_14, 1));
         }
+
+        [Fact]
+        public void RegionalReductionKnowsOvertornea()
+        {
+            Assert.Equal("1", Call(FunUserDef.SkattereduktionRegional_28, "Övertorneå"));
+        }
     }
 }
