@@ -7,7 +7,7 @@ public class Group__BFNODK11__sid1__Afstemningsgruppe : Group {
     
     public Group__BFNODK11__sid1__Afstemningsgruppe() {}
     public Group__BFNODK11__sid1__Afstemningsgruppe(
-    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, null, nodeNo ) {
+    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, (String[]) null, nodeNo ) {
         this.name = new String[]{ name };
     }
     
@@ -79,7 +79,7 @@ public class Group__BFNODK11__sid1__VelraRo : Group {
     
     public Group__BFNODK11__sid1__VelraRo() {}
     public Group__BFNODK11__sid1__VelraRo(
-    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, null, nodeNo ) {
+    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, (String[]) null, nodeNo ) {
         this.name = new String[]{ name };
     }
     
@@ -112,7 +112,7 @@ public class Group__BFNODK11__sid1__Saldo1 : Group {
     
     public Group__BFNODK11__sid1__Saldo1() {}
     public Group__BFNODK11__sid1__Saldo1(
-    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, null, nodeNo ) {
+    Form formRoot, Section parent, String name, int nodeNo ) : this( formRoot, parent, (String[]) null, nodeNo ) {
         this.name = new String[]{ name };
     }
     
