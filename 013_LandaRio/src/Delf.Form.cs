@@ -375,6 +375,7 @@ public class Page__B1034__sid1 : Page
 		// identity number changes.
 		attr[131].setExpr(new ExprSubDouble(new ExprSubDouble(new ExprSubDouble(new VariableAttr(attr[357]), new ExprSum(new VariableAttr(new AttrRefWithIndex(26, 355, 1)))), new ExprSum(new VariableAttr(new AttrRefWithIndex(26, 359, 1)))), new ExprSum(new VariableAttr(new AttrRefWithIndex(26, 129, 1)))));
 		attr[131].Decimals = 0;
+		attr[131].setObserver((AttrRef)attr[606]);
 		attr[133].setExpr((Expr)ValueNothing.valueNothing);
 		attr[135].setExpr((Expr)ValueNothing.valueNothing);
 		attr[137].setExpr(new ExprUminusDouble(new VariableAttr(new AttrRefWithIndex(13, 6932, 7, ValueInt.valueInt1))));
