@@ -157,7 +157,7 @@ public class Endless__B1030P3210__sid1__Endless1 : Endless {
             )
           ),
           new LocBind(
-            (byte)1,
+            (byte)0,
             new ExprIf(
               new ExprNotEmpty(new VariableAttr(attr[ 45],false)),
               new ExprAddString(
@@ -167,7 +167,7 @@ public class Endless__B1030P3210__sid1__Endless1 : Endless {
               ValueNothing.valueNothing)
           ),
           new LocBind(
-            (byte)2,
+            (byte)0,
             new ExprIf(
               new ExprNotEmpty(new VariableAttr(attr[ 48],false)),
               new ExprAddString(
@@ -177,7 +177,7 @@ public class Endless__B1030P3210__sid1__Endless1 : Endless {
               ValueNothing.valueNothing)
           ),
           new LocBind(
-            (byte)3,
+            (byte)0,
             new ExprAddString(
               new ExprAddString(
                 new VariableLocal((byte)0),

@@ -28,6 +28,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void B1030P3210SummaryJoinsTextAndAmounts()
+        {
+            // The separators are lost from the pool, so the trim cuts the last two characters of "Kontor50012".
+            string o = Run("B1030P3210", "set 39:1 Kontor", "set 45:1 500", "set 48:1 12", "set 42:1 5", "show 53:1");
+            Assert.EndsWith("[52:1] = Kontor500\n", o);
+        }
+
+        [Fact]
         public void BbrbTableWithoutEndlessParentHoldsAValueARow()
         {
             // Its generated file sets no EndlessParent: the fields under the table are its columns.
