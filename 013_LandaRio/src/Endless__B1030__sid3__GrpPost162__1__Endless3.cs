@@ -301,7 +301,7 @@ public class Endless__B1030__sid3__GrpPost162__1__Endless3:Endless
 				ValueNothing.valueNothing)),
 			new LocBind(0, new ExprIf(
 				new ExprNotEmpty(
-					new VariableAttr(attr[832], false)), 
+					new VariableAttr(attr[822], false)), 
 				new ExprAddString(
 					new VariableAttr(attr[822], false), 
 					Cache.c1.s376), 
@@ -372,7 +372,7 @@ public class Endless__B1030__sid3__GrpPost162__1__Endless3:Endless
 				ValueNothing.valueNothing)),
 			new LocBind(0, new ExprIf(
 				new ExprNotEmpty(
-					new VariableAttr(attr[832], false)), 
+					new VariableAttr(attr[822], false)), 
 				new ExprAddString(
 					new VariableAttr(attr[822], false), 
 					Cache.c1.s376), 
