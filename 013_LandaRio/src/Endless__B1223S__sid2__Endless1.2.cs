@@ -127,6 +127,6 @@ public class Endless__B1223S__sid2__Endless1 : Endless {
         subNode[22].buildRef();
         subNode[23].buildRef();
         ((Attr)(object)subNode[0]).setExpr(115);
-        ((Attr)(object)subNode[1]).setExpr(155);
+        ((Attr)(object)subNode[1]).setExpr(156);
     }
 }

@@ -124,6 +124,6 @@ public class Endless__B1223S__sid2__Endless2 : Endless {
         subNode[22].buildRef();
         subNode[23].buildRef();
         ((Attr)(object)subNode[0]).setExpr(132);
-        ((Attr)(object)subNode[1]).setExpr(172);
+        ((Attr)(object)subNode[1]).setExpr(173);
     }
 }
