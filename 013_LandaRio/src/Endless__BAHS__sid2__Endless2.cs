@@ -11,7 +11,7 @@ public class Endless__BAHS__sid2__Endless2:Endless
    /// array.
    /// </summary>
    public Endless__BAHS__sid2__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-	:this(formRoot, parent, null, nodeNo)
+	:this(formRoot, parent, (string[])null, nodeNo)
    {
       string[] sArray1={name};
       this.name=sArray1;
