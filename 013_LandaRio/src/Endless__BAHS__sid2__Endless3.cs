@@ -1,6 +1,7 @@
 /* BAHS.sid2 Endless3 */
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Repeating row section with RowCount, MinRows, MaxRows and CurrRow control attributes, then a

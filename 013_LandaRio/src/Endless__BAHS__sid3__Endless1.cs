@@ -1,6 +1,7 @@
 /* BAHS.sid3 Endless1 */
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Same layout as the other sections, built on node 453 with attributes 454 to 471.

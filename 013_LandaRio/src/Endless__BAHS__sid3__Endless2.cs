@@ -1,6 +1,7 @@
 /* BAHS.sid3 Endless2 */
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Third section of the same shape, built on node 472 with attributes 473 to 490.

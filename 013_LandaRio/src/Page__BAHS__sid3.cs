@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// One page of the securities sales form. It owns attribute numbers 414 to 524 and holds three
 /// tables of sold securities, each filtered by category, plus totals across all three tables.
