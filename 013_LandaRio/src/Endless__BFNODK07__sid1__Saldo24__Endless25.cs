@@ -56,7 +56,7 @@ public class Endless__BFNODK07__sid1__Saldo24__Endless25 : Endless {
       ValueNothing.valueNothing,
       new VariableAttr(a[643]))));
     a[639].EndlessParent = (Endless)n [633];
-    // A locked description clears the change flag a[642]. Every accepted value is copied into
+    // A locked description clears the account list a[642]. Every accepted value is copied into
     // a[644], so the text stays after recalculation.
     a[639].setRestriction(new Restriction(ValueInt.New(1), 
        new ExprIf(new ExprIsLocked(new VariableAttr(a[639])),
