@@ -100,8 +100,8 @@ public class Endless__BFNODK07__sid1__Saldo26__Endless27 : Endless {
         Expr[] s = new Expr[2];
         Expr[] @do = s;
         int @if = 0;
-        // Editing a locked text clears 710; the edited value is then always copied into 714 so it
-        // survives recalculation.
+        // Editing a locked text clears the account list 712; the edited value is then always copied
+        // into 714 so it survives recalculation.
         ExprIsLocked @in = new ExprIsLocked(new VariableAttr((AttrRef)b[709], false));
         Expr[] t = new Expr[1];
         t[0] = new ActionAssign((AttrRef)b[712], (Expr)ValueInt.New(0), true);
