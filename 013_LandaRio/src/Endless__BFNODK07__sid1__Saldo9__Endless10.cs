@@ -67,7 +67,7 @@ public class Endless__BFNODK07__sid1__Saldo9__Endless10 : Endless
 			)) ))
 		);
 		attr[1094].EndlessParent = (Endless) formRoot.node[1088];
-		// Locking the text clears the manual flag; every accepted edit is copied into the manual
+		// Locking the text clears the account list; every accepted edit is copied into the manual
 		// store so it survives a recalculation.
 		attr[1094].setRestriction(new Restriction((ValueInt.New(1)) , new Expr[] {
 			new ExprIf((new ExprIsLocked((new VariableAttr(attr[1094]))))
