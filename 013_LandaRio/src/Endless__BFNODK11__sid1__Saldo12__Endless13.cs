@@ -58,9 +58,9 @@ public class Endless__BFNODK11__sid1__Saldo12__Endless13 : LandaRio.Delf.Base.En
         // never changes the result, so only the emptiness test decides.
         attr[155].setExpr( new LandaRio.Delf.Base.ExprIf( new LandaRio.Delf.Base.VariableAttr(attr[156]), new LandaRio.Delf.Base.VariableAttr(attr[160]), new LandaRio.Delf.Base.ExprIf( new LandaRio.Delf.Base.ExprOrBool( LandaRio.Delf.Base.ValueInt.New(0), new LandaRio.Delf.Base.ExprEmpty( new LandaRio.Delf.Base.VariableAttr(attr[158]))), LandaRio.Delf.Base.ValueNothing.valueNothing, new LandaRio.Delf.Base.VariableAttr(attr[159]))) );
         attr[155].EndlessParent = (LandaRio.Delf.Base.Endless)this.formRoot.node[149];
-        // A locked (user-typed) text clears 156 through a forced assignment; otherwise the shared
-        // action list runs. The shown text is then always copied into 160 so it survives a
-        // recalculation.
+        // A locked (user-typed) text clears the account list 158 through a forced assignment;
+        // otherwise the shared action list runs. The shown text is then always copied into 160 so
+        // it survives a recalculation.
         attr[155].setRestriction( new LandaRio.Delf.Base.Restriction(LandaRio.Delf.Base.ValueInt.New(1),new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ExprIf( new LandaRio.Delf.Base.ExprIsLocked(new LandaRio.Delf.Base.VariableAttr(attr[155])),new LandaRio.Delf.Base.ActionList(new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.ActionAssign(attr[158], LandaRio.Delf.Base.ValueInt.New(0), true)}),new LandaRio.Delf.Base.ActionList(Cache.c1.ea18)),
           new LandaRio.Delf.Base.ActionAssign( attr[160], new LandaRio.Delf.Base.VariableAttr(attr[155]), false) }));
         attr[156].setExpr( 1 );
