@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
     /// and a line number; its control attributes and fields occupy slots 751 to 767.
     /// </summary>
     public class Endless__BFNODK13__sid1__Saldo5__Endless6 : Endless {
-     public Endless__BFNODK13__sid1__Saldo5__Endless6(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+     public Endless__BFNODK13__sid1__Saldo5__Endless6(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[]) null, nodeNo) { this.name = new string[] { name }; }
      public Endless__BFNODK13__sid1__Saldo5__Endless6(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
         	// Slots 751 to 754 are the row-control attributes RowCount, MinRows, MaxRows and
         	// CurrRow; each field below reserves a block of following slots.
