@@ -4,7 +4,7 @@ using LandaRio.Delf.Base;
     /// 1803 and 1805.
     /// </summary>
     public class Endless__BFNODK13__sid1__Saldo6__Endless7 : Endless {
-     public Endless__BFNODK13__sid1__Saldo6__Endless7(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) { this.name = new string[] { name }; }
+     public Endless__BFNODK13__sid1__Saldo6__Endless7(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[]) null, nodeNo) { this.name = new string[] { name }; }
      public Endless__BFNODK13__sid1__Saldo6__Endless7(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
         	subNode = new Section[8];subNode[0] = new AttrRowCount(formRoot,this, "RowCount", 778, Type.typeInt, 1);
 	subNode[1] = new Attr(formRoot,this, "MinRows", 779, Type.typeInt, 1);
