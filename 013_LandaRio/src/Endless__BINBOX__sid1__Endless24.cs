@@ -62,6 +62,7 @@ public class Endless__BINBOX__sid1__Endless24 : Endless
         attr[332].setExpr(ValueNothing.valueNothing); attr[332].EndlessParent = (Endless)formRoot.node[322]; attr[332].Decimals = 0;
         attr[332].setObserver(new AttrRefWithSelection(352, 46, 2, 7));
         attr[334].setExpr(ValueNothing.valueNothing); attr[334].EndlessParent = (Endless)formRoot.node[322]; attr[334].Decimals = 0;
+        attr[334].setObserver(new AttrRefWithSelection(352, 46, 2, 7));
         attr[336].setExpr(ValueNothing.valueNothing); attr[336].EndlessParent = (Endless)formRoot.node[322]; attr[336].Decimals = 0;
         attr[336].setObserver(new AttrRefWithSelection(352, 46, 2, 7));
         // The counter uses its own prior value: empty gives 1, and otherwise it adds 1, so 5
