@@ -149,7 +149,7 @@ public class Endless__BINK1__sid13__Endless1 : Endless {
                 new ExprLeInt(
                   new VariableAttr(attr[1726], false),
                   new ExprSubInt(Cache.c1.i141, Cache.c1.i256)),
-                new ExprLeDouble(
+                new ExprGtDouble(
                   new VariableAttr(attr[1728],
                     false),
                   new ExprFun(FunUserDef.SmåhusUnderlagHel_180, Cache.c1.i141))),
