@@ -9,7 +9,7 @@ public class Endless__BNOTE756__sid1__EndlessGruppe__Endless2 : Endless {
     /// <summary>
     /// Single-name form: chains with null names and then wraps the one name in an array.
     /// </summary>
-    public Endless__BNOTE756__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BNOTE756__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Endless__BNOTE756__sid1__EndlessGruppe__Endless2(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
