@@ -6,7 +6,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// total outside this group.
 /// </summary>
 public class Endless__BNOTE756__sid1__HiddenEndl__Endless3 : Endless {
-    public Endless__BNOTE756__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BNOTE756__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     public Endless__BNOTE756__sid1__HiddenEndl__Endless3(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
