@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 /// Repeating row group whose only field is a radio choice that resets itself after it is used.
 /// </summary>
 public class Endless__BNOTE756__sid1__VelraRo__Endless1 : Endless {
-    public Endless__BNOTE756__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Endless__BNOTE756__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] {name};
     }
     /// <summary>
