@@ -5,7 +5,7 @@ using LandaRio.Delf.Base;
 /// </summary>
 public class Endless__BOG20__sid2__Endless1 : Endless {
   public Endless__BOG20__sid2__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) 
+    : this(formRoot, parent, (string[])null, nodeNo) 
   {
     this.name = new string[] {name};
   }
