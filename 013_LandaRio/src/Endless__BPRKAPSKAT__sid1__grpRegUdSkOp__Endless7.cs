@@ -9,7 +9,7 @@ public partial class Endless__BPRKAPSKAT__sid1__grpRegUdSkOp__Endless7 : Endless
 	/// <summary>
 	/// Single-name overload delegates with null names, then replaces them with a one-element array.
 	/// </summary>
-	public Endless__BPRKAPSKAT__sid1__grpRegUdSkOp__Endless7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {names = new String[]{name};}
+	public Endless__BPRKAPSKAT__sid1__grpRegUdSkOp__Endless7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (String[])null, nodeNo) {names = new String[]{name};}
 
 	public Endless__BPRKAPSKAT__sid1__grpRegUdSkOp__Endless7(Form formRoot, Section parent, String[] names, int nodeNo) : base(formRoot, parent, names, nodeNo)
 	{
