@@ -11,7 +11,7 @@ public class Endless__BPRTILGODE__sid1__Input : Endless
   /// constructor has built all sub-nodes.
   /// </summary>
   public Endless__BPRTILGODE__sid1__Input(Form formRoot, Section parent, string name,
-      int nodeNo) : this(formRoot, parent, null, nodeNo) { 
+      int nodeNo) : this(formRoot, parent, (string[]) null, nodeNo) { 
      names = new string[] { name };
   }
 
