@@ -146,9 +146,9 @@ public class Endless__BSKIFTETBO__sid4__Endless10 : LandaRio.Delf.Base.Endless {
 		attr4[ 1646 ].EndlessParent = (LandaRio.Delf.Base.Endless)node4[ 1618 ];
 		attr4[ 1646 ].Decimals = 0;
 		attr4[ 1646 ].setObserver(new LandaRio.Delf.Base.AttrRef[] {new LandaRio.Delf.Base.EndlessInfo(attr4[ 1650 ], 2), attr4[ 1762 ]});
-		// Other capital income also subtracts source 342, so that value lowers both interest
-		// income and other capital income.
-		attr4[ 1648 ].setExpr(new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprGtDouble(new LandaRio.Delf.Base.VariableAttr(attr4[ 1917 ]), LandaRio.Delf.Base.ValueInt.valueInt0), new LandaRio.Delf.Base.ExprSubDouble(new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1501, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false))), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1186, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false)))), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1297, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false)))), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 342, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false)))), LandaRio.Delf.Base.ValueNothing.valueNothing));
+		// Other capital income is the sum of sources 1501, 1186 and 1297; source 342 lowers only
+		// interest income.
+		attr4[ 1648 ].setExpr(new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprGtDouble(new LandaRio.Delf.Base.VariableAttr(attr4[ 1917 ]), LandaRio.Delf.Base.ValueInt.valueInt0), new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1501, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false))), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1186, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false)))), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(60, 1297, 7, new LandaRio.Delf.Base.VariableAttr(attr4[ 1694 ], false)))), LandaRio.Delf.Base.ValueNothing.valueNothing));
 		attr4[ 1648 ].EndlessParent = (LandaRio.Delf.Base.Endless)node4[ 1618 ];
 		attr4[ 1648 ].Decimals = 0;
 		attr4[ 1648 ].setObserver(new LandaRio.Delf.Base.AttrRef[] {new LandaRio.Delf.Base.EndlessInfo(attr4[ 1650 ], 2), attr4[ 1764 ]});
