@@ -8,7 +8,7 @@ public class Endless__MIRATIA__sid77__Endless1: Endless
   /// Delegates with null names and then wraps the single name, so both constructors share the same
   /// child layout.
   /// </summary>
-  public Endless__MIRATIA__sid77__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+  public Endless__MIRATIA__sid77__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] names = { name };
     this.name = names;
