@@ -2,6 +2,7 @@ using System;
 using System.Security;
 using System.Text.RegularExpressions;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base.xmlreader;
 using LandaRio.Delf.Base.datareader;
 

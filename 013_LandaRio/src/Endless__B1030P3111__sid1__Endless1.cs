@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__B1030P3111__sid1__Endless1 : Endless {
    public Endless__B1030P3111__sid1__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, names: null, nodeNo: nodeNo) { 

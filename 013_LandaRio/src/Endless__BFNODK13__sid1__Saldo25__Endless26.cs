@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using FormEngine=LandaRio.Delf.Base.FormEngine;
 using CC=LandaRio.Delf.Base.CheckCond;
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating row group with row count, minimum, maximum and current row control attributes plus one
 /// string field, all numbered from 640 upward.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Repeating group with the four row controls, a string field, two currency fields and a row
 /// counter field, using attributes 52 to 66.

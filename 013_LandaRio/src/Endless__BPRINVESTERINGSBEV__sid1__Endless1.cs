@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using System;
 public class Endless__BPRINVESTERINGSBEV__sid1__Endless1 : Endless {
    public Endless__BPRINVESTERINGSBEV__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, new string[]{name}, nodeNo) {}

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BSPEC105__sid1__GroupEndl4__Endless4: Endless {
   public Endless__BSPEC105__sid1__GroupEndl4__Endless4(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, new string[] { name }, nodeNo) {

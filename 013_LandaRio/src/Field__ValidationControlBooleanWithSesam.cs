@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Validation check with twelve sub-attributes at nodeNo+1 to nodeNo+12. Their order fixes each

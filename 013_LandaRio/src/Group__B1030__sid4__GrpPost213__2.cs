@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group holding a fetch flag attribute, an endless table and a standard button; its buildRef
 /// wires the rule that fills the table's columns from source lists.

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 #pragma warning disable 162
 /// <summary>
 /// Form rules for a date-check section: a test year, a flag that runs the check, and two date

@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using FormCache;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group with a plain currency field and a conditional currency field, wiring attr 140, 142
 /// and 143.

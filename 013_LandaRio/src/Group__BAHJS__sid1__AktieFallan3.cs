@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using FormCache;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Form group with a conditional currency field and a button, wiring attr 152, 153 and 155.
 /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Base.Action;
 using LandaRio.Delf.Base.Attribute;
 using LandaRio.Delf.Base.Expression;

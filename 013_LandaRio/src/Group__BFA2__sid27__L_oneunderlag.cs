@@ -6,6 +6,7 @@ using LandaRio.Compiler;
 using LandaRio.Compiler.Context;
 using LandaRio.Compiler.Errors;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Engine;
 using LandaRio.Delf.Library;
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 //
 // Grupp i macka Fält: 1:a sidan/Ekonomi:Tillkommande belopp/SparadUtd

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNODK16__sid1__Group7 : Group {
   public Group__BNODK16__sid1__Group7() {} 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Button group that opens a fixed page. It is shown or enabled depending on two text attributes.
 /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Group that holds a string field, not a button. Its "Button" event starts the import dialog with
 /// a cached argument.

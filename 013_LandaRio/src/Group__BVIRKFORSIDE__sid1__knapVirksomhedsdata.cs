@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Button group that adds a new entry, records its position in two columns and jumps to it.
 /// </summary>

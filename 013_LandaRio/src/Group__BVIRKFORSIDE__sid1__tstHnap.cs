@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// Button group that sends "Incoming" to one indexed target, then opens a fixed page.
 /// </summary>

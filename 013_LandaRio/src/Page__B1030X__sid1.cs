@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__B1030X__sid1 : LandaRio.Delf.Base.Page
 {

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__B1145__sid3 : Page {
     public Page__B1145__sid3() {
         Console.WriteLine("Loading Page__B1145__sid3");

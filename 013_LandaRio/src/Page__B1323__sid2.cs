@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__B1323__sid2 : Page
 {
   public Page__B1323__sid2()

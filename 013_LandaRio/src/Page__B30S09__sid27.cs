@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 27 owns attribute numbers 907 to 943; its table starts at 914 and spans the most numbers.

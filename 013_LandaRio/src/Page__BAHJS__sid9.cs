@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 /// <summary>
 /// One page of the form; its attributes take the contiguous numbers 806 to 843, and the two
 /// constructors and buildRef must agree on that range.

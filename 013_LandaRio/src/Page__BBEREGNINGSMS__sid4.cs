@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Page__BBEREGNINGSMS__sid4: Page{
   public Page__BBEREGNINGSMS__sid4(): base(){

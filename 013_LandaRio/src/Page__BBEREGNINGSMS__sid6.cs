@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 // This file is compiled by the C# compiler and put into an assembly (dll)
 

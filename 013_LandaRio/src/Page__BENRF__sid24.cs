@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public class Page__BENRF__sid24: Page
 {
 	public Page__BENRF__sid24()

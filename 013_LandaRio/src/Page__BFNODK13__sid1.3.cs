@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BFNODK13__sid1: Page {
   /// <summary>
   /// Wires this page's formulas, restrictions, observers and its single event onto the attribute

@@ -1,6 +1,7 @@
 using System;  
 using LandaRio.Delf.Base;  
 using LandaRio.Delf.Base;  
+using Type = LandaRio.Delf.Base.Type;
   
 /// <summary>
 /// Page node whose attributes occupy slots 20 to 76 of the form-wide attr array.

@@ -4,6 +4,7 @@ using LandaRio.Eraas.Main;
 using LandaRio.Eraas.Server;
 using LandaRio.Eraas.WebClientGenerated;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using Mep.AppFile.Libs.Eraas;
 using ED1 = LandaRio.Delf.Base.ExprDouble1;					// Ensure that math ops without decimals are reasonably treated
 using EFC = LandaRio.Expr_FuncCall;

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page for relief on tax paid abroad. Its attributes occupy numbers 342 to 578 of the form's

@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using System;
 
 public partial class Page__BNE__sid1 : Page {

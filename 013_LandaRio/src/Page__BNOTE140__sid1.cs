@@ -1,5 +1,6 @@
 using System;using System.Threading;using System.Collections;using System.Globalization;using System.Reflection;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using LandaRio.Delf.Script.Functions;
 using LandaRio.Delf.Base.AAI;
 using LandaRio.Delf.Environment;

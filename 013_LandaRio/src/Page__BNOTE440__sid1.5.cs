@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using System.Data.SqlClient;
 
 public partial class Page__BNOTE440__sid1: Page

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Builds one note page: its fields occupy attribute numbers 40 to 80 in the form's shared attr

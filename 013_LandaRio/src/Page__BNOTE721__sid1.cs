@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Same layout as the smaller note page, with six extra memo fields, so attributes span 40 to 98.

@@ -5,6 +5,7 @@ using System.Runtime;
 
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 
 

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 /// <summary>
 /// Page 5 of the form. It holds lists built from page-wide data and the Endless1 repeating block,

@@ -1,6 +1,7 @@
 using System;
 
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 	public class Page__BSELVANGIVELSE__sid1 : Page {
 		

@@ -1,4 +1,5 @@
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 using System;
 
 public class Page__BSPEC340__sid1: Page {

@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 public partial class Page__BVIRKOVERSKDISPKAO__sid1: Page
 {
     private void anothermethod0()

@@ -10,6 +10,7 @@
 
 using System;
 using LandaRio.Delf.Base;
+using Type = LandaRio.Delf.Base.Type;
 
 public class Endless__BPR475__sid1__Endless6 : Endless {
 	
