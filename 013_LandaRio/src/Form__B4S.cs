@@ -577,7 +577,7 @@ public class Form__B4S : Form
                                 false
                             ),
                             (Expr)new ActionAssign(
-                                (AttrRef)b[475],
+                                (AttrRef)b[472],
                                 (Expr)ValueInt.New(0),
                                 true
                             )
