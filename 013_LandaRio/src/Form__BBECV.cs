@@ -142,8 +142,9 @@ public class Form__BBECV : Form
 		attr[18].setExpr(ValueNothing.valueNothing);
 		attr[19].setExpr(ValueNothing.valueNothing);
 		attr[20].setExpr(ValueNothing.valueNothing);
+		attr[21].setExpr(new ExprList(new Expr[] {  } ));
 		// TabCaption has a single part here.
-		attr[21].setExpr(new ExprList(new Expr[] { Cache.c1.s360 } ));
+		attr[22].setExpr(new ExprList(new Expr[] { Cache.c1.s360 } ));
 	}
 	
 	private void initSharedExpr()

@@ -69,6 +69,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BbecvCaptionGoesToTabCaptionNotChildList()
+        {
+            string o = Run("BBECV", "show 21", "show 22");
+            Assert.EndsWith("[21] ChildList = []\n[22] TabCaption = []\n", o);
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
