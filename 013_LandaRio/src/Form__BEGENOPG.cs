@@ -18,7 +18,7 @@ public class Form__BEGENOPG : Form {
     // Replaces the empty name array the chained constructor set with a one-element array holding
     // the given name. This runs after the main constructor, so it overrides the fixed "BEGENOPG"
     // name set there.
-    this.name = (Lnames = new string[1], Lnames[0] = name, Lnames);
+    Lnames = new string[1]; Lnames[0] = name; this.name = Lnames;
   }
 
   public Form__BEGENOPG(Form formRoot, Section parent, string[] names, int nodeNo): base(formRoot, parent, names, nodeNo) {
