@@ -7,7 +7,7 @@ public class Endless__B30S04__sid2__Endless2 : Endless
 	/// </summary>
 	public Endless__B30S04__sid2__Endless2(Form formRoot, Section parent, string name, int nodeNo)
 		:
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{ this.name = new string[] { name }; }
 	public Endless__B30S04__sid2__Endless2(Form formRoot, Section parent, string[] names, int nodeNo)
 		:

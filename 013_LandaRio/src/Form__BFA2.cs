@@ -3,7 +3,7 @@ public class Form__BFA2: LandaRio.Delf.Base.Form {
 /// The parameterless constructor builds a root form at node number 1, with no owning form or parent
 /// section.
 /// </summary>
-public Form__BFA2(): this(null, null, null, 1) {}
+public Form__BFA2(): this(null, null, (string[])null, 1) {}
 /// <summary>
 /// This overload only writes a console line. It allocates no node or attribute tables and registers
 /// no fields, so the instance is unusable until something else sets it up.
@@ -13,7 +13,7 @@ public Form__BFA2(int dummy) { System.Console.WriteLine("Loading Form__BFA2") ; 
 /// The chained constructor first sets the name to "BFA2" and two blanks. This body runs afterwards
 /// and replaces that with the single name passed in, so a caller-supplied name always wins.
 /// </summary>
-public Form__BFA2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[] { name } ; }
+public Form__BFA2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] { name } ; }
 /// <summary>
 /// Main constructor. It allocates the shared tables, registers every header field and page, and
 /// caches the fields the engine reads directly.

@@ -13,7 +13,7 @@ using Arg = LandaRio.Delf.Base.ExprArg;
 public class Form__BPR100: Form {
 
   public Form__BPR100 ()
-    : this (null, null, null, 1) {}
+    : this (null, null, (string[])null, 1) {}
 
   public Form__BPR100 (int dummy) {
     Console.WriteLine ("Loading Form__BPR100");
@@ -21,7 +21,7 @@ public class Form__BPR100: Form {
 
   public Form__BPR100 (Form formRoot, Section parent, string name,
       int nodeNo)
-      : this (formRoot, parent, null, nodeNo) {
+      : this (formRoot, parent, (string[])null, nodeNo) {
     string [] names = new string[1];
     names[0] = name;
     this.name = names;

@@ -13,7 +13,7 @@ public class Group__BFNODK11__sid1__Saldo16 : Delf.Base.Group {
   public Group__BFNODK11__sid1__Saldo16(
     Delf.Base.Form formRoot, Delf.Base.Section parent, string name,
     int nodeNo)
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     // The chained constructor receives null for the names, so the single name is wrapped into an
     // array only after the base and sub-nodes exist.
     this.name = new string[] { name };
@@ -158,7 +158,7 @@ public class Group__BFNODK11__sid1__Saldo17 : Delf.Base.Group {
   public Group__BFNODK11__sid1__Saldo17(
     Delf.Base.Form formRoot, Delf.Base.Section parent, string name,
     int nodeNo)
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     // The single name is wrapped into an array after chaining, as in Saldo16.
     this.name = new string[] { name };
   }

@@ -18,7 +18,7 @@ public class Group__B1028__sid3__Post401C : Group {
     /// have finished.
     /// </summary>
     public Group__B1028__sid3__Post401C(Form formRoot, Section parent, string name, int nodeNo) 
-	: this(formRoot, parent, null, nodeNo) 
+	: this(formRoot, parent, (string[])null, nodeNo) 
     { string[] nameArray;
       string[] nameList = {name};
       nameArray = nameList;

@@ -8,7 +8,7 @@ public class Group__B1030__sid11__Post335__2 : LandaRio.Delf.Base.Group
 
 
   public Group__B1030__sid11__Post335__2(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
 {
         this.name = new string[] { name };
 }

@@ -8,7 +8,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Group__B1030__sid4__GrpPost213__2:Group{
 	public Group__B1030__sid4__GrpPost213__2(){}
 	// ********************  Group ********************
-	public Group__B1030__sid4__GrpPost213__2(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,null,nodeNo  ){
+	public Group__B1030__sid4__GrpPost213__2(Form formRoot,Section parent,string name,int nodeNo):this(formRoot,parent,(string[])null,nodeNo  ){
 		this.name=new string[]{name};
 	}
 	// ********************  GroupImpl ********************

@@ -15,7 +15,7 @@ public class Group__B1030__sid8__Kommune__336 : Group
     (Form formRoot,
      Section parent,
      String name,
-     int nodeNo) : this(formRoot, parent, null /*names*/, nodeNo)
+     int nodeNo) : this(formRoot, parent, (string[])null /*names*/, nodeNo)
   {
     // The chained constructor passes null for the names, so the single name is wrapped and stored
     // only after base construction has finished.

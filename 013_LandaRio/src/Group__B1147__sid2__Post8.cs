@@ -11,7 +11,7 @@ using Mep.Interpreter;
 public class Group__B1147__sid2__Post8 : Group
 {
 	public	Group__B1147__sid2__Post8() { } // default constructor
-	public Group__B1147__sid2__Post8(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__B1147__sid2__Post8(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{ this.name = new string[] { name }; }
 	public Group__B1147__sid2__Post8(Form formRoot, Section parent, string[] names, int nodeNo) :
 		base(formRoot, parent, names, nodeNo)

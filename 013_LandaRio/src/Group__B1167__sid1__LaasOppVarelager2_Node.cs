@@ -15,7 +15,7 @@ public partial class Group__B1167__sid1__LaasOppVarelager2 : Group {
 	/// The names are set after chaining with null, so base construction sees no names.
 	/// </summary>
 	public Group__B1167__sid1__LaasOppVarelager2(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name, };
 	}
 	

@@ -12,7 +12,7 @@ public partial class Group__B1167__sid1__NyetablertVirk : Group {
 	}
 	
 	public Group__B1167__sid1__NyetablertVirk(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo) {
+		: this(formRoot, parent, (string[])null, nodeNo) {
 		this.name = new string[] { name, };
 	}
 	

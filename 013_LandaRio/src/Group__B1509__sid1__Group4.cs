@@ -4,7 +4,7 @@ public class Group__B1509__sid1__Group4 : Group
 {
     public Group__B1509__sid1__Group4()
     {;}
-    public Group__B1509__sid1__Group4( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, null, nodeNo)
+    public Group__B1509__sid1__Group4( Form formRoot, Section parent, string name, int nodeNo ) : this( formRoot, parent, (string[])null, nodeNo)
     {
         base.name = new string[]{name};
     }

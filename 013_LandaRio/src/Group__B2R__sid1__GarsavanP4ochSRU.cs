@@ -5,7 +5,7 @@ public class Group__B2R__sid1__GarsavanP4ochSRU: Group
 public Group__B2R__sid1__GarsavanP4ochSRU()
 {}
 	public Group__B2R__sid1__GarsavanP4ochSRU(Form formRoot, Section parent, string name, int nodeNo)
-		:this(formRoot,parent,null,nodeNo)
+		:this(formRoot,parent,(string[])null,nodeNo)
 	{
 		this.name=new string[]{name};
 	}

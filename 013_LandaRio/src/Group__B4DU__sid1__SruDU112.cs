@@ -11,7 +11,7 @@ public class Group__B4DU__sid1__SruDU112 : Group {
 	public Group__B4DU__sid1__SruDU112() {
 	}
 
-	public Group__B4DU__sid1__SruDU112(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__B4DU__sid1__SruDU112(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		String[] nam = new String[1];
 		nam[0] = name;
 		this.name = nam;

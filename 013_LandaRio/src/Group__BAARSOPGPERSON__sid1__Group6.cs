@@ -20,7 +20,7 @@ public class Group__BAARSOPGPERSON__sid1__Group6: LandaRio.Delf.Base.Group
   /// Passes null names up the chain, then stores the single name as a one-element array, so both
   /// constructors leave name in the same shape.
   /// </summary>
-  public Group__BAARSOPGPERSON__sid1__Group6(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) 
+  public Group__BAARSOPGPERSON__sid1__Group6(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) 
   {
     this.name = new string[] { name };
   }

@@ -15,7 +15,7 @@ using ImportExportHTML = LandaRio.Delf.Functions.ImportExportHTML;
 public class Group__BAARSOPGPERSON__sid1__KnapDisLempelse: LandaRio.Delf.Base.Group
 {
   public Group__BAARSOPGPERSON__sid1__KnapDisLempelse() : base() { }
-  public Group__BAARSOPGPERSON__sid1__KnapDisLempelse(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo) 
+  public Group__BAARSOPGPERSON__sid1__KnapDisLempelse(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo) 
   {
     this.name = new string[] { name };
   }

@@ -15,7 +15,7 @@ public class Group__BAHJS__sid1__AktieFallan1 : Group
 	}
 
 	public Group__BAHJS__sid1__AktieFallan1(Form formRoot, Section parent, string name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = { name};
 		this.name = names;

@@ -20,7 +20,7 @@ public class Group__BBNE__sid4__BSTBM2uppdatering : Group
     /// subnodes.
     /// </summary>
     public Group__BBNE__sid4__BSTBM2uppdatering(Form formRoot, Section parent, string name, int nodeNo) :
-        this(formRoot, parent, null, nodeNo)
+        this(formRoot, parent, (string[])null, nodeNo)
 
     {
         string[] tt = { name };

@@ -17,7 +17,7 @@ public class Group__BBPFJ__sid1__OKVillkor : Group
                                           string name,
                                           int nodeNo ) : this( formRoot,
                                                                parent,
-                                                               /*names*/null,
+                                                               /*names*/(string[])null,
                                                                nodeNo ) { this.name = new string[]{name};}
         
     public Group__BBPFJ__sid1__OKVillkor( Form formRoot,

@@ -13,7 +13,7 @@ public class Group__BBPFJ__sid1__R_ek8 : Group
                                           string name,
                                           int nodeNo ) : this( formRoot,
                                                                parent,
-                                                               /*names*/null,
+                                                               /*names*/(string[])null,
                                                                nodeNo ) { this.name = new string[]{name};}
         
     public Group__BBPFJ__sid1__R_ek8( Form formRoot,

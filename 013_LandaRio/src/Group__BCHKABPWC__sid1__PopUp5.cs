@@ -8,7 +8,7 @@ public class Group__BCHKABPWC__sid1__PopUp5 : Group
 	/// Delegates with null names so the subnodes are built first, then stores the single name as a
 	/// one-element array.
 	/// </summary>
-	public Group__BCHKABPWC__sid1__PopUp5(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Group__BCHKABPWC__sid1__PopUp5(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = {name};
 		this.name = names;

@@ -5,7 +5,7 @@ public class Group__BEGENOPG__sid1__Group19 : LandaRio.Delf.Base.Group {
 public Group__BEGENOPG__sid1__Group19(){}
 
 public Group__BEGENOPG__sid1__Group19(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo) :
-this(formRoot,parent,null,nodeNo)
+this(formRoot,parent,(string[])null,nodeNo)
 {string[] nameArray = {name}; this.name = nameArray;}
 
 public Group__BEGENOPG__sid1__Group19(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string[] names, int nodeNo) :

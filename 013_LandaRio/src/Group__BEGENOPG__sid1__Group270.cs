@@ -19,7 +19,7 @@ public class Group__BEGENOPG__sid1__Group270 : Group
   /// Passes null names to the array constructor and sets the single name afterwards.
   /// </summary>
   public Group__BEGENOPG__sid1__Group270(Form formRoot, Section parent, String name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
   String[] n={name};
   this.name=n;

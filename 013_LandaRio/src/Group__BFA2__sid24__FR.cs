@@ -11,7 +11,7 @@ public class Group__BFA2__sid24__FR : Group
   public Group__BFA2__sid24__FR() {}
 
   public Group__BFA2__sid24__FR(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmpStringNames = {name};
     this.name = tmpStringNames;

@@ -9,7 +9,7 @@ using System.CodeDom;
 public class Group__BFA2__sid30__L_oneunderlag : Group
 {
   public Group__BFA2__sid30__L_oneunderlag() { }
-  public Group__BFA2__sid30__L_oneunderlag(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+  public Group__BFA2__sid30__L_oneunderlag(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
   {
     string[] tmp = {name};
     this.name = tmp;

@@ -15,7 +15,7 @@ public class Group__BFA2__sid31__SparadUtd : Group
 			Section parent, 
 			String name, 
 			int nodeNo) :
-		this(formRoot, parent, null, nodeNo)
+		this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] newName = { name };
 		this.name = newName;

@@ -24,7 +24,7 @@ public class Group__BFA2__sid33__FR : Group
   }
 
   public Group__BFA2__sid33__FR(Form formRoot,Section parent,String name,int nodeNo)
-    : this(formRoot,parent,null,nodeNo)
+    : this(formRoot,parent,(string[])null,nodeNo)
   {
     String[] names = {name};
     this.name = names;

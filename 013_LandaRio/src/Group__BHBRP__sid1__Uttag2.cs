@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BHBRP__sid1__Uttag2 : Group {
 	public Group__BHBRP__sid1__Uttag2() : base() {}
 
-	public Group__BHBRP__sid1__Uttag2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Group__BHBRP__sid1__Uttag2(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 		string[] _a = { name };
 		this.name = _a;
 	}

@@ -11,7 +11,7 @@ public Group__BK10__sid1__AntalAktier(
 	Form formRoot
 	, Section parent
 	, string name
-	, int nodeNo): this(formRoot, parent, null, nodeNo)
+	, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{ string[] newName = {name}; this.name = newName; }
 public Group__BK10__sid1__AntalAktier(
 	Form formRoot

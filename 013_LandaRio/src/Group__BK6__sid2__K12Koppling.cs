@@ -10,7 +10,7 @@ public class  Group__BK6__sid2__K12Koppling : Group
 	{
 	}
 	public Group__BK6__sid2__K12Koppling(Form formRoot, Section parent, string name, int nodeNo)
-	 : this(formRoot, parent, null, nodeNo)
+	 : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string [] tmpStrArr;
 		tmpStrArr = new string [1];

@@ -8,7 +8,7 @@ public class Group__BN6__sid5__GetIB : Group {
   public Group__BN6__sid5__GetIB() { }
 
   public Group__BN6__sid5__GetIB(Form formRoot, Section parent, string name, int nodeNo)
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     string[] ss = new string[]{name};
     this.name = ss;
   }

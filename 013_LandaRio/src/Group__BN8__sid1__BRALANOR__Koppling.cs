@@ -4,7 +4,7 @@ public class Group__BN8__sid1__BRALANOR__Koppling : Group {
   public Group__BN8__sid1__BRALANOR__Koppling() { }
 
   public Group__BN8__sid1__BRALANOR__Koppling(Form formRoot, Section parent, string name, int nodeNo)
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     string[] ss = new string[]{name};
     this.name = ss;
   }

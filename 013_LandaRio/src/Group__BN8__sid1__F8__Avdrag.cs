@@ -8,7 +8,7 @@ public class Group__BN8__sid1__F8__Avdrag : Group {
   public Group__BN8__sid1__F8__Avdrag() { }
 
   public Group__BN8__sid1__F8__Avdrag(Form formRoot, Section parent, string name, int nodeNo)
-  : this(formRoot, parent, null, nodeNo) {
+  : this(formRoot, parent, (string[])null, nodeNo) {
     string[] ss = new string[]{name};
     this.name = ss;
   }

@@ -14,7 +14,7 @@ public Group__BN9__sid3__Regel()
 /// Chains to the array constructor with null names, then replaces them with a one-element array
 /// holding the given name.
 /// </summary>
-public Group__BN9__sid3__Regel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+public Group__BN9__sid3__Regel(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 {
 	string[] nn = new string[] { name };
 	this.name = nn;

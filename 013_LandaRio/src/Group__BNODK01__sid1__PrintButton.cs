@@ -8,7 +8,7 @@ public class Group__BNODK01__sid1__PrintButton : Group {
     : base() {
   }
   public  Group__BNODK01__sid1__PrintButton(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] _ = new string[1]; _[0] = name;
     this.name = _;
   }

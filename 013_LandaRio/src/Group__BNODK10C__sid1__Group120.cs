@@ -11,7 +11,7 @@ public class Group__BNODK10C__sid1__Group120 : Group
   }
 
   public Group__BNODK10C__sid1__Group120(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new [] { name };
   }

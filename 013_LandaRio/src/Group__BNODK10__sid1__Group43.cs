@@ -10,7 +10,7 @@ public class Group__BNODK10__sid1__Group43 : Group {
     Section parent,
     string name,
     int nodeNo
-  ) : this(formRoot, parent, null, nodeNo) {
+  ) : this(formRoot, parent, (string[])null, nodeNo) {
     string[] names = { name };
     this.name = names;
   }

@@ -12,7 +12,7 @@ public class Group__BNODK12B__sid1__Group76 : Group
 	public
 	Group__BNODK12B__sid1__Group76(	Form formRoot,	Section parent,	string name,	int nodeNo)
 	:
-	this(formRoot, parent, null, nodeNo)
+	this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}

@@ -7,7 +7,7 @@ public class Group__BNODK21B__sid1__Group17 : Group {
     public Group__BNODK21B__sid1__Group17() {
     }
 
-    public Group__BNODK21B__sid1__Group17(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__BNODK21B__sid1__Group17(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         String[] names = new String[] {name};
         this.name = names;
     }

@@ -7,7 +7,7 @@ public class Group__BNODK21__sid1__Group85 : Group
 	}
 	
 	public Group__BNODK21__sid1__Group85( Form formRoot, Section parent, string name, int nodeNo )
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] new1;
 		new1 = new string[1];

@@ -17,7 +17,7 @@ public class Group__BNODK52__sid1__Group43: Group
 
     public Group__BNODK52__sid1__Group43
         (Form formRoot, Section parent, string name, int nodeNo)
-                                           : this(formRoot, parent, null, nodeNo)
+                                           : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] {name};
     }

@@ -3,7 +3,7 @@ using LandaRio.Delf.Base;
 public class Group__BNODK52__sid1__Group44: Group {
     public Group__BNODK52__sid1__Group44() {}
 
-    public Group__BNODK52__sid1__Group44( Form formRoot, Section parent, string name, int nodeNo):this(formRoot,parent,null,nodeNo) { this.name=new string[]{name}; }
+    public Group__BNODK52__sid1__Group44( Form formRoot, Section parent, string name, int nodeNo):this(formRoot,parent,(string[])null,nodeNo) { this.name=new string[]{name}; }
 
     public Group__BNODK52__sid1__Group44( Form formRoot, Section parent, string[] names, int nodeNo ): base(formRoot,parent,names,nodeNo) {
         Group __Group__BNODK52__sid1__Group44 = this;

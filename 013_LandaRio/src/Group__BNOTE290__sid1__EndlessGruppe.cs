@@ -15,7 +15,7 @@ public class Group__BNOTE290__sid1__EndlessGruppe : Group
 	/// Single-name form: passes null names to the array constructor, then replaces them with a
 	/// one-element array holding name.
 	/// </summary>
-	public Group__BNOTE290__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Group__BNOTE290__sid1__EndlessGruppe(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names;
 		string[] array = new string[1];

@@ -4,7 +4,7 @@ public class Group__BNOTE415__sid1__Group82 : Group {
 
 	public Group__BNOTE415__sid1__Group82(){}
 
-	public Group__BNOTE415__sid1__Group82(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,null,nodeNo)
+	public Group__BNOTE415__sid1__Group82(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot,parent,(string[])null,nodeNo)
 	{
 		// A single name is wrapped into a one-element array to fit the array-based constructor.
 		string[] names = new string[1];

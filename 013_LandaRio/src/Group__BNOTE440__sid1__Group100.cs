@@ -20,7 +20,7 @@ public class Group__BNOTE440__sid1__Group100 : Delf.Base.Group
     /// The names are set after the chained constructor, which receives null names.
     /// </summary>
     public Group__BNOTE440__sid1__Group100(Delf.Base.Form formRoot, Delf.Base.Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo)
+    : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] newNames = { name};
         this.name = newNames;

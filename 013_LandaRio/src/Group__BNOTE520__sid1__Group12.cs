@@ -16,7 +16,7 @@ public class Group__BNOTE520__sid1__Group12 : Group {
   /// one-element array.
   /// </summary>
   public Group__BNOTE520__sid1__Group12(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     string[] newNames = { name };
     this.name = newNames;
   }

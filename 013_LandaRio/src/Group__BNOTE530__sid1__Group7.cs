@@ -16,7 +16,7 @@ public class Group__BNOTE530__sid1__Group7 : Group
 	/// Delegates with a null name list, then wraps the single name into the array the base class
 	/// expects.
 	/// </summary>
-	public	Group__BNOTE530__sid1__Group7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public	Group__BNOTE530__sid1__Group7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names;
 

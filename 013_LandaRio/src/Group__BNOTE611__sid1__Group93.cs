@@ -12,7 +12,7 @@ public class Group__BNOTE611__sid1__Group93: Group {
     /// name array.
     /// </summary>
     public Group__BNOTE611__sid1__Group93(Form formRoot, Section parent, string name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo) {
+	: this(formRoot, parent, (string[])null, nodeNo) {
       string[] names = new string[1];
       names[0] = name;
 

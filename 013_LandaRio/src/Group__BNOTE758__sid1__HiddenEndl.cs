@@ -13,7 +13,7 @@ public class Group__BNOTE758__sid1__HiddenEndl : Group {
   /// afterwards.
   /// </summary>
   public Group__BNOTE758__sid1__HiddenEndl(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[] { name };
   }
 

@@ -11,7 +11,7 @@ public class Group__BPG21__sid1__F18settF23 : Group {
   public Group__BPG21__sid1__F18settF23() {}
   public Group__BPG21__sid1__F18settF23(
       Form formRoot,Section parent,string name,int nodeNo)
-      : this(formRoot,parent,null,nodeNo) {
+      : this(formRoot,parent,(string[])null,nodeNo) {
     this.name = new[] {name};
   }
   public Group__BPG21__sid1__F18settF23(

@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 public class Group__BPR1016__sid1__VelraRo : LandaRio.Delf.Base.Group {
    public Group__BPR1016__sid1__VelraRo() {}
-   public Group__BPR1016__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot,  LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+   public Group__BPR1016__sid1__VelraRo(LandaRio.Delf.Base.Form formRoot,  LandaRio.Delf.Base.Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 string[] names0 = new string[1];
 names0 [0] = name;
 this.name = names0;

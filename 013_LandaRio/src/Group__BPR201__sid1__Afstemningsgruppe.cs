@@ -9,7 +9,7 @@ public class Group__BPR201__sid1__Afstemningsgruppe : Group
 	{
 	}
 
-	public Group__BPR201__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) : this( formRoot, parent, null, nodeNo)
+	public Group__BPR201__sid1__Afstemningsgruppe(Form formRoot, Section parent, String name, int nodeNo) : this( formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = new String[] { name };
 		this.name = names;

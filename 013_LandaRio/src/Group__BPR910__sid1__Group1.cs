@@ -6,7 +6,7 @@ public Group__BPR910__sid1__Group1()
 {
 }
 
-public Group__BPR910__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[] {name}; } 
+public Group__BPR910__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[] {name}; } 
 
 
 /// <summary>

@@ -28,7 +28,7 @@ public class Group__BSNOTE320__sid1__Group10 : Group {
 		Form formRoot,
 		Section parent,
 		string name,
-		int nodeNo) : this(formRoot,parent,null,nodeNo){
+		int nodeNo) : this(formRoot,parent,(string[])null,nodeNo){
 		// The name is wrapped in a one-element array because the chained constructor receives null
 		// for names.
 		string [] _names;

@@ -24,7 +24,7 @@ public class Group__BSNOTE320__sid1__Group11 : Group {
 		Form formRoot,
 		Section parent,
 		string name,
-		int nodeNo) : this(formRoot,parent,null,nodeNo){
+		int nodeNo) : this(formRoot,parent,(string[])null,nodeNo){
 		string [] _names;
 		 {
 			string [] __01 ={name};

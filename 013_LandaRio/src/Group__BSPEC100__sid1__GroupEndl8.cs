@@ -8,7 +8,7 @@ public class Group__BSPEC100__sid1__GroupEndl8 : Group
   public Group__BSPEC100__sid1__GroupEndl8() {}
 
   public Group__BSPEC100__sid1__GroupEndl8(Form formRoot, Section parent, string name, int nodeNo)
- : this(formRoot, parent, null, nodeNo)
+ : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] {name};
   }

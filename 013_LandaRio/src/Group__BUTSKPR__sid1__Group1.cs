@@ -3,7 +3,7 @@ using LandaRio.Delf.Library;
 
 public class Group__BUTSKPR__sid1__Group1 : Group {
   public Group__BUTSKPR__sid1__Group1() { }
-  public Group__BUTSKPR__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Group__BUTSKPR__sid1__Group1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
   }
   public Group__BUTSKPR__sid1__Group1(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {

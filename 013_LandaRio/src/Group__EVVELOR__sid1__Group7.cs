@@ -8,7 +8,7 @@ public class Group__EVVELOR__sid1__Group7 : Group {
     : base() {
   }
   public  Group__EVVELOR__sid1__Group7(Form formRoot, Section parent, string name, int nodeNo)
-    : this(formRoot, parent, null, nodeNo) {
+    : this(formRoot, parent, (string[])null, nodeNo) {
     // The name is wrapped into a one-element array because the chained constructor was given null
     // for names.
     string[] _ = new string[1]; _[0] = name;

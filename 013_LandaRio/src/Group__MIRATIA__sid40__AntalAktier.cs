@@ -13,7 +13,7 @@ public class Group__MIRATIA__sid40__AntalAktier : Group {
     /// Wraps the single name in a one-element array after the array constructor has built the
     /// sub-nodes.
     /// </summary>
-    public Group__MIRATIA__sid40__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Group__MIRATIA__sid40__AntalAktier(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new string[] { name };
     }
     

@@ -14,7 +14,7 @@ public	Group__MIRATIA__sid51__AntalAktier3() {}
 
 public	Group__MIRATIA__sid51__AntalAktier3(Form formRoot, Section parent,
 				string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 {
 	// Wraps the single name so both constructors store names as an array.
 	string[] z = { name	};

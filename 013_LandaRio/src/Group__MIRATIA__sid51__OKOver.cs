@@ -13,7 +13,7 @@ public	Group__MIRATIA__sid51__OKOver() {}
 
 public	Group__MIRATIA__sid51__OKOver(Form formRoot, Section parent,
 				string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 {
 	// Wraps the single name so both constructors store names as an array.
 	string[] z = { name	};

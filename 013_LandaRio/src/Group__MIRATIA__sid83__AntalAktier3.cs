@@ -14,7 +14,7 @@ public class Group__MIRATIA__sid83__AntalAktier3 : Group {
 
    public Group__MIRATIA__sid83__AntalAktier3() {}
    public Group__MIRATIA__sid83__AntalAktier3(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
    {
       this.name = new string[] {name};
    }

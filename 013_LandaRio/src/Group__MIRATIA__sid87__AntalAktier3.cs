@@ -6,7 +6,7 @@ public class Group__MIRATIA__sid87__AntalAktier3 : Group
 	public Group__MIRATIA__sid87__AntalAktier3() {}
 	
 	// For: AntalAktier3
-	public Group__MIRATIA__sid87__AntalAktier3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) 
+	public Group__MIRATIA__sid87__AntalAktier3(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		this.name = new string[] { name };
 	}

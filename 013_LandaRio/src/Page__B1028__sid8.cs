@@ -13,7 +13,7 @@ public class Page__B1028__sid8 : LandaRio.Delf.Base.Page
 	}
 
 	public Page__B1028__sid8(Form formRoot, Section parent, string name, int nodeNo)
-			: this(formRoot, parent, null, nodeNo)
+			: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] ns = { name };
 		this.name = ns;

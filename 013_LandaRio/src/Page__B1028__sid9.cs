@@ -12,7 +12,7 @@ public class Page__B1028__sid9 : LandaRio.Delf.Base.Page
 	}
 
 	public Page__B1028__sid9(Form formRoot, Section parent, string name, int nodeNo)
-			: this(formRoot, parent, null, nodeNo)
+			: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] ns = { name };
 		this.name = ns;

@@ -19,7 +19,7 @@ public class Page__B1030P413__sid1 : Page
                    Section parent,
                    string name,
                    int nodeNo ) : 
-    this( formRoot, parent, null, nodeNo )
+    this( formRoot, parent, (string[])null, nodeNo )
   {
     this.name = new string[]{ name };
     this.firstAttrNo = 18;

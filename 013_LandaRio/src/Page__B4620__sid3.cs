@@ -9,7 +9,7 @@ public class Page__B4620__sid3 : Page {
         Console.WriteLine("Loading Page__B4620__sid3");
     }
 
-    public Page__B4620__sid3(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, null, nodeNo) {
+    public Page__B4620__sid3(Form formRoot, Section parent, String name, int nodeNo):this(formRoot, parent, (string[])null, nodeNo) {
     
         string[] names = { name };
         this.name = names;

@@ -16,7 +16,7 @@ public class Page__BAHUJ__sid1 : Page {
    /// attributes below also carry.
    /// </summary>
    public Page__BAHUJ__sid1(Form formRoot, Section parent, string name, int nodeNo) 
-	 : this(formRoot, parent, null, nodeNo)  {
+	 : this(formRoot, parent, (string[])null, nodeNo)  {
       this.name = new string[1] {name};
       firstAttrNo = 42;
       lastAttrNo = 149;

@@ -14,7 +14,7 @@ public class Page__BAH__sid6 : Page
   /// constructor receives null for names.
   /// </summary>
   public Page__BAH__sid6(Form formRoot, Section parent, string name,
-      int nodeNo) : this(formRoot, parent, null, nodeNo)
+      int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
   {
     this.name = new string[] { name };
     // Must match lastAttrNo and the numbers handed to the sub-nodes; the groups start at 680, 684,

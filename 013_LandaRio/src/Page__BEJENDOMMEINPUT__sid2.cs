@@ -12,7 +12,7 @@ public class Page__BEJENDOMMEINPUT__sid2 : Page {
   /// Chains with null names so the array constructor runs first; the single name and the page's
   /// attribute range (1146 to 1198) are then set here.
   /// </summary>
-  public Page__BEJENDOMMEINPUT__sid2 (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+  public Page__BEJENDOMMEINPUT__sid2 (Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
     this.name = new string[]{name};
     firstAttrNo = 1146;
     lastAttrNo = 1198;

@@ -19,7 +19,7 @@ public class Page__BFS20__sid1 : Page {
   /// lastAttrNo must match the numbers that buildRef writes into subNode[0] and subNode[1].
   /// </summary>
   public Page__BFS20__sid1(Form formRoot, Section parent, string name, int nodeNo) 
-  : this(formRoot, parent, null, nodeNo) 
+  : this(formRoot, parent, (string[])null, nodeNo) 
   {
     string[] tempNames = new string[]{name};
     this.name = tempNames;

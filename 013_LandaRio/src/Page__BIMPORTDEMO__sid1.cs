@@ -15,7 +15,7 @@ public class Page__BIMPORTDEMO__sid1 : Page {
     // Page__BIMPORTDEMO__sid1(Form formRoot, Section parent, String name, int nodeNo)  
     public Page__BIMPORTDEMO__sid1(Form formRoot, Section parent, String name,  
                                      int nodeNo)  
-    : this(formRoot, parent, null, nodeNo){  
+    : this(formRoot, parent, (string[])null, nodeNo){  
         String[] names = new String[] { name };  
         this.name = names;  
         // Must stay in step with the sub-node slot numbers and with the FirstAttrNo and LastAttrNo

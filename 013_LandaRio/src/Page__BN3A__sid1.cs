@@ -18,7 +18,7 @@ public class Page__BN3A__sid1 : Page
     /// <param name="parent">References its parent node or prototype.</param>
     /// <param name="name">Array or null with names.</param>
     /// <param name="nodeNo">Specific ID</param>
-    public Page__BN3A__sid1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo)
+    public Page__BN3A__sid1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
     {
         this.name = new string[] { name };
         // These bounds must cover every attribute number from 143 to 390 used in buildRef.

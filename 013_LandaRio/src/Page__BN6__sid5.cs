@@ -10,7 +10,7 @@ public class Page__BN6__sid5 : Page {
 	public Page__BN6__sid5() {
 		Console.WriteLine("Loading Page__BN6__sid5");
 	}
-	public Page__BN6__sid5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+	public Page__BN6__sid5(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	String[] n = new String[1];
 	n[0] = name;
 	this.name = n;

@@ -13,7 +13,7 @@ public class Page__BNE__sid2: Page
     /// is 569 to 963 inclusive.
     /// </summary>
     public Page__BNE__sid2(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] theNames = new string[]{name};
         this.name = theNames;

@@ -12,7 +12,7 @@ public class Page__BR59O__sid5 : Page {
     }
 
     public Page__BR59O__sid5(Form formRoot, Section parent, string name, int nodeNo) 
-        : this(formRoot, parent, null, nodeNo) {
+        : this(formRoot, parent, (string[])null, nodeNo) {
         this.name = new String[] { name };
         this.firstAttrNo = 315;  this.lastAttrNo = 384;
     }

@@ -15,7 +15,7 @@ public class Page__BS20__sid1 : Page
 	/// Chains to the names-array constructor with null names, then stores the single name itself.
 	/// Any setup added to the other constructor therefore also runs here.
 	/// </summary>
-	public Page__BS20__sid1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, null, nodeNo)
+	public Page__BS20__sid1(Form formRoot, Section parent, string name, int nodeNo): this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names;
 

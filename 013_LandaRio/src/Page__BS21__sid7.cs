@@ -11,7 +11,7 @@ public class Page__BS21__sid7 : Page {
     public Page__BS21__sid7() {
 	Console.WriteLine("Loading Page__BS21__sid7");
     }
-    public Page__BS21__sid7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BS21__sid7(Form formRoot, Section parent, String name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
 	String[] names = { name };
 	this.name = names;
 	// The attribute numbers in buildRef must stay within this range of 600 to 687.

@@ -12,7 +12,7 @@ public class Page__BSPEC561__sid1 : Page {
     /// range has to match the numbers handed to the sub-nodes below and the attr indexes used in
     /// buildRef.
     /// </summary>
-    public Page__BSPEC561__sid1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) {
+    public Page__BSPEC561__sid1(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) {
         base.name = new string[1]{name};
         base.firstAttrNo = 41;
         base.lastAttrNo = 269;

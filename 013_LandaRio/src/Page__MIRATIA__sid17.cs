@@ -10,7 +10,7 @@ public class Page__MIRATIA__sid17 : Page
 	/// Chains with null names and sets the single name after; this page owns attribute numbers 1040
 	/// through 1078.
 	/// </summary>
-	public Page__MIRATIA__sid17(Form formRoot, Section parent, string name , int nodeNo) : this(formRoot, parent, null, nodeNo)
+	public Page__MIRATIA__sid17(Form formRoot, Section parent, string name , int nodeNo) : this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[]{name};
 		firstAttrNo =  1040;

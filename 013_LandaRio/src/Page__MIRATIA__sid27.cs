@@ -9,7 +9,7 @@ public class Page__MIRATIA__sid27: Page
   }
  public Page__MIRATIA__sid27
    (Form formRoot, Section parent, String name, int nodeNo)
-   : this(formRoot, parent, null, nodeNo)
+   : this(formRoot, parent, (string[])null, nodeNo)
   {String[] nameArray=new String[]{name};
    this.name=nameArray;
    // The attribute range 1581 to 1626 must cover every attribute number used on this page.

@@ -14,7 +14,7 @@ public class Page__MIRATIA__sid42: Page
     /// into FirstAttrNo and LastAttrNo.
     /// </summary>
     public Page__MIRATIA__sid42(Form formRoot, Section parent, string name, int nodeNo)
-      : this(formRoot, parent, null, nodeNo)
+      : this(formRoot, parent, (string[])null, nodeNo)
     {
         { string[] tempVar = {name}; this.name = tempVar; }
         firstAttrNo = 2524;

@@ -10,7 +10,7 @@ public class Page__MIRATIA__sid69 : Page
 	}
 		
 	public Page__MIRATIA__sid69(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 			this.name = new string[] { name };
 			// The attribute range 4836..4887 must match the numbers given to the subnodes and

@@ -16,7 +16,7 @@ public class Page__SYNOREL__sid10 : Page {
   /// as a one-element array.
   /// </summary>
   public Page__SYNOREL__sid10(Form formRoot, Section parent, String name, int nodeNo) 
-: this(formRoot, parent, null, nodeNo) {
+: this(formRoot, parent, (string[])null, nodeNo) {
     
     this.name         = new String[] {name}; 
     // Must equal the first attribute number used in the array constructor (625). buildRef also

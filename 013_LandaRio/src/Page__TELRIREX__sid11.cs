@@ -13,7 +13,7 @@ public class Page__TELRIREX__sid11: Page {
    /// Chains to the array constructor with null names, then sets the single name afterwards. The
    /// first/last attribute numbers bound this page's slice of formRoot.attr.
    /// </summary>
-   public Page__TELRIREX__sid11(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+   public Page__TELRIREX__sid11(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
       string[] tmpNames = {name};
       this.name = tmpNames;
       firstAttrNo = (int)AttrNoEnum.No966;

@@ -8,7 +8,7 @@ public class Page__TELRIREX__sid12: Page {
       System.Console.WriteLine("Loading Page__TELRIREX__sid12");
    }
 
-   public Page__TELRIREX__sid12(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,null,nodeNo) {
+   public Page__TELRIREX__sid12(Form formRoot, Section parent, string name, int nodeNo): this(formRoot,parent,(string[])null,nodeNo) {
       string[] tmpNames = {name};
       this.name = tmpNames;
       firstAttrNo = (int)AttrNoEnum.No990;

@@ -13,7 +13,7 @@ public class Endless__BPR1016__sid1__Group2__Endless2 : Endless
 	/// <summary>
 	/// Wraps a single name into the array form that the other constructor expects.
 	/// </summary>
-	public Endless__BPR1016__sid1__Group2__Endless2(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+	public Endless__BPR1016__sid1__Group2__Endless2(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] arrayNames = new String[1] { name };
 		this.name = arrayNames;
@@ -146,7 +146,7 @@ public class Endless__BPR1016__sid1__Group2__Endless2 : Endless
 /// </summary>
 public class Endless__BPR1016__sid1__VelraRo__Endless1 : Endless
 {
-	public Endless__BPR1016__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+	public Endless__BPR1016__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] arrayNames = new String[1] { name };
 		this.name = arrayNames;
@@ -199,7 +199,7 @@ public class Endless__BPR1016__sid1__VelraRo__Endless1 : Endless
 /// </summary>
 public class Endless__BPR1017__sid1__Group2__Endless2 : Endless
 {
-	public Endless__BPR1017__sid1__Group2__Endless2(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+	public Endless__BPR1017__sid1__Group2__Endless2(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] arrayNames = new String[1] { name };
 		this.name = arrayNames;
@@ -301,7 +301,7 @@ public class Endless__BPR1017__sid1__Group2__Endless2 : Endless
 /// </summary>
 public class Endless__BPR1017__sid1__VelraRo__Endless1 : Endless
 {
-	public Endless__BPR1017__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, null, nodeNo)
+	public Endless__BPR1017__sid1__VelraRo__Endless1(Form formRoot, Section parent, String name, int nodeNo) : this (formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] arrayNames = new String[1] { name };
 		this.name = arrayNames;

@@ -15,7 +15,7 @@ using Type = LandaRio.Delf.Base.Type;
 public class Endless__BPR475__sid1__Endless6 : Endless {
 	
 	public Endless__BPR475__sid1__Endless6(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo) 
+		this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		string[] nameArray = new string[] {name};
 		this.name = nameArray;
@@ -116,7 +116,7 @@ public class Endless__BPR475__sid1__Endless6 : Endless {
 public class Endless__BPR475__sid1__VelraRo__Endless1 : Endless {
 	
 	public Endless__BPR475__sid1__VelraRo__Endless1(Form formRoot, Section parent, string name, int nodeNo) :
-		this(formRoot, parent, null, nodeNo) 
+		this(formRoot, parent, (string[])null, nodeNo) 
 	{
 		string[] nameArray = new string[] {name};
 		this.name = nameArray;

@@ -13,7 +13,7 @@ public class Group__BBASJUR__sid1__Sie_Oversikt : Group {
 
 
 	public Group__BBASJUR__sid1__Sie_Oversikt(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}
@@ -68,7 +68,7 @@ public class Group__BBBB__sid1__Bilf_orm_an1 : Group {
 
 
 	public Group__BBBB__sid1__Bilf_orm_an1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}
@@ -138,7 +138,7 @@ public class Group__BBBB__sid1__Bilf_orm_an2 : Group {
 
 
 	public Group__BBBB__sid1__Bilf_orm_an2(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}
@@ -201,7 +201,7 @@ public class Group__BBBB__sid1__Bilf_orm_an3 : Group {
 
 
 	public Group__BBBB__sid1__Bilf_orm_an3(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}
@@ -268,7 +268,7 @@ public class Group__BBBB__sid1__Grafik : Group {
 
 
 	public Group__BBBB__sid1__Grafik(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name = new string[] {name};
 	}

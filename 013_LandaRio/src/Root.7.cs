@@ -4,7 +4,7 @@ public Group__BFA2__sid29__SparatIB()
 {
 }
 public Group__BFA2__sid29__SparatIB(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
- : this(formRoot, parent, null, nodeNo)
+ : this(formRoot, parent, (string[])null, nodeNo)
 {
 // The single name is wrapped in an array because the base stores names as an array.
 string[] temp = {name};
@@ -53,7 +53,7 @@ public Group__BFA2__sid29__SummaEftUtd()
 {
 }
 public Group__BFA2__sid29__SummaEftUtd(LandaRio.Delf.Base.Form formRoot, LandaRio.Delf.Base.Section parent, string name, int nodeNo)
- : this(formRoot, parent, null, nodeNo)
+ : this(formRoot, parent, (string[])null, nodeNo)
 {
 string[] temp = {name};
 this.name = temp;

@@ -7,7 +7,7 @@ using LandaRio.Delf.Base;
 public class Group__BFA2__sid31__UtnyttjEftFG : Group {
 	public Group__BFA2__sid31__UtnyttjEftFG() { }
 	
-	public Group__BFA2__sid31__UtnyttjEftFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[]{name}; }
+	public Group__BFA2__sid31__UtnyttjEftFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{name}; }
 	
 	public Group__BFA2__sid31__UtnyttjEftFG(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[4];
@@ -171,7 +171,7 @@ public class Group__BFA2__sid31__UtnyttjEftFG : Group {
 public class Group__BFA2__sid31__UttnyttjForFG : Group {
 	public Group__BFA2__sid31__UttnyttjForFG() { }
 	
-	public Group__BFA2__sid31__UttnyttjForFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, null, nodeNo) { this.name = new string[]{name}; }
+	public Group__BFA2__sid31__UttnyttjForFG(Form formRoot, Section parent, string name, int nodeNo) : this(formRoot, parent, (string[])null, nodeNo) { this.name = new string[]{name}; }
 	
 	public Group__BFA2__sid31__UttnyttjForFG(Form formRoot, Section parent, string[] names, int nodeNo) : base(formRoot, parent, names, nodeNo) {
 		subNode = new Section[4];

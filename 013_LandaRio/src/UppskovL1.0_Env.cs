@@ -12,7 +12,7 @@ public class Group__BFSB__sid6__SlutUppskov : Group
 	{
 	}
 	public Group__BFSB__sid6__SlutUppskov(Form formRoot, Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = new String[] { name };
 		this.name = names;
@@ -59,7 +59,7 @@ public class Group__BFSB__sid7__LasUpp : Group
 	{
 	}
 	public Group__BFSB__sid7__LasUpp(Form formRoot, Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = new String[] { name };
 		this.name = names;
@@ -98,7 +98,7 @@ public class Group__BFSB__sid9__MaxUppskov : Group
 	{
 	}
 	public Group__BFSB__sid9__MaxUppskov(Form formRoot, Section parent, String name, int nodeNo)
-	: this(formRoot, parent, null, nodeNo)
+	: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		String[] names = new String[] { name };
 		this.name = names;

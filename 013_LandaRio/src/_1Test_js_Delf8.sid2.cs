@@ -13,7 +13,7 @@ public class Group__BN3A__sid2__JIV__grp : Group {
         Section                                            parent,
         string                                             name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo) {
+    ) : this(formRoot, parent, (string[])null, nodeNo) {
         // The single name is wrapped in a one-element array so both constructors store names the
         // same way.
         string[] n = {name};

@@ -13,7 +13,7 @@ public class Group__BN3A__sid2__NegativttBelopp : Group {
         Section                                            parent,
         string                                             name,
         int nodeNo
-    ) : this(formRoot, parent, null, nodeNo) {
+    ) : this(formRoot, parent, (string[])null, nodeNo) {
         string[] n = {name};
         this.name = n;
     }

@@ -14,7 +14,7 @@ public class Page__BFSN__sid7 : Page
 	/// here.
 	/// </summary>
 	public Page__BFSN__sid7(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name		= new string[] { name };
 		firstAttrNo		= 386;
@@ -151,7 +151,7 @@ public class Page__BFSN__sid8 : Page
 	}
 
 	public Page__BFSN__sid8(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name		= new string[] { name };
 		// The range 403 to 433 covers the page attributes, the ten currency fields, the three
@@ -267,7 +267,7 @@ public class Page__BFSU__sid1 : Page
 	}
 
 	public Page__BFSU__sid1(Form formRoot, Section parent, String name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		this.name		= new string[] { name };
 		// This page occupies attributes 19 to 39, and its nr value is 1.

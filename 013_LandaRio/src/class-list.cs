@@ -10,7 +10,7 @@ public class Endless__BSNOTE330__sid1__Endless1 : Endless
 	/// with null names.
 	/// </summary>
 	public Endless__BSNOTE330__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[1] { name };
 		this.name = names;
@@ -81,7 +81,7 @@ public class Endless__BSNOTE330__sid1__Endless1 : Endless
 public class Endless__BSNOTE510__sid1__Endless1 : Endless
 {
 	public Endless__BSNOTE510__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[1] { name };
 		this.name = names;
@@ -139,7 +139,7 @@ public class Endless__BSNOTE510__sid1__Endless1 : Endless
 public class Endless__BSNOTE510__sid1__Endless2 : Endless
 {
 	public Endless__BSNOTE510__sid1__Endless2(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[1] { name };
 		this.name = names;
@@ -276,7 +276,7 @@ public class Endless__BSNOTE510__sid1__Endless2 : Endless
 public class Endless__BSPEC100__sid1__Endless1 : Endless
 {
 	public Endless__BSPEC100__sid1__Endless1(Form formRoot, Section parent, string name, int nodeNo)
-		: this(formRoot, parent, null, nodeNo)
+		: this(formRoot, parent, (string[])null, nodeNo)
 	{
 		string[] names = new string[1] { name };
 		this.name = names;

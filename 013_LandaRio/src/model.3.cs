@@ -10,7 +10,7 @@ public class Group__BSPEC100__sid1__GroupEndl2 : Group
     }
 
     public Group__BSPEC100__sid1__GroupEndl2(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] innerName = new string[] { name };
         this.name = innerName;
@@ -65,7 +65,7 @@ public class Group__BSPEC100__sid1__GroupEndl3 : Group
     }
 
     public Group__BSPEC100__sid1__GroupEndl3(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] innerName = new string[] { name };
         this.name = innerName;
@@ -117,7 +117,7 @@ public class Group__BSPEC100__sid1__GroupEndl4 : Group
     }
 
     public Group__BSPEC100__sid1__GroupEndl4(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] innerName = new string[] { name };
         this.name = innerName;
@@ -169,7 +169,7 @@ public class Group__BSPEC100__sid1__GroupEndl5 : Group
     }
 
     public Group__BSPEC100__sid1__GroupEndl5(Form formRoot, Section parent, string name, int nodeNo)
-        : this(formRoot, parent, null, nodeNo)
+        : this(formRoot, parent, (string[])null, nodeNo)
     {
         string[] innerName = new string[] { name };
         this.name = innerName;

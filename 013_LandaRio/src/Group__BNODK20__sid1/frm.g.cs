@@ -9,7 +9,7 @@ namespace Group__BNODK20__sid1 {
         : base() {
         }
         public Group__BNODK20__sid1__Group1(Form formRoot,Section parent,String name,int nodeNo) 
-        : this(formRoot,parent,null,nodeNo) {
+        : this(formRoot,parent,(string[])null,nodeNo) {
             String[] names;
             names = new String[1];
             names [0] = name;

@@ -22,7 +22,7 @@ namespace LandaRio.Delf.Forms
         /// Baseclass for group "GetRF1189Overskudd".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189Overskudd(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             // Wraps the single name so both constructors store names the same way; the chained
             // call passes null names first.

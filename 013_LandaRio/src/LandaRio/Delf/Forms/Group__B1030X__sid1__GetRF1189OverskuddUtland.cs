@@ -22,7 +22,7 @@ namespace LandaRio.Delf.Forms
         /// Baseclass for group "GetRF1189OverskuddUtland".
         /// </summary>
         public Group__B1030X__sid1__GetRF1189OverskuddUtland(Form formRoot, Section parent, string name, int nodeNo)
-            : this(formRoot, parent, null, nodeNo)
+            : this(formRoot, parent, (string[])null, nodeNo)
         {
             string[] _name = { name };
             this.name = _name;

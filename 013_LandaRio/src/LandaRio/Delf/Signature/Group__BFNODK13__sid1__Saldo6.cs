@@ -14,7 +14,7 @@ namespace LandaRio.Delf.Signature
 		/// holding the given name.
 		/// </summary>
 		public Group__BFNODK13__sid1__Saldo6(Form formRoot, Section parent, string name, int nodeNo) 
-			: this(formRoot, parent, null, nodeNo)
+			: this(formRoot, parent, (string[])null, nodeNo)
 		{
 			string[] _names = new string[] {name};
 			this.name = _names;

@@ -18,7 +18,7 @@ namespace LandaRio.Delf.Custom.AG_2025P2._20
         {
         }
         public Group__BFA2__sid20__SummaEftUtdLatt(Form formRoot, Section parent, string name, int nodeNo) :
-            this(formRoot, parent, null, nodeNo)
+            this(formRoot, parent, (string[])null, nodeNo)
         {
             this.name = new string[] {
                 name};
