@@ -182,12 +182,18 @@ namespace BranchetalConnect
 
         }
 
+        /// <summary>A year field holds nothing or four digits; BeregnTal converts it with Convert.ToInt32.</summary>
+        private static bool IsYearOrEmpty(string text)
+        {
+            return text == "" || text.Length == 4 && text.All(c => c >= '0' && c <= '9');
+        }
+
        private void HeleLandetButton_Click(object sender, System.EventArgs e)
        {
            Cursor.Current = Cursors.WaitCursor;
             LogClass.Logger("Hele landet valgt");
             // A CVR must be empty or 8 characters and each year empty or 4 digits.
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !IsYearOrEmpty(fraAarTextBox.Text) || !IsYearOrEmpty(tilAarTextBox.Text))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;
@@ -319,7 +325,7 @@ namespace BranchetalConnect
 
             // The CVR part of this check is always true here, because a non-empty CVR already
             // returned above.
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !IsYearOrEmpty(fraAarTextBox.Text) || !IsYearOrEmpty(tilAarTextBox.Text))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;
@@ -426,7 +432,7 @@ namespace BranchetalConnect
                return;
            }
 
-           if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
+           if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !IsYearOrEmpty(fraAarTextBox.Text) || !IsYearOrEmpty(tilAarTextBox.Text))
            {
                MessageBox.Show("CVR nummer eller årstal ugyldig.");
                return;
@@ -467,7 +473,7 @@ namespace BranchetalConnect
                 HeleLandetButton_Click(sender, e);
                 return;
             }
-            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !(fraAarTextBox.Text == "" || fraAarTextBox.Text.Length == 4 && fraAarTextBox.Text.All(c => c >= '0' && c <= '9')) || !(tilAarTextBox.Text == "" || tilAarTextBox.Text.Length == 4 && tilAarTextBox.Text.All(c => c >= '0' && c <= '9')))
+            if (!(cvrTextBox.Text == "" || cvrTextBox.Text.Length == 8) || !IsYearOrEmpty(fraAarTextBox.Text) || !IsYearOrEmpty(tilAarTextBox.Text))
             {
                 MessageBox.Show("CVR nummer eller årstal ugyldig.");
                 return;

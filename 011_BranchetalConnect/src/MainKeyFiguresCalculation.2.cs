@@ -492,8 +492,7 @@ namespace BranchetalConnect
                     {
                         // This is long division and truncates, so 100 + 201 over 2 periods gives
                         // 150.
-                        longtermShorttermLiabilitiesOtherThanProvisions = longtermShorttermLiabilitiesOtherThanProvisions / ((report.PrimoLongtermLiabilitiesOtherThanProvisions != null || report.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
-                            + (report.UltimoLongtermLiabilitiesOtherThanProvisions != null || report.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
+                        longtermShorttermLiabilitiesOtherThanProvisions = longtermShorttermLiabilitiesOtherThanProvisions / LiabilityPeriods(report);
                     }
 
                     //Caclulate Return on assets:

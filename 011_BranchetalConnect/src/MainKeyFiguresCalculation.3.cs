@@ -98,8 +98,7 @@ namespace BranchetalConnect
             }
             // This guards against dividing by zero when no liability figure was present.
             if (DebtNumber != 0)
-                DebtSum = DebtSum / ((report.PrimoLongtermLiabilitiesOtherThanProvisions != null || report.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
-                    + (report.UltimoLongtermLiabilitiesOtherThanProvisions != null || report.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
+                DebtSum = DebtSum / LiabilityPeriods(report);
 
 
             // 1. Solidity

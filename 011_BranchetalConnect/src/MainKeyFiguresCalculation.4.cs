@@ -417,8 +417,7 @@ namespace BranchetalConnect
                 // 301 / 2 gives 150.
                 if (liabilityAtEndOfPeriod != 0 && comparingPeriodCount != 0)
                 {
-                    liabilityAtEndOfPeriod = liabilityAtEndOfPeriod / ((item.PrimoLongtermLiabilitiesOtherThanProvisions != null || item.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
-                        + (item.UltimoLongtermLiabilitiesOtherThanProvisions != null || item.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0));
+                    liabilityAtEndOfPeriod = liabilityAtEndOfPeriod / LiabilityPeriods(item);
                 }
 
                 //returnOnAssets
@@ -896,6 +895,13 @@ namespace BranchetalConnect
                 returnList.Add(summary);
             }
             return returnList;
+        }
+
+        /// <summary>The periods (primo, ultimo) for which a report gives a long-term or short-term liability.</summary>
+        private static long LiabilityPeriods(Report report)
+        {
+            return (report.PrimoLongtermLiabilitiesOtherThanProvisions != null || report.PrimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0)
+                + (report.UltimoLongtermLiabilitiesOtherThanProvisions != null || report.UltimoShorttermLiabilitiesOtherThanProvisions != null ? 1 : 0);
         }
     }
 }
