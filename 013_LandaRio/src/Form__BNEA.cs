@@ -905,7 +905,7 @@ public class Form__BNEA : Form {
     attr[77].setExpr (new ExprTuple (
       new ExprFun (FunUserDef.SruData_1, 
         new VariableAttr (attr[443]), 
-        Cache.c2.s524
+        Cache.c1.s242
       ), 
       ValueInt.valueInt2, 
       ValueInt.valueInt1, 
