@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
- public class Form__BSKATTEPLIGTIGINDK : Form
+ public partial class Form__BSKATTEPLIGTIGINDK : Form
  {
 
    //---------constructors---------
