@@ -221,8 +221,8 @@ new ExprIf( new ExprNot( new ExprNotEmpty( new VariableAttr( attr[242] )) ), new
       // Only businesses on form 145 with a positive RootNo are listed, so instances without a root
       // number are left out.
       attr[  21].setExpr(new ExprForall( new ExprGtInt( new ExprSecond( new VariableLocal(/*local 0*/ 0) ), ValueInt.valueInt0 ),  new VariableLocal(/*local 0*/0), new ExprZip(new Expr[2] { new VariableAttr( new AttrRefWithIndex( 145, 274, 1 )), new VariableAttr( new AttrRefWithIndex( 145, 9, 1 )) }), false ));
-      // Both bindings write local 0, so the second overwrites the first, and local 1 is read
-      // without ever being set here.
+      // The first binding writes local 0 and the second writes local 1; the test below reads
+      // both.
       attr[  22].setExpr(new ExprLocBind(new LocBind[2] {
 	new LocBind(/*Local index*/ 0, new ExprMakeDefined( new ExprHead( new ExprForall( new ExprAndBool( new ExprAndBool( new ExprEqqInt( new ExprMakeDefined( new VariableLocal(/*local 0*/ 0) ), new ExprMakeDefined( new VariableAttr( attr[136] )) ),
 	new ExprGtInt( new ExprMakeDefined( new VariableAttr( attr[136] )), ValueInt.valueInt0 )), new ExprNeqString( new VariableLocal(/*local 1*/ 1), new VariableAttr( attr[490] ))),
