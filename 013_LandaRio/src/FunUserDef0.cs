@@ -33,7 +33,7 @@ public partial class FunUserDef {
 		public Expr m() {
 			// The joined names (slot 5) decide how many lines are built. The three address lists
 			// are read in step with it.
-			return new ExprLocBind(new LocBind(0,new ExprFun(JoinNames_566,new VariableLocal(0),new VariableLocal(1))),new ExprFun(HelpJoinAddrData_560,new VariableLocal(5),new VariableLocal(2),new VariableLocal(3),new VariableLocal(4)));
+			return new ExprLocBind(new LocBind(0,new ExprFun(JoinNames2_567,new VariableLocal(0),new VariableLocal(1))),new ExprFun(HelpJoinAddrData_560,new VariableLocal(5),new VariableLocal(2),new VariableLocal(3),new VariableLocal(4)));
 		}
 	}
 	private class JoinAddrData_565_class {
@@ -41,7 +41,7 @@ public partial class FunUserDef {
 			// The joined names (slot 6) drive the recursion, so the number of lines follows that
 			// list and not the address or SSN lists. The tails of those lists must be at least as
 			// long, or the head taken from them may be empty.
-			return new ExprLocBind(new LocBind(0,new ExprFun(JoinNames_566,new VariableLocal(0),new VariableLocal(1))),new ExprFun(HelpJoinAddrData_561,new VariableLocal(6),new VariableLocal(2),new VariableLocal(3),new VariableLocal(4),new VariableLocal(5)));
+			return new ExprLocBind(new LocBind(0,new ExprFun(JoinNames2_567,new VariableLocal(0),new VariableLocal(1))),new ExprFun(HelpJoinAddrData_561,new VariableLocal(6),new VariableLocal(2),new VariableLocal(3),new VariableLocal(4),new VariableLocal(5)));
 		}
 	}
 	private class JoinNames_566_class {

@@ -93,6 +93,16 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void JoinAddrDataKeepsEachNameWithItsOwnAddress()
+        {
+            // The second record has no name: the third name must still be joined with the third address.
+            System.Func<string[], Expr> l = s => new ValueList(s.Select(x => (Value)ValueString.New(x)));
+            string o = new ExprFun(FunUserDef.JoinAddrData_564, l(new[] { "Ann", "", "Cy" }), l(new[] { "Berg", "", "Dahl" }),
+                l(new[] { "a1", "a2", "a3" }), l(new[] { "b1", "b2", "b3" }), l(new[] { "c1", "c2", "c3" })).eval(new Env(null)).show();
+            Assert.Equal("[AnnBerga1b1c1, a2b2c2, CyDahla3b3c3]", o);
+        }
+
+        [Fact]
         public void RegionalReductionKnowsOvertornea()
         {
             Assert.Equal("1", Call(FunUserDef.SkattereduktionRegional_28, "Övertorneå"));
