@@ -103,9 +103,9 @@ public class Group__B1030__sid9__GetForm1219 : Group
             subNode[i].buildRef();
         }
 
-        // This filter is only flag 45, with no sign test, so list_F181 can have more entries than
-        // the lists below and its length sets the row count.
-        attr[4544].setExpr(new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 9, 1)) }), false));
+        // This filter is flag 45 with column 79 greater than zero, the same as the lists below, so
+        // list_F181 lines up with them and its length sets the row count.
+        attr[4544].setExpr(new ExprForall(new ExprAndBool(new ExprFirst(new VariableLocal(0)), new ExprGtDouble(new ExprThird(new VariableLocal(0)), ValueInt.valueInt0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 9, 1)), new VariableAttr(new AttrRefWithIndex(81, 79, 1)) }), false));
 
         // Rows of table 81 where flag 45 is set and column 79 is greater than zero. The value kept
         // comes from column 36.
@@ -118,8 +118,8 @@ public class Group__B1030__sid9__GetForm1219 : Group
         attr[4547].setExpr(new ExprForall(new ExprAndBool(new ExprFirst(new VariableLocal(0)), new ExprGtDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 79, 1)) }), false));
 
         attr[4548].setExpr(ValueNothing.valueNothing);
-        // The row count comes from list_F181, while the other columns come from the stricter
-        // filter. Those columns can hold fewer entries than the row count.
+        // The row count comes from list_F181, and the other columns come from the same
+        // filter. Those columns hold as many entries as the row count.
         attr[4548].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attr[4565])), new Expr[] { new ActionAssign(attr[4550], new ExprLength(new VariableAttr(attr[4544])), false), new ActionAssignColumn(attr[4561], new VariableAttr(attr[4544]), false), new ActionAssignColumn(attr[4557], new VariableAttr(attr[4545]), false), new ActionAssignColumn(attr[4555], new VariableAttr(attr[4546]), false), new ActionAssignColumn(attr[4559], new VariableAttr(attr[4547]), false) }));
 
         // Column 9, which list_F181 reads, is not part of this key. An edit only to column 9 does
