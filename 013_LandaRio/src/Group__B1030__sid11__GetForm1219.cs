@@ -30,9 +30,9 @@ public class Group__B1030__sid11__GetForm1219: Group {
 		for (int i = 0; i < subNode.Length; i++) {
 			subNode[i].buildRef();
 		}
-		// Filters on the flag alone, with no amount check, so this list can hold more entries than
-		// the filtered ones.
-		x[7085].setExpr(new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 9, 1))), false));
+		// Keeps an entry only when its flag is true and its amount is above zero, like the
+		// other lists.
+		x[7085].setExpr(new ExprForall(new ExprAndBool(new ExprFirst(new VariableLocal(0)), new ExprGtDouble(new ExprThird(new VariableLocal(0)), ValueInt.valueInt0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 9, 1)), new VariableAttr(new AttrRefWithIndex(81, 99, 1))), false));
 		// Keeps an entry only when its flag is true and its third value is above zero.
 		x[7086].setExpr(new ExprForall(new ExprAndBool(new ExprFirst(new VariableLocal(0)), new ExprGtDouble(new ExprThird(new VariableLocal(0)), ValueInt.valueInt0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 36, 1)), new VariableAttr(new AttrRefWithIndex(81, 99, 1))), false));
 		x[7087].setExpr(new ExprForall(new ExprAndBool(new ExprFirst(new VariableLocal(0)), new ExprGtDouble(new ExprThird(new VariableLocal(0)), ValueInt.valueInt0)), new ExprSecond(new VariableLocal(0)), new ExprZip(new VariableAttr(new AttrRefWithIndex(81, 45, 1)), new VariableAttr(new AttrRefWithIndex(81, 40, 1)), new VariableAttr(new AttrRefWithIndex(81, 99, 1))), false));
