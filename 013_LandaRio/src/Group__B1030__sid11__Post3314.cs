@@ -86,7 +86,7 @@ public class Group__B1030__sid11__Post3314: Group
     zip = new Expr[1]; zip[0] = new VariableAttr (new AttrRefWithIndex (115, 840, 7, ValueInt.valueInt1));
     parts[0] = new ExprForall (start, end, new ExprZip (zip), false);
     start = new ExprFirst (new VariableLocal (4)); end = ValueInt.valueInt0;
-    zip = new Expr[1]; zip[0] = new VariableAttr (attr[7448]);
+    zip = new Expr[1]; zip[0] = new VariableAttr (attr[7438]);
     parts[1] = new ExprForall (start, end, new ExprZip (zip), false);
     binds[4] = new LocBind (0, new ExprConcat (new ExprList (parts)));
 

@@ -304,7 +304,7 @@ override public void buildRef() {
                                     new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(5)),
                                     LandaRio.Delf.Base.ValueInt.valueInt0,
                                     new LandaRio.Delf.Base.ExprZip(
-                                        new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[7609])}
+                                        new LandaRio.Delf.Base.Expr[]{new LandaRio.Delf.Base.VariableAttr(attr[7592])}
                                     ),
                                     false
                                 )

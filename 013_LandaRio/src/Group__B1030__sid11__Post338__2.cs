@@ -60,7 +60,7 @@ public class Group__B1030__sid11__Post338__2 : Group {
 				new ExprForall(new ExprFirst(new VariableLocal(5)), new ExprSecond(new VariableLocal(5)), new ExprZip(new Expr[] { new VariableAttr(attrs[7946]), new VariableAttr(attrs[7958]) }), false) }))),
 			new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
 				new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(6)), new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(115, 706, 7, ValueInt.valueInt1)) }), false),
-				new ExprForall(new ExprFirst(new VariableLocal(6)), ValueInt.valueInt0, new ExprZip(new Expr[] { new VariableAttr(attrs[7964]) }), false) })))
+				new ExprForall(new ExprFirst(new VariableLocal(6)), ValueInt.valueInt0, new ExprZip(new Expr[] { new VariableAttr(attrs[7946]) }), false) })))
 		};
 		// The row count stored in 7937 is the length of local 0 plus one. For example, if local 0
 		// holds 4 entries, 7937 receives 5.
