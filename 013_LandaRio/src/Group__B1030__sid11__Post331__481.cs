@@ -84,6 +84,7 @@ public class Group__B1030__sid11__Post331__481 : Group {
 			new ActionAssignColumn(attr[7312], new VariableLocal(1), false),
 			new ActionAssignColumn(attr[7315], new VariableLocal(2), false),
 			new ActionAssignColumn(attr[7318], new VariableLocal(3), false),
+			new ActionAssignColumn(attr[7323], new VariableLocal(4), false),
 			new ActionAssignColumn(attr[7326], new VariableLocal(5), false),
 			new ActionAssignColumn(attr[7332], new VariableLocal(6), false),
 			new ActionAssignColumn(attr[7329], new VariableLocal(7), false),
