@@ -65,7 +65,7 @@ public class Group__B1030__sid11__Post337__6 : Group
       }))),
       new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
         new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(115, 872, 7, ValueInt.valueInt1))}), false),
-        new ExprForall(new ExprFirst(new VariableLocal(4)), ValueInt.valueInt0, new ExprZip(new Expr[] {new VariableAttr(attr[7789]), new VariableAttr(attr[7804])}), false)
+        new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[] {new VariableAttr(attr[7789]), new VariableAttr(attr[7804])}), false)
       }))),
       new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
         new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(5)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(115, 874, 7, ValueInt.valueInt1))}), false),

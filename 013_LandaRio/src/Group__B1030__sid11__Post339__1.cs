@@ -111,7 +111,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                     })
                 , false),
                 new ExprForall( new ExprFirst( new VariableLocal(4) ),
-                    ValueInt.valueInt0, new ExprZip ( new Expr[]{
+                    new ExprSecond( new VariableLocal(4) ), new ExprZip ( new Expr[]{
                         new VariableAttr(attr[7986]),
                         new VariableAttr(attr[7997])
                     })

@@ -77,7 +77,7 @@ public class Group__B1030__sid11__Post339__4 : Group {
               new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[] {
                   new VariableAttr(new AttrRefWithIndex(115, 668, 7, ValueInt.valueInt1))
                 }), false),
-              new ExprForall(new ExprFirst(new VariableLocal(4)), ValueInt.valueInt0, new ExprZip(new Expr[] {
+              new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[] {
                   new VariableAttr(attr[8094]),
                   new VariableAttr(attr[8105])
                 }), false)
