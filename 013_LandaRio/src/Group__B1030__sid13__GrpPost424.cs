@@ -103,7 +103,7 @@ public override void buildRef() {
             new ExprZip(new Expr[] { new VariableAttr(attr[8466]) }), false)
     })));
 
-    Expr[] actions = new Expr[9];
+    Expr[] actions = new Expr[10];
     // Row count is one more than the length of local 0, so a source list of 4 values gives 5 rows;
     // locals 1 to 7 are each sized against the same table.
     actions[0] = new ActionAssign(attr[8457], new ExprAddInt(new ExprLength(new VariableLocal(0)), ValueInt.valueInt1), false);
@@ -113,12 +113,13 @@ public override void buildRef() {
     actions[4] = new ActionAssignColumn(attr[8475], new VariableLocal(3), false);
     actions[5] = new ActionAssignColumn(attr[8478], new VariableLocal(4), false);
     actions[6] = new ActionAssignColumn(attr[8481], new VariableLocal(5), false);
-    // Local 6 is bound above but never assigned to a column, so attr 8484 keeps its own values;
+    // Local 6 goes to 8484;
     // local 7 goes to 8487.
-    actions[7] = new ActionAssignColumn(attr[8487], new VariableLocal(7), false);
+    actions[7] = new ActionAssignColumn(attr[8484], new VariableLocal(6), false);
+    actions[8] = new ActionAssignColumn(attr[8487], new VariableLocal(7), false);
     // Setting 8453 to zero at the end makes the condition false again, so the restriction runs
     // once for each time the flag is set.
-    actions[8] = new ActionAssign(attr[8453], ValueInt.New(0), false);
+    actions[9] = new ActionAssign(attr[8453], ValueInt.New(0), false);
 
     Expr[] body = new Expr[] { new ExprLocBind(bindings, new ActionList(actions)) };
     henterVerdier.setRestriction(new Restriction(condition, body));
