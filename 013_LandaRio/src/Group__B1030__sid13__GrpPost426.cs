@@ -54,6 +54,7 @@ attr[8537].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[
         new ActionAssignColumn(attr[8557], new VariableLocal(4), false),
         new ActionAssignColumn(attr[8560], new VariableLocal(5), false),
         new ActionAssignColumn(attr[8563], new VariableLocal(6), false),
+        new ActionAssignColumn(attr[8566], new VariableLocal(7), false),
         new ActionAssignColumn(attr[8569], new VariableLocal(8), false),
         new ActionAssign(attr[8452], ValueInt.New(0), false)}))
 }));
