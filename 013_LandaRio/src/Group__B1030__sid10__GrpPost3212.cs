@@ -66,7 +66,7 @@ public class Group__B1030__sid10__GrpPost3212 : Group {
             new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(0)),
             new LandaRio.Delf.Base.ExprZip(
                 new LandaRio.Delf.Base.VariableAttr(attr[6667])))))),
-    new LandaRio.Delf.Base.LocBind(1, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
+    new LandaRio.Delf.Base.LocBind(0, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
         new LandaRio.Delf.Base.ExprForall(
             LandaRio.Delf.Base.ValueInt.New(1),
             new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(1)),
@@ -78,7 +78,7 @@ public class Group__B1030__sid10__GrpPost3212 : Group {
             LandaRio.Delf.Base.ValueInt.New(0),
             new LandaRio.Delf.Base.ExprZip(
                 new LandaRio.Delf.Base.VariableAttr(attr[6667])))))),
-    new LandaRio.Delf.Base.LocBind(2, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
+    new LandaRio.Delf.Base.LocBind(0, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
         new LandaRio.Delf.Base.ExprForall(
             LandaRio.Delf.Base.ValueInt.New(1),
             new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(2)),
@@ -91,7 +91,7 @@ public class Group__B1030__sid10__GrpPost3212 : Group {
             new LandaRio.Delf.Base.ExprZip(
                 new LandaRio.Delf.Base.VariableAttr(attr[6667]),
                 new LandaRio.Delf.Base.VariableAttr(attr[6673])))))),
-    new LandaRio.Delf.Base.LocBind(3, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
+    new LandaRio.Delf.Base.LocBind(0, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
         new LandaRio.Delf.Base.ExprForall(
             LandaRio.Delf.Base.ValueInt.New(1),
             new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(3)),
@@ -104,7 +104,7 @@ public class Group__B1030__sid10__GrpPost3212 : Group {
             new LandaRio.Delf.Base.ExprZip(
                 new LandaRio.Delf.Base.VariableAttr(attr[6667]),
                 new LandaRio.Delf.Base.VariableAttr(attr[6676])))))),
-    new LandaRio.Delf.Base.LocBind(4, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
+    new LandaRio.Delf.Base.LocBind(0, new LandaRio.Delf.Base.ExprConcat(new LandaRio.Delf.Base.ExprList(
         new LandaRio.Delf.Base.ExprForall(
             LandaRio.Delf.Base.ValueInt.New(1),
             new LandaRio.Delf.Base.ExprFirst(new LandaRio.Delf.Base.VariableLocal(4)),

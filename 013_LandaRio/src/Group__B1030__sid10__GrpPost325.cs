@@ -133,7 +133,7 @@ Group
 										false)
 								}))),
 					new LocBind(
-						1,
+						0,
 						new ExprConcat(
 							new ExprList(
 								new Expr[]
@@ -163,7 +163,7 @@ Group
 										false)
 								}))),
 					new LocBind(
-						2,
+						0,
 						new ExprConcat(
 							new ExprList(
 								new Expr[]
@@ -194,7 +194,7 @@ Group
 										false)
 								}))),
 					new LocBind(
-						3,
+						0,
 						new ExprConcat(
 							new ExprList(
 								new Expr[]
@@ -225,7 +225,7 @@ Group
 										false)
 								}))),
 					new LocBind(
-						4,
+						0,
 						new ExprConcat(
 							new ExprList(
 								new Expr[]
@@ -256,7 +256,7 @@ Group
 										false)
 								}))),
 					new LocBind(
-						5,
+						0,
 						new ExprConcat(
 							new ExprList(
 								new Expr[]

@@ -73,7 +73,7 @@ public class Group__B1030__sid11__Post331 : LandaRio.Delf.Base.Group {
 			    )
 			)
 		    ),
-		    new LocBind(1,
+		    new LocBind(0,
 			new ExprConcat(
 			    new ExprList(
 				new Expr[] {
@@ -107,7 +107,7 @@ public class Group__B1030__sid11__Post331 : LandaRio.Delf.Base.Group {
 			    )
 			)
 		    ),
-		    new LocBind(2,
+		    new LocBind(0,
 			new ExprConcat(
 			    new ExprList(
 				new Expr[] {
@@ -144,7 +144,7 @@ public class Group__B1030__sid11__Post331 : LandaRio.Delf.Base.Group {
 			    )
 			)
 		    ),
-		    new LocBind(3,
+		    new LocBind(0,
 			new ExprConcat(
 			    new ExprList(
 				new Expr[] {
@@ -181,7 +181,7 @@ public class Group__B1030__sid11__Post331 : LandaRio.Delf.Base.Group {
 			    )
 			)
 		    ),
-		    new LocBind(4,
+		    new LocBind(0,
 			new ExprConcat(
 			    new ExprList(
 				new Expr[] {

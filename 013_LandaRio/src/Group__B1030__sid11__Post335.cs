@@ -50,16 +50,16 @@ this.name = nms;}
         new LocBind(0,new ExprConcat(new ExprList(
           new ExprForall(ValueInt.New(1),ValueInt.New(0),new ExprZip(new VariableAttr(new AttrRefWithIndex(115,405,7,ValueInt.valueInt1))))
           ,new ExprForall(new ExprFirst(new VariableLocal(0)),new ExprFirst(new VariableLocal(0)),new ExprZip(new VariableAttr(attr[7478])))
-        ))),new LocBind(1,new ExprConcat(new ExprList(
+        ))),new LocBind(0,new ExprConcat(new ExprList(
           new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(1)),new ExprZip(new VariableAttr(new AttrRefWithIndex(115,403,7,ValueInt.valueInt1))))
           ,new ExprForall(new ExprFirst(new VariableLocal(1)),ValueInt.New(0),new ExprZip(new VariableAttr(attr[7478])))
-        ))),new LocBind(2,new ExprConcat(new ExprList(
+        ))),new LocBind(0,new ExprConcat(new ExprList(
           new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(2)),new ExprZip(new VariableAttr(new AttrRefWithIndex(115,405,7,ValueInt.valueInt1))))
           ,new ExprForall(new ExprFirst(new VariableLocal(2)),new ExprSecond(new VariableLocal(2)),new ExprZip(new VariableAttr(attr[7478]),new VariableAttr(attr[7484])))
-        ))),new LocBind(3,new ExprConcat(new ExprList(
+        ))),new LocBind(0,new ExprConcat(new ExprList(
           new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(3)),new ExprZip(new VariableAttr(new AttrRefWithIndex(115,407,7,ValueInt.valueInt1))))
           ,new ExprForall(new ExprFirst(new VariableLocal(3)),new ExprSecond(new VariableLocal(3)),new ExprZip(new VariableAttr(attr[7478]),new VariableAttr(attr[7487])))
-        ))),new LocBind(4,new ExprConcat(new ExprList(
+        ))),new LocBind(0,new ExprConcat(new ExprList(
           new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(4)),new ExprZip(new VariableAttr(new AttrRefWithIndex(115,409,7,ValueInt.valueInt1))))
           ,new ExprForall(new ExprFirst(new VariableLocal(4)),ValueInt.valueInt0,new ExprZip(new VariableAttr(attr[7478])))
         )))}

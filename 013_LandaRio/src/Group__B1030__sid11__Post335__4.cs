@@ -169,7 +169,7 @@ override public void buildRef() {
                     )
                 ),
                 new LandaRio.Delf.Base.LocBind(
-                    1,
+                    0,
                     new LandaRio.Delf.Base.ExprConcat(
                         new LandaRio.Delf.Base.ExprList(
                             new LandaRio.Delf.Base.Expr[]{
@@ -196,7 +196,7 @@ override public void buildRef() {
                     )
                 ),
                 new LandaRio.Delf.Base.LocBind(
-                    2,
+                    0,
                     new LandaRio.Delf.Base.ExprConcat(
                         new LandaRio.Delf.Base.ExprList(
                             new LandaRio.Delf.Base.Expr[]{
@@ -226,7 +226,7 @@ override public void buildRef() {
                     )
                 ),
                 new LandaRio.Delf.Base.LocBind(
-                    3,
+                    0,
                     new LandaRio.Delf.Base.ExprConcat(
                         new LandaRio.Delf.Base.ExprList(
                             new LandaRio.Delf.Base.Expr[]{
@@ -256,7 +256,7 @@ override public void buildRef() {
                     )
                 ),
                 new LandaRio.Delf.Base.LocBind(
-                    4,
+                    0,
                     new LandaRio.Delf.Base.ExprConcat(
                         new LandaRio.Delf.Base.ExprList(
                             new LandaRio.Delf.Base.Expr[]{
@@ -286,7 +286,7 @@ override public void buildRef() {
                     )
                 ),
                 new LandaRio.Delf.Base.LocBind(
-                    5,
+                    0,
                     new LandaRio.Delf.Base.ExprConcat(
                         new LandaRio.Delf.Base.ExprList(
                             new LandaRio.Delf.Base.Expr[]{

@@ -68,7 +68,7 @@ public class Group__B1030__sid11__Post337__2 : Group
                                                         ((Expr)new VariableAttr(((AttrRef)attr[7668])))
                                                     })), false))
                                                 }))))), 
-                                                new LocBind(1, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
+                                                new LocBind(0, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
                                                     ((Expr)new ExprForall(((Expr)ValueInt.New(1)), ((Expr)new ExprFirst(((Expr)new VariableLocal(1)))), ((Expr)new ExprZip(new Expr[] {
                                                         ((Expr)new VariableAttr(((AttrRef)new AttrRefWithIndex(115, 173, 7, ((Expr)ValueInt.valueInt1))))) 
                                                     })), false)), 
@@ -76,7 +76,7 @@ public class Group__B1030__sid11__Post337__2 : Group
                                                         ((Expr)new VariableAttr(((AttrRef)attr[7668])))
                                                     })), false))
                                                 }))))), 
-                                                new LocBind(2, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
+                                                new LocBind(0, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
                                                     ((Expr)new ExprForall(((Expr)ValueInt.New(1)), ((Expr)new ExprFirst(((Expr)new VariableLocal(2)))), ((Expr)new ExprZip(new Expr[] {
                                                         ((Expr)new VariableAttr(((AttrRef)new AttrRefWithIndex(115, 175, 7, ((Expr)ValueInt.valueInt1))))) 
                                                     })), false)), 
@@ -85,7 +85,7 @@ public class Group__B1030__sid11__Post337__2 : Group
                                                         ((Expr)new VariableAttr(((AttrRef)attr[7674])))
                                                     })), false))
                                                 }))))), 
-                                                new LocBind(3, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
+                                                new LocBind(0, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
                                                     ((Expr)new ExprForall(((Expr)ValueInt.New(1)), ((Expr)new ExprFirst(((Expr)new VariableLocal(3)))), ((Expr)new ExprZip(new Expr[] {
                                                         ((Expr)new VariableAttr(((AttrRef)new AttrRefWithIndex(115, 177, 7, ((Expr)ValueInt.valueInt1))))) 
                                                     })), false)), 
@@ -94,7 +94,7 @@ public class Group__B1030__sid11__Post337__2 : Group
                                                         ((Expr)new VariableAttr(((AttrRef)attr[7677])))
                                                     })), false))
                                                 }))))), 
-                                                new LocBind(4, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
+                                                new LocBind(0, ((Expr)new ExprConcat(((Expr)new ExprList(new Expr[] {
                                                     ((Expr)new ExprForall(((Expr)ValueInt.New(1)), ((Expr)new ExprFirst(((Expr)new VariableLocal(4)))), ((Expr)new ExprZip(new Expr[] {
                                                         ((Expr)new VariableAttr(((AttrRef)new AttrRefWithIndex(115, 179, 7, ((Expr)ValueInt.valueInt1))))) 
                                                     })), false)), 

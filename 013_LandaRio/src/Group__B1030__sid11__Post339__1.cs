@@ -43,7 +43,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
 
         // Six bindings, one per target column. Each concatenates values read from form table 115
         // (attributes 560 to 568) with values taken from this table's own columns. Locals 2 and 3
-        // zip two of this table's columns together. The binding index must match the VariableLocal
+        // zip two of this table's columns together. Each binding's position must match the VariableLocal
         // index used in the actions below.
         LocBind[] tmp55 = new LocBind[]{new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
@@ -59,7 +59,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                 , false)}))
         )
         ,
-        new LocBind(1,
+        new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
                 new ExprForall( ValueInt.New(1),
                     new ExprFirst( new VariableLocal(1) ),
@@ -74,7 +74,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                 , false)}))
         )
         ,
-        new LocBind(2,
+        new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
                 new ExprForall( ValueInt.New(1),
                     new ExprFirst( new VariableLocal(2) ),
@@ -88,7 +88,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                         new VariableAttr(attr[7992])
                     })
                 , false)}))
-        ),new LocBind(3,
+        ),new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
                 new ExprForall( ValueInt.New(1),
                     new ExprFirst( new VariableLocal(3) ),
@@ -102,7 +102,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                         new VariableAttr(attr[7995])
                     })
                 , false)}))
-        ),new LocBind(4,
+        ),new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
                 new ExprForall( ValueInt.New(1),
                     new ExprFirst( new VariableLocal(4) ),
@@ -116,7 +116,7 @@ public class Group__B1030__sid11__Post339__1 : Group {
                         new VariableAttr(attr[7997])
                     })
                 , false)}))
-        ),new LocBind(5,
+        ),new LocBind(0,
             new ExprConcat( new ExprList( new Expr[]{
                 new ExprForall( ValueInt.New(1),
                     new ExprFirst( new VariableLocal(5) ),

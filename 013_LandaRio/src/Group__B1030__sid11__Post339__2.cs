@@ -71,7 +71,7 @@ public class Group__B1030__sid11__Post339__2 : Group {
         (Expr) new VariableAttr((AttrRef) attrArray[8022])
       }), false)
     })));
-    locBindArray[1] = new LocBind(1, new ExprConcat((Expr) new ExprList(new Expr[2]
+    locBindArray[1] = new LocBind(0, new ExprConcat((Expr) new ExprList(new Expr[2]
     {
       (Expr) new ExprForall((Expr) ValueInt.New(1), (Expr) new ExprFirst((Expr) new VariableLocal(1)), (Expr) new ExprZip(new Expr[1]
       {
@@ -82,7 +82,7 @@ public class Group__B1030__sid11__Post339__2 : Group {
         (Expr) new VariableAttr((AttrRef) attrArray[8022])
       }), false)
     })));
-    locBindArray[2] = new LocBind(2, new ExprConcat((Expr) new ExprList(new Expr[2]
+    locBindArray[2] = new LocBind(0, new ExprConcat((Expr) new ExprList(new Expr[2]
     {
       (Expr) new ExprForall((Expr) ValueInt.New(1), (Expr) new ExprFirst((Expr) new VariableLocal(2)), (Expr) new ExprZip(new Expr[1]
       {
@@ -94,7 +94,7 @@ public class Group__B1030__sid11__Post339__2 : Group {
         (Expr) new VariableAttr((AttrRef) attrArray[8028])
       }), false)
     })));
-    locBindArray[3] = new LocBind(3, new ExprConcat((Expr) new ExprList(new Expr[2]
+    locBindArray[3] = new LocBind(0, new ExprConcat((Expr) new ExprList(new Expr[2]
     {
       (Expr) new ExprForall((Expr) ValueInt.New(1), (Expr) new ExprFirst((Expr) new VariableLocal(3)), (Expr) new ExprZip(new Expr[1]
       {
@@ -106,7 +106,7 @@ public class Group__B1030__sid11__Post339__2 : Group {
         (Expr) new VariableAttr((AttrRef) attrArray[8031])
       }), false)
     })));
-    locBindArray[4] = new LocBind(4, new ExprConcat((Expr) new ExprList(new Expr[2]
+    locBindArray[4] = new LocBind(0, new ExprConcat((Expr) new ExprList(new Expr[2]
     {
       (Expr) new ExprForall((Expr) ValueInt.New(1), (Expr) new ExprFirst((Expr) new VariableLocal(4)), (Expr) new ExprZip(new Expr[1]
       {
@@ -118,7 +118,7 @@ public class Group__B1030__sid11__Post339__2 : Group {
         (Expr) new VariableAttr((AttrRef) attrArray[8033])
       }), false)
     })));
-    locBindArray[5] = new LocBind(5, new ExprConcat((Expr) new ExprList(new Expr[2]
+    locBindArray[5] = new LocBind(0, new ExprConcat((Expr) new ExprList(new Expr[2]
     {
       (Expr) new ExprForall((Expr) ValueInt.New(1), (Expr) new ExprFirst((Expr) new VariableLocal(5)), (Expr) new ExprZip(new Expr[1]
       {

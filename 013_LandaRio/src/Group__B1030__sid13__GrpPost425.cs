@@ -69,7 +69,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(1, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -86,7 +86,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(2, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -103,7 +103,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(3, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -121,7 +121,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(4, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -139,7 +139,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(5, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -157,7 +157,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(6, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -175,7 +175,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(7, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -193,7 +193,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(8, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),
@@ -211,7 +211,7 @@ public class Group__B1030__sid13__GrpPost425 : Group{
             ,
             false)
           }))),
-          new LocBind(9, new ExprConcat(new ExprList(
+          new LocBind(0, new ExprConcat(new ExprList(
           new Expr[]{
           new ExprForall(
             new ExprNotEmpty(new ExprFirst(new VariableLocal(0))),

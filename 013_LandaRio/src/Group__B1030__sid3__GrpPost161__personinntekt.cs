@@ -48,7 +48,7 @@ public class Group__B1030__sid3__GrpPost161__personinntekt : Group {
             new VariableAttr(attr[772])
           }), false)
         }))),
-        new LocBind(1, new ExprConcat(new ExprList(new Expr[] {
+        new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
           new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[] {
             new VariableAttr(new AttrRefWithIndex(107, 70, 7, new VariableAttr(attr[717])))
           }), false),
@@ -56,7 +56,7 @@ public class Group__B1030__sid3__GrpPost161__personinntekt : Group {
             new VariableAttr(attr[772])
           }), false)
         }))),
-        new LocBind(2, new ExprConcat(new ExprList(new Expr[] {
+        new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
           new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(2)), new ExprZip(new Expr[] {
             new VariableAttr(new AttrRefWithIndex(107, 74, 7, new VariableAttr(attr[717])))
           }), false),
@@ -65,7 +65,7 @@ public class Group__B1030__sid3__GrpPost161__personinntekt : Group {
             new VariableAttr(attr[780])
           }), false)
         }))),
-        new LocBind(3, new ExprConcat(new ExprList(new Expr[] {
+        new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
           new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[] {
             new VariableAttr(new AttrRefWithIndex(107, 76, 7, new VariableAttr(attr[717])))
           }), false),
@@ -74,7 +74,7 @@ public class Group__B1030__sid3__GrpPost161__personinntekt : Group {
             new VariableAttr(attr[785])
           }), false)
         }))),
-        new LocBind(4, new ExprConcat(new ExprList(new Expr[] {
+        new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
           new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[] {
             new VariableAttr(new AttrRefWithIndex(107, 78, 7, new VariableAttr(attr[717])))
           }), false),

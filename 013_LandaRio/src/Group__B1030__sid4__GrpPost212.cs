@@ -54,7 +54,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1196])
 			}), false)
 			}))), 
-			new LocBind(1, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 71, 7, ValueInt.valueInt1))
 			}), false), 
@@ -62,7 +62,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1196])
 			}), false)
 			}))), 
-			new LocBind(2, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[]{
 			new VariableAttr(attr[1108]), 
 			new VariableAttr(attr[1202])
@@ -71,7 +71,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(new AttrRefWithIndex(108, 73, 7, ValueInt.valueInt1))
 			}), false)
 			}))), 
-			new LocBind(3, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 75, 7, ValueInt.valueInt1))
 			}), false), 
@@ -80,7 +80,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1205])
 			}), false)
 			}))), 
-			new LocBind(4, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 77, 7, ValueInt.valueInt1))
 			}), false), 
@@ -89,7 +89,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1208])
 			}), false)
 			}))), 
-			new LocBind(5, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(5)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 79, 7, ValueInt.valueInt1))
 			}), false), 
@@ -98,7 +98,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1210])
 			}), false)
 			}))), 
-			new LocBind(6, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(6)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 81, 7, ValueInt.valueInt1))
 			}), false), 
@@ -106,7 +106,7 @@ public class Group__B1030__sid4__GrpPost212 : Group {
 			new VariableAttr(attr[1196])
 			}), false)
 			}))), 
-			new LocBind(7, new ExprConcat(new ExprList(new Expr[]{
+			new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 			new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(7)), new ExprZip(new Expr[]{
 			new VariableAttr(new AttrRefWithIndex(108, 83, 7, ValueInt.valueInt1))
 			}), false), 

@@ -163,7 +163,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						1, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(
@@ -199,7 +199,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						2, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(
@@ -236,7 +236,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						3, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(
@@ -273,7 +273,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						4, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(
@@ -310,7 +310,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						5, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(
@@ -347,7 +347,7 @@ public class Group__B1030__sid4__GrpPost213 : Group
 						)
 					),
 					new LocBind(
-						6, // nameNo
+						0, // nameNo
 						new ExprConcat( // Forall as an expression
 							new ExprList(
 								new ExprForall(

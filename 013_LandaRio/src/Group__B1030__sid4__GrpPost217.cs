@@ -79,7 +79,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                             }),
                         false)))),
         new LocBind(
-            1,
+            0,
             new ExprConcat(
                 new ExprList(
                     new ExprForall(
@@ -103,7 +103,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                             }),
                         false)))),
         new LocBind(
-            2,
+            0,
             new ExprConcat(
                 new ExprList(
                     new ExprForall(
@@ -128,7 +128,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                             }),
                         false)))),
         new LocBind(
-            3,
+            0,
             new ExprConcat(
                 new ExprList(
                     new ExprForall(
@@ -153,7 +153,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                             }),
                         false)))),
         new LocBind(
-            4,
+            0,
             new ExprConcat(
                 new ExprList(
                     new ExprForall(
@@ -178,7 +178,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                             }),
                         false)))),
         new LocBind(
-            5,
+            0,
             new ExprConcat(
                 new ExprList(
                     new ExprForall(

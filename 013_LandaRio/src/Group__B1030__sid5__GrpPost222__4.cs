@@ -51,7 +51,7 @@ public class Group__B1030__sid5__GrpPost222__4: Group {
 						new VariableAttr(attrRefAttr[1814])
 					}), false)
 				}))),
-				new LocBind(1, new ExprConcat(new ExprList(new Expr[] {
+				new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
 					new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[] {
 						new VariableAttr(new AttrRefWithIndex(109, 137, 7, ValueInt.valueInt1))
 					}), false),
@@ -59,7 +59,7 @@ public class Group__B1030__sid5__GrpPost222__4: Group {
 						new VariableAttr(attrRefAttr[1814])
 					}), false)
 				}))),
-				new LocBind(2, new ExprConcat(new ExprList(new Expr[] {
+				new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
 					new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[] {
 						new VariableAttr(new AttrRefWithIndex(109, 143, 7, ValueInt.valueInt1))
 					}), false),
@@ -68,7 +68,7 @@ public class Group__B1030__sid5__GrpPost222__4: Group {
 						new VariableAttr(attrRefAttr[1824])
 					}), false)
 				}))),
-				new LocBind(3, new ExprConcat(new ExprList(new Expr[] {
+				new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
 					new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[] {
 						new VariableAttr(new AttrRefWithIndex(109, 145, 7, ValueInt.valueInt1))
 					}), false),

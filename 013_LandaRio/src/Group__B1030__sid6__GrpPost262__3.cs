@@ -35,13 +35,13 @@ public class Group__B1030__sid6__GrpPost262__3:Group
     // so the block fires once per setting of the flag.
     attr[2160].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(attr[2044]),new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ValueInt.New(1)},Cache.c1.ta10)),new Expr[]{new ExprLocBind(new LocBind[]{new LocBind(0,new ExprConcat(
       new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),ValueInt.New(0),new ExprZip(new VariableAttr(new AttrRefWithIndex(110,153,7,ValueInt.valueInt1))),false),new ExprForall(new ExprFirst(
-      new VariableLocal(0)),new ExprFirst(new VariableLocal(0)),new ExprZip(new VariableAttr(attr[2171])),false)}))),new LocBind(1,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),
+      new VariableLocal(0)),new ExprFirst(new VariableLocal(0)),new ExprZip(new VariableAttr(attr[2171])),false)}))),new LocBind(0,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),
       new ExprFirst(new VariableLocal(1)),new ExprZip(new VariableAttr(new AttrRefWithIndex(110,149,7,ValueInt.valueInt1))),false),new ExprForall(new ExprFirst(new VariableLocal(1)),ValueInt.New(0),
-      new ExprZip(new VariableAttr(attr[2171])),false)}))),new LocBind(2,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(2)),new ExprZip(
+      new ExprZip(new VariableAttr(attr[2171])),false)}))),new LocBind(0,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(2)),new ExprZip(
       new VariableAttr(new AttrRefWithIndex(110,153,7,ValueInt.valueInt1))),false),new ExprForall(new ExprFirst(new VariableLocal(2)),new ExprSecond(new VariableLocal(2)),new ExprZip(new VariableAttr(
-      attr[2171]),new VariableAttr(attr[2179])),false)}))),new LocBind(3,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(3)),new ExprZip(
+      attr[2171]),new VariableAttr(attr[2179])),false)}))),new LocBind(0,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(3)),new ExprZip(
       new VariableAttr(new AttrRefWithIndex(110,155,7,ValueInt.valueInt1))),false),new ExprForall(new ExprFirst(new VariableLocal(3)),new ExprSecond(new VariableLocal(3)),new ExprZip(new VariableAttr(
-      attr[2171]),new VariableAttr(attr[2182])),false)}))),new LocBind(4,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(4)),new ExprZip(
+      attr[2171]),new VariableAttr(attr[2182])),false)}))),new LocBind(0,new ExprConcat(new ExprList(new Expr[]{new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(4)),new ExprZip(
       new VariableAttr(new AttrRefWithIndex(110,157,7,ValueInt.valueInt1))),false),new ExprForall(new ExprFirst(new VariableLocal(4)),ValueInt.valueInt0,new ExprZip(new VariableAttr(attr[2171])),false)}))),
       },new ActionList(new Expr[]{new ActionAssign(attr[2162],new ExprAddInt(new ExprLength(new VariableLocal(0)),ValueInt.valueInt1),false),new ActionAssignColumn(attr[2171],new VariableLocal(
       0),false),new ActionAssignColumn(attr[2174],new VariableLocal(1),false),new ActionAssignColumn(attr[2179],new VariableLocal(2),false),new ActionAssignColumn(attr[2182],new VariableLocal(3),false),

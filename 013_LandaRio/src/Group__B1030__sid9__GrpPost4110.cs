@@ -61,49 +61,49 @@ public class Group__B1030__sid9__GrpPost4110 : LandaRio.Delf.Base.Group {
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprFirst(new VariableLocal(0)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698])
                                     }), false)
-                                }))), new LocBind(1, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 990, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(1)), ValueInt.New(0), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698])
                                     }), false)
-                                }))), new LocBind(2, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(2)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 992, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4704])
                                     }), false)
-                                }))), new LocBind(3, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 994, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(3)), new ExprSecond(new VariableLocal(3)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4707])
                                     }), false)
-                                }))), new LocBind(4, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 996, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4710])
                                     }), false)
-                                }))), new LocBind(5, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(5)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 998, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(5)), new ExprSecond(new VariableLocal(5)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4713])
                                     }), false)
-                                }))), new LocBind(6, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(6)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 1000, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(6)), new ExprSecond(new VariableLocal(6)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4716])
                                     }), false)
-                                }))), new LocBind(7, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(7)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 1002, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(7)), new ExprSecond(new VariableLocal(7)), new ExprZip(new Expr[] {
                                      new VariableAttr(attr[4698]), new VariableAttr(attr[4719])
                                     }), false)
-                                }))), new LocBind(8, new ExprConcat(new ExprList(new Expr[] {
+                                }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(8)), new ExprZip(new Expr[] {
                                      new VariableAttr(new AttrRefWithIndex(113, 1004, 7, ValueInt.valueInt1))
                                     }), false), new ExprForall(new ExprFirst(new VariableLocal(8)), ValueInt.valueInt0, new ExprZip(new Expr[] {

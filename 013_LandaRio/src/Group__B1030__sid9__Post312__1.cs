@@ -83,7 +83,7 @@ public class Group__B1030__sid9__Post312__1 : Group {
 					, false)
 				})
 				)),
-			new LocBind(1,
+			new LocBind(0,
 				// 5149
 				new ExprConcat(
 				new ExprList(new Expr[]{
@@ -113,7 +113,7 @@ public class Group__B1030__sid9__Post312__1 : Group {
 					, false)
 				})
 				)),
-			new LocBind(2,
+			new LocBind(0,
 				// 5152
 				new ExprConcat(
 				new ExprList(new Expr[]{
@@ -145,7 +145,7 @@ public class Group__B1030__sid9__Post312__1 : Group {
 					, false)
 				})
 				)),
-			new LocBind(3,
+			new LocBind(0,
 				// 5155
 				new ExprConcat(
 				new ExprList(new Expr[]{
@@ -177,7 +177,7 @@ public class Group__B1030__sid9__Post312__1 : Group {
 					, false)
 				})
 				)),
-			new LocBind(4,
+			new LocBind(0,
 				// 5158
 				new ExprConcat(
 				new ExprList(new Expr[]{

@@ -51,19 +51,19 @@ public class Group__B1030__sid9__Post314__3 : Group {
 					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 722, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprFirst(new VariableLocal(0)), new ExprZip(new Expr[]{new VariableAttr(attr[5318])}), false)}))),
-					new LocBind(1, new ExprConcat(new ExprList(new Expr[]{
+					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 722, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(1)), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(attr[5318])}), false)}))),
-					new LocBind(2, new ExprConcat(new ExprList(new Expr[]{
+					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 724, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[]{new VariableAttr(attr[5318]), new VariableAttr(attr[5324])}), false)}))),
-					new LocBind(3, new ExprConcat(new ExprList(new Expr[]{
+					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 726, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(3)), new ExprSecond(new VariableLocal(3)), new ExprZip(new Expr[]{new VariableAttr(attr[5318]), new VariableAttr(attr[5327])}), false)}))),
-					new LocBind(4, new ExprConcat(new ExprList(new Expr[]{
+					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 728, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[]{new VariableAttr(attr[5318]), new VariableAttr(attr[5333])}), false)}))),
-					new LocBind(5, new ExprConcat(new ExprList(new Expr[]{
+					new LocBind(0, new ExprConcat(new ExprList(new Expr[]{
 						new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113, 730, 7, ValueInt.valueInt1))}), false),
 						new ExprForall(new ExprFirst(new VariableLocal(5)), ValueInt.valueInt0, new ExprZip(new Expr[]{new VariableAttr(attr[5318])}), false)}))),
 				}, new ActionList(new Action[]{

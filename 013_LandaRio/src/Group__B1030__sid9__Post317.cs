@@ -79,7 +79,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5513])})
                     , false)
                   }))),
-          new LocBind (1, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall
@@ -95,7 +95,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5513])})
                     , false)
                   }))),
-          new LocBind (2, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall
@@ -112,7 +112,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5519])})
                     , false)
                   }))),
-          new LocBind (3, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall
@@ -129,7 +129,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5522])})
                     , false)
                   }))),
-          new LocBind (4, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall
@@ -146,7 +146,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5525])})
                     , false)
                   }))),
-          new LocBind (5, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall
@@ -163,7 +163,7 @@ public class Group__B1030__sid9__Post317 : Group
                         new VariableAttr (attr[5528])})
                     , false)
                   }))),
-          new LocBind (6, 
+          new LocBind (0, 
             new ExprConcat (
               new ExprList (new Expr [] {
                   new ExprForall

@@ -39,11 +39,11 @@ public class Group__B1030__sid9__Post319__1 : Group
       {
          new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1030, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprFirst(new VariableLocal(0)), new ExprZip(new Expr[1] { new VariableAttr(b[5626]) }), false)
-      }))), new LocBind(1, new ExprConcat(new ExprList(new Expr[2]
+      }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[2]
       {
          new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1030, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(1)), ValueInt.New(0), new ExprZip(new Expr[1] { new VariableAttr(b[5626]) }), false)
-      }))), new LocBind(2, new ExprConcat(new ExprList(new Expr[2]
+      }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[2]
       {
          new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(2)), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1032, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[2]
@@ -51,7 +51,7 @@ public class Group__B1030__sid9__Post319__1 : Group
             new VariableAttr(b[5626]),
             new VariableAttr(b[5632])
          }), false)
-      }))), new LocBind(3, new ExprConcat(new ExprList(new Expr[2]
+      }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[2]
       {
          new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1034, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(3)), new ExprSecond(new VariableLocal(3)), new ExprZip(new Expr[2]
@@ -59,7 +59,7 @@ public class Group__B1030__sid9__Post319__1 : Group
             new VariableAttr(b[5626]),
             new VariableAttr(b[5635])
          }), false)
-      }))), new LocBind(4, new ExprConcat(new ExprList(new Expr[2]
+      }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[2]
       {
          new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1036, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[2]
@@ -67,7 +67,7 @@ public class Group__B1030__sid9__Post319__1 : Group
             new VariableAttr(b[5626]),
             new VariableAttr(b[5637])
          }), false)
-      }))), new LocBind(5, new ExprConcat(new ExprList(new Expr[2]
+      }))), new LocBind(0, new ExprConcat(new ExprList(new Expr[2]
       {
          new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(5)), new ExprZip(new Expr[1] { new VariableAttr(new AttrRefWithIndex(113, 1038, 7, ValueInt.valueInt1)) }), false),
          new ExprForall(new ExprFirst(new VariableLocal(5)), ValueInt.valueInt0, new ExprZip(new Expr[1] { new VariableAttr(b[5626]) }), false)

@@ -53,18 +53,18 @@ public class Group__B1030__sid9__Post452 : LandaRio.Delf.Base.Group {
                         new VariableAttr(new AttrRefWithIndex(113, 792, 7, ValueInt.valueInt1))}), false),
                     new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprFirst(new VariableLocal(0)), new ExprZip(new Expr[] {
                         new VariableAttr(attrs[6129])}), false)}))),
-                new LocBind(1, new ExprConcat(new ExprList(new Expr[] {
+                new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[] {
                         new VariableAttr(new AttrRefWithIndex(113, 788, 7, ValueInt.valueInt1))}), false),
                     new ExprForall(new ExprFirst(new VariableLocal(1)), ValueInt.New(0), new ExprZip(new Expr[] {
                         new VariableAttr(attrs[6129])}), false)}))),
-                new LocBind(2, new ExprConcat(new ExprList(new Expr[] {
+                new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(2)), new ExprZip(new Expr[] {
                         new VariableAttr(new AttrRefWithIndex(113, 792, 7, ValueInt.valueInt1))}), false),
                     new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[] {
                         new VariableAttr(attrs[6129]),
                         new VariableAttr(attrs[6137])}), false)}))),
-                new LocBind(3, new ExprConcat(new ExprList(new Expr[] {
+                new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                     new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[] {
                         new VariableAttr(new AttrRefWithIndex(113, 794, 7, ValueInt.valueInt1))}), false),
                     new ExprForall(new ExprFirst(new VariableLocal(3)), ValueInt.valueInt0, new ExprZip(new Expr[] {

@@ -59,7 +59,7 @@ public class Group__BFNODK08C__sid1__HiddenEndl1 : LandaRio.Delf.Base.Group
                     277, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attr[28]))),
                     new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)new LandaRio.Delf.Base.AttrRefWithIndex(15,
                     280, 7, new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attr[28]))))),
-                    new LandaRio.Delf.Base.LocBind(1,
+                    new LandaRio.Delf.Base.LocBind(0,
                     new LandaRio.Delf.Base.ExprZip(new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attr[274]),
                     new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attr[275]),
                     new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attr[277]),

@@ -51,7 +51,7 @@ public class Group__BFNODK08C__sid1__HiddenEndl4 : Group {
 					new VariableAttr(new AttrRefWithIndex(15, 383, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 385, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 388, 7, new VariableAttr(attr[28]))) } )) ,
-				new LocBind(1, new ExprZip( new Expr[] {
+				new LocBind(0, new ExprZip( new Expr[] {
 					new VariableAttr(attr[382]),
 					new VariableAttr(attr[383]),
 					new VariableAttr(attr[385]),

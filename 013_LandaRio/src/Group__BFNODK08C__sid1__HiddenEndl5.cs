@@ -50,7 +50,7 @@ public class Group__BFNODK08C__sid1__HiddenEndl5 : Group {
 					new VariableAttr(new AttrRefWithIndex(15, 410, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 412, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 415, 7, new VariableAttr(attr[28]))) } )) ,
-				new LocBind(1, new ExprZip( new Expr[] {
+				new LocBind(0, new ExprZip( new Expr[] {
 					new VariableAttr(attr[409]),
 					new VariableAttr(attr[410]),
 					new VariableAttr(attr[412]),

@@ -50,7 +50,7 @@ public class Group__BFNODK08C__sid1__HiddenEndl6 : Group {
 					new VariableAttr(new AttrRefWithIndex(15, 437, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 439, 7, new VariableAttr(attr[28]))),
 					new VariableAttr(new AttrRefWithIndex(15, 442, 7, new VariableAttr(attr[28]))) } )) ,
-				new LocBind(1, new ExprZip( new Expr[] {
+				new LocBind(0, new ExprZip( new Expr[] {
 					new VariableAttr(attr[436]),
 					new VariableAttr(attr[437]),
 					new VariableAttr(attr[439]),

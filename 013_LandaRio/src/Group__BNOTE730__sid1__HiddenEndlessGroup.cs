@@ -59,7 +59,7 @@ public override void buildRef() {
   argArr_0_[1] = new MD.VariableAttr(annxe_1_[1]);
   argArr_0_[2] = new MD.VariableAttr(annxe_1_[2]);
   argArr_0_[3] = new MD.VariableAttr(annxe_1_[3]);
-  bind_0_[1] = new MD.LocBind(1, new MD.ExprZip(argArr_0_));
+  bind_0_[1] = new MD.LocBind(0, new MD.ExprZip(argArr_0_));
   // The hidden list is computed only when both attr[24] and attr[26] hold; otherwise it is
   // nothing. Local 0 zips the four indexed fields read from element 189 at the row given by
   // attr[28], local 1 zips attr 74, 75, 77 and 80 directly, and both go to

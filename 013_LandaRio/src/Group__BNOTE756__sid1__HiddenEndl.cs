@@ -40,7 +40,7 @@ public class Group__BNOTE756__sid1__HiddenEndl: Group {
 		/* BEGIN NORMAL ATTRIBUTES */
 		attr[105].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[24]), new VariableAttr(attr[26])), new ExprLocBind(new LocBind[] {
 new LocBind(0, new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(197, 75, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(197, 76, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(197, 78, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(197, 81, 7, new VariableAttr(attr[28])))})), 
-new LocBind(1, new ExprZip(new Expr[] {new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])}))}, new ExprExtFun("JoinConsolidatedAndMother", Cache.c5.t2304, new Expr[] {new VariableLocal(0), new VariableLocal(1)}, Cache.c5.ta2307)), ValueNothing.valueNothing));
+new LocBind(0, new ExprZip(new Expr[] {new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])}))}, new ExprExtFun("JoinConsolidatedAndMother", Cache.c5.t2304, new Expr[] {new VariableLocal(0), new VariableLocal(1)}, Cache.c5.ta2307)), ValueNothing.valueNothing));
 		// When IsEvalOn(1) holds, attr 107 gets the row count and each of the six tuple positions
 		// is copied into its own column: first to 113, second to 114, third to 116, fourth to 118,
 		// fifth to 120, sixth to 122. Rows of fewer than six fields would leave later columns

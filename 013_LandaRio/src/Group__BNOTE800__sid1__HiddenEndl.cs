@@ -39,7 +39,7 @@ public class Group__BNOTE800__sid1__HiddenEndl : Group {
         // value is nothing.
         attr[93].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[24]), new VariableAttr(attr[26])), new ExprLocBind(new LocBind[2] {
             new LocBind(0, new ExprZip([new VariableAttr(new AttrRefWithIndex(208, 75, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(208, 76, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(208, 78, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(208, 81, 7, new VariableAttr(attr[28])))])),
-            new LocBind(1, new ExprZip([new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])]))
+            new LocBind(0, new ExprZip([new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])]))
         }, new ExprExtFun("JoinConsolidatedAndMother", Cache.c5.t2304, [new VariableLocal(0), new VariableLocal(1)], Cache.c5.ta2307)), ValueNothing.valueNothing));
         // When evaluation is on, attribute 95 gets the merged length as the row count, and each
         // column gets one tuple position, first to sixth.

@@ -86,7 +86,7 @@ public class Group__BNOTE875__sid1__HiddenEndl : LandaRio.Delf.Base.Group {
 							)
 						),
 						new LandaRio.Delf.Base.LocBind(
-							1,
+							0,
 							new LandaRio.Delf.Base.ExprZip(
 								new LandaRio.Delf.Base.Expr[] {
 									new LandaRio.Delf.Base.VariableAttr(attr[75]),

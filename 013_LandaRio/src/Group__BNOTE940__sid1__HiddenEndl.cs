@@ -52,7 +52,7 @@ public class Group__BNOTE940__sid1__HiddenEndl : Group {
                         new AttrRefWithIndex(227, 81, 7, 
                           new VariableAttr(aa[28])))})), 
                 new LocBind(
-                  1, 
+                  0, 
                   new ExprZip(
                     new Expr[] { 
                       new VariableAttr(aa[75]), 

@@ -39,7 +39,7 @@ public class Group__BNOTE950__sid1__HiddenEndl : Group {
 												   new VariableAttr(new AttrRefWithIndex(228, 76, 7, new VariableAttr(af[28]))),
 												   new VariableAttr(new AttrRefWithIndex(228, 78, 7, new VariableAttr(af[28]))),
 												   new VariableAttr(new AttrRefWithIndex(228, 81, 7, new VariableAttr(af[28])))})),
-			new LocBind(1, new ExprZip( new Expr[] {
+			new LocBind(0, new ExprZip( new Expr[] {
 												   new VariableAttr(af[75]),
 												   new VariableAttr(af[76]),
 												   new VariableAttr(af[78]),

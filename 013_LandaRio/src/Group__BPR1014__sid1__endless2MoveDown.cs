@@ -55,11 +55,11 @@ public class Group__BPR1014__sid1__endless2MoveDown: Group
              , /* E1 */new ActionList(
                new Expr[]{/* E3 */new ExprLocBind(/* 7 LocBind(s) */new LocBind[]{/* E4 */new LocBind(0, new ExprAddInt(/* E4 */new VariableAttr(/* A77 */attr[77])
                    , ValueInt.valueInt1))
-                 , /* E5 */new LocBind(1, /* E5 */new ExprZip(
+                 , /* E5 */new LocBind(0, /* E5 */new ExprZip(
                      new Expr[]{/* E5 */new VariableAttr(/* A79 */attr[79])
                        , /* E6 */new ExprIsLocked(/* E6 */new VariableAttr(/* A79 */attr[79]))
                        , /* E7 */new VariableAttr(/* A90 */attr[90])}))
-                 , /* E8 */new LocBind(2, /* E8 */new ExprForall(ValueInt.New(1)
+                 , /* E8 */new LocBind(0, /* E8 */new ExprForall(ValueInt.New(1)
                      , /* E9 */new ExprIf(/* E9 */new ExprEqqInt(/* E9 */new ExprThird(/* E9 */new VariableLocal(2))
                          , /* E10 */new ExprAddInt(/* E10 */new VariableLocal(0)
                            , ValueInt.valueInt1))
@@ -73,11 +73,11 @@ public class Group__BPR1014__sid1__endless2MoveDown: Group
                          , /* E15 */new VariableLocal(2)))
                      , /* E16 */new VariableLocal(1)
                      , false))
-                 , /* E17 */new LocBind(3, /* E17 */new ExprZip(
+                 , /* E17 */new LocBind(0, /* E17 */new ExprZip(
                      new Expr[]{/* E17 */new VariableAttr(/* A84 */attr[84])
                        , /* E18 */new ExprIsLocked(/* E18 */new VariableAttr(/* A84 */attr[84]))
                        , /* E19 */new VariableAttr(/* A90 */attr[90])}))
-                 , /* E20 */new LocBind(4, /* E20 */new ExprForall(ValueInt.New(1)
+                 , /* E20 */new LocBind(0, /* E20 */new ExprForall(ValueInt.New(1)
                      , /* E21 */new ExprIf(/* E21 */new ExprEqqInt(/* E21 */new ExprThird(/* E21 */new VariableLocal(4))
                          , /* E22 */new ExprAddInt(/* E22 */new VariableLocal(0)
                            , ValueInt.valueInt1))
@@ -91,11 +91,11 @@ public class Group__BPR1014__sid1__endless2MoveDown: Group
                          , /* E27 */new VariableLocal(4)))
                      , /* E28 */new VariableLocal(3)
                      , false))
-                 , /* E29 */new LocBind(5, /* E29 */new ExprZip(
+                 , /* E29 */new LocBind(0, /* E29 */new ExprZip(
                      new Expr[]{/* E29 */new VariableAttr(/* A87 */attr[87])
                        , /* E30 */new ExprIsLocked(/* E30 */new VariableAttr(/* A87 */attr[87]))
                        , /* E31 */new VariableAttr(/* A90 */attr[90])}))
-                 , /* E32 */new LocBind(6, /* E32 */new ExprForall(ValueInt.New(1)
+                 , /* E32 */new LocBind(0, /* E32 */new ExprForall(ValueInt.New(1)
                      , /* E33 */new ExprIf(/* E33 */new ExprEqqInt(/* E33 */new ExprThird(/* E33 */new VariableLocal(6))
                          , /* E34 */new ExprAddInt(/* E34 */new VariableLocal(0)
                            , ValueInt.valueInt1))

@@ -87,7 +87,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 1
+                                        ( 0
                                         , new ExprZip
                                             ( new VariableAttr(attr[0x4f])
                                             , new ExprIsLocked
@@ -97,7 +97,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 2
+                                        ( 0
                                         , new ExprForall
                                             ( ValueInt.New(1)
                                             , new ExprIf
@@ -135,7 +135,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 3
+                                        ( 0
                                         , new ExprZip
                                             ( new VariableAttr(attr[0x54])
                                             , new ExprIsLocked
@@ -145,7 +145,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 4
+                                        ( 0
                                         , new ExprForall
                                             ( ValueInt.New(1)
                                             , new ExprIf
@@ -183,7 +183,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 5
+                                        ( 0
                                         , new ExprZip
                                             ( new VariableAttr(attr[0x57])
                                             , new ExprIsLocked
@@ -193,7 +193,7 @@ public class Group__BPR955__sid1__endless2MoveUp
                                             )
                                         )
                                     , new LocBind
-                                        ( 6
+                                        ( 0
                                         , new ExprForall
                                             ( ValueInt.New(1)
                                             , new ExprIf

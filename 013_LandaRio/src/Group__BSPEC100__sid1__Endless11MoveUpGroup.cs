@@ -79,7 +79,7 @@ public class Group__BSPEC100__sid1__Endless11MoveUpGroup : Group {
 												/* EXPR line 286 offset=8326 */
 												ValueInt.valueInt1)), 
 										new LocBind( 
-											1, 
+											0, 
 											/* EXPR line 288 offset=8407 FROM 288 */
 											new ExprZip (
 												new Expr[] {

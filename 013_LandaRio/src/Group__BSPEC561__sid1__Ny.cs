@@ -120,7 +120,7 @@ public class Group__BSPEC561__sid1__Ny : Group
 									new ExprLocBind
 									(
 										new LocBind
-										(	1,
+										(	0,
 											new ExprAddList
 											(
 												new ExprForall

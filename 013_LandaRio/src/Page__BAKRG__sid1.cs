@@ -129,7 +129,7 @@ public class Page__BAKRG__sid1 : Page
                    new LocBind(0, new ExprIf(new ExprNotEmpty(new VariableAttr(new AttrRefWithIndex(121,199,7,ValueInt.valueInt1))), 
                                              new ExprExtFun("NumToString",Type.typeString,new Expr[] {new VariableAttr(new AttrRefWithIndex(121,199,7,ValueInt.valueInt1)),ValueInt.valueInt0},Cache.c2.ta880),
                                              Cache.c2.s762)),
-                   new LocBind(1, new ExprIf(new ExprNotEmpty(new VariableAttr(new AttrRefWithIndex(121,201,7,ValueInt.valueInt1))),
+                   new LocBind(0, new ExprIf(new ExprNotEmpty(new VariableAttr(new AttrRefWithIndex(121,201,7,ValueInt.valueInt1))),
                                              new ExprExtFun("NumToString",Type.typeString,new Expr[] {new VariableAttr(new AttrRefWithIndex(121,201,7,ValueInt.valueInt1)),ValueInt.valueInt2},Cache.c2.ta880),
                                              Cache.c2.s762)),
              },

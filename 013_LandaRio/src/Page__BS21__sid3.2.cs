@@ -859,7 +859,7 @@ public partial class Page__BS21__sid3 : Page
               new VariableAttr((AttrRef)new AttrRefWithIndex(47, 288, 7, ValueInt.valueInt1)),
               new VariableAttr((AttrRef)new AttrRefWithIndex(49, 331, 7, ValueInt.valueInt1))),
             new VariableAttr((AttrRef)new AttrRefWithIndex(41, 56, 7, ValueInt.valueInt1)))),
-        new LocBind(1,
+        new LocBind(0,
           new ExprAddDouble(
             new ExprAddDouble(
               new ExprAddDouble(

@@ -1236,7 +1236,7 @@ public class Page__BSPECMAIN__sid1 : Page {
 				new ExprLocBind(
 					new LocBind[] { 
 						new LocBind(0, new ExprYear(new ExprHead(new VariableAttr(new AttrRefWithIndex(2, 260, 7, ValueInt.valueInt1))))), 
-						new LocBind(1, new ExprYear(new ExprHead(new VariableAttr(new AttrRefWithIndex(2, 262, 7, ValueInt.valueInt1))))) 
+						new LocBind(0, new ExprYear(new ExprHead(new VariableAttr(new AttrRefWithIndex(2, 262, 7, ValueInt.valueInt1))))) 
 					},
 					new ExprIf(
 						new ExprAnythingIn(
@@ -1278,7 +1278,7 @@ public class Page__BSPECMAIN__sid1 : Page {
 				new ExprLocBind(
 					new LocBind[] { 
 						new LocBind(0, new ExprYear(new ExprSelect(ValueInt.valueInt2, new VariableAttr(new AttrRefWithIndex(2, 260, 7, ValueInt.valueInt1))))), 
-						new LocBind(1, new ExprYear(new ExprSelect(ValueInt.valueInt2, new VariableAttr(new AttrRefWithIndex(2, 262, 7, ValueInt.valueInt1))))) 
+						new LocBind(0, new ExprYear(new ExprSelect(ValueInt.valueInt2, new VariableAttr(new AttrRefWithIndex(2, 262, 7, ValueInt.valueInt1))))) 
 					},
 					new ExprIf(
 						new ExprAnythingIn(

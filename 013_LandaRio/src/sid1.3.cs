@@ -54,7 +54,7 @@ public class Group__BNOTE759__sid1__HiddenEndl : Group
                 new ExprLocBind(
                     new LocBind[] { 
                         new LocBind(0, new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(200, 75, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(200, 76, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(200, 78, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(200, 81, 7, new VariableAttr(attr[28])))})), 
-                        new LocBind(1, new ExprZip(new Expr[] { new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])}))},
+                        new LocBind(0, new ExprZip(new Expr[] { new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81])}))},
                     new ExprExtFun(
                         "JoinConsolidatedAndMother",
                         Cache.c5.t2304,

@@ -76,6 +76,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void Bpr1014MoveDownSwapsTheCurrentRowWithTheNext()
+        {
+            string o = Run("BPR1014", "add 73", "set 78:1 A", "set 78:2 B", "set 78:1 A", "press 66", "show 78:1", "show 78:2");
+            Assert.EndsWith("[78:1] = B\n[78:2] = A\n", o);
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));

@@ -54,7 +54,7 @@ namespace Generated.BNOTE840040024
             attr__93.setExpr(new ExprIf(new ExprAndBool(new VariableAttr(attr[24]), new VariableAttr(attr[26])), new ExprLocBind(new LocBind[]
             {
                 new LocBind(0, new ExprZip(new Expr[] { new VariableAttr(new AttrRefWithIndex(211, 75, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(211, 76, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(211, 78, 7, new VariableAttr(attr[28]))), new VariableAttr(new AttrRefWithIndex(211, 81, 7, new VariableAttr(attr[28]))) })),
-                new LocBind(1, new ExprZip(new Expr[] { new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81]) }))
+                new LocBind(0, new ExprZip(new Expr[] { new VariableAttr(attr[75]), new VariableAttr(attr[76]), new VariableAttr(attr[78]), new VariableAttr(attr[81]) }))
             }, new ExprExtFun("JoinConsolidatedAndMother", Cache.c5.t2304, new Expr[] { new VariableLocal(0), new VariableLocal(1) }, Cache.c5.ta2307)), (Expr)ValueNothing.valueNothing));
             // After attr 93 is evaluated, attr 95 receives its length, and attrs 101 to 110 each
             // receive one element (first to sixth) of every joined row, so these columns stay
