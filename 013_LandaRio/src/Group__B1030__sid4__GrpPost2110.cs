@@ -201,6 +201,9 @@ new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] {
       new ActionAssignColumn(attr[1163], 
          new VariableLocal(1)),
    
+      new ActionAssignColumn(attr[1166], 
+         new VariableLocal(2)),
+   
       new ActionAssignColumn(attr[1168], 
          new VariableLocal(3)),
    
