@@ -120,6 +120,7 @@ public class Group__B1030__sid8__Kommune__435__7 : LandaRio.Delf.Base.Group {
             new LandaRio.Delf.Base.ActionAssignColumn(attrLocal[3609], new LandaRio.Delf.Base.VariableLocal(7), false),
             new LandaRio.Delf.Base.ActionAssignColumn(attrLocal[3611], new LandaRio.Delf.Base.VariableLocal(8), false),
             new LandaRio.Delf.Base.ActionAssignColumn(attrLocal[3613], new LandaRio.Delf.Base.VariableLocal(9), false),
+            new LandaRio.Delf.Base.ActionAssignColumn(attrLocal[3615], new LandaRio.Delf.Base.VariableLocal(10), false),
             new LandaRio.Delf.Base.ActionAssignColumn(attrLocal[3618], new LandaRio.Delf.Base.VariableLocal(11), false),
             new LandaRio.Delf.Base.ActionAssign(attrLocal[3632], LandaRio.Delf.Base.ValueInt.New(0), false)}))}));
     // These attributes start with no value. Their content comes from user input or from the event
