@@ -51,7 +51,7 @@ new ExprLocBind(new LocBind[] {
 new LocBind(0, new ExprConcat(new ExprList(new Expr[] {new ExprForall(ValueInt.New(1), ValueInt.New(0), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(113, 760, 7,ValueInt.valueInt1))}),false),new ExprForall(new ExprFirst(new VariableLocal(0)), new ExprFirst(new VariableLocal(0)), new ExprZip(new Expr[] {new VariableAttr(attr[5012])}),false)}))),
 new LocBind(0, new ExprConcat(new ExprList(new Expr[] {new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(1)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(113, 756, 7,ValueInt.valueInt1))}),false),new ExprForall(new ExprFirst(new VariableLocal(1)), ValueInt.New(0), new ExprZip(new Expr[] {new VariableAttr(attr[5012])}),false)}))),
 new LocBind(0, new ExprConcat(new ExprList(new Expr[] {new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(2)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(113, 760, 7,ValueInt.valueInt1))}),false),new ExprForall(new ExprFirst(new VariableLocal(2)), new ExprSecond(new VariableLocal(2)), new ExprZip(new Expr[] {new VariableAttr(attr[5012]),new VariableAttr(attr[5020])}),false)}))),
-new LocBind(0, new ExprConcat(new ExprList(new Expr[] {new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(113, 762, 7,ValueInt.valueInt1))}),false),new ExprForall(new ExprFirst(new VariableLocal(3)), ValueInt.valueInt0, new ExprZip(new Expr[] {new VariableAttr(attr[5012])}),false)}))),
+new LocBind(0, new ExprConcat(new ExprList(new Expr[] {new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(3)), new ExprZip(new Expr[] {new VariableAttr(new AttrRefWithIndex(113, 762, 7,ValueInt.valueInt1))}),false),new ExprForall(new ExprFirst(new VariableLocal(3)), ValueInt.valueInt0, new ExprZip(new Expr[] {new VariableAttr(attr[5012])}),false)})))},
 new ActionList(new Expr[] {
 new ActionAssign(attr[5003],
 new ExprAddInt(new ExprLength(new VariableLocal(0)), ValueInt.valueInt1),false),
@@ -59,7 +59,7 @@ new ActionAssignColumn(attr[5012], new VariableLocal(0),false),
 new ActionAssignColumn(attr[5015], new VariableLocal(1),false),
 new ActionAssignColumn(attr[5020], new VariableLocal(2),false),
 new ActionAssignColumn(attr[5023], new VariableLocal(3),false),
-new ActionAssign(attr[5027], ValueInt.New(0),false),})})}));
+new ActionAssign(attr[5027], ValueInt.New(0),false),}))}));
         // Trigger starts at 0, so the restriction stays off until something sets it; the last
         // action writes 0 back, so each press runs once.
         attr[5027].setExpr(0);
