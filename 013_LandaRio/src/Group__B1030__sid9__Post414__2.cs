@@ -76,7 +76,7 @@ public class Group__B1030__sid9__Post414__2 : Group {
                         new LocBind(0, new ExprConcat(new ExprList(new Expr[] {
                             new ExprForall(ValueInt.New(1), new ExprFirst(new VariableLocal(4)), new ExprZip(new Expr[] {
                                 new VariableAttr(new AttrRefWithIndex(113, 694, 7, ValueInt.valueInt1)) }), false),
-                            new ExprForall(new ExprFirst(new VariableLocal(4)), ValueInt.valueInt0, new ExprZip(new Expr[] {
+                            new ExprForall(new ExprFirst(new VariableLocal(4)), new ExprSecond(new VariableLocal(4)), new ExprZip(new Expr[] {
                                 new VariableAttr(attrs[5807]),
                                 new VariableAttr(attrs[5819]) }), false) }))),
                         new LocBind(0, new ExprConcat(new ExprList(new Expr[] {

@@ -61,7 +61,7 @@ public class Group__B1030__sid9__Post415__2 : Group
        new ExprForall(new ExprFirst(new VariableLocal(3)),new ExprSecond(new VariableLocal(3)),new ExprZip(new Expr[]{new VariableAttr(attr[5881]),new VariableAttr(attr[5890])}),false)})));
     binds[4] = new LocBind(0,new ExprConcat(new ExprList(new Expr[]{
        new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(4)),new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113,1381,7,ValueInt.valueInt1))}),false),
-       new ExprForall(new ExprFirst(new VariableLocal(4)),ValueInt.valueInt0,new ExprZip(new Expr[]{new VariableAttr(attr[5881]),new VariableAttr(attr[5893])}),false)})));
+       new ExprForall(new ExprFirst(new VariableLocal(4)),new ExprSecond(new VariableLocal(4)),new ExprZip(new Expr[]{new VariableAttr(attr[5881]),new VariableAttr(attr[5893])}),false)})));
     binds[5] = new LocBind(0,new ExprConcat(new ExprList(new Expr[]{
        new ExprForall(ValueInt.New(1),new ExprFirst(new VariableLocal(5)),new ExprZip(new Expr[]{new VariableAttr(new AttrRefWithIndex(113,1383,7,ValueInt.valueInt1))}),false),
        new ExprForall(new ExprFirst(new VariableLocal(5)),ValueInt.valueInt0,new ExprZip(new Expr[]{new VariableAttr(attr[5881])}),false)})));
