@@ -163,10 +163,10 @@ public class Group__B1084S__sid1__NummeringSaldoNr : Group {
     // Next index starts at 1, matching the 1-based numbering used by Update1084.
     attr[218].setExpr(1);
     attr[220].setExpr(new ExprAny2String(new VariableAttr(new AttrRefWithIndex(36, 8, 1))));
-    // Attr 220 is the list rendered as a string; any change to it re-evaluates 214 before 213.
+    // Attr 220 is the list rendered as a string; any change to it re-evaluates 213 before 214.
     attr[220].setObserver(new AttrRef [] {
-                        attr[214], 
-                        attr[213]
+                        attr[213], 
+                        attr[214]
                     });
   }
 }
