@@ -69,7 +69,7 @@ public class Group__B1084__sid1__FinnKomm4 : Group
 
 
       new EventHandler("evCtrlI", null,  0, new Expr[]{
-	  new ExprLocBind(new LocBind(2,new ExprExtFun("GetKommNrCtrlI",Cache.c1.t20,new Expr[]{new VariableAttr(A[62]),ValueString.valueString0,ValueInt.New(1)},Cache.c1.ta104)),
+	  new ExprLocBind(new LocBind(2,new ExprExtFun("GetKommNrCtrlI",Cache.c1.t20,new Expr[]{new VariableAttr(A[62]),new VariableAttr(A[64]),ValueInt.New(1)},Cache.c1.ta104)),
 			  new ActionList(new Expr[]{
 			    new ActionAssign(A[58],/* 58 */new ExprTuple(new Expr[]{new VariableLocal(0),new VariableLocal(1)}),false),
 			    new ActionAssign(A[64],/* 64 */ValueInt.New(0),true),
