@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using LandaRio.Delf.Base;
+using Form = LandaRio.Delf.Base.Form;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Group__B1323__sid15__Post422 : Group {
