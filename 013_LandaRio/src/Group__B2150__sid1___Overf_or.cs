@@ -68,7 +68,7 @@ public class Group__B2150__sid1___Overf_or : Group {
         new ActionAssign(attr[94], ValueInt.New(0), true),
         new ActionAssign(attr[96], ValueInt.New(0), true),
         new ActionAssign(attr[98], ValueInt.New(0), true),
-        new ActionAssign(attr[98], ValueInt.New(0), true),
+        new ActionAssign(attr[100], ValueInt.New(0), true),
         new ActionAssign(attr[102], ValueInt.New(0), true),
         new ActionAssign(attr[104], ValueInt.New(0), true)
       })

@@ -83,6 +83,12 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void B2150Pf4ResetsEveryTransferredAmount()
+        {
+            Assert.EndsWith("[99] = (empty)\n", Run("B2150", "set 99 500", "send 36 PF4", "show 99"));
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
