@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 
 /// <summary>
 /// Tax office block: code, name, address and postal address are filled by one external lookup and
