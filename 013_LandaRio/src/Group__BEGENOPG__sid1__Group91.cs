@@ -275,8 +275,8 @@ public class
       // loadBalance depends on autoTransactive, so it must be recomputed when that changes.
       attrTable[4768].setObserver( attrTable[4767] ); // loadBalance
       attrTable[4769].setExpr(new ValueInt(0));
-      // Recomputes accs only while accountsupdated is set and autoTransactive.visible holds. The
-      // inner check repeats the same condition, so the fetched list is always replaced by a
+      // Recomputes accs only while accountsupdated is set and autoTransactive.visible holds. An
+      // empty fetched list with a selected account and no transact in progress is replaced by a
       // one-element list holding nothing. The restriction always ends by setting accountsupdated
       // back to 1.
       attrTable[4769].setRestriction
@@ -309,8 +309,26 @@ public class
                ),
                new ExprIf
                (
-                  new ExprAndBool ( new VariableAttr ( attrTable[4769] ), // accountsupdated
-                     new VariableAttr ( new AttrRefWithIndex ( 2, 40, 7, new ValueInt ( 1 ) ) /*autoTransactive.visible*/ ) ),
+                  new ExprAndBool ( new ExprAndBool (
+                     new ExprEqqInt
+                     (
+                        new ExprLength
+                        (
+                           new VariableAttr ( attrTable[4770] ) // accs
+                        ),
+                        new ValueInt ( 0 )
+                     ),
+                     new ExprGtInt
+                     (
+                        new ExprLength
+                        (
+                           new VariableAttr ( attrTable[4771] ) // selectedAccountId
+                        ),
+                        new ValueInt ( 0 )
+                     )
+                  ), new ExprEqqInt (
+                     new ExprIsLocked ( new VariableAttr ( attrTable[4767] ) ), // loadBalance
+                     new ValueInt ( 0 ) ) ),
                   new ActionList
                   (
                      new Expr []
