@@ -67,7 +67,7 @@ public class Group__BENIP__sid1__L_egstaRes : Group
     // after it either moves the value of 546 into 3139 and forces 225 to 0, or runs the shared
     // actions in Cache.c1.ea33. The last three assignments store plain differences, for example 88
     // minus 85 into 227, so 500 and 200 give 300.
-    attrAry[223].setRestriction(new Restriction((Expr) new VariableAttr((AttrRef) attrAry[74]), new Expr[5]
+    attrAry[223].setRestriction(new Restriction((Expr) new VariableAttr((AttrRef) attrAry[74]), new Expr[6]
     {
       (Expr) new ActionAssign((AttrRef) attrAry[225], (Expr) new VariableAttr((AttrRef) attrAry[546]), false),
           (Expr) new ExprIf((Expr) new VariableAttr((AttrRef) attrAry[27]), (Expr) new ActionList(new Expr[2]
