@@ -82,9 +82,9 @@ public class Group__BFN6__sid1__ArCnvFast1 : Group
             {
                 new ExprLocBind(new LocBind(2, new ExprFun(FunUserDef.PercentToFraction_510, new VariableAttr(attr[38]))), new ActionList(new Expr[1]
                 {
-                    new ExprIf(new ExprAnythingIn(new VariableLocal(0)), new ActionList(new Expr[2]
+                    new ExprIf(new ExprAnythingIn(new VariableLocal(0)), new ActionList(new Expr[1]
                     {
-                        new ExprIf(new ExprIsLocked(new VariableAttr(attr[38])), new ActionList(new Expr[2]
+                        new ExprIf(new ExprIsLocked(new VariableAttr(attr[38])), new ActionList(new Expr[1]
                         {
                             new ExprIf(new ExprOrBool(new ExprNeqInt(new VariableAttr(attr[40]), new VariableLocal(0)), new ExprNeqInt(new VariableAttr(attr[39]), new VariableLocal(1))), new ActionList(new Expr[3]
                             {
@@ -166,9 +166,9 @@ public class Group__BFN6__sid1__ArCnvFast1 : Group
             {
                 new ExprLocBind(new LocBind(2, new ExprFun(FunUserDef.PercentToFraction_510, new VariableAttr(attr[43]))), new ActionList(new Expr[1]
                 {
-                    new ExprIf(new ExprAnythingIn(new VariableLocal(0)), new ActionList(new Expr[2]
+                    new ExprIf(new ExprAnythingIn(new VariableLocal(0)), new ActionList(new Expr[1]
                     {
-                        new ExprIf(new ExprIsLocked(new VariableAttr(attr[43])), new ActionList(new Expr[2]
+                        new ExprIf(new ExprIsLocked(new VariableAttr(attr[43])), new ActionList(new Expr[1]
                         {
                             new ExprIf(new ExprOrBool(new ExprNeqInt(new VariableAttr(attr[45]), new VariableLocal(0)), new ExprNeqInt(new VariableAttr(attr[44]), new VariableLocal(1))), new ActionList(new Expr[3]
                             {
