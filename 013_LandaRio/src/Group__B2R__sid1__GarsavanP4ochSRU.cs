@@ -121,9 +121,9 @@ public Group__B2R__sid1__GarsavanP4ochSRU()
 
 		//OverFor7369Capego
 		attr[93].setExpr(ValueNothing.valueNothing);
-		// This one tests ExprNot on (1,17), unlike the other three Capego restrictions, which test
-		// (1,17) directly. The action still copies attr[125] into attr[107] and zeroes attr[125].
-		attr[93].setRestriction(new Restriction(new ExprAndBool(new ExprNot(new VariableAttr(new AttrRefWithIndex(1,17,ValueInt.valueInt1))),new ExprAnythingIn(new VariableAttr(attr[130]))),new Expr[]{new ExprIf(new ExprNeqString(new VariableAttr(new AttrRefWithIndex(1,29,ValueInt.valueInt1)),Cache.c1.s164),new ActionList(new ActionAssign(attr[107],new VariableAttr(attr[125]),false),new ActionAssign(attr[125],ValueInt.New(0),true)),new ActionList(Cache.c1.ea38))}));
+		// Like the other three Capego restrictions, this one tests (1,17) directly. The action
+		// still copies attr[125] into attr[107] and zeroes attr[125].
+		attr[93].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(new AttrRefWithIndex(1,17,ValueInt.valueInt1)),new ExprAnythingIn(new VariableAttr(attr[130]))),new Expr[]{new ExprIf(new ExprNeqString(new VariableAttr(new AttrRefWithIndex(1,29,ValueInt.valueInt1)),Cache.c1.s164),new ActionList(new ActionAssign(attr[107],new VariableAttr(attr[125]),false),new ActionAssign(attr[125],ValueInt.New(0),true)),new ActionList(Cache.c1.ea38))}));
 		attr[95].setExpr(ValueNothing.valueNothing);
 		attr[95].Decimals=0;
 		// The observer list makes changes to this amount also notify the field at (5,49,2,7),
