@@ -11,6 +11,7 @@ namespace LandaRio.Tests
         static string Call(FunPtr f, params object[] args)
         {
             Expr[] a = args.Select(x => x is int ? ValueInt.New((int)x) : x is string ? ValueString.New((string)x)
+                : x is string[] ? new ValueList(((string[])x).Select(s => (Value)ValueString.New(s)))
                 : (Expr)new ValueList(((int[])x).Select(i => (Value)ValueInt.New(i)))).ToArray();
             return new ExprFun(f, a).eval(new Env(null)).show();
         }
@@ -96,10 +97,8 @@ namespace LandaRio.Tests
         public void JoinAddrDataKeepsEachNameWithItsOwnAddress()
         {
             // The second record has no name: the third name must still be joined with the third address.
-            System.Func<string[], Expr> l = s => new ValueList(s.Select(x => (Value)ValueString.New(x)));
-            string o = new ExprFun(FunUserDef.JoinAddrData_564, l(new[] { "Ann", "", "Cy" }), l(new[] { "Berg", "", "Dahl" }),
-                l(new[] { "a1", "a2", "a3" }), l(new[] { "b1", "b2", "b3" }), l(new[] { "c1", "c2", "c3" })).eval(new Env(null)).show();
-            Assert.Equal("[AnnBerga1b1c1, a2b2c2, CyDahla3b3c3]", o);
+            Assert.Equal("[AnnBerga1b1c1, a2b2c2, CyDahla3b3c3]", Call(FunUserDef.JoinAddrData_564, new[] { "Ann", "", "Cy" },
+                new[] { "Berg", "", "Dahl" }, new[] { "a1", "a2", "a3" }, new[] { "b1", "b2", "b3" }, new[] { "c1", "c2", "c3" }));
         }
 
         [Fact]
