@@ -61,10 +61,10 @@ public class Group__BEGENOPG__sid1__Group199 : Group {
         attr[(int) 1511].setRestriction(new Restriction(ValueInt.New((int) 1), new Expr[] {new ExprIf(new ExprNot(new VariableAttr(attr[(int) 1511])), new ActionList(new Expr[] {new ActionAssign(attr[(int) 1510], ValueInt.New((int) 0), true)}), new ActionList(Cache.c1.ea18))}));
         attr[(int) 1511].setObserver(attr[(int) 1510]);
         attr[(int) 1512].setExpr((int) 0);
-        // 1513 is set to a one-item Nothing list before the lookup. This means 1513 is never empty
-        // partway through the step, even when the lookup adds nothing. The step runs only when
-        // 1513 is empty, 1514 has rows and 1510 is unlocked.
-        attr[(int) 1512].setRestriction(new Restriction(new VariableAttr(attr[(int) 1512]), new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[(int) 1513])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(attr[(int) 1514])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[(int) 1510])), ValueInt.New((int) 0))), new ActionList(new Expr[] {new ActionAssign(attr[(int) 1513], new ExprList(new Expr[] {ValueNothing.valueNothing}), false), new ActionAssign(attr[(int) 1513], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[(int) 1514]), ValueInt.New((int) 0)}, Cache.c1.ta170), false), new ActionAssign(attr[(int) 1512], ValueInt.New((int) 1), false)}), new ActionList(Cache.c1.ea18))}));
+        // The accounts in 1513 are read from the row manager for the rows in 1514. If none come back
+        // although rows exist and 1510 is unlocked, 1513 gets one Nothing entry, so 1511 stays off
+        // and 1510 keeps showing the balance.
+        attr[(int) 1512].setRestriction(new Restriction(new VariableAttr(attr[(int) 1512]), new Expr[] {new ActionAssign(attr[(int) 1513], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[(int) 1514]), ValueInt.New((int) 0)}, Cache.c1.ta170), false), new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[(int) 1513])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(attr[(int) 1514])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[(int) 1510])), ValueInt.New((int) 0))), new ActionList(new Expr[] {new ActionAssign(attr[(int) 1513], new ExprList(new Expr[] {ValueNothing.valueNothing}), false), new ActionAssign(attr[(int) 1512], ValueInt.New((int) 1), false)}), new ActionList(Cache.c1.ea18))}));
         attr[(int) 1512].setObserver(attr[(int) 1515]);
         attr[(int) 1513].setExpr(new ExprList(new Expr[] {}));
         attr[(int) 1513].setObserver(new AttrRef[] {attr[(int) 1511], attr[(int) 1510]});

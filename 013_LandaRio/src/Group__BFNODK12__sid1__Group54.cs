@@ -124,11 +124,19 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	   attr[700].setExpr(
 	    0);
 
-	  // When 701 is empty, 702 has rows and the amount is unlocked, 701 gets a single empty item;
-	  // then 700 is forced to 1 and 701 is refilled from the row manager using 702.
+	  // 700 is forced to 1 and 701 is refilled from the row manager using 702; then, when 701 is
+	  // empty, 702 has rows and the amount is unlocked, 701 gets a single empty item.
 	  attr[700].setRestriction(new Restriction(
 		new VariableAttr(attr[700]),
-	    new Expr[] {new ExprIf( 
+	    new Expr[] {new ActionAssign(attr[700], ValueInt.New(1), false),
+		new ExprIf( 
+		new VariableAttr(attr[700]) , 
+		new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprExtFun(
+   		"GetAccountsOnRowManager", 
+        		Cache.c1.t6, 
+        			new Expr[] {new VariableAttr(attr[702]), 
+        			   ValueInt.New(0)},Cache.c1.ta170), false)} )
+		, new ActionList(Cache.c1.ea18)), new ExprIf( 
 	       
 	    new ExprAndBool(
 	    new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[701])), ValueInt.valueInt0),
@@ -137,19 +145,7 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	        
 	    new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)} )
 	    
-	    , new ActionList(Cache.c1.ea18)), new ActionAssign(attr[700], ValueInt.New(1), false),
-		
-		new ExprIf( 
-	       
-		new VariableAttr(attr[700]) , 
-	        
-		new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprExtFun(
-   		"GetAccountsOnRowManager", 
-        		Cache.c1.t6, 
-        			new Expr[] {new VariableAttr(attr[702]), 
-        			   ValueInt.New(0)},Cache.c1.ta170), false)} )
-	    
-		, new ActionList(Cache.c1.ea18))}));
+	    , new ActionList(Cache.c1.ea18))}));
 	  attr[700].setObserver(
 	   attr[703]);
 	  
@@ -165,6 +161,14 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	  attr[702].setRestriction(new Restriction(
 	  ValueInt.New(1),
 	    new Expr[] {new ExprIf( 
+		new VariableAttr(attr[700]) , 
+		new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprExtFun(
+   		"GetAccountsOnRowManager", 
+        		Cache.c1.t6, 
+        			new Expr[] {new VariableAttr(attr[702]), 
+        			   ValueInt.New(0)},Cache.c1.ta170), false), 
+		new ActionAssign(attr[700], ValueInt.New(1), false)} )
+		, new ActionList(Cache.c1.ea18)), new ExprIf( 
 	       
 	    new ExprAndBool(
 	    new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[701])), ValueInt.valueInt0),
@@ -173,20 +177,7 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	        
 	    new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)} )
 	    
-	    , new ActionList(Cache.c1.ea18)), 
-		
-		new ExprIf( 
-	       
-		new VariableAttr(attr[700]) , 
-	        
-		new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprExtFun(
-   		"GetAccountsOnRowManager", 
-        		Cache.c1.t6, 
-        			new Expr[] {new VariableAttr(attr[702]), 
-        			   ValueInt.New(0)},Cache.c1.ta170), false), 
-		new ActionAssign(attr[700], ValueInt.New(1), false)} )
-	    
-		, new ActionList(Cache.c1.ea18))}));
+	    , new ActionList(Cache.c1.ea18))}));
 	  attr[702].setObserver(
 		 attr[703]);
 	  

@@ -39,9 +39,9 @@ attr[64-1].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[66-1]))));
 attr[64-1].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {new ExprIf(new ExprNot(new VariableAttr(attr[64-1])), new ActionList(new Expr[] {new ActionAssign(attr[63-1], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea18))}));
 attr[64-1].setObserver(attr[63-1]);
 attr[65-1].setExpr(0);
-// If no accounts are loaded yet but rows exist and the amount is not locked, a one-item
-// placeholder list is set first, before the accounts are fetched from the row manager.
-attr[65-1].setRestriction(new Restriction(new VariableAttr(attr[65-1]), new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[66-1])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(attr[67-1])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[63-1])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(attr[66-1], new ExprList(new Expr[] {ValueNothing.valueNothing}) , false)}), new ActionList(Cache.c1.ea18)), new ActionAssign(attr[66-1], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[67-1]), ValueInt.New(0)}, Cache.c1.ta170), false)}));
+// The accounts are fetched from the row manager. If none come back although rows exist and the
+// amount is not locked, a one-item placeholder list is set.
+attr[65-1].setRestriction(new Restriction(new VariableAttr(attr[65-1]), new Expr[] {new ActionAssign(attr[66-1], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[67-1]), ValueInt.New(0)}, Cache.c1.ta170), false), new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(attr[66-1])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(attr[67-1])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[63-1])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(attr[66-1], new ExprList(new Expr[] {ValueNothing.valueNothing}) , false)}), new ActionList(Cache.c1.ea18))}));
 attr[65-1].setObserver(new AttrRef[] {attr[68-1]});
 attr[66-1].setExpr(new ExprList(new Expr[] {}));
 attr[66-1].setObserver(new AttrRef[] {attr[64-1], attr[63-1]});

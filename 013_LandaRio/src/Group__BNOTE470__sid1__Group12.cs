@@ -128,21 +128,13 @@ public class Group__BNOTE470__sid1__Group12 : Group
 			(AttrRef)attr[157],
 		});
 		attr[159].setExpr(0);
-		// The restriction runs only while attr[159] is set. If no accounts are resolved but rows
-		// exist and the amount is unlocked, attr[160] gets a one-element list holding nothing, so
-		// it is no longer empty; then the accounts are looked up again and attr[159] is set back
-		// to 1.
+		// The restriction runs only while attr[159] is set. The accounts are looked up again; if
+		// none come back but rows exist and the amount is unlocked, attr[160] gets a one-element
+		// list holding nothing, so it is no longer empty; then attr[159] is set back to 1.
 		attr[159].setRestriction(new Restriction(
 			new VariableAttr((AttrRef)attr[159]),
 			new Expr[]
 			{
-				new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr((AttrRef)attr[160])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr((AttrRef)attr[161])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr((AttrRef)attr[157])), ValueInt.New(0))), new ActionList(new Expr[]
-				{
-					new ActionAssign((AttrRef)attr[160], new ExprList(new Expr[]
-					{
-						ValueNothing.valueNothing,
-					}), false),
-				}), new ActionList(Cache.c1.ea18)),
 				new ExprIf(new VariableAttr((AttrRef)attr[159]), new ActionList(new Expr[]
 				{
 					new ActionAssign((AttrRef)attr[160], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[]
@@ -150,6 +142,13 @@ public class Group__BNOTE470__sid1__Group12 : Group
 						new VariableAttr((AttrRef)attr[161]),
 						new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new ExprNot(new VariableAttr((AttrRef)attr[26])))
 					}, Cache.c1.ta170), false),
+				}), new ActionList(Cache.c1.ea18)),
+				new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr((AttrRef)attr[160])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr((AttrRef)attr[161])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr((AttrRef)attr[157])), ValueInt.New(0))), new ActionList(new Expr[]
+				{
+					new ActionAssign((AttrRef)attr[160], new ExprList(new Expr[]
+					{
+						ValueNothing.valueNothing,
+					}), false),
 				}), new ActionList(Cache.c1.ea18)),
 				new ActionAssign((AttrRef)attr[159], ValueInt.New(1), false),
 			}));
@@ -301,13 +300,6 @@ public class Group__BNOTE470__sid1__Group12 : Group
 			new VariableAttr((AttrRef)attr[169]),
 			new Expr[]
 			{
-				new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr((AttrRef)attr[170])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr((AttrRef)attr[171])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr((AttrRef)attr[167])), ValueInt.New(0))), new ActionList(new Expr[]
-				{
-					new ActionAssign((AttrRef)attr[170], new ExprList(new Expr[]
-					{
-						ValueNothing.valueNothing,
-					}), false),
-				}), new ActionList(Cache.c1.ea18)),
 				new ExprIf(new VariableAttr((AttrRef)attr[169]), new ActionList(new Expr[]
 				{
 					new ActionAssign((AttrRef)attr[170], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[]
@@ -315,6 +307,13 @@ public class Group__BNOTE470__sid1__Group12 : Group
 						new VariableAttr((AttrRef)attr[171]),
 						new ExprAndBool(new VariableAttr((AttrRef)attr[24]), new ExprNot(new VariableAttr((AttrRef)attr[26])))
 					}, Cache.c1.ta170), false),
+				}), new ActionList(Cache.c1.ea18)),
+				new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr((AttrRef)attr[170])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr((AttrRef)attr[171])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr((AttrRef)attr[167])), ValueInt.New(0))), new ActionList(new Expr[]
+				{
+					new ActionAssign((AttrRef)attr[170], new ExprList(new Expr[]
+					{
+						ValueNothing.valueNothing,
+					}), false),
 				}), new ActionList(Cache.c1.ea18)),
 				new ActionAssign((AttrRef)attr[169], ValueInt.New(1), false),
 			}));

@@ -60,11 +60,10 @@ public class Group__BNOTE530__sid1__Group72 : Group {
 		b[661].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {new ExprIf(new ExprNot(new VariableAttr(b[661])), new ActionList(new Expr[] {new ActionAssign(b[660], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea18))}));
 		b[661].setObserver(b[660]);
 		b[662].setExpr(0);
-		// 662 is the reload flag. Suppose the row list is non-empty, no accounts are resolved yet
-		// and the amount is unlocked. A single empty placeholder is then put into 663, so the
-		// field is not treated as manual. When the flag is set, the account list is fetched from
-		// the row manager.
-		b[662].setRestriction(new Restriction(new VariableAttr(b[662]), new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(b[663])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(b[664])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(b[660])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(b[663], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)}), new ActionList(Cache.c1.ea18)), new ExprIf(new VariableAttr(b[662]), new ActionList(new Expr[] {new ActionAssign(b[663], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(b[664]), ValueInt.New(0)}, Cache.c1.ta170), false)}), new ActionList(new Expr[] {ValueInt.New(1)}))}));
+		// 662 is the reload flag. When it is set, the account list is fetched from the row manager.
+		// Suppose the row list is non-empty, no accounts come back and the amount is unlocked. A
+		// single empty placeholder is then put into 663, so the field is not treated as manual.
+		b[662].setRestriction(new Restriction(new VariableAttr(b[662]), new Expr[] {new ExprIf(new VariableAttr(b[662]), new ActionList(new Expr[] {new ActionAssign(b[663], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(b[664]), ValueInt.New(0)}, Cache.c1.ta170), false)}), new ActionList(new Expr[] {ValueInt.New(1)})), new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(b[663])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(b[664])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(b[660])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(b[663], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)}), new ActionList(Cache.c1.ea18))}));
 		b[662].setObserver(b[665]);
 		b[663].setExpr(new ExprList(new Expr[0]));
 		b[663].setObserver(new AttrRef[] {b[661], b[660]});
@@ -95,7 +94,7 @@ public class Group__BNOTE530__sid1__Group72 : Group {
 		b[671].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {new ExprIf(new ExprNot(new VariableAttr(b[671])), new ActionList(new Expr[] {new ActionAssign(b[670], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea18))}));
 		b[671].setObserver(b[670]);
 		b[672].setExpr(0);
-		b[672].setRestriction(new Restriction(new VariableAttr(b[672]), new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(b[673])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(b[674])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(b[670])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(b[673], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)}), new ActionList(Cache.c1.ea18)), new ExprIf(new VariableAttr(b[672]), new ActionList(new Expr[] {new ActionAssign(b[673], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(b[674]), ValueInt.New(0)}, Cache.c1.ta170), false)}), new ActionList(new Expr[] {ValueInt.New(1)}))}));
+		b[672].setRestriction(new Restriction(new VariableAttr(b[672]), new Expr[] {new ExprIf(new VariableAttr(b[672]), new ActionList(new Expr[] {new ActionAssign(b[673], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(b[674]), ValueInt.New(0)}, Cache.c1.ta170), false)}), new ActionList(new Expr[] {ValueInt.New(1)})), new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new ExprLength(new VariableAttr(b[673])), ValueInt.valueInt0), new ExprGtInt(new ExprLength(new VariableAttr(b[674])), ValueInt.valueInt0)), new ExprEqqInt(new ExprIsLocked(new VariableAttr(b[670])), ValueInt.New(0))), new ActionList(new Expr[] {new ActionAssign(b[673], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)}), new ActionList(Cache.c1.ea18))}));
 		b[672].setObserver(b[675]);
 		b[673].setExpr(new ExprList(new Expr[0]));
 		b[673].setObserver(new AttrRef[] {b[671], b[670]});
