@@ -46,7 +46,7 @@ public class Group__BFSB__sid5__Kvot : Group
     a[407].setExpr(new ExprIf(new ExprOrBool(new ExprAnythingIn(new VariableAttr(a[417])), new ExprAnythingIn(new VariableAttr(a[445]))), new ExprIf(new ExprAndBool(new ExprGtDouble(new VariableAttr(a[417]), new ExprMulDouble(new VariableAttr(a[445]), Cache.c13.f6210)), new ExprAnythingIn(new VariableAttr(a[443]))), new ExprMulDouble(new VariableAttr(a[417]), new VariableAttr(a[443])), new ExprMulDouble(new ExprMulDouble(new VariableAttr(a[445]), Cache.c13.f6210), new VariableAttr(a[443]))), ValueNothing.valueNothing));
     // Computed products are rounded to whole units.
     a[407].Decimals = 0;
-    a[407].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(a[407])), new ActionSend(s[406], "Set", ValueInt.valueInt10)));
+    a[407].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(a[407])), new ActionSend(s[406], "Set", ValueInt.valueInt8)));
     // When this amount changes, a[47] is recomputed.
     a[407].setObserver(a[47]);
     a[409].setExpr(new ExprIf(new ExprAndBool(new ExprAnythingIn(new VariableAttr(a[425])), new ExprAnythingIn(new VariableAttr(a[443]))), new ExprMulDouble(new VariableAttr(a[425]), new VariableAttr(a[443])), ValueNothing.valueNothing));
