@@ -34,10 +34,9 @@ public class Group__BK10__sid4__AntalAktier2 : Group
         {
             subNode[nodeNo].buildRef();
         }
-        // The second branch compares attr 571 with 165 rather than 576, so lowering 574 depends on
-        // the other group's field, not this one. Example: if 576 is 10, 574 is 15 and 571 equals
-        // 165, 574 is left at 15.
-        eventHandler = new EventHandler[] {new EventHandler("Set", new Type[] {Type.typeInt}, 1, new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new VariableLocal(0), Cache.c1.i260), new ExprGtInt(new VariableAttr(attr[574]), new VariableAttr(attr[576]))), new ExprNeqInt(new VariableAttr(attr[574]), new VariableAttr(attr[169]))), new ActionList(new Expr[] {new ActionAssign(attr[576], new VariableAttr(attr[574]), false)}), new ActionList(new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new VariableLocal(0), Cache.c1.i253), new ExprLtInt(new VariableAttr(attr[576]), new VariableAttr(attr[574]))), new ExprNeqInt(new VariableAttr(attr[571]), new VariableAttr(attr[165]))), new ActionList(new Expr[] {new ActionAssign(attr[574], new VariableAttr(attr[576]), false)}), new ActionList(Cache.c1.ea33))}))})};
+        // The second branch compares attr 576 with 165, so lowering 574 depends on this group's
+        // own field. Example: if 576 is 10 and 574 is 15, 574 is lowered to 10.
+        eventHandler = new EventHandler[] {new EventHandler("Set", new Type[] {Type.typeInt}, 1, new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new VariableLocal(0), Cache.c1.i260), new ExprGtInt(new VariableAttr(attr[574]), new VariableAttr(attr[576]))), new ExprNeqInt(new VariableAttr(attr[574]), new VariableAttr(attr[169]))), new ActionList(new Expr[] {new ActionAssign(attr[576], new VariableAttr(attr[574]), false)}), new ActionList(new Expr[] {new ExprIf(new ExprAndBool(new ExprAndBool(new ExprEqqInt(new VariableLocal(0), Cache.c1.i253), new ExprLtInt(new VariableAttr(attr[576]), new VariableAttr(attr[574]))), new ExprNeqInt(new VariableAttr(attr[576]), new VariableAttr(attr[165]))), new ActionList(new Expr[] {new ActionAssign(attr[574], new VariableAttr(attr[576]), false)}), new ActionList(Cache.c1.ea33))}))})};
         // No default; 574 starts empty.
         attr[574].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
         attr[574].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attr[574])), new Expr[] {new ActionSend(node[573], "Set", new Expr[] {Cache.c1.i260})}));
