@@ -151,7 +151,7 @@ public class Group__BK5__sid1__Innehavstid : Group {
 		// 153 and 156 mirror 150, so they must be recomputed whenever 150 changes.
 		attrs[150].setObserver(new AttrRef[] {attrs[156], attrs[153], attrs[56]});
 		attrs[152].setExpr(ValueNothing.valueNothing);
-		// An invalid non-empty date shows a message and is cleared. A valid date sends Set 4, and
+		// An invalid non-empty date shows a message and is cleared. A valid date sends Set 5, and
 		// the handler then treats the second choice as selected. An empty date triggers neither
 		// rule.
 		attrs[152].setRestriction(
@@ -176,7 +176,7 @@ public class Group__BK5__sid1__Innehavstid : Group {
 				new ExprAnythingIn(
 					new VariableAttr(attrs[152])),
 				new Expr[] {
-					new ActionSend(nodes[151], "Set", new Expr[] {ValueInt.valueInt4})}));
+					new ActionSend(nodes[151], "Set", new Expr[] {ValueInt.valueInt5})}));
 		attrs[152].setObserver(attrs[48]);
 		attrs[153].setExpr(
 			new VariableAttr(attrs[150]));
@@ -204,7 +204,7 @@ public class Group__BK5__sid1__Innehavstid : Group {
 				new ExprAnythingIn(
 					new VariableAttr(attrs[155])),
 				new Expr[] {
-					new ActionSend(nodes[154], "Set", new Expr[] {ValueInt.valueInt4})}));
+					new ActionSend(nodes[154], "Set", new Expr[] {Cache.c2.i555})}));
 		attrs[155].setObserver(attrs[47]);
 		attrs[156].setExpr(
 			new VariableAttr(attrs[150]));
