@@ -209,9 +209,11 @@ public class Group__BN3A__sid2__RteFordeln__pkt42__43__grp : Group
 														new ExprFun(
 															FunUserDef.Abs_450 /* Abs(double):double: double */,
 															new ExprMulDouble(
-																new ExprFun(
-																	FunUserDef.SLRNovGolvNollFem_153 /* SLRNovGolvNollFem(int):double: double */,
-																	Cache.c1.i397 /* 1 */ /* Konstant */),
+																new ExprAddDouble(
+																	new ExprFun(
+																		FunUserDef.SLRNovGolvNollFem_153 /* SLRNovGolvNollFem(int):double: double */,
+																		Cache.c1.i397 /* 1 */ /* Konstant */),
+																	Cache.c1.f399 /* Konstant */),
 																new VariableAttr((AttrRef) attr[423] /* NedAvr */))),
 														ValueInt.valueInt1 /* 1 */ /* Konstant */),
 													false)))),
