@@ -98,7 +98,7 @@ public class Group__BNODK10__sid1__Group67 : Group {
 		);
 		// The amount is shown with no decimals.
 		attr[838].Decimals = 0;
-		// On edit, an unlocked amount clears the account list, cached balance and sign flag, then
+		// On edit, a locked amount clears the account list, cached balance and sign flag, then
 		// stores the typed value in attr[845] only when no accounts remain, so a later
 		// recalculation cannot overwrite what the user typed.
 		attr[838].setRestriction(
@@ -107,7 +107,6 @@ public class Group__BNODK10__sid1__Group67 : Group {
 				new Expr[] {
 					new ExprIf(
 						new ExprIsLocked(new VariableAttr(attr[838])),
-						new ActionList(Cache.c1.ea18),
 						new ActionList(
 							new Expr[] {
 								new ActionAssign(attr[841],
@@ -120,7 +119,8 @@ public class Group__BNODK10__sid1__Group67 : Group {
 									ValueInt.New(0),
 									true)
 							}
-						)
+						),
+						new ActionList(Cache.c1.ea18)
 					),
                     		    	new ExprIf(
                         			new ExprOrBool(
