@@ -43,7 +43,8 @@ public class Group__BEGENOPG__sid1__Group106 : Group
 	/// locked, its restriction clears rowList, parentList, TempSaldo and RowRelCur. Amt is the
 	/// balance from GetSaldoFromAccountRowList while isRowSet is 1, and TempSaldo otherwise. Amt's
 	/// restriction copies that balance into TempSaldo and sets isRowSet back to 0, so once isRowSet
-	/// has been reset the last computed amount stays on show.
+	/// has been reset the last computed amount stays on show until a change of parentList sets
+	/// isRowSet again.
 	/// </summary>
 	override public void buildRef()
 	{
@@ -403,15 +404,15 @@ public class Group__BEGENOPG__sid1__Group106 : Group
 									)
 								}), 
 								new ActionList(Cache.c1.ea18)
-							), // aExprIf
-							new ActionAssign(
-								attr[186], // isRowSet 
-								ValueInt.New(1), // = 1 (Int) 
-								false	// do not inhibit evaluation of assignee object.
-							) // aActionAssign 
+							) // aExprIf
 						}), 
 						new ActionList(Cache.c1.ea18)
-					) // aExprIf
+					), // aExprIf
+					new ActionAssign(
+						attr[186], // isRowSet 
+						ValueInt.New(1), // = 1 (Int) 
+						false	// do not inhibit evaluation of assignee object.
+					) // aActionAssign 
 				} // Actions
 			) // Restiction
 		);	// End of setRestriction for parentList.

@@ -46,7 +46,7 @@ attr[65-1].setObserver(new AttrRef[] {attr[68-1]});
 attr[66-1].setExpr(new ExprList(new Expr[] {}));
 attr[66-1].setObserver(new AttrRef[] {attr[64-1], attr[63-1]});
 attr[67-1].setExpr(new ExprList(new Expr[] {Cache.c3.s1044}));
-attr[67-1].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {new ExprIf(new VariableAttr(attr[65-1]), new ActionList(new Expr[] {new ActionAssign(attr[66-1], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[67-1]), ValueInt.New(0)}, Cache.c1.ta170), false), new ActionAssign(attr[65-1], ValueInt.New(1), false)}), new ActionList(Cache.c1.ea18))}));
+attr[67-1].setRestriction(new Restriction(ValueInt.New(1), new Expr[] {new ExprIf(new VariableAttr(attr[65-1]), new ActionList(new Expr[] {new ActionAssign(attr[66-1], new ExprExtFun("GetAccountsOnRowManager", Cache.c1.t6, new Expr[] {new VariableAttr(attr[67-1]), ValueInt.New(0)}, Cache.c1.ta170), false)}), new ActionList(Cache.c1.ea18)), new ActionAssign(attr[65-1], ValueInt.New(1), false)}));
 attr[67-1].setObserver(attr[68-1]);
 // attr 65 is a one-shot flag. A fresh balance is read only while it and the indexed attribute are
 // both set. Otherwise the cached value in attr 69 is used.
