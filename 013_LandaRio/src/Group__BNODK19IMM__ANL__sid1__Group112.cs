@@ -26,7 +26,7 @@ public class Group__BNODK19IMM__ANL__sid1__Group112 : Group {
 			for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef(); 
 		
 			// Button handler: when the call's first result is true, its second replaces the
-			// account list, 946 is reset to 0, and its third goes to 952; otherwise nothing is
+			// account list, 235 is reset to 0, and its third goes to 241; otherwise nothing is
 			// assigned.
 			eventHandler = ( new EventHandler[] {
 				new EventHandler(
@@ -38,7 +38,7 @@ public class Group__BNODK19IMM__ANL__sid1__Group112 : Group {
 							new ExprExtFun(
 								"GetSaldobalansList",
 								Cache.c5.t2280,
-								new Expr[] {new VariableAttr(attr[949]), 
+								new Expr[] {new VariableAttr(attr[238]), 
 									ValueInt.New(1), 
 									ValueInt.New(1), 
 									ValueInt.New(1)}
@@ -49,13 +49,13 @@ public class Group__BNODK19IMM__ANL__sid1__Group112 : Group {
 									new VariableLocal(0), 
 									new ActionList(
 										new Expr[] {
-											new ActionAssign(attr[949],
+											new ActionAssign(attr[238],
 												new VariableLocal(1),
 												false),
-											new ActionAssign(attr[946],
+											new ActionAssign(attr[235],
 												ValueInt.New(0),
 												true),
-											new ActionAssign(attr[952],
+											new ActionAssign(attr[241],
 												new VariableLocal(2),
 												false)})
 									, new ActionList(Cache.c1.ea18))}))}
