@@ -97,7 +97,6 @@ new ActionList(Cache.c1.ea18))}
 			ValueInt.New( 0 ) , true ) ), 
 			new ActionList(Cache.c1.ea18) ), 
 			new ExprIf( 
-			new VariableAttr( attr[963] ), 
 			new ExprOrBool( 
 			new VariableAttr( attr[963] ), 
 			new ExprOrBool( 
