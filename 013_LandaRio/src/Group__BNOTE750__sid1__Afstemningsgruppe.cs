@@ -126,7 +126,7 @@ public class Group__BNOTE750__sid1__Afstemningsgruppe : Group {
 					Cache.c2.t2208,
 					new Expr[4] {
 						new VariableAttr(attr[53]),
-						new VariableAttr(attr[57]),
+						new VariableAttr(attr[56]),
 						new ValueInt(0),
 						new ExprAndBool(
 							new VariableAttr(attr[24]),
