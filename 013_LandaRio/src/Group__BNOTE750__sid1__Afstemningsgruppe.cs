@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 using Type = LandaRio.Delf.Base.Type;
 
 public class Group__BNOTE750__sid1__Afstemningsgruppe : Group {

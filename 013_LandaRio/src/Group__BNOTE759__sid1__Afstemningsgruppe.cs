@@ -1,5 +1,6 @@
 using System;
 using LandaRio.Delf.Base;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 public class Group__BNOTE759__sid1__Afstemningsgruppe : Group {
 	public Group__BNOTE759__sid1__Afstemningsgruppe() : base() {
 	}
