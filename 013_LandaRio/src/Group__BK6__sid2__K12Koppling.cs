@@ -1,6 +1,7 @@
 using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
+using EventHandler = LandaRio.Delf.Base.EventHandler;
 /// <summary>
 /// Form group that links attachments through a single radio field at node 209.
 /// </summary>
