@@ -34,7 +34,7 @@ public class Group__BRINOLOR15__sid1__Group2 : Group
     }
     eventHandler = new EventHandler[1];
     // The button fetches the balance for attr[137]; on success it takes the returned list, locks
-    // the amount to 1 and sets the negate flag from the result, otherwise it runs the shared empty
+    // the amount to 0 and sets the negate flag from the result, otherwise it runs the shared empty
     // action list.
     eventHandler[0] = new EventHandler("Button", null, 0, new Expr[] { 
 			new ExprLocBind(
@@ -51,7 +51,7 @@ public class Group__BRINOLOR15__sid1__Group2 : Group
 						new VariableLocal(0),
 						new ActionList(new Expr[] {
 							new ActionAssign(attr[137], new VariableLocal(1), false),
-							new ActionAssign(attr[134], ValueInt.New(1), true),
+							new ActionAssign(attr[134], ValueInt.New(0), true),
 							new ActionAssign(attr[140], new VariableLocal(2), false)
 						}), 
 						new ActionList(Cache.c1.ea20))
