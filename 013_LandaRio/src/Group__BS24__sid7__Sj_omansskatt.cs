@@ -748,9 +748,9 @@ public class Group__BS24__sid7__Sj_omansskatt : Group
             attr[690]
         );
         // Days for the attr[686] branch: the sum of (42,251) and (48,293), with an empty side
-        // counted by ExprMakeDefined. It applies only when attr[697] is false and attr[686] is
-        // true, and the source-48 half of the gate tests 293 for a value but compares 295 against
-        // the limit. Otherwise the value is nothing.
+        // counted by ExprMakeDefined. It applies only when attr[697] is false, attr[686] is true,
+        // and at least one of those two sources is below Cache.c9.i4121. Otherwise the value is
+        // nothing.
         attr[699].setExpr(
             new ExprIf(
                 new ExprAndBool(
@@ -799,7 +799,7 @@ public class Group__BS24__sid7__Sj_omansskatt : Group
                                 new VariableAttr(
                                     new AttrRefWithIndex(
                                         48,
-                                        295,
+                                        293,
                                         7,
                                         ValueInt.valueInt1
                                     )
