@@ -54,7 +54,7 @@ public class Group__BSPEC100__sid1__ForbindSpec7 : Group {
 					new ActionList(new Expr[]{
 						 new ActionAssignColumn((AttrRef)attr[0x1cd], new ExprForall(ValueInt.New(0x1), new ExprIf(new ExprEqqInt(new ExprSecond(new VariableLocal(0x2)), new ExprAddInt(new VariableAttr((AttrRef)attr[0x1c3]), ValueInt.valueInt1)), new VariableLocal(0x1), new ExprFirst(new VariableLocal(0x2))) , new ExprZip(new Expr[]{
 							 new VariableAttr((AttrRef)attr[0x1cd]),  new VariableAttr((AttrRef)attr[0x1d8])}), false) , false) })) ,  new ActionAssignColumn((AttrRef)attr[0x1d6], new ExprForall(ValueInt.New(0x1), new ExprIf(new ExprEqqInt(new ExprSecond(new VariableLocal(0)), new ExprAddInt(new VariableAttr((AttrRef)attr[0x1c3]), ValueInt.valueInt1)), ValueInt.New(0), new ExprFirst(new VariableLocal(0))), new ExprZip(new Expr[]{
-				 new ExprIsLocked(new VariableAttr((AttrRef)attr[0x232])) ,  new VariableAttr((AttrRef)attr[0x1d8])}), false) , true)})
+				 new ExprIsLocked(new VariableAttr((AttrRef)attr[0x1d6])) ,  new VariableAttr((AttrRef)attr[0x1d8])}), false) , true)})
 		};
 		// Clears the expression on this attribute so it no longer computes a value.
 		attr[ 0x79 ].setExpr( ValueNothing.valueNothing );
