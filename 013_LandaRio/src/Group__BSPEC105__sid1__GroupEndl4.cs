@@ -93,7 +93,7 @@ Endless__BSPEC105__sid1__GroupEndl4__Endless4( formRoot, this,
               ( new ExprAnythingIn
                   ( new VariableAttr( attr[ 345 ] ) ) ,
                 new ActionAssignColumn
-                    ( attr[ 469 ],
+                    ( attr[ 346 ],
                       new ExprForall
                           ( ValueInt.New( 1 ),
                             new ExprIf
