@@ -79,7 +79,10 @@ public class Group__BSPEC561__sid1__Slet : Group {
                             new LocBind(0,
                                 new ExprSelect(
                                     new VariableAttr(attr[103]),
-                                    new VariableAttr(attr[54])
+                                    new ExprAddInt(
+                                        new VariableAttr(attr[54]),
+                                        ValueInt.valueInt1
+                                    )
                                 )
                             ),
                             new ActionList(
@@ -87,7 +90,7 @@ public class Group__BSPEC561__sid1__Slet : Group {
                                     Type.typeInstanceNo, 
                                     new Expr[] {
                                         Cache.c13.s6357,
-                                        new VariableLocal(1)
+                                        new VariableLocal(0)
                                     },
                                     Cache.c6.ta2535
                                 ),
