@@ -285,6 +285,8 @@ public class Group__BSPECMAIN__sid1__Group1 : Group {
       )
     );
     a[46].setObserver(
+      a[52],
+      a[51],
       a[34],
       a[33]
     );
@@ -331,7 +333,7 @@ public class Group__BSPECMAIN__sid1__Group1 : Group {
             ValueInt.New(1),
             new ExprList(
               new VariableAttr(a[37]),
-              new VariableAttr(a[55])
+              new VariableAttr(a[46])
             ),
             false
           )
@@ -352,7 +354,7 @@ public class Group__BSPECMAIN__sid1__Group1 : Group {
             ValueInt.New(1),
             new ExprList(
               new VariableAttr(a[37]),
-              new VariableAttr(a[55])
+              new VariableAttr(a[46])
             ),
             false
           )
