@@ -63,8 +63,8 @@ public class Group__BSPECPERSINDK__sid1__redigeropl2 : LandaRio.Delf.Base.Group 
         m = t;
         this.eventHandler = m;
         b[61].setExpr(LandaRio.Delf.Base.ValueNothing.valueNothing);
-        // b[62] is bound to a non-empty test on b[114], not on b[121] as used in the handler
+        // b[62] is bound to a non-empty test on b[121], as used in the handler
         // guard.
-        b[62].setExpr(new LandaRio.Delf.Base.ExprAnythingIn(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.ExprSelect(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.ExprAddInt(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.VariableAttr(((LandaRio.Delf.Base.AttrRef)(b[81]))))), ((LandaRio.Delf.Base.Expr)(LandaRio.Delf.Base.ValueInt.valueInt1))))), ((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.VariableAttr(((LandaRio.Delf.Base.AttrRef)(b[114]))))))))));
+        b[62].setExpr(new LandaRio.Delf.Base.ExprAnythingIn(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.ExprSelect(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.ExprAddInt(((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.VariableAttr(((LandaRio.Delf.Base.AttrRef)(b[81]))))), ((LandaRio.Delf.Base.Expr)(LandaRio.Delf.Base.ValueInt.valueInt1))))), ((LandaRio.Delf.Base.Expr)(new LandaRio.Delf.Base.VariableAttr(((LandaRio.Delf.Base.AttrRef)(b[121]))))))))));
     }
 }
