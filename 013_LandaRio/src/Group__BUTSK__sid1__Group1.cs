@@ -302,16 +302,18 @@ public class Group__BUTSK__sid1__Group1 : Group
     )));
 
 
-    // Tuple (attr[55], isLocked(attr[54])). attr[48] and attr[47] read it, and so do they alone.
+    // Tuple (attr[55], isLocked(attr[54])). attr[48], attr[47], attr[66] and attr[65] read it.
     attr[60].setExpr( new ExprTuple
     ( new VariableAttr(attr[55])
       , new ExprIsLocked(new VariableAttr(attr[54]))
     ));
         
-    // The readers of attr[60]. The third field's checks do not read it, so it does not list them.
+    // The readers of attr[60], including the third field's checks.
     attr[60].setObserver
     ( attr[48]
       , attr[47]
+      , attr[66]
+      , attr[65]
     );
 
     // True when attr[54] or attr[56] is locked.
@@ -356,20 +358,20 @@ public class Group__BUTSK__sid1__Group1 : Group
     var attr = formRoot.attr;
     var node = formRoot.node;
     
-    // True when at least one tuple in attr[51] or attr[69] has first component 1.
+    // True when at least one tuple in attr[51] or attr[60] has first component 1.
     attr[65].setExpr( new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(0x00000001), new ExprList
       ( new VariableAttr(attr[51])
-      , new VariableAttr(attr[69])
+      , new VariableAttr(attr[60])
     ), false))) );
     attr[65].setObserver
     ( attr[70]
       , attr[67]
     );
 
-    // Second-component test over attr[51] and attr[69].
+    // Second-component test over attr[51] and attr[60].
     attr[66].setExpr( new ExprNot(new ExprEmpty(new ExprForall(new ExprSecond(new VariableLocal(0)), ValueInt.New(0x00000001), new ExprList
       ( new VariableAttr(attr[51])
-      , new VariableAttr(attr[69])
+      , new VariableAttr(attr[60])
     ), false))) );
     // Clears attr[63] to 0 only while attr[63] is unlocked.
     attr[66].setRestriction(new Restriction
@@ -401,7 +403,7 @@ public class Group__BUTSK__sid1__Group1 : Group
       , new ExprIsLocked(new VariableAttr(attr[63]))
     ));
         
-    // Every attribute here reads attr[69] in its expression.
+    // These attributes are notified when attr[69] changes.
     attr[69].setObserver
     ( attr[66]
       , attr[65]
