@@ -380,7 +380,7 @@ public class Group__GARRANIX__sid2__Agare2Kommun : LandaRio.Delf.Base.Group {
     attrRefLocal[134].setExpr
     (
     new LandaRio.Delf.Base.VariableAttr(attrRefLocal[125]));
-    // Flag 148 picks the rate. When it is 1 and attribute 113 is above c1.f50, the member sum is
+    // Flag 148 picks the rate. When it is 1 and the tax is above c1.f50, the member sum is
     // used. When it is 0 and the tax is above c1.f50, the non-member sum is used. Otherwise,
     // including any other flag value, the default c1.f59 is used.
     attrRefLocal[136].setExpr
@@ -390,7 +390,7 @@ public class Group__GARRANIX__sid2__Agare2Kommun : LandaRio.Delf.Base.Group {
        (new LandaRio.Delf.Base.VariableAttr(attrRefLocal[148]),
         LandaRio.Delf.Base.ValueInt.New(1)),
         new LandaRio.Delf.Base.ExprGtDouble
-        (new LandaRio.Delf.Base.VariableAttr(attrRefLocal[113]),
+        (new LandaRio.Delf.Base.VariableAttr(attrRefLocal[127]),
         Cache.c1.f50)),
         new LandaRio.Delf.Base.VariableAttr(attrRefLocal[131]),
         new LandaRio.Delf.Base.ExprIf
