@@ -99,7 +99,7 @@ public class Group__GARRANIX__sid2__KyrkanFolkbokf_ordAgare1 :
                    new LandaRio.Delf.Base.VariableAttr
                    (attrRefLocal[108]),
                    new LandaRio.Delf.Base.VariableAttr
-                   (attrRefLocal[148]),
+                   (attrRefLocal[143]),
                    LandaRio.Delf.Base.ValueInt.New(1),
                    LandaRio.Delf.Base.ValueInt.New(1),
                    LandaRio.Delf.Base.ValueInt.New(0)},
