@@ -190,8 +190,7 @@ public class Group__OBNERO2__sid1__PenKomm
     new ExprFirst(new VariableAttr(attr[70]))
     );
     
-    // Same rule for 76, but the Set goes to node 75 with i38, not the i137 that the Set handler
-    // tests for.
+    // Same rule for 76, but the Set goes to node 75 with i137, which the Set handler tests for.
     attr[76].setRestriction( 
     new Restriction
     (
@@ -206,7 +205,7 @@ public class Group__OBNERO2__sid1__PenKomm
              )
        )          
        ,new Expr[]{
-         new ActionSend(node[75], "Set", new Expr[]{Cache.c1.i38})
+         new ActionSend(node[75], "Set", new Expr[]{Cache.c1.i137})
        }
      ) 
     );
