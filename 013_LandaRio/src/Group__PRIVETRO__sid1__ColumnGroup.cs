@@ -44,6 +44,7 @@ public class Group__PRIVETRO__sid1__ColumnGroup : Group {
     attr [52].setExpr (0);
     attr [52].setObserver (new AttrRef [] { attr [1065] });
     attr [54].setExpr (0);
+    attr [54].setObserver (new AttrRef [] { attr [1070] });
     attr [56].setExpr (0);
     attr [56].setObserver (new AttrRef [] { attr [1075] });
     attr [58].setExpr (0);
