@@ -53,8 +53,8 @@ namespace LandaRio.Delf.Base
 			attr[263].setObserver(attr[265]);
 			// Allowed amount: with 263 nonzero and 484 positive, 265 takes the smaller of 329 and
 			// 484, e.g. 329=7000, 484=5000 gives 5000. It is left undefined when 329 is zero or
-			// negative, when 329 equals 484 exactly, or when 484 is not positive.
-			attr[265].setExpr(new ExprIf(new ExprNeqDouble(new VariableAttr(attr[263]), ValueInt.valueInt0), new ExprIf(new ExprGtDouble(new VariableAttr(attr[484]), ValueInt.valueInt0), new ExprIf(new ExprGtDouble(new VariableAttr(attr[329]), new VariableAttr(attr[484])), new VariableAttr(attr[484]), new ExprIf(new ExprAndBool(new ExprLtDouble(new VariableAttr(attr[329]), new VariableAttr(attr[484])), new ExprGtDouble(new VariableAttr(attr[329]), ValueInt.valueInt0)), new VariableAttr(attr[329]), ValueNothing.valueNothing)), ValueNothing.valueNothing), ValueNothing.valueNothing));
+			// negative, or when 484 is not positive.
+			attr[265].setExpr(new ExprIf(new ExprNeqDouble(new VariableAttr(attr[263]), ValueInt.valueInt0), new ExprIf(new ExprGtDouble(new VariableAttr(attr[484]), ValueInt.valueInt0), new ExprIf(new ExprGeDouble(new VariableAttr(attr[329]), new VariableAttr(attr[484])), new VariableAttr(attr[484]), new ExprIf(new ExprAndBool(new ExprLtDouble(new VariableAttr(attr[329]), new VariableAttr(attr[484])), new ExprGtDouble(new VariableAttr(attr[329]), ValueInt.valueInt0)), new VariableAttr(attr[329]), ValueNothing.valueNothing)), ValueNothing.valueNothing), ValueNothing.valueNothing));
 			attr[265].Decimals = 0;
 			// When 265 gets a value, field 264 is sent "Set" first. With 150 at 0 and evaluation
 			// on, a message is shown if 265 exceeds the applicable limit, or is nonzero while 484
