@@ -118,7 +118,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
       _ATTR__2304.Decimals = 0;
       _ATTR__2304.setObserver(formRoot.attr[2347]);
       Attr _ATTR__2308 = formRoot.attr[2339];
-      _ATTR__2308.setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(formRoot.attr[2411]), ValueInt.New(1)), new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(55, 800, 7, ValueInt.valueInt1)), ValueInt.valueInt0), ValueInt.valueInt0));
+      _ATTR__2308.setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(formRoot.attr[2413]), ValueInt.New(1)), new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(55, 800, 7, ValueInt.valueInt1)), ValueInt.valueInt0), ValueInt.valueInt0));
       _ATTR__2308.Decimals = 0;
       _ATTR__2308.setObserver(formRoot.attr[2349]);
       Attr _ATTR__2319 = formRoot.attr[2341];
@@ -260,7 +260,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
       // Works like 2411, using 1029 and 423; its observer list has to be kept complete in the same
       // way.
       _ATTR__2367.setExpr(new ExprAndBool(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 1029, 7, ValueInt.valueInt1)), ValueInt.New(1)), new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 423, 7, ValueInt.valueInt1)), ValueInt.New(1))));
-      _ATTR__2367.setObserver(new AttrRef[] {formRoot.attr[2221], formRoot.attr[2259], formRoot.attr[2277], formRoot.attr[2307], formRoot.attr[2421], formRoot.attr[2407], formRoot.attr[2343], formRoot.attr[2326], formRoot.attr[2349]});
+      _ATTR__2367.setObserver(new AttrRef[] {formRoot.attr[2221], formRoot.attr[2259], formRoot.attr[2277], formRoot.attr[2307], formRoot.attr[2421], formRoot.attr[2407], formRoot.attr[2343], formRoot.attr[2326], formRoot.attr[2339], formRoot.attr[2349]});
       formRoot.attr[2415].setExpr(Cache.c14.s6994);
       formRoot.attr[2417].setExpr(Cache.c14.s6995);
       formRoot.attr[2419].setExpr(Cache.c14.s6996);
