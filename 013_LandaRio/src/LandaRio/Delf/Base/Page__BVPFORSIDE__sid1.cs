@@ -355,7 +355,7 @@ public partial class Page__BVPFORSIDE__sid1 :Page {
             new ExprFun((FunUserDef.SmallestNotIn_346),
                 new Expr[] {
                   new VariableAttr(
-                    (AttrRef)new AttrRefWithIndex(152,9,1))})
+                    (AttrRef)new AttrRefWithIndex(151,9,1))})
             ,LandaRio.Delf.Base.ValueInt.valueInt2)
           ,new ActionList(
             new Expr[] {
