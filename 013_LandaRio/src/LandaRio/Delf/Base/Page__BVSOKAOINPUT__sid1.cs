@@ -2100,9 +2100,9 @@ using Type = LandaRio.Delf.Base.Type;
 			attr_653_ter.setObserver(
 				new AttrRef[] { 
 					new AttrRefWithSelection( 
-						136, 2681, 2, 5),
+						136, 2681, 2, 7),
 					new AttrRefWithSelection( 
-						136, 2679, 2, 7),
+						136, 2679, 2, 5),
 					new AttrRefWithSelection(
 						136, 1149, 2, 5), 
 					attr[261]});
