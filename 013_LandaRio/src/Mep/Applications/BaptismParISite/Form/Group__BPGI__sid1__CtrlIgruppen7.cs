@@ -62,7 +62,7 @@ using EventHandler = LandaRio.Delf.Base.EventHandler;
                         new ActionList(
                             new Expr[] {
                                 new ActionAssign(
-                                    attr[95],
+                                    attr[135],
                                     new ExprTuple(
                                         new Expr[] {
                                             new VariableLocal(0), new VariableLocal(1), new VariableLocal(2) }),
