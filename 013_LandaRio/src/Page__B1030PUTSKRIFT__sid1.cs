@@ -258,7 +258,7 @@ public class Page__B1030PUTSKRIFT__sid1 : Page
 																																		),
 																																		new ExprLength(new VariableAttr(new AttrRefWithIndex(34,17,1)))
 																																	),
-																																	new ExprLength(new VariableAttr(new AttrRefWithIndex(35,8,1)))
+																																	new ExprAddInt(new ExprLength(new VariableAttr(new AttrRefWithIndex(35,8,1))), new ExprLength(new VariableAttr(new AttrRefWithIndex(36,19,1))))
 																																),
 																																new ExprLength(new VariableAttr(new AttrRefWithIndex(39,18,1)))
 																															),
