@@ -71,9 +71,9 @@ public partial class Page__B1034__sid1 : Page {
 		attrs[333].setObserver(attrs[606]);
 		attrs[335].setExpr(ValueNothing.valueNothing);
 		attrs[335].Decimals = 0;
-		// This allocation has no 130-series selection, unlike the others tied to attrs[600]. Its
-		// observers still recompute attrs[343] through the column-26 reference at 343.
-		attrs[335].setObserver(new AttrRef[] { new AttrRefWithSelection(25, 165, 2, 1), attrs[600], new AttrRefWithSelection(26, 343, 2, 1) });
+		// Like the others tied to attrs[600], this allocation has the 130-series selection at 1945. Its
+		// observers also recompute attrs[343] through the column-26 reference at 343.
+		attrs[335].setObserver(new AttrRef[] { new AttrRefWithSelection(130, 1945, 2, 7), new AttrRefWithSelection(25, 165, 2, 1), attrs[600], new AttrRefWithSelection(26, 343, 2, 1) });
 		attrs[337].setExpr(new VariableAttr(new AttrRefWithIndex(13, 2492, 7, ValueInt.valueInt1)));
 		attrs[337].Decimals = 0;
 		attrs[337].setObserver(new AttrRef[] { new AttrRefWithSelection(25, 77, 2, 1), attrs[343] });
