@@ -179,8 +179,8 @@ public override void buildRef () {
     attr[573].setExpr (new ExprInt2String (new ExprSubInt (new ExprYear (Cache.c1.f91), ValueInt.valueInt4)));
     attr[575].setExpr (new ExprSum (new VariableAttr (new AttrRefWithIndex (56, 568, 1))));
     attr[575].Decimals = 0;
-    // This label is shifted forward, to the base year + 5. Example: 2020 gives "2025".
-    attr[577].setExpr (new ExprInt2String (new ExprAddInt (new ExprYear (Cache.c1.f91), ValueInt.valueInt5)));
+    // This label is shifted back, to the base year - 5. Example: 2020 gives "2015".
+    attr[577].setExpr (new ExprInt2String (new ExprSubInt (new ExprYear (Cache.c1.f91), ValueInt.valueInt5)));
     attr[579].setExpr (new ExprInt2String (new ExprYear (Cache.c1.f91)));
     // This attribute has no computed value, but it still gets zero decimals, which keeps its
     // formatting in line with the other totals.
