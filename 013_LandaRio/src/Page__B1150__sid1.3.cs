@@ -498,7 +498,7 @@ public override void buildRef()
   attr[237].setExpr(new ExprIf(new ExprNot(new VariableAttr(
     attr[263]
   )),new ExprSelect(
-    ValueInt.valueInt2,new VariableAttr(
+    ValueInt.valueInt3,new VariableAttr(
     attr[151]
   )),
     ValueNothing.valueNothing
