@@ -762,7 +762,7 @@ public partial class Page__B1151__sid1 : Page
                 new VariableAttr(attr[60])
             )
         );
-        attr[191].Decimals = 0;
+        attr[191].Decimals = 4;
         attr[191].setObserver(attr[382]);
         attr[193].setExpr
         (
