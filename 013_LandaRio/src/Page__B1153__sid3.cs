@@ -1472,7 +1472,7 @@ new VariableAttr(attr[403])),
 new VariableAttr(attr[454])),
 new VariableAttr(attr[471])),
 new VariableAttr(attr[492])),
-new VariableLocal(5))));
+new VariableLocal(6))));
     attr[424].Decimals=0;
     // The average is pushed to attr[651] outside this page's range, so changes here propagate
     // beyond the page.
