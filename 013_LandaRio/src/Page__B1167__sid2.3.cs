@@ -867,10 +867,10 @@ public partial class Page__B1167__sid2 : LandaRio.Delf.Base.Page {
         LandaRio.Delf.Base.ExprFirst pn = new LandaRio.Delf.Base.ExprFirst((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0));
         LandaRio.Delf.Base.ExprUminusDouble po = new LandaRio.Delf.Base.ExprUminusDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSecond((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0)));
         m = new LandaRio.Delf.Base.Expr[2];
-        m[0] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)new LandaRio.Delf.Base.AttrRefWithIndex(134, 1286, 1));
+        m[0] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)new LandaRio.Delf.Base.AttrRefWithIndex(134, 1295, 1));
         m[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)new LandaRio.Delf.Base.AttrRefWithIndex(134, 610, 1));
-        // Same summing of negated pairs as 822, over a different value list; the check below tests
-        // switch 1295 instead of 1286.
+        // Same summing of negated pairs as 822, over a different value list; the sum and the check
+        // below test switch 1295 instead of 1286.
         pm.setExpr((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSum((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprForall((LandaRio.Delf.Base.Expr)pn, (LandaRio.Delf.Base.Expr)po, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprZip(m), false)));
         b[834].Decimals = 0;
         LandaRio.Delf.Base.Attr pp = b[834];
