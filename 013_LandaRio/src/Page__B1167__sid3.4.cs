@@ -742,7 +742,7 @@ using LandaRio.Delf.Base;
             attrs[1329].setExpr(ValueNothing.valueNothing);
             attrs[1329].Decimals = 0;
             attrs[1329].setObserver(new AttrRef[] {
-                new AttrRefWithSelection(67, 1089, 2, 1), new AttrRefWithSelection(126, 548, 2, 1),
+                new AttrRefWithSelection(67, 1025, 2, 1), new AttrRefWithSelection(126, 548, 2, 1),
                 new AttrRefWithSelection(123, 67, 2, 1), new AttrRefWithSelection(86, 342, 2, 1),
                 new AttrRefWithSelection(98, 171, 2, 1), new AttrRefWithSelection(80, 89, 2, 1), attrs[1094] });
 

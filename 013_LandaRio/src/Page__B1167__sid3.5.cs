@@ -329,7 +329,7 @@ public partial class Page__B1167__sid3 : Page {
     attr[1601].setObserver (new AttrRef [] { new AttrRefWithSelection (67, 1087, 2, 1), new AttrRefWithSelection (126, 724, 2, 1), new AttrRefWithSelection (123, 102, 2, 1), new AttrRefWithSelection (15, 457, 2, 1), new AttrRefWithSelection (14, 719, 2, 1), attr[1167], attr[1706], new AttrRefWithSelection (13, 8192, 2, 1), new AttrRefWithSelection (13, 8329, 2, 1), new AttrRefWithSelection (1, 1131, 2, 1), new AttrRefWithSelection (14, 717, 2, 1) });
     attr[1603].setExpr (new VariableAttr (attr[1458]));
     attr[1603].Decimals = 0;
-    attr[1603].setObserver (new AttrRef [] { new AttrRefWithSelection (67, 1025, 2, 1), new AttrRefWithSelection (126, 550, 2, 1), new AttrRefWithSelection (86, 348, 2, 1), new AttrRefWithSelection (98, 177, 2, 1), new AttrRefWithSelection (80, 87, 2, 1), attr[1031] });
+    attr[1603].setObserver (new AttrRef [] { new AttrRefWithSelection (67, 1089, 2, 1), new AttrRefWithSelection (126, 550, 2, 1), new AttrRefWithSelection (86, 348, 2, 1), new AttrRefWithSelection (98, 177, 2, 1), new AttrRefWithSelection (80, 87, 2, 1), attr[1031] });
     attr[1605].setExpr (ValueNothing.valueNothing);
     attr[1605].Decimals = 0;
     attr[1605].setObserver (new AttrRef [] { new AttrRefWithSelection (67, 1091, 2, 1), new AttrRefWithSelection (126, 601, 2, 1), new AttrRefWithSelection (94, 108, 2, 1), attr[1248], new AttrRefWithSelection (1, 1105, 2, 1), attr[150], new AttrRefWithSelection (80, 147, 2, 1), attr[1094], new AttrRefWithSelection (14, 682, 2, 1) });
