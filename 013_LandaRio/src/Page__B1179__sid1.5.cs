@@ -353,10 +353,9 @@ public partial class Page__B1179__sid1: Page
       attrLocal[557].setExpr(ValueNothing.valueNothing);
       attrLocal[557].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attrLocal[557])), new ActionSend(sectLocal[556], "Set", Cache.c1.i259)));
       attrLocal[557].setObserver(attrLocal[605], attrLocal[559]);
-      // This closing quantity adds 565, the opening quantity of the next row, after the usual in
-      // and out counts. For example, 543=4, 551=6, 553=1, 555=2, 557=0 and 565=3 give 4 + 6 - 1 -
-      // 2 - 0 + 3 = 10. That is why 565 lists 559 among its observers.
-      attrLocal[559].setExpr(new ExprAddInt(new ExprSubInt(new ExprSubInt(new ExprSubInt(new ExprAddInt(new VariableAttr(attrLocal[543]), new VariableAttr(attrLocal[551])), new VariableAttr(attrLocal[553])), new VariableAttr(attrLocal[555])), new VariableAttr(attrLocal[557])), new VariableAttr(attrLocal[565])));
+      // This closing quantity is the opening 543 plus the incoming count 551, minus the outgoing
+      // counts. For example, 543=4, 551=6, 553=1, 555=2 and 557=0 give 4 + 6 - 1 - 2 - 0 = 7.
+      attrLocal[559].setExpr(new ExprSubInt(new ExprSubInt(new ExprSubInt(new ExprAddInt(new VariableAttr(attrLocal[543]), new VariableAttr(attrLocal[551])), new VariableAttr(attrLocal[553])), new VariableAttr(attrLocal[555])), new VariableAttr(attrLocal[557])));
       attrLocal[559].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attrLocal[559])), new ActionSend(sectLocal[558], "Set", Cache.c8.i3675)));
       attrLocal[559].setObserver(attrLocal[607], attrLocal[563]);
       attrLocal[561].setExpr(ValueNothing.valueNothing);
@@ -367,9 +366,9 @@ public partial class Page__B1179__sid1: Page
       attrLocal[563].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attrLocal[563])), new ActionSend(sectLocal[562], "Set", Cache.c1.i256)));
       attrLocal[563].setObserver(attrLocal[611]);
       attrLocal[565].setExpr(ValueNothing.valueNothing);
-      // 565 feeds three places: the opening column total 589, its own valuation 569, and the
-      // previous row's closing quantity 559.
-      attrLocal[565].setObserver(attrLocal[589], attrLocal[569], attrLocal[559]);
+      // 565 feeds three places: the opening column total 589, its own valuation 569, and its
+      // row's closing quantity 583.
+      attrLocal[565].setObserver(attrLocal[589], attrLocal[569], attrLocal[583]);
       attrLocal[567].setExpr(ValueNothing.valueNothing);
       attrLocal[567].Decimals = 2;
       attrLocal[567].setObserver(attrLocal[591], attrLocal[569]);
@@ -393,9 +392,9 @@ public partial class Page__B1179__sid1: Page
       attrLocal[581].setExpr(ValueNothing.valueNothing);
       attrLocal[581].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attrLocal[581])), new ActionSend(sectLocal[580], "Set", Cache.c1.i259)));
       attrLocal[581].setObserver(attrLocal[605], attrLocal[583]);
-      // The second row's closing quantity starts from 573 and has one incoming count fewer than
-      // the usual formula.
-      attrLocal[583].setExpr(new ExprSubInt(new ExprSubInt(new ExprSubInt(new ExprAddInt(new VariableAttr(attrLocal[573]), new VariableAttr(attrLocal[575])), new VariableAttr(attrLocal[577])), new VariableAttr(attrLocal[579])), new VariableAttr(attrLocal[581])));
+      // The second row's closing quantity starts from its opening quantity 565 and follows the
+      // usual formula.
+      attrLocal[583].setExpr(new ExprSubInt(new ExprSubInt(new ExprSubInt(new ExprAddInt(new ExprAddInt(new VariableAttr(attrLocal[565]), new VariableAttr(attrLocal[573])), new VariableAttr(attrLocal[575])), new VariableAttr(attrLocal[577])), new VariableAttr(attrLocal[579])), new VariableAttr(attrLocal[581])));
       attrLocal[583].setRestriction(new Restriction(new ExprAnythingIn(new VariableAttr(attrLocal[583])), new ActionSend(sectLocal[582], "Set", Cache.c8.i3675)));
       attrLocal[583].setObserver(attrLocal[607], attrLocal[587]);
       attrLocal[585].setExpr(ValueNothing.valueNothing);
