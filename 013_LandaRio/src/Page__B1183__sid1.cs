@@ -307,8 +307,8 @@ public class Page__B1183__sid1 : Page
 	// Attribute 170 is the text before the separator, or the whole of 94 when the separator is
 	// absent. It is the counterpart of 168, and attribute 224 joins the two back with s89.
 	attr[170].setExpr(new ExprLocBind(new LocBind(0, new ExprFun(FunUserDef.Pos_149, new Expr[] {Cache.c1.s89, new VariableAttr((AttrRef)attr[94])}))
-	, new ExprIf(new ExprAnythingIn(new VariableLocal(0))
-	, new ExprSubstring(new VariableAttr((AttrRef)attr[94]), ValueInt.valueInt1, new ExprFun(FunUserDef.Pos_149, new Expr[] {Cache.c1.s89, new VariableAttr((AttrRef)attr[94])}))
+	, new ExprIf(new ExprGtInt(new VariableLocal(0), ValueInt.valueInt0)
+	, new ExprSubstring(new VariableAttr((AttrRef)attr[94]), ValueInt.valueInt1, new ExprSubInt(new ExprFun(FunUserDef.Pos_149, new Expr[] {Cache.c1.s89, new VariableAttr((AttrRef)attr[94])}), ValueInt.valueInt1))
 	, new VariableAttr((AttrRef)attr[94]))));
 	attr[170].setObserver(new AttrRef[] {new AttrRefWithSelection(73, 60, 2, 7), attr[236], attr[224]});
 	attr[172].setExpr(ValueNothing.valueNothing);
