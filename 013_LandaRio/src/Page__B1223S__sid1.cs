@@ -920,6 +920,7 @@ public class Page__B1223S__sid1 : Page
 					300, 302, 304,
 					308, 310, 312,
 					314, 316, 318,
+					320, 322, 324,
 					241, 243, 245,
 					354, 356, 358,
 					360, 362, 101,
@@ -931,11 +932,12 @@ public class Page__B1223S__sid1 : Page
 					247, 249, 251,
 					330, 332, 334,
 					175, 177, 179,
-					181, 183, 185 };
+					181, 183, 185,
+					213, 211, 209 };
 
 			// Each part is converted to a string before being appended, so a non-string answer
-			// still contributes to the key. With 87 numbers the loop below wraps the first part in
-			// 86 further additions.
+			// still contributes to the key. With 96 numbers the loop below wraps the first part in
+			// 95 further additions.
 			Expr keyExpr = new ExprAny2String(new VariableAttr(
 					new AttrRefWithIndex(
 							85,
