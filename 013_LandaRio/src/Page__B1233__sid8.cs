@@ -78,10 +78,10 @@ public partial class Page__B1233__sid8: LandaRio.Delf.Base.Page {
         attrs[1461].setExpr(new ExprLocBind(new LocBind[]{new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt3, ValueInt.valueInt1)), new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt3, Cache.c1.i181))}, new ExprSum(new ExprForall(new ExprAndBool(new ExprGeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(0)), new ExprLeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(1))), new ExprSecond(new VariableLocal(2)), new ExprZip(new VariableAttr(attrs[276]), new VariableAttr(attrs[279])), false))));
         attrs[1461].Decimals = 8;
         attrs[1461].setObserver(attrs[1261]);
-        // Unlike its neighbours this monthly sum registers no observer, so no other field is told
-        // to recompute when it changes.
+        // Like its neighbours this monthly sum notifies its month field when it changes.
         attrs[1463].setExpr(new ExprLocBind(new LocBind[]{new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt4, ValueInt.valueInt1)), new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt4, Cache.c1.i74))}, new ExprSum(new ExprForall(new ExprAndBool(new ExprGeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(0)), new ExprLeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(1))), new ExprSecond(new VariableLocal(2)), new ExprZip(new VariableAttr(attrs[276]), new VariableAttr(attrs[279])), false))));
         attrs[1463].Decimals = 8;
+        attrs[1463].setObserver(attrs[1263]);
         attrs[1465].setExpr(new ExprLocBind(new LocBind[]{new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt5, ValueInt.valueInt1)), new LocBind(0, new ExprTriNewDate(new ExprYear(Cache.c1.f91), ValueInt.valueInt5, Cache.c1.i181))}, new ExprSum(new ExprForall(new ExprAndBool(new ExprGeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(0)), new ExprLeDate(new ExprFirst(new VariableLocal(2)), new VariableLocal(1))), new ExprSecond(new VariableLocal(2)), new ExprZip(new VariableAttr(attrs[276]), new VariableAttr(attrs[279])), false))));
         attrs[1465].Decimals = 8;
         attrs[1465].setObserver(attrs[1265]);
