@@ -221,20 +221,18 @@ public class Page__B1242__sid3 : Page
             ))));
     a[260].Decimals = 0;
     a[260].setObserver(a[278]);				// Kickback/TotalIsSold
-    // The filter tests only the second item for being above zero, but the value added is the
-    // second plus the fourth item. A negative fourth item can therefore lower the total. Example:
-    // (x,10,true,-3) adds 7.
+    // The filter tests the second item for being above zero, and the value added is that second
+    // item, as in its sold partner a[264]. Example: (x,10,true) adds 10.
     a[262].setExpr(new ExprSum(
              new ExprForall(
                 new ExprAndBool(new ExprAndBool(new ExprEqqString(new ExprFirst(new VariableLocal(0)), new VariableAttr(a[33])),	// Opgørelse/Seriestart
                                                 new ExprGtDouble(new ExprSecond(new VariableLocal(0)), ValueInt.valueInt0)),
                                 new ExprThird(new VariableLocal(0)))
-              , new ExprAddDouble(new ExprSecond(new VariableLocal(0)), new ExprFourth(new VariableLocal(0)))
+              , new ExprSecond(new VariableLocal(0))
               , new ExprZip(
                              new VariableAttr(new AttrRefWithIndex(36, 115, 1))	// VAKT_BON/FORNR
                            , new VariableAttr(new AttrRefWithIndex(36, 364, 1))	// VAKT_BON/DATO
                            , new VariableAttr(new AttrRefWithIndex(36, 262, 1))	// VAKT_BON/GW
-                           , new VariableAttr(new AttrRefWithIndex(36, 270, 1))	// VAKT_BON/WW
             ))));
     a[262].Decimals = 0;
     a[262].setObserver(a[276]);				// Kickback/Total
