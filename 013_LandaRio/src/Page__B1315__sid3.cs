@@ -155,7 +155,7 @@ public class Page__B1315__sid3 : Page {
     // Result is a[440] - a[428] + a[444] + a[458] + a[460] - a[464] - a[438]. For example
     // 1000-100+50+20+10-30-40 = 910. Every field it reads names a[466] as an observer, so a new
     // term needs a matching setObserver on its source.
-    a[466].setExpr(new ExprSubDouble(new ExprAddDouble(new ExprSubDouble(new ExprAddDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(a[440]), new VariableAttr(a[428])), new VariableAttr(a[444])), new VariableAttr(a[458])), new VariableAttr(a[460])), new VariableAttr(a[464])), new VariableAttr(a[438])));
+    a[466].setExpr(new ExprSubDouble(new ExprSubDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(a[440]), new VariableAttr(a[428])), new VariableAttr(a[444])), new VariableAttr(a[458])), new VariableAttr(a[460])), new VariableAttr(a[464])), new VariableAttr(a[438])));
     a[466].Decimals = 0;
     a[466].setObserver(new []{a[605]});
     a[468].setExpr(ValueNothing.valueNothing);
