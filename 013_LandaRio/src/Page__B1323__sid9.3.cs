@@ -420,7 +420,7 @@ dcl_All[1899].Decimals = 0;
 // so no message is shown and the else list runs instead. The second condition is the constant 1,
 // so the value is negated in place: 500 becomes -500 and is never left positive. The trailing
 // Restriction has the constant condition 0, so its "Set" send to section 1898 does not fire.
-// Sibling fields such as 1902 use 1 there, which is the only difference between them.
+// Sibling fields such as 1902 use the same constant 0 there.
 dcl_All[1899].setRestriction(new Restriction(new ExprGtDouble(new VariableAttr(dcl_All[1899]), ValueInt.valueInt0), new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s377, ValueString.valueString0, ValueString.valueString0}, Cache.c1.ta30), new ActionAssign(dcl_All[1900], ValueInt.New(0), false)}), new ActionList(Cache.c1.ea12)), new ExprIf(ValueInt.New(1), new ActionList(new Expr[]{new ActionAssign(dcl_All[1899], new ExprUminusDouble(new VariableAttr(dcl_All[1899])), false)}), new ActionList(new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ActionAssign(dcl_All[1899], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea12))}))}), new Restriction(ValueInt.New(0), new Expr[]{new ActionSend(dcl_Sections[1898], "Set", new Expr[]{ValueInt.valueInt0})}));
 // Three dependents must be notified: 1926 and 1631 sum this field, and 1900 evaluates its
 // restriction against this field's value. Dropping 1900 here would leave the flag stale after the
@@ -433,10 +433,10 @@ dcl_All[1900].setExpr(1);
 dcl_All[1900].setRestriction(new Restriction(new ExprNot(new ExprGtDouble(new VariableAttr(dcl_All[1899]), ValueInt.valueInt0)), new Expr[]{new ActionAssign(dcl_All[1900], ValueInt.New(0), true)}));
 dcl_All[1902].setExpr(ValueNothing.valueNothing);
 dcl_All[1902].Decimals = 0;
-// Same sign rule as 1899, except that the trailing Restriction condition is the constant 1, so the
-// "Set" with 0 is sent to section 1901 each time this restriction applies. Keep the section index
+// Same sign rule as 1899, and the trailing Restriction condition is also the constant 0, so the
+// "Set" with 0 to section 1901 does not fire. Keep the section index
 // paired with this field if rows are renumbered.
-dcl_All[1902].setRestriction(new Restriction(new ExprGtDouble(new VariableAttr(dcl_All[1902]), ValueInt.valueInt0), new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s377, ValueString.valueString0, ValueString.valueString0}, Cache.c1.ta30), new ActionAssign(dcl_All[1903], ValueInt.New(0), false)}), new ActionList(Cache.c1.ea12)), new ExprIf(ValueInt.New(1), new ActionList(new Expr[]{new ActionAssign(dcl_All[1902], new ExprUminusDouble(new VariableAttr(dcl_All[1902])), false)}), new ActionList(new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ActionAssign(dcl_All[1902], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea12))}))}), new Restriction(ValueInt.New(1), new Expr[]{new ActionSend(dcl_Sections[1901], "Set", new Expr[]{ValueInt.valueInt0})}));
+dcl_All[1902].setRestriction(new Restriction(new ExprGtDouble(new VariableAttr(dcl_All[1902]), ValueInt.valueInt0), new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ExprExtFun("Msg", Type.typeBool, new Expr[]{Cache.c1.s377, ValueString.valueString0, ValueString.valueString0}, Cache.c1.ta30), new ActionAssign(dcl_All[1903], ValueInt.New(0), false)}), new ActionList(Cache.c1.ea12)), new ExprIf(ValueInt.New(1), new ActionList(new Expr[]{new ActionAssign(dcl_All[1902], new ExprUminusDouble(new VariableAttr(dcl_All[1902])), false)}), new ActionList(new Expr[]{new ExprIf(ValueInt.New(0), new ActionList(new Expr[]{new ActionAssign(dcl_All[1902], ValueInt.New(0), true)}), new ActionList(Cache.c1.ea12))}))}), new Restriction(ValueInt.New(0), new Expr[]{new ActionSend(dcl_Sections[1901], "Set", new Expr[]{ValueInt.valueInt0})}));
 dcl_All[1902].setObserver(dcl_All[1926], dcl_All[1903], dcl_All[1633]);
 dcl_All[1903].setExpr(1);
 dcl_All[1903].setRestriction(new Restriction(new ExprNot(new ExprGtDouble(new VariableAttr(dcl_All[1902]), ValueInt.valueInt0)), new Expr[]{new ActionAssign(dcl_All[1903], ValueInt.New(0), true)}));
