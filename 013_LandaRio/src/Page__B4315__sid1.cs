@@ -182,7 +182,7 @@ public class Page__B4315__sid1 : Page
       // attr[91] + attr[69] - attr[80] - attr[83]. For example, 65=1000, 77=200, 62=300 and every
       // other term empty gives 900. Every attribute read here lists attr[89] as an observer, so
       // that list and this sum must change together.
-      attr[89].setExpr(new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new VariableAttr(attr[65]), (Expr)new VariableAttr(attr[62])), (Expr)new VariableAttr(attr[77])), (Expr)new VariableAttr(attr[50])), (Expr)new VariableAttr(attr[74])), (Expr)new VariableAttr(attr[53])), (Expr)new VariableAttr(attr[86])), (Expr)new VariableAttr(attr[91])), (Expr)new VariableAttr(attr[69])), (Expr)new VariableAttr(attr[80])), (Expr)new VariableAttr(attr[83])));
+      attr[89].setExpr(new ExprSubDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new ExprAddDouble((Expr)new ExprSubDouble((Expr)new VariableAttr(attr[65]), (Expr)new VariableAttr(attr[62])), (Expr)new VariableAttr(attr[77])), (Expr)new VariableAttr(attr[50])), (Expr)new VariableAttr(attr[74])), (Expr)new VariableAttr(attr[53])), (Expr)new VariableAttr(attr[86])), (Expr)new VariableAttr(attr[91])), (Expr)new VariableAttr(attr[69])), (Expr)new VariableAttr(attr[80])), (Expr)new VariableAttr(attr[83])));
       attr[89].Decimals = 0;
       attr[89].setObserver(new AttrRef[]{attr[107],attr[38],attr[96]});
       attr[91].setExpr(ValueNothing.valueNothing);
