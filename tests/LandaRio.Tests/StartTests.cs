@@ -51,6 +51,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BspecmainSecondChoiceClearsTheThird()
+        {
+            string o = Run("BSPECMAIN", "set 49 1", "set 40 1", "show 40", "show 49");
+            Assert.EndsWith("[40] realvalue = 1 (entered)\n[49] realvalue = 0 (entered)\n", o);
+        }
+
+        [Fact]
         public void B30S12PnrOkRefusesABadPersonalId()
         {
             string o = Run("B30S12", "set 42:1 19121212-1212", "set 42:1 19121212-1213", "set 42:1 20240229-1237", "set 42:1 20230229-1238");
@@ -86,6 +93,21 @@ namespace LandaRio.Tests
         public void B2150Pf4ResetsEveryTransferredAmount()
         {
             Assert.EndsWith("[99] = (empty)\n", Run("B2150", "set 99 500", "send 36 PF4", "show 99"));
+        }
+
+        [Fact]
+        public void B1179SecondRowOpeningQuantityCountsInItsOwnClosing()
+        {
+            string o = Run("B1179", "set 543 4", "set 551 6", "set 553 1", "set 555 2", "set 557 0", "set 565 3",
+                "set 573 1", "set 575 5", "set 577 1", "set 579 1", "set 581 1", "show 559", "show 583");
+            Assert.EndsWith("[558] = 7\n[582] = 6\n", o);
+        }
+
+        [Fact]
+        public void B1151FractionalColumnTotalKeepsItsDecimals()
+        {
+            string o = Run("B1151", "set 59:1 1.2345", "add 39", "set 59:2 2.5", "show 381");
+            Assert.EndsWith("[381] = 3.7345\n", o);
         }
 
         [Fact]
