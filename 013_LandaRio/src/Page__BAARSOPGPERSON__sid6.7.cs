@@ -308,9 +308,8 @@ public partial class Page__BAARSOPGPERSON__sid6 : Page {
         attr[7117].setExpr(Cache.c2.s542);
         attr[7119].setExpr(new ExprAddDouble(new VariableAttr(attr[2124]), new VariableAttr(attr[3386])));
         attr[7119].Decimals = 2;
-        // The two inputs come from different rows of section 37: field 1999 from row 1 and field
-        // 3264 from row 2.
-        attr[7121].setExpr(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(37, 1999, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(37, 3264, 7, ValueInt.valueInt2))));
+        // Both inputs come from the same row of section 37: fields 1999 and 3264 from row 1.
+        attr[7121].setExpr(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(37, 1999, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(37, 3264, 7, ValueInt.valueInt1))));
         attr[7121].Decimals = 0;
         attr[7123].setExpr(Cache.c3.s1395);
         attr[7125].setExpr(new ExprSubDouble(new ExprUminusDouble(new VariableAttr(new AttrRefWithIndex(2, 2278, 7, ValueInt.valueInt1))), new VariableAttr(new AttrRefWithIndex(2, 2237, 7, ValueInt.valueInt1))));
