@@ -565,15 +565,15 @@ public class Page__BAFSTEMNINGRENTER__sid1 : Page {
     ((Attr)attr[(1 + 52)]).Decimals = 0;
     attr[(1 + 52)].setObserver(new AttrRef[2] { attr[(1 + 112)], attr[(1 + 96)] });
 
-    // R75_Felt237. The Konteret branch uses key s1075 and negates the sum. The other branch uses
-    // key s985 without negation. It is paired with Nova_Felt237 (60) and with the label at 88,
+    // R75_Felt237. Both branches use key s985 without negation. It is paired with Nova_Felt237
+    // (60) and with the label at 88,
     // which looks up s985.
     attr[(1 + 54)].setExpr(new ExprIf(new VariableAttr(attr[(1 + 122)]), 
-				      new ExprUminusDouble(new ExprSum(new ExprForall(new ExprEqqString(new ExprMakeDefined(new ExprFirst(new VariableLocal(0))), Cache.c3.s1075), 
-										      new ExprSecond(new VariableLocal(0)), 
-										      new ExprZip(new Expr[2] { new VariableAttr(new AttrRefWithIndex(96, 36, 7, new VariableAttr(attr[(1 + 8)]))), 
-														new VariableAttr(new AttrRefWithIndex(96, 93, 7, new VariableAttr(attr[(1 + 8)]))) }), 
-										      false))),
+				      new ExprSum(new ExprForall(new ExprEqqString(new ExprMakeDefined(new ExprFirst(new VariableLocal(0))), Cache.c2.s985), 
+								 new ExprSecond(new VariableLocal(0)), 
+								 new ExprZip(new Expr[2] { new VariableAttr(new AttrRefWithIndex(96, 36, 7, new VariableAttr(attr[(1 + 8)]))), 
+											   new VariableAttr(new AttrRefWithIndex(96, 93, 7, new VariableAttr(attr[(1 + 8)]))) }), 
+								 false)),
 				      new ExprSum(new ExprForall(new ExprEqqString(new ExprMakeDefined(new ExprFirst(new VariableLocal(0))), Cache.c2.s985), 
 								 new ExprSecond(new VariableLocal(0)), 
 								 new ExprZip(new Expr[2] { new VariableAttr(new AttrRefWithIndex(96, 36, 7, new VariableAttr(attr[(1 + 8)]))), 
