@@ -207,7 +207,7 @@ public class Page__BAHJS__sid10 : Page {
         // at[917] is the inverse of at[162]. It decides which variant feeds columns 894 and 898.
         at[917].setExpr(new ExprNot(new VariableAttr(at[162])));
         // The note in at[921] depends on at[917], so it is refreshed when that flag changes.
-        at[917].setObserver(at[921]);
+        at[917].setObserver(new AttrRef[] {at[921], at[879]});
         at[919].setExpr(Cache.c9.s4296);
         // The note text appears only when the schablon choice is off, and it is an empty string
         // otherwise.
