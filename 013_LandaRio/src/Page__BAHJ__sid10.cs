@@ -666,7 +666,7 @@ public class Page__BAHJ__sid10 : Page {
     attrs[898].setExpr(new ExprNot(
       new VariableAttr(attrs[152])
     ));
-    attrs[898].setObserver(attrs[902]);
+    attrs[898].setObserver(new AttrRef[]{attrs[902], attrs[860]});
     attrs[900].setExpr(Cache.c9.s4296);
     // The note text 902 shows one string when 898 is false and the empty string otherwise.
     attrs[902].setExpr(new ExprIf(
