@@ -86,7 +86,7 @@ public class Page__BAH__sid11 : Page {
         attr[1146].setExpr(new ExprList(new Expr[] {}));
         // #1146 FieldNotes
 
-        attr[1147].setExpr(new ExprTriNewDate(new ExprYear(Cache.c1.f92), new ExprMonth(Cache.c1.f92), new ExprDay(new ExprSubDate(Cache.c1.f92, ValueInt.valueInt1))));
+        attr[1147].setExpr(new ExprTriNewDate(new ExprYear(new ExprSubDate(Cache.c1.f92, ValueInt.valueInt1)), new ExprMonth(new ExprSubDate(Cache.c1.f92, ValueInt.valueInt1)), new ExprDay(new ExprSubDate(Cache.c1.f92, ValueInt.valueInt1))));
         // #1147 SlutDatum1
 
         attr[1148].setExpr(Cache.c5.f2304);
