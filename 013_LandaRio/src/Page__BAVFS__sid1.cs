@@ -178,7 +178,7 @@ public class Page__BAVFS__sid1 : Page {
         );
         // Computes attr61 + attr66 - attr69 - attr72 + attr75 + attr78 + sum(attr34); amounts
         // switched off by their yes/no answer contribute nothing.
-        attr[83].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprSubDouble(new ExprAddDouble(new ExprSubDouble(new ExprAddDouble(new VariableAttr(attr[61]), new VariableAttr(attr[66])), new VariableAttr(attr[69])), new VariableAttr(attr[72])), new VariableAttr(attr[75])), new VariableAttr(attr[78])), new ExprSum(new VariableAttr(attr[34]))));
+        attr[83].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprSubDouble(new ExprSubDouble(new ExprAddDouble(new VariableAttr(attr[61]), new VariableAttr(attr[66])), new VariableAttr(attr[69])), new VariableAttr(attr[72])), new VariableAttr(attr[75])), new VariableAttr(attr[78])), new ExprSum(new VariableAttr(attr[34]))));
         attr[83].Decimals = 0;
         attr[83].setObserver(attr[87]);
         attr[85].setExpr(1);
