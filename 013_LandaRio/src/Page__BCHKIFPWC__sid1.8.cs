@@ -67,7 +67,7 @@ private void anothermethod5()
     // regardless of the rest. If 1173 is locked, the result is just 1174 or 1175. Then it assigns
     // 0 to 1174 with the last argument true. This order matters: the combined value is built from
     // 1174 before 1174 is reset, so swapping the two actions would lose it.
-    _declaredattrs[1174].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1174])), new Expr[1] {new ActionAssign(_declaredattrs[1173], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1173]))), new ExprOrBool(new VariableAttr(_declaredattrs[1174]), new ExprOrBool(new VariableAttr(_declaredattrs[1175]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1174], ValueInt.New(0), true)}));
+    _declaredattrs[1174].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1174])), new Expr[2] {new ActionAssign(_declaredattrs[1173], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1173]))), new ExprOrBool(new VariableAttr(_declaredattrs[1174]), new ExprOrBool(new VariableAttr(_declaredattrs[1175]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1174], ValueInt.New(0), true)}));
     // 1179 is the only other attribute that reads 1174, as the first field of its tuple.
     _declaredattrs[1174].setObserver(_declaredattrs[1179]);
     // 1175 and 1176 read the tuple of the partner block, 1191. 1191 in turn reads this block's
@@ -100,7 +100,7 @@ private void anothermethod5()
     _declaredattrs[1186].setExpr(new VariableAttr(_declaredattrs[1185]));
     // Same write-back as for 1174: the OR is computed first, then 1186 is cleared with the flag
     // set to true.
-    _declaredattrs[1186].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1186])), new Expr[1] {new ActionAssign(_declaredattrs[1185], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1185]))), new ExprOrBool(new VariableAttr(_declaredattrs[1186]), new ExprOrBool(new VariableAttr(_declaredattrs[1187]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1186], ValueInt.New(0), true)}));
+    _declaredattrs[1186].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1186])), new Expr[2] {new ActionAssign(_declaredattrs[1185], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1185]))), new ExprOrBool(new VariableAttr(_declaredattrs[1186]), new ExprOrBool(new VariableAttr(_declaredattrs[1187]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1186], ValueInt.New(0), true)}));
     _declaredattrs[1186].setObserver(_declaredattrs[1191]);
     _declaredattrs[1187].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1179])), false))));
     _declaredattrs[1187].setObserver(new AttrRef[2] {_declaredattrs[1192],_declaredattrs[1189]});
@@ -122,7 +122,7 @@ private void anothermethod5()
     _declaredattrs[1198].setExpr(0);
     _declaredattrs[1198].setObserver(new AttrRef[4] {_declaredattrs[1205],_declaredattrs[1204],_declaredattrs[1201],_declaredattrs[1199]});
     _declaredattrs[1199].setExpr(new VariableAttr(_declaredattrs[1198]));
-    _declaredattrs[1199].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1199])), new Expr[1] {new ActionAssign(_declaredattrs[1198], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1198]))), new ExprOrBool(new VariableAttr(_declaredattrs[1199]), new ExprOrBool(new VariableAttr(_declaredattrs[1200]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1199], ValueInt.New(0), true)}));
+    _declaredattrs[1199].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1199])), new Expr[2] {new ActionAssign(_declaredattrs[1198], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1198]))), new ExprOrBool(new VariableAttr(_declaredattrs[1199]), new ExprOrBool(new VariableAttr(_declaredattrs[1200]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1199], ValueInt.New(0), true)}));
     _declaredattrs[1199].setObserver(_declaredattrs[1204]);
     _declaredattrs[1200].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1214])), false))));
     _declaredattrs[1200].setObserver(new AttrRef[2] {_declaredattrs[1205],_declaredattrs[1202]});
@@ -139,7 +139,7 @@ private void anothermethod5()
     _declaredattrs[1208].setExpr(0);
     _declaredattrs[1208].setObserver(new AttrRef[4] {_declaredattrs[1215],_declaredattrs[1211],_declaredattrs[1209],_declaredattrs[1214]});
     _declaredattrs[1209].setExpr(new VariableAttr(_declaredattrs[1208]));
-    _declaredattrs[1209].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1209])), new Expr[1] {new ActionAssign(_declaredattrs[1208], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1208]))), new ExprOrBool(new VariableAttr(_declaredattrs[1209]), new ExprOrBool(new VariableAttr(_declaredattrs[1210]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1209], ValueInt.New(0), true)}));
+    _declaredattrs[1209].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1209])), new Expr[2] {new ActionAssign(_declaredattrs[1208], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1208]))), new ExprOrBool(new VariableAttr(_declaredattrs[1209]), new ExprOrBool(new VariableAttr(_declaredattrs[1210]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1209], ValueInt.New(0), true)}));
     _declaredattrs[1209].setObserver(_declaredattrs[1214]);
     _declaredattrs[1210].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1204])), false))));
     _declaredattrs[1210].setObserver(new AttrRef[2] {_declaredattrs[1215],_declaredattrs[1212]});
@@ -157,7 +157,7 @@ private void anothermethod5()
     _declaredattrs[1220].setExpr(0);
     _declaredattrs[1220].setObserver(new AttrRef[4] {_declaredattrs[1227],_declaredattrs[1226],_declaredattrs[1223],_declaredattrs[1221]});
     _declaredattrs[1221].setExpr(new VariableAttr(_declaredattrs[1220]));
-    _declaredattrs[1221].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1221])), new Expr[1] {new ActionAssign(_declaredattrs[1220], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1220]))), new ExprOrBool(new VariableAttr(_declaredattrs[1221]), new ExprOrBool(new VariableAttr(_declaredattrs[1222]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1221], ValueInt.New(0), true)}));
+    _declaredattrs[1221].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1221])), new Expr[2] {new ActionAssign(_declaredattrs[1220], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1220]))), new ExprOrBool(new VariableAttr(_declaredattrs[1221]), new ExprOrBool(new VariableAttr(_declaredattrs[1222]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1221], ValueInt.New(0), true)}));
     _declaredattrs[1221].setObserver(_declaredattrs[1226]);
     _declaredattrs[1222].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1235])), false))));
     _declaredattrs[1222].setObserver(new AttrRef[2] {_declaredattrs[1227],_declaredattrs[1224]});
@@ -173,7 +173,7 @@ private void anothermethod5()
     _declaredattrs[1229].setExpr(0);
     _declaredattrs[1229].setObserver(new AttrRef[4] {_declaredattrs[1236],_declaredattrs[1232],_declaredattrs[1230],_declaredattrs[1235]});
     _declaredattrs[1230].setExpr(new VariableAttr(_declaredattrs[1229]));
-    _declaredattrs[1230].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1230])), new Expr[1] {new ActionAssign(_declaredattrs[1229], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1229]))), new ExprOrBool(new VariableAttr(_declaredattrs[1230]), new ExprOrBool(new VariableAttr(_declaredattrs[1231]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1230], ValueInt.New(0), true)}));
+    _declaredattrs[1230].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1230])), new Expr[2] {new ActionAssign(_declaredattrs[1229], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1229]))), new ExprOrBool(new VariableAttr(_declaredattrs[1230]), new ExprOrBool(new VariableAttr(_declaredattrs[1231]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1230], ValueInt.New(0), true)}));
     _declaredattrs[1230].setObserver(_declaredattrs[1235]);
     _declaredattrs[1231].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1226])), false))));
     _declaredattrs[1231].setObserver(new AttrRef[2] {_declaredattrs[1236],_declaredattrs[1233]});
@@ -193,7 +193,7 @@ private void anothermethod5()
     _declaredattrs[1240].setExpr(0);
     _declaredattrs[1240].setObserver(new AttrRef[4] {_declaredattrs[1247],_declaredattrs[1243],_declaredattrs[1241],_declaredattrs[1246]});
     _declaredattrs[1241].setExpr(new VariableAttr(_declaredattrs[1240]));
-    _declaredattrs[1241].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1241])), new Expr[1] {new ActionAssign(_declaredattrs[1240], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1240]))), new ExprOrBool(new VariableAttr(_declaredattrs[1241]), new ExprOrBool(new VariableAttr(_declaredattrs[1242]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1241], ValueInt.New(0), true)}));
+    _declaredattrs[1241].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1241])), new Expr[2] {new ActionAssign(_declaredattrs[1240], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1240]))), new ExprOrBool(new VariableAttr(_declaredattrs[1241]), new ExprOrBool(new VariableAttr(_declaredattrs[1242]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1241], ValueInt.New(0), true)}));
     _declaredattrs[1241].setObserver(_declaredattrs[1246]);
     // This has the same shape as the other partner reads, but its source is 127. Whatever builds
     // 127 needs to keep the tuple layout of (first = value, second = lock flag) for ExprFirst and
@@ -218,7 +218,7 @@ private void anothermethod5()
     _declaredattrs[1250].setExpr(0);
     _declaredattrs[1250].setObserver(new AttrRef[4] {_declaredattrs[1257],_declaredattrs[1256],_declaredattrs[1253],_declaredattrs[1251]});
     _declaredattrs[1251].setExpr(new VariableAttr(_declaredattrs[1250]));
-    _declaredattrs[1251].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1251])), new Expr[1] {new ActionAssign(_declaredattrs[1250], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1250]))), new ExprOrBool(new VariableAttr(_declaredattrs[1251]), new ExprOrBool(new VariableAttr(_declaredattrs[1252]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1251], ValueInt.New(0), true)}));
+    _declaredattrs[1251].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1251])), new Expr[2] {new ActionAssign(_declaredattrs[1250], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1250]))), new ExprOrBool(new VariableAttr(_declaredattrs[1251]), new ExprOrBool(new VariableAttr(_declaredattrs[1252]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1251], ValueInt.New(0), true)}));
     _declaredattrs[1251].setObserver(_declaredattrs[1256]);
     _declaredattrs[1252].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1328])), false))));
     _declaredattrs[1252].setObserver(new AttrRef[2] {_declaredattrs[1257],_declaredattrs[1254]});
@@ -239,7 +239,7 @@ private void anothermethod5()
     _declaredattrs[1261].setExpr(0);
     _declaredattrs[1261].setObserver(new AttrRef[4] {_declaredattrs[1268],_declaredattrs[1267],_declaredattrs[1264],_declaredattrs[1262]});
     _declaredattrs[1262].setExpr(new VariableAttr(_declaredattrs[1261]));
-    _declaredattrs[1262].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1262])), new Expr[1] {new ActionAssign(_declaredattrs[1261], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1261]))), new ExprOrBool(new VariableAttr(_declaredattrs[1262]), new ExprOrBool(new VariableAttr(_declaredattrs[1263]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1262], ValueInt.New(0), true)}));
+    _declaredattrs[1262].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1262])), new Expr[2] {new ActionAssign(_declaredattrs[1261], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1261]))), new ExprOrBool(new VariableAttr(_declaredattrs[1262]), new ExprOrBool(new VariableAttr(_declaredattrs[1263]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1262], ValueInt.New(0), true)}));
     _declaredattrs[1262].setObserver(_declaredattrs[1267]);
     _declaredattrs[1263].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1276])), false))));
     _declaredattrs[1263].setObserver(new AttrRef[2] {_declaredattrs[1268],_declaredattrs[1265]});
@@ -255,7 +255,7 @@ private void anothermethod5()
     _declaredattrs[1270].setExpr(0);
     _declaredattrs[1270].setObserver(new AttrRef[4] {_declaredattrs[1277],_declaredattrs[1273],_declaredattrs[1271],_declaredattrs[1276]});
     _declaredattrs[1271].setExpr(new VariableAttr(_declaredattrs[1270]));
-    _declaredattrs[1271].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1271])), new Expr[1] {new ActionAssign(_declaredattrs[1270], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1270]))), new ExprOrBool(new VariableAttr(_declaredattrs[1271]), new ExprOrBool(new VariableAttr(_declaredattrs[1272]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1271], ValueInt.New(0), true)}));
+    _declaredattrs[1271].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1271])), new Expr[2] {new ActionAssign(_declaredattrs[1270], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1270]))), new ExprOrBool(new VariableAttr(_declaredattrs[1271]), new ExprOrBool(new VariableAttr(_declaredattrs[1272]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1271], ValueInt.New(0), true)}));
     _declaredattrs[1271].setObserver(_declaredattrs[1276]);
     _declaredattrs[1272].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1267])), false))));
     _declaredattrs[1272].setObserver(new AttrRef[2] {_declaredattrs[1277],_declaredattrs[1274]});
@@ -272,7 +272,7 @@ private void anothermethod5()
     _declaredattrs[1281].setExpr(0);
     _declaredattrs[1281].setObserver(new AttrRef[4] {_declaredattrs[1288],_declaredattrs[1287],_declaredattrs[1284],_declaredattrs[1282]});
     _declaredattrs[1282].setExpr(new VariableAttr(_declaredattrs[1281]));
-    _declaredattrs[1282].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1282])), new Expr[1] {new ActionAssign(_declaredattrs[1281], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1281]))), new ExprOrBool(new VariableAttr(_declaredattrs[1282]), new ExprOrBool(new VariableAttr(_declaredattrs[1283]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1282], ValueInt.New(0), true)}));
+    _declaredattrs[1282].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1282])), new Expr[2] {new ActionAssign(_declaredattrs[1281], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1281]))), new ExprOrBool(new VariableAttr(_declaredattrs[1282]), new ExprOrBool(new VariableAttr(_declaredattrs[1283]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1282], ValueInt.New(0), true)}));
     _declaredattrs[1282].setObserver(_declaredattrs[1287]);
     _declaredattrs[1283].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1296])), false))));
     _declaredattrs[1283].setObserver(new AttrRef[2] {_declaredattrs[1288],_declaredattrs[1285]});
@@ -288,7 +288,7 @@ private void anothermethod5()
     _declaredattrs[1290].setExpr(0);
     _declaredattrs[1290].setObserver(new AttrRef[4] {_declaredattrs[1297],_declaredattrs[1293],_declaredattrs[1291],_declaredattrs[1296]});
     _declaredattrs[1291].setExpr(new VariableAttr(_declaredattrs[1290]));
-    _declaredattrs[1291].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1291])), new Expr[1] {new ActionAssign(_declaredattrs[1290], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1290]))), new ExprOrBool(new VariableAttr(_declaredattrs[1291]), new ExprOrBool(new VariableAttr(_declaredattrs[1292]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1291], ValueInt.New(0), true)}));
+    _declaredattrs[1291].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1291])), new Expr[2] {new ActionAssign(_declaredattrs[1290], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1290]))), new ExprOrBool(new VariableAttr(_declaredattrs[1291]), new ExprOrBool(new VariableAttr(_declaredattrs[1292]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1291], ValueInt.New(0), true)}));
     _declaredattrs[1291].setObserver(_declaredattrs[1296]);
     _declaredattrs[1292].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1287])), false))));
     _declaredattrs[1292].setObserver(new AttrRef[2] {_declaredattrs[1297],_declaredattrs[1294]});
@@ -305,7 +305,7 @@ private void anothermethod5()
     _declaredattrs[1301].setExpr(0);
     _declaredattrs[1301].setObserver(new AttrRef[4] {_declaredattrs[1308],_declaredattrs[1307],_declaredattrs[1304],_declaredattrs[1302]});
     _declaredattrs[1302].setExpr(new VariableAttr(_declaredattrs[1301]));
-    _declaredattrs[1302].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1302])), new Expr[1] {new ActionAssign(_declaredattrs[1301], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1301]))), new ExprOrBool(new VariableAttr(_declaredattrs[1302]), new ExprOrBool(new VariableAttr(_declaredattrs[1303]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1302], ValueInt.New(0), true)}));
+    _declaredattrs[1302].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1302])), new Expr[2] {new ActionAssign(_declaredattrs[1301], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1301]))), new ExprOrBool(new VariableAttr(_declaredattrs[1302]), new ExprOrBool(new VariableAttr(_declaredattrs[1303]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1302], ValueInt.New(0), true)}));
     _declaredattrs[1302].setObserver(_declaredattrs[1307]);
     _declaredattrs[1303].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1316])), false))));
     _declaredattrs[1303].setObserver(new AttrRef[2] {_declaredattrs[1308],_declaredattrs[1305]});
@@ -321,7 +321,7 @@ private void anothermethod5()
     _declaredattrs[1310].setExpr(0);
     _declaredattrs[1310].setObserver(new AttrRef[4] {_declaredattrs[1317],_declaredattrs[1313],_declaredattrs[1311],_declaredattrs[1316]});
     _declaredattrs[1311].setExpr(new VariableAttr(_declaredattrs[1310]));
-    _declaredattrs[1311].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1311])), new Expr[1] {new ActionAssign(_declaredattrs[1310], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1310]))), new ExprOrBool(new VariableAttr(_declaredattrs[1311]), new ExprOrBool(new VariableAttr(_declaredattrs[1312]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1311], ValueInt.New(0), true)}));
+    _declaredattrs[1311].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1311])), new Expr[2] {new ActionAssign(_declaredattrs[1310], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1310]))), new ExprOrBool(new VariableAttr(_declaredattrs[1311]), new ExprOrBool(new VariableAttr(_declaredattrs[1312]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1311], ValueInt.New(0), true)}));
     _declaredattrs[1311].setObserver(_declaredattrs[1316]);
     _declaredattrs[1312].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1307])), false))));
     _declaredattrs[1312].setObserver(new AttrRef[2] {_declaredattrs[1317],_declaredattrs[1314]});
@@ -340,7 +340,7 @@ private void anothermethod5()
     // 1322 is the partner of 1250. Its tuple 1328 sends notifications back to 1253 and 1252.
     _declaredattrs[1322].setObserver(new AttrRef[4] {_declaredattrs[1329],_declaredattrs[1325],_declaredattrs[1323],_declaredattrs[1328]});
     _declaredattrs[1323].setExpr(new VariableAttr(_declaredattrs[1322]));
-    _declaredattrs[1323].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1323])), new Expr[1] {new ActionAssign(_declaredattrs[1322], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1322]))), new ExprOrBool(new VariableAttr(_declaredattrs[1323]), new ExprOrBool(new VariableAttr(_declaredattrs[1324]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1323], ValueInt.New(0), true)}));
+    _declaredattrs[1323].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1323])), new Expr[2] {new ActionAssign(_declaredattrs[1322], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1322]))), new ExprOrBool(new VariableAttr(_declaredattrs[1323]), new ExprOrBool(new VariableAttr(_declaredattrs[1324]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1323], ValueInt.New(0), true)}));
     _declaredattrs[1323].setObserver(_declaredattrs[1328]);
     _declaredattrs[1324].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1256])), false))));
     _declaredattrs[1324].setObserver(new AttrRef[2] {_declaredattrs[1329],_declaredattrs[1326]});
@@ -358,7 +358,7 @@ private void anothermethod5()
     // source for many other attributes.
     _declaredattrs[1331].setObserver(new AttrRef[4] {_declaredattrs[1338],_declaredattrs[1337],_declaredattrs[1334],_declaredattrs[1332]});
     _declaredattrs[1332].setExpr(new VariableAttr(_declaredattrs[1331]));
-    _declaredattrs[1332].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1332])), new Expr[1] {new ActionAssign(_declaredattrs[1331], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1331]))), new ExprOrBool(new VariableAttr(_declaredattrs[1332]), new ExprOrBool(new VariableAttr(_declaredattrs[1333]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1332], ValueInt.New(0), true)}));
+    _declaredattrs[1332].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1332])), new Expr[2] {new ActionAssign(_declaredattrs[1331], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1331]))), new ExprOrBool(new VariableAttr(_declaredattrs[1332]), new ExprOrBool(new VariableAttr(_declaredattrs[1333]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1332], ValueInt.New(0), true)}));
     // 1332 has 31 observers, spread across much of the form; 1351 and 1361, for example, copy it
     // below. Every attribute whose expression reads 1332 must be in this list. If one is missing,
     // that attribute will not be recomputed when 1332 changes or is reset to 0 by its own
@@ -380,7 +380,7 @@ private void anothermethod5()
     // here.
     _declaredattrs[1340].setObserver(new AttrRef[4] {_declaredattrs[1347],_declaredattrs[1343],_declaredattrs[1346],_declaredattrs[1341]});
     _declaredattrs[1341].setExpr(new VariableAttr(_declaredattrs[1340]));
-    _declaredattrs[1341].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1341])), new Expr[1] {new ActionAssign(_declaredattrs[1340], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1340]))), new ExprOrBool(new VariableAttr(_declaredattrs[1341]), new ExprOrBool(new VariableAttr(_declaredattrs[1342]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1341], ValueInt.New(0), true)}));
+    _declaredattrs[1341].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1341])), new Expr[2] {new ActionAssign(_declaredattrs[1340], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1340]))), new ExprOrBool(new VariableAttr(_declaredattrs[1341]), new ExprOrBool(new VariableAttr(_declaredattrs[1342]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1341], ValueInt.New(0), true)}));
     // Besides 1346, a change to 1341 also notifies an attribute addressed by selection (143, 60,
     // 2, 7) rather than by an index into this array. That target lies outside the flat list, so
     // renumbering this array does not update it.
@@ -402,7 +402,7 @@ private void anothermethod5()
     _declaredattrs[1352].setExpr(0);
     _declaredattrs[1352].setObserver(new AttrRef[4] {_declaredattrs[1359],_declaredattrs[1358],_declaredattrs[1355],_declaredattrs[1353]});
     _declaredattrs[1353].setExpr(new VariableAttr(_declaredattrs[1352]));
-    _declaredattrs[1353].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1353])), new Expr[1] {new ActionAssign(_declaredattrs[1352], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1352]))), new ExprOrBool(new VariableAttr(_declaredattrs[1353]), new ExprOrBool(new VariableAttr(_declaredattrs[1354]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1353], ValueInt.New(0), true)}));
+    _declaredattrs[1353].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1353])), new Expr[2] {new ActionAssign(_declaredattrs[1352], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1352]))), new ExprOrBool(new VariableAttr(_declaredattrs[1353]), new ExprOrBool(new VariableAttr(_declaredattrs[1354]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1353], ValueInt.New(0), true)}));
     _declaredattrs[1353].setObserver(_declaredattrs[1358]);
     _declaredattrs[1354].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1368])), false))));
     _declaredattrs[1354].setObserver(new AttrRef[2] {_declaredattrs[1359],_declaredattrs[1356]});
@@ -421,7 +421,7 @@ private void anothermethod5()
     _declaredattrs[1362].setExpr(0);
     _declaredattrs[1362].setObserver(new AttrRef[4] {_declaredattrs[1369],_declaredattrs[1365],_declaredattrs[1363],_declaredattrs[1368]});
     _declaredattrs[1363].setExpr(new VariableAttr(_declaredattrs[1362]));
-    _declaredattrs[1363].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1363])), new Expr[1] {new ActionAssign(_declaredattrs[1362], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1362]))), new ExprOrBool(new VariableAttr(_declaredattrs[1363]), new ExprOrBool(new VariableAttr(_declaredattrs[1364]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1363], ValueInt.New(0), true)}));
+    _declaredattrs[1363].setRestriction(new Restriction(new ExprIsLocked(new VariableAttr(_declaredattrs[1363])), new Expr[2] {new ActionAssign(_declaredattrs[1362], new ExprOrBool(new ExprNot(new ExprIsLocked(new VariableAttr(_declaredattrs[1362]))), new ExprOrBool(new VariableAttr(_declaredattrs[1363]), new ExprOrBool(new VariableAttr(_declaredattrs[1364]), ValueInt.New(0)))), false),new ActionAssign(_declaredattrs[1363], ValueInt.New(0), true)}));
     _declaredattrs[1363].setObserver(_declaredattrs[1368]);
     _declaredattrs[1364].setExpr(new ExprNot(new ExprEmpty(new ExprForall(new ExprFirst(new VariableLocal(0)), ValueInt.New(1), new ExprList(new VariableAttr(_declaredattrs[1358])), false))));
     _declaredattrs[1364].setObserver(new AttrRef[2] {_declaredattrs[1369],_declaredattrs[1366]});
