@@ -1917,10 +1917,10 @@ public partial class Page__BCHKST__sid1 : Page
         attrs[571].setRestriction(new Restriction(
             new VariableAttr(attrs[571]),
             new ExprIf(
-                new ExprIsLocked(new VariableAttr(attrs[566])),
+                new ExprIsLocked(new VariableAttr(attrs[555])),
                 new ActionList(
                     new ActionAssign(
-                        attrs[566],
+                        attrs[555],
                         ValueInt.New(0),
                         false
                     )
@@ -3029,7 +3029,7 @@ public partial class Page__BCHKST__sid1 : Page
             )
         );
         attrs[689].setExpr(
-            new VariableAttr(attrs[689])
+            new VariableAttr(attrs[673])
         );
         attrs[690].setExpr(
             ValueNothing.valueNothing
@@ -3551,7 +3551,8 @@ public partial class Page__BCHKST__sid1 : Page
         );
         attrs[735].setObserver(
             attrs[729],
-            attrs[728]
+            attrs[720],
+            attrs[719]
         );
         attrs[736].setExpr(
             new ExprOrBool(
@@ -3566,7 +3567,7 @@ public partial class Page__BCHKST__sid1 : Page
             new VariableAttr(attrs[732])
         );
         attrs[741].setExpr(
-            new VariableAttr(attrs[741])
+            new VariableAttr(attrs[723])
         );
         // This is a nine-part tuple mixing fields from several blocks. Consumers read it by
         // position, so do not reorder its elements.
