@@ -905,10 +905,13 @@ public partial class Page__BDKOLL1030__sid1 : Page {
                   new ExprAnythingIn(
                     new VariableAttr(
                       new AttrRefWithIndex(13, 1000, 7, ValueInt.valueInt1)
-          )),new ExprAnythingIn(
+          )),new ExprOrBool(new ExprAnythingIn(
+                    new VariableAttr(
+                      new AttrRefWithIndex(13, 1002, 7, ValueInt.valueInt1)
+                )),new ExprAnythingIn(
                     new VariableAttr(
                       new AttrRefWithIndex(13, 1011, 7, ValueInt.valueInt1)
-                ))),
+                )))),
               new ExprEmpty(
                 new VariableAttr(
                   new AttrRefWithIndex(86, 34, 1)
