@@ -48,7 +48,7 @@ public partial class Page__BEJDVAERDISKAT__sid1 : LandaRio.Delf.Base.Page
         subNode[22] = new Field__StandardString(formRoot, this, new System.String[] {"F1336", "TekstPrint5", ""}, 72);
         subNode[23] = new Field__StandardString(formRoot, this, new System.String[] {"F1337", "TekstPrint6", ""}, 74);
         subNode[24] = new Field__StandardString(formRoot, this, new System.String[] {"F1338", "TekstPrint7", ""}, 76);
-        subNode[25] = new Field__StandardCurrency(formRoot, this, new System.String[] {"F1339", "TekstPrint8", ""}, 78);
+        subNode[25] = new Field__StandardString(formRoot, this, new System.String[] {"F1339", "TekstPrint8", ""}, 78);
         // These names come from a shared cached array rather than an inline literal. The slot
         // still sits in the sorted sequence and takes the usual two ids.
         subNode[26] = new Field__StandardString(formRoot, this, Cache.c2.f632, 80);
