@@ -134,7 +134,8 @@ public class Page__BENIP__sid14 : Page {
         attr[2230].setObserver(new AttrRef[] { attr[312], attr[2222] });
         // Same gross-up as 2211 but taken from 2236 and negated, so 2230 = 2236 - 2232 ends up
         // larger than 2236. With excess 1000 and rate 0.25, 2232 = -333.
-        attr[2232].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[2236])),
+        attr[2232].setExpr(new ExprIf(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[2236])),
+            new ExprGtDouble(new ExprSubDouble(new VariableAttr(attr[2236]), new VariableAttr(attr[79])), ValueInt.valueInt0)),
             new ExprUminusInt(new ExprRound1(new ExprSubDouble(
                 new ExprDivDouble(new ExprSubDouble(new VariableAttr(attr[2236]), new VariableAttr(attr[79])),
                     new ExprSubDouble(Cache.c1.f51, new VariableAttr(attr[2252]))),
