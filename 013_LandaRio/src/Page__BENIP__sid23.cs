@@ -496,11 +496,11 @@ l[3590].setExpr((Expr)
 		    (Expr)new ExprIf((Expr)new ExprAnythingIn((Expr)new VariableAttr(l[3448])),
 		      (Expr)new ExprUminusDouble((Expr)new ExprFun(FunUserDef.SlutligSkattBK_31,new Expr[]
 		        {new ExprTuple(new Expr[]
-		          {new VariableAttr(l[1131]),new VariableAttr(l[924]),new VariableAttr(l[925]),new VariableAttr(l[926]),new VariableAttr(l[927]),new VariableAttr(l[3457]),ValueInt.valueInt0,
+		          {new VariableAttr(l[1129]),new VariableAttr(l[924]),new VariableAttr(l[925]),new VariableAttr(l[926]),new VariableAttr(l[927]),new VariableAttr(l[3457]),ValueInt.valueInt0,
 		           new ExprUminusDouble((Expr)new VariableAttr(l[3444])),new VariableAttr(l[928]),new VariableAttr(l[929]),new VariableAttr(l[3448]),
 		           new ExprSubDouble((Expr)new VariableAttr(l[3448]),(Expr)new VariableAttr(l[3457])),
 		           new ExprUminusDouble((Expr)new VariableAttr(l[3440])),
-		           new ExprSubDouble((Expr)new VariableAttr(l[3448]),(Expr)new VariableAttr(l[3457])),ValueInt.valueInt0,new VariableAttr(l[577]),ValueInt.valueInt0,new VariableAttr(l[459]),
+		           new ExprSubDouble((Expr)new VariableAttr(l[3448]),(Expr)new VariableAttr(l[3457])),ValueInt.valueInt0,new VariableAttr(l[2917]),ValueInt.valueInt0,new VariableAttr(l[3580]),
 		           new VariableAttr(l[930]),new VariableAttr(l[932]),new VariableAttr(l[933]),new VariableAttr(l[934]),new VariableAttr(l[935]),new VariableAttr(l[936]),new VariableAttr(l[937]),new VariableAttr(l[938]),new VariableAttr(l[939]),new VariableAttr(l[940])})})),
 		      (Expr)ValueNothing.valueNothing)));
 l[3590].Decimals=0;
