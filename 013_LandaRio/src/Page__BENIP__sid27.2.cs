@@ -539,9 +539,9 @@ public class Page__BENIP__sid27 : Page {
                                     new VariableAttr(a[3870]), new ExprSubDouble(ValueInt.valueInt1, new VariableAttr(a[3283]))), new VariableAttr(a[3954])), new ExprMulDouble(
                                 new VariableAttr(a[3870]), Cache.c1.f59))), 
                     new ExprIf(new ExprAndBool(
-                            new ExprAnythingIn(new VariableAttr(a[3872])), 
+                            new ExprAnythingIn(new VariableAttr(a[3870])), 
                             new ExprLtDouble( 
-                                new VariableAttr(a[3872]), 
+                                new VariableAttr(a[3870]), 
                                 ValueInt.valueInt0)), 
                         new ExprRound1(new ExprSubDouble(
                                 new ExprMulDouble(new ExprMulDouble(
