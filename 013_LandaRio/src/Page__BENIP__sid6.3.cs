@@ -1730,7 +1730,7 @@ public partial class Page__BENIP__sid6 : Page
                           (Expr) new ExprAnythingIn((Expr) new VariableAttr((AttrRef) attr[1174])),
                           (Expr) new ExprLtDouble((Expr) new VariableAttr((AttrRef) attr[1174]), (Expr) new VariableAttr((AttrRef) attr[99]))))),
                     (Expr) new ExprAddString((Expr) new ExprAddString((Expr) new ExprAddString((Expr) new ExprAddString((Expr) Cache.c15.s7252, (Expr) Cache.c15.s7247), (Expr) Cache.c15.s7248), (Expr) Cache.c15.s7225), (Expr) Cache.c15.s7226),
-                    (Expr) new ExprAddString((Expr) new ExprAddString((Expr) new ExprAddString((Expr) Cache.c15.s7246, (Expr) Cache.c15.s7249), (Expr) Cache.c15.s7225), (Expr) Cache.c15.s7226)),
+                    (Expr) new ExprAddString((Expr) new ExprAddString((Expr) new ExprAddString((Expr) Cache.c15.s7252, (Expr) Cache.c15.s7249), (Expr) Cache.c15.s7225), (Expr) Cache.c15.s7226)),
                   (Expr) new ExprIf(
                     (Expr) new ExprLtDouble((Expr) new VariableAttr((AttrRef) attr[1023]), (Expr) new ExprUminusInt((Expr) ValueInt.valueInt10)),
                     (Expr) new ExprIf(
