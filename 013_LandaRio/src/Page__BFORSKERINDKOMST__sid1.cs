@@ -906,8 +906,8 @@ public class Page__BFORSKERINDKOMST__sid1 : Page {
     )
   );
     a [292].setExpr (1);
-    // Second step of the s3116 chain. The second group compares a[165] with s3130 rather than
-    // s3116.
+    // Second step of the s3116 chain. The second group compares a[165] with s3116, as the first
+    // group does with a[159].
     a [293].setExpr (new ExprOrBool (
       new ExprAndBool (
         new ExprEqqString (
@@ -926,7 +926,7 @@ public class Page__BFORSKERINDKOMST__sid1 : Page {
         ),
         new ExprEqqString (
           new VariableAttr (a [165]),
-          Cache.c7.s3130
+          Cache.c7.s3116
         )
       )
     )
@@ -969,8 +969,7 @@ public class Page__BFORSKERINDKOMST__sid1 : Page {
     )
   );
     a [298].setExpr (1);
-    // Deepest rule of the s3116 chain, adding 217 and 219. In the second group, a[165] is compared
-    // with s3130 as in 293.
+    // Deepest rule of the s3116 chain, adding 217 and 219.
     a [299].setExpr (new ExprOrBool (
       new ExprAndBool (
         new ExprAndBool (
@@ -1013,7 +1012,7 @@ public class Page__BFORSKERINDKOMST__sid1 : Page {
         ),
         new ExprEqqString (
           new VariableAttr (a [165]),
-          Cache.c7.s3130
+          Cache.c7.s3116
         )
       )
     )
