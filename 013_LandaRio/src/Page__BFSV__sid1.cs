@@ -156,7 +156,7 @@ public class Page__BFSV__sid1 : Page {
         attr[86].setExpr(new ExprIf(new ExprGtDouble(new VariableAttr(attr[89]), ValueInt.valueInt0), new ExprTrunc1(new ExprMulDouble(new VariableAttr(attr[89]), Cache.c1.f68)), ValueNothing.valueNothing));
         ((Attr)attr[86]).Decimals = 0;
         attr[87].setExpr(new ExprGtDouble(new VariableAttr(attr[89]), ValueInt.valueInt0));
-        ((Attr)attr[89]).setExpr(new ExprIf(new ExprGtDouble(new VariableAttr(attr[41]), ValueInt.valueInt0), new ExprDivDouble(new ExprMulDouble(new VariableAttr(attr[41]), Cache.c2.i879), Cache.c2.i865), ValueNothing.valueNothing));
+        ((Attr)attr[89]).setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr(attr[41])), new ExprDivDouble(new ExprMulDouble(new VariableAttr(attr[41]), Cache.c2.i879), Cache.c2.i865), ValueNothing.valueNothing));
         ((Attr)attr[89]).Decimals = 0;
         ((Attr)attr[89]).setObserver(new AttrRef[] { attr[106], attr[105], attr[103], attr[102], attr[100], attr[99], attr[87], attr[86], attr[62], attr[61], attr[59], attr[58], attr[56], attr[53], attr[44] });
         attr[91].setExpr(new ExprMulDouble(new VariableAttr(attr[84]), new VariableAttr(attr[93])));
