@@ -535,9 +535,8 @@ public class Page__BINK1__sid2 : LandaRio.Delf.Base.Page {
       attr[1001].setExpr(new ExprFun(FunUserDef.HämtaEttAvTvåVärden_284, new Expr[] { new VariableAttr(attr[952]), new VariableAttr(attr[996]) }));
       attr[1001].Decimals = 0;
       attr[1001].setObserver((AttrRef)(attr[152]));
-      // This has the same shape as 796, but the threshold test reads 368 while the product uses
-      // 54.
-      attr[1003].setExpr(new ExprIf(new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprGtDouble(new VariableAttr(attr[368]), Cache.c1.i435), new ExprNot(new VariableAttr(attr[48]))), new ExprNot(new VariableAttr(attr[49]))), new ExprNot(new VariableAttr(attr[42]))), new ExprNot(new VariableAttr(attr[40]))), new ExprTrunc1(new ExprMinDouble(new ExprMulDouble(new VariableAttr(attr[54]), Cache.c3.f1450), Cache.c1.i381)), ValueNothing.valueNothing));
+      // This has the same shape as 796, but both the threshold test and the product read 368.
+      attr[1003].setExpr(new ExprIf(new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprGtDouble(new VariableAttr(attr[368]), Cache.c1.i435), new ExprNot(new VariableAttr(attr[48]))), new ExprNot(new VariableAttr(attr[49]))), new ExprNot(new VariableAttr(attr[42]))), new ExprNot(new VariableAttr(attr[40]))), new ExprTrunc1(new ExprMinDouble(new ExprMulDouble(new VariableAttr(attr[368]), Cache.c3.f1450), Cache.c1.i381)), ValueNothing.valueNothing));
       attr[1003].Decimals = 0;
       attr[1003].setObserver(new AttrRef[] { (AttrRef)(new AttrRefWithSelection(3, 722, 2, 7)), (AttrRef)(new AttrRefWithSelection(0, 1572, 2, 7)), (AttrRef)(new AttrRefWithSelection(0, 56, 2, 7)) });
       attr[1005].setExpr(new ExprIf(new VariableAttr(attr[33]), new ExprSum(new ExprFun(FunUserDef.OmKryss_391, new Expr[] { new VariableAttr(new AttrRefWithIndex(197, 168, 1)), new VariableAttr(new AttrRefWithIndex(197, 293, 1)) })), ValueNothing.valueNothing));
