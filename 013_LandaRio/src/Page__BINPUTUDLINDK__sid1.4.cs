@@ -336,7 +336,7 @@ public partial class Page__BINPUTUDLINDK__sid1 : Page
                             attr [100]))), new Expr[] {new ActionAssign (attr [700], ValueInt.New (0), true)
                 }));
         attr [136].setExpr (0);
-        attr [136].setRestriction (new Restriction (new ExprOrBool (new ExprAndBool (new ExprExtFun ("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New (
+        attr [136].setRestriction (new Restriction (new ExprAndBool (new ExprAndBool (new ExprExtFun ("IsEvalOn", Type.typeBool, new Expr[] {ValueInt.New (
                                 1)
                         }, Cache.c1.ta306), new ExprNeqString (new VariableAttr (
                                     attr [1359]), new VariableAttr (attr [100]))), new ExprNeqString (new VariableAttr (
