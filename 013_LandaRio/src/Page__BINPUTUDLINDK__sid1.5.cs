@@ -147,14 +147,14 @@ AttrRefWithIndex(14,2710,7,ValueInt.valueInt1)),ValueInt.New(1)),Cache.c10.s4505
        b[242].setObserver((new AttrRef[] {
           b[228]
      }));
-       // Same fallback pattern as b[224]. Lookup row b[1569], type code b[248]. The direct and
-       // days branches read b[1568], while the months branch reads b[1584].
+       // Same fallback pattern as b[224]. Lookup row b[1569], type code b[248]. The direct,
+       // days and months branches all read b[1568].
        b[244].setExpr(new ExprIf(new ExprGtDouble(new VariableAttr(new AttrRefWithIndex(120,153,7,new VariableAttr(b[1569]))), ValueInt.valueInt0), 
           new VariableAttr(new AttrRefWithIndex(120,153,7,new VariableAttr(b[1569]))), new ExprIf(new ExprEqqString(new VariableAttr(b[248]),Cache.c10.s4504),new ExprAddDouble(new VariableAttr(b[1568]),ValueInt.valueInt0), new 
 ExprIf(new ExprEqqString(new VariableAttr(b[248]),Cache.c2.s902),new ExprAddDouble(new ExprFun(FunUserDef.OmregnDageUdenAM_29,new 
 Expr[]{new VariableAttr(b[1568]),new VariableAttr(new AttrRefWithIndex(1,369,7,ValueInt.valueInt1)),new ExprIf(new ExprEqqInt(new VariableAttr(b[40]),ValueInt.New(1)),new VariableAttr(new AttrRefWithIndex(1,588,7,ValueInt.valueInt1)), new 
 VariableAttr(new AttrRefWithIndex(1,592,7,ValueInt.valueInt1)))}),ValueInt.valueInt0),new ExprAddDouble(new ExprFun(FunUserDef.OmregnMaanedUdenAM_32,new 
-Expr[]{new VariableAttr(b[1584]),new ExprIf(new ExprEqqInt(new VariableAttr(b[40]),ValueInt.New(1)),new VariableAttr(new 
+Expr[]{new VariableAttr(b[1568]),new ExprIf(new ExprEqqInt(new VariableAttr(b[40]),ValueInt.New(1)),new VariableAttr(new 
 AttrRefWithIndex(1,590,7,ValueInt.valueInt1)), new VariableAttr(new 
 AttrRefWithIndex(1,594,7,ValueInt.valueInt1)))}),ValueInt.valueInt0)))));
        b[244].Decimals=0;
