@@ -864,7 +864,9 @@ public class Page__BJUBGRAT__sid4 : LandaRio.Delf.Base.Page
             (new ExprIf((new ExprGtDouble((new VariableAttr(attr[438])),
                     ValueInt.valueInt0
             )),
-                    (new VariableAttr(attr[496])),
+                    (new ExprMaxDouble((ValueInt.valueInt0),
+                            (new VariableAttr(attr[496]))
+                    )),
                     (ValueInt.valueInt0))))));
     attr[554].Decimals = (2);
     attr[554].setObserver(new AttrRef[3]{new AttrRefWithSelection(37, (6579), (2), (7)), new AttrRefWithSelection(37, (4411), (2), (7)), new AttrRefWithSelection(14, (4332), (2), (7))
