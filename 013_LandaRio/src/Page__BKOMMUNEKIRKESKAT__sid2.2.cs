@@ -49,7 +49,7 @@ public partial class Page__BKOMMUNEKIRKESKAT__sid2 : Page {
 		attr[129].setObserver(new AttrRef[]{attr[382], attr[364], new AttrRefWithSelection(37, 1292, 2, 7), new AttrRefWithSelection(33, 32, 2, 7), attr[366], attr[192]});
 		attr[131].setExpr(new VariableAttr(new AttrRefWithIndex(20, 500, 7, ValueInt.valueInt1)));
 		attr[131].Decimals = 0;
-		attr[131].setObserver(new AttrRef[]{attr[386], attr[387], new AttrRefWithSelection(37, 2558, 2, 7), new AttrRefWithSelection(33, 144, 2, 7), attr[379], attr[331]});
+		attr[131].setObserver(new AttrRef[]{attr[377], attr[386], attr[387], new AttrRefWithSelection(37, 2558, 2, 7), new AttrRefWithSelection(33, 144, 2, 7), attr[379], attr[331]});
 		attr[133].setExpr(1);
 		attr[135].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 395, 7, ValueInt.valueInt1)), ValueInt.New(1)), new ExprIf(new ExprGtDouble(new VariableAttr(attr[80]), Cache.c4.f1768), new ExprUminusDouble(new ExprDivDouble(new ExprFun(FunUserDef.AvrundaUpp_65, new Expr[]{new ExprMulDouble(new ExprSubDouble(new VariableAttr(attr[119]), new ExprMulDouble(new VariableAttr(attr[119]), new ExprDivDouble(new VariableAttr(attr[56]), new VariableAttr(attr[80])))), ValueInt.valueInt100), ValueInt.valueInt1}), ValueInt.valueInt100)), ValueInt.valueInt0), ValueNothing.valueNothing));
 		attr[135].Decimals = 2;

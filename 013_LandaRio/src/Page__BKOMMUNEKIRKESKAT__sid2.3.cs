@@ -79,12 +79,11 @@ public partial class Page__BKOMMUNEKIRKESKAT__sid2 : LandaRio.Delf.Base.Page
 		TypeString typeString2 = (TypeString)Type.typeString;
 		ps = new Expr[2]
 		{
-			new VariableAttr((AttrRef)attr[329]),
+			new VariableAttr((AttrRef)attr[131]),
 			ValueInt.valueInt0
 		};
 		// The text is built only when the index-669 flag equals 1, otherwise the field is set to
-		// nothing; attr[356] is formatted with 2 decimals and attr[329] with 0, and attr[329]
-		// appears twice in the concatenation.
+		// nothing; attr[356] is formatted with 2 decimals, and attr[329] and attr[131] with 0.
 		a.setExpr(new ExprIf(expr, new ExprAddString(new ExprAddString(expr3, new ExprExtFun(text2, typeString2, ps, Cache.c2.ta501)), Cache.c2.s524), ValueNothing.valueNothing));
 		// Proportional share: attr[329] divided by attr[131], times attr[356]; for example 300 /
 		// 1200 * 800 = 200. The inner test returns 0 when attr[131] is 0, so the division by zero
