@@ -495,7 +495,10 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : LandaRio.Delf.Base.Page
     // Takes the smaller of 1906 and 126, so 865 never exceeds 192 when the inputs are positive.
     attr[1003].setExpr(new ExprMinDouble(new VariableAttr(attr[1906]), new VariableAttr(attr[126])));
     attr[1003].Decimals = 0;
-    attr[1003].setObserver(attr[865]);
+    attr[1003].setObserver(
+      attr[1012],
+      attr[865]
+    );
     attr[1005].setExpr(new VariableAttr(new AttrRefWithIndex(60, 446, 7, new VariableAttr(attr[9]))));
     attr[1005].Decimals = 4;
     // Values above the limit c1.f233 show a message and are clamped back to that limit. Empty
@@ -520,9 +523,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : LandaRio.Delf.Base.Page
       attr[1012],
       attr[870]
     );
-    // Builds the text "192 s1677 1010 s1676 126" with whole numbers. It stays empty while 865 is
+    // Builds the text "192 s1677 1003 s1676 126" with whole numbers. It stays empty while 865 is
     // empty.
-    attr[1012].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[865]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[192]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[1010]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[126]), ValueInt.valueInt0}, Cache.c2.ta501))));
+    attr[1012].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[865]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[192]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[1003]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr [2]{new VariableAttr(attr[126]), ValueInt.valueInt0}, Cache.c2.ta501))));
     attr[1014].setExpr(new ExprMinDouble(new VariableAttr(attr[1902]), new VariableAttr(attr[122])));
     attr[1014].Decimals = 0;
     attr[1014].setObserver(
