@@ -38,9 +38,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : Page
       aa[1541].setExpr(1);
       // The OR with constant 0 makes this simply whether aa[1539] is non-empty.
       aa[1542].setExpr(new ExprOrBool(ValueInt.New(0), new ExprNotEmpty(new VariableAttr(aa[1539]))));
-      // aa[1928] plus RoundingEffect_58 with selector 9 over the seven listed fields against
+      // aa[1928] plus RoundingEffect_58 with selector 7 over the seven listed fields against
       // aa[1038]. The list must stay in the same order as in aa[1554], which uses selector 5.
-      aa[1544].setExpr(new ExprAddDouble(new VariableAttr(aa[1928]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[]{ValueInt.valueInt9, new ExprList(new Expr[]{new VariableAttr(aa[1910]), new VariableAttr(aa[1912]), new VariableAttr(aa[1914]), new VariableAttr(aa[1916]), new VariableAttr(aa[1918]), new VariableAttr(aa[1926]), new VariableAttr(aa[1928])}), new VariableAttr(aa[1038])})));
+      aa[1544].setExpr(new ExprAddDouble(new VariableAttr(aa[1928]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[]{ValueInt.New(7), new ExprList(new Expr[]{new VariableAttr(aa[1910]), new VariableAttr(aa[1912]), new VariableAttr(aa[1914]), new VariableAttr(aa[1916]), new VariableAttr(aa[1918]), new VariableAttr(aa[1926]), new VariableAttr(aa[1928])}), new VariableAttr(aa[1038])})));
       aa[1544].Decimals = 2;
       aa[1544].setObserver(new Base.AttrRef[]{aa[1933], aa[1847]});
       aa[1546].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(aa[1016]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr[]{new VariableAttr(aa[142]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr[]{new VariableAttr(aa[1610]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr[]{new VariableAttr(aa[190]), ValueInt.valueInt0}, Cache.c2.ta501))));
@@ -259,9 +259,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : Page
       aa[1695].setExpr(new ExprIf(new ExprNeqDouble(new VariableAttr(aa[1040]), ValueInt.valueInt0), new ExprMulDouble(new ExprDivDouble(new VariableAttr(aa[1644]), new VariableAttr(aa[1040])), new VariableAttr(aa[1672])), ValueNothing.valueNothing));
       aa[1695].Decimals = 2;
       aa[1695].setObserver(new Base.AttrRef[]{aa[1648], aa[1646], aa[1326], aa[1321], aa[1309], aa[1311], aa[1277]});
-      // Returns 0, not nothing, when aa[174] or aa[1271] is zero, so sums that include it still
+      // Returns 0, not nothing, when aa[152] or aa[1271] is zero, so sums that include it still
       // get a number.
-      aa[1697].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(aa[174]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(aa[1271]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(aa[152]), new ExprDivDouble(new VariableAttr(aa[1271]), new VariableAttr(aa[136])))));
+      aa[1697].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(aa[152]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(aa[1271]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(aa[152]), new ExprDivDouble(new VariableAttr(aa[1271]), new VariableAttr(aa[136])))));
       aa[1697].Decimals = 2;
       aa[1697].setObserver(new Base.AttrRef[]{aa[1717], aa[1709], aa[1725]});
       // aa[1261] floored at 0 when aa[1207] equals aa[831]; otherwise empty.
