@@ -81,7 +81,7 @@ public partial class Page__BLEMPELSEUDLINDK__sid6: Page {
   attrs[3859].setRestriction(new Restriction((Expr) new ExprAndBool((Expr) new ExprAnythingIn((Expr) new VariableAttr((AttrRef) attrs[3859])) ,(Expr) new ExprGtDouble((Expr) new VariableAttr((AttrRef) attrs[3859]) ,(Expr) Cache.c1.f233)) ,new Expr[]{(Expr) new ExprExtFun("Msg" ,Type.typeBool,new Expr[]{Cache.c1.s234 ,Cache.c1.s235 ,ValueString.valueString0} ,Cache.c1.ta236) ,(Expr) new ActionAssign((AttrRef) attrs[3859] ,(Expr) Cache.c1.f233 ,false)}));
   // 3871 multiplies by this rate, so it must be recalculated when the rate changes.
   attrs[3859].setObserver((AttrRef) attrs[3871]);
-  attrs[3861].setExpr((Expr) new ExprAddDouble((Expr) new VariableAttr((AttrRef) attrs[4252]) ,(Expr) new ExprFun((Expr) FunUserDef.RoundingEffect_58 ,new Expr[]{ValueInt.valueInt9 ,new ExprList(new Expr[]{new VariableAttr((AttrRef) attrs[4234]) ,new VariableAttr((AttrRef) attrs[4236]) ,new VariableAttr((AttrRef) attrs[4238]) ,new VariableAttr((AttrRef) attrs[4240]) ,new VariableAttr((AttrRef) attrs[4242]) ,new VariableAttr((AttrRef) attrs[4250]) ,new VariableAttr((AttrRef) attrs[4252])}) ,new VariableAttr((AttrRef) attrs[3165])})));
+  attrs[3861].setExpr((Expr) new ExprAddDouble((Expr) new VariableAttr((AttrRef) attrs[4252]) ,(Expr) new ExprFun((Expr) FunUserDef.RoundingEffect_58 ,new Expr[]{ValueInt.New((int) 7) ,new ExprList(new Expr[]{new VariableAttr((AttrRef) attrs[4234]) ,new VariableAttr((AttrRef) attrs[4236]) ,new VariableAttr((AttrRef) attrs[4238]) ,new VariableAttr((AttrRef) attrs[4240]) ,new VariableAttr((AttrRef) attrs[4242]) ,new VariableAttr((AttrRef) attrs[4250]) ,new VariableAttr((AttrRef) attrs[4252])}) ,new VariableAttr((AttrRef) attrs[3165])})));
   attrs[3861].Decimals = 2;
   attrs[3861].setObserver((AttrRef) attrs[4258], (AttrRef) attrs[3920]);
   // Clamped to the range 0 to attrs[120], with 0 decimals. Example: 3881 = 15 and 120 = 12 gives
@@ -98,7 +98,7 @@ public partial class Page__BLEMPELSEUDLINDK__sid6: Page {
   attrs[3867].Decimals = 2;
   attrs[3867].setObserver((AttrRef) attrs[3887], (AttrRef) attrs[3893], (AttrRef) attrs[3879]);
   // The counterpart of 3867 for the second party, scaling 152 by 3865 out of 136.
-  attrs[3869].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[174]) ,(Expr) ValueInt.valueInt0) ,(Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[3865]) ,(Expr) ValueInt.valueInt0)) ,(Expr) ValueInt.valueInt0 ,(Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]) ,(Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[3865]) ,(Expr) new VariableAttr((AttrRef) attrs[136])))));
+  attrs[3869].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[152]) ,(Expr) ValueInt.valueInt0) ,(Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[3865]) ,(Expr) ValueInt.valueInt0)) ,(Expr) ValueInt.valueInt0 ,(Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]) ,(Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[3865]) ,(Expr) new VariableAttr((AttrRef) attrs[136])))));
   attrs[3869].Decimals = 2;
   attrs[3869].setObserver((AttrRef) attrs[3889], (AttrRef) attrs[3879], (AttrRef) attrs[3895]);
   // Set only when 2445 equals 1950; otherwise it is empty. The value is the smaller of 2495 scaled
