@@ -44,9 +44,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid8 : Page {
                                            new Expr[] { new ExprExtFun("Msg", Type.typeBool, new Expr[] { Cache.c1.s234, Cache.c1.s235, ValueString.valueString0 }, Cache.c1.ta236), new ActionAssign(aList[7177], Cache.c1.f233, false) }));
         // 7189 multiplies by this value, so it is listed as the one observer.
         aList[7177].setObserver(aList[7189]);
-        // The share 7318, plus the RoundingEffect_58 result for position 9 of the same seven-item
+        // The share 7318, plus the RoundingEffect_58 result for position 7 of the same seven-item
         // share list that 7278 uses, against the total 6538.
-        aList[7179].setExpr(new ExprAddDouble(new VariableAttr(aList[7318]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[] { ValueInt.valueInt9, new ExprList(new Expr[] { new VariableAttr(aList[7300]), new VariableAttr(aList[7302]), new VariableAttr(aList[7304]), new VariableAttr(aList[7306]), new VariableAttr(aList[7308]), new VariableAttr(aList[7316]), new VariableAttr(aList[7318]) }), new VariableAttr(aList[6538]) })));
+        aList[7179].setExpr(new ExprAddDouble(new VariableAttr(aList[7318]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[] { ValueInt.New(7), new ExprList(new Expr[] { new VariableAttr(aList[7300]), new VariableAttr(aList[7302]), new VariableAttr(aList[7304]), new VariableAttr(aList[7306]), new VariableAttr(aList[7308]), new VariableAttr(aList[7316]), new VariableAttr(aList[7318]) }), new VariableAttr(aList[6538]) })));
         aList[7179].Decimals = 2;
         // Both 7322 and 7238 add this field into their sums.
         aList[7179].setObserver(new AttrRef[] { aList[7322], aList[7238] });
@@ -74,11 +74,11 @@ public partial class Page__BLEMPELSEUDLINDK__sid8 : Page {
         // 7205 builds its text from the same inputs. 7211 and 7197 feed the proportional split
         // below.
         aList[7185].setObserver(new AttrRef[] { aList[7205], aList[7211], aList[7197] });
-        // Has the same shape as 7185, but the product uses aList[152] and 7183 while the zero test
-        // still reads aList[174]. When 174 is zero the result is 0, whatever 152 holds.
+        // Has the same shape as 7185, but the zero test and the product use aList[152] and 7183.
+        // When 152 is zero the result is 0.
         aList[7187].setExpr(new ExprIf(new ExprOrBool(
                                          new ExprEqqDouble(
-                                          new VariableAttr(aList[174]),
+                                          new VariableAttr(aList[152]),
                                           ValueInt.valueInt0),
                                          new ExprEqqDouble(
                                           new VariableAttr(aList[7183]),
