@@ -273,7 +273,7 @@ new ExprIf( new VariableAttr( new AttrRefWithIndex(136, 1463, 7, ValueInt.valueI
       new ExprMinDouble( new ExprMinDouble( new VariableAttr( attr[413]), new VariableAttr( attr[54])), new VariableAttr( attr[62])) 
      );
     attr[199].Decimals = 0;
-    attr[199].setObserver( new AttrRef[] { attr[341]} );
+    attr[199].setObserver( new AttrRef[] { attr[298], attr[341]} );
     attr[201].setExpr( 
       new ExprIf( new ExprEqqString( new VariableAttr(attr[76]), Cache.c1.s271), new ExprMaxDouble( ValueInt.valueInt0
 , new ExprSubDouble( new VariableAttr(attr[310]), new VariableAttr(attr[302]) )
@@ -309,7 +309,6 @@ new ExprIf( new VariableAttr( new AttrRefWithIndex(136, 1463, 7, ValueInt.valueI
     attr[211].setExpr( 
       new ExprIf( new ExprNotEmpty( new VariableAttr(attr[292]))
      , new ExprMulDouble( new ExprDivDouble( new VariableAttr(attr[227]), new VariableAttr(attr[292]) ), new VariableAttr(attr[233]) ), ValueNothing.valueNothing) );
-    // The middle term is attr[363], even though attr[341] is computed from attr[199].
     attr[211].Decimals = 2;
     attr[211].setObserver( new AttrRef[] { attr[213], attr[285], attr[283], attr[264], attr[281], attr[240]} );
     // The amount is capped by both attr[48] and attr[66], and attr[66] is the divisor in
@@ -609,7 +608,7 @@ new ExprOrBool( new ExprGeInt( new ExprSum( new VariableLocal(1) )
  , new ExprAddString( new ExprAddString( new ExprAddString( new ExprAddString( new ExprExtFun( "NumToString", Type.typeString, new Expr[] { new VariableAttr(attr[90]), ValueInt.valueInt0 }
  , Cache.c2.ta501 
   ), Cache.c4.s1677
-  ), new ExprExtFun( "NumToString", Type.typeString, new Expr[] { new VariableAttr(attr[363]), ValueInt.valueInt0 }
+  ), new ExprExtFun( "NumToString", Type.typeString, new Expr[] { new VariableAttr(attr[199]), ValueInt.valueInt0 }
  , Cache.c2.ta501 
   )), Cache.c4.s1676
   ), new ExprExtFun( "NumToString", Type.typeString, new Expr[] { new VariableAttr(attr[62]), ValueInt.valueInt0 }
@@ -1015,7 +1014,7 @@ new ExprForall(
     attr[367].setObserver( new AttrRef[] { attr[439], attr[381]} );
     attr[369].setExpr( 
       new ExprAddDouble( new VariableAttr(attr[435]), new ExprFun( FunUserDef.RoundingEffect_58 , new Expr[] {
-         ValueInt.valueInt9
+         ValueInt.New(7)
         ,new ExprList( new Expr[] {
              new VariableAttr( attr[417] )
             ,new VariableAttr( attr[419] )
