@@ -124,7 +124,7 @@ public partial class Page__BLEMPELSEUDLVIRK__sid4 : Page
         attrRoot[466].setObserver(attrRoot[556]);
         // This caps the amount by both attrRoot[54] and attrRoot[62] and rounds it to whole units.
         // attrRoot[610] depends on it, which is why 610 is registered as its observer.
-        attrRoot[468].setExpr(new ExprMinDouble(new ExprMinDouble(new VariableAttr(attrRoot[684]), new VariableAttr(attrRoot[54])), new VariableAttr(attrRoot[62]))); attrRoot[468].Decimals = 0;attrRoot[468].setObserver(attrRoot[610]);
+        attrRoot[468].setExpr(new ExprMinDouble(new ExprMinDouble(new VariableAttr(attrRoot[684]), new VariableAttr(attrRoot[54])), new VariableAttr(attrRoot[62]))); attrRoot[468].Decimals = 0;attrRoot[468].setObserver(attrRoot[567],attrRoot[610]);
         // This value is produced only when attrRoot[76] equals the tested string, and it is never
         // negative. Example: with 579 = 1000 and 571 = 1500, the result is 0, not -500.
         attrRoot[470].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attrRoot[76]), Cache.c1.s271),
@@ -324,7 +324,7 @@ public partial class Page__BLEMPELSEUDLVIRK__sid4 : Page
             ValueNothing.valueNothing, 
             new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(
             new ExprExtFun("NumToString", Type.typeString, new Expr[] { new VariableAttr(attrRoot[90]), ValueInt.valueInt0 }, Cache.c2.ta501), Cache.c4.s1677),
-            new ExprExtFun("NumToString", Type.typeString, new Expr[] { new VariableAttr(attrRoot[634]), ValueInt.valueInt0 }, Cache.c2.ta501)), Cache.c4.s1676),
+            new ExprExtFun("NumToString", Type.typeString, new Expr[] { new VariableAttr(attrRoot[468]), ValueInt.valueInt0 }, Cache.c2.ta501)), Cache.c4.s1676),
             new ExprExtFun("NumToString", Type.typeString, new Expr[] { new VariableAttr(attrRoot[62]), ValueInt.valueInt0 }, Cache.c2.ta501))));
         attrRoot[569].setExpr(new ExprMinDouble(new ExprMinDouble(new VariableAttr(attrRoot[672]), new VariableAttr(attrRoot[48])), new VariableAttr(attrRoot[66]))); attrRoot[569].Decimals = 0;
         attrRoot[569].setObserver(attrRoot[583],attrRoot[511]);
@@ -471,7 +471,7 @@ public partial class Page__BLEMPELSEUDLVIRK__sid4 : Page
         attrRoot[618].setObserver(attrRoot[670],attrRoot[640],attrRoot[638],attrRoot[632],attrRoot[622],attrRoot[626],attrRoot[706],attrRoot[704],attrRoot[696],attrRoot[694],attrRoot[692],attrRoot[690],attrRoot[688],attrRoot[620]);
         // attrRoot[620]-[640] apply the rounding correction to the seven shares of attrRoot[618].
         // The list order is 688, 690, 692, 694, 696, 704, 706. The positions used are 1 to 5 and
-        // 9, and 640 adjusts 706 using position 9.
+        // 7, and 640 adjusts 706 using position 7.
         attrRoot[620].setExpr(new ExprAddDouble(
             new VariableAttr(attrRoot[688]), 
             new ExprFun(FunUserDef.RoundingEffect_58,
@@ -561,7 +561,7 @@ public partial class Page__BLEMPELSEUDLVIRK__sid4 : Page
         attrRoot[640].setExpr(new ExprAddDouble(
             new VariableAttr(attrRoot[706]), 
             new ExprFun(FunUserDef.RoundingEffect_58,
-            ValueInt.valueInt9, 
+            ValueInt.valueInt7, 
             new ExprList(new VariableAttr(attrRoot[688]), 
             new VariableAttr(attrRoot[690]), 
             new VariableAttr(attrRoot[692]), 
