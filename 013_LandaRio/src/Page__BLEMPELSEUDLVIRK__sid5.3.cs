@@ -151,7 +151,7 @@ attr[737].setObserver(attr[827]);
 // A three-way minimum, rounded to whole units. It is the capped numerator for the attr[881] share.
 attr[739].setExpr(new ExprMinDouble(new ExprMinDouble(new VariableAttr(attr[955]), new VariableAttr(attr[54])), new VariableAttr(attr[62])));
 attr[739].Decimals=0;
-attr[739].setObserver(attr[881]);
+attr[739].setObserver(attr[838],attr[881]);
 // Defined only under the same attr[76] condition. Here it yields attr[850] minus attr[842],
 // clamped at zero.
 attr[741].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[76]), Cache.c1.s271), new ExprMaxDouble(ValueInt.valueInt0, new ExprSubDouble(new VariableAttr(attr[850]), new VariableAttr(attr[842]))), ValueNothing.valueNothing));
@@ -363,7 +363,7 @@ attr[838].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[
 new VariableAttr(attr[90]),
 ValueInt.valueInt0
 }, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr[] {
-new VariableAttr(attr[905]),
+new VariableAttr(attr[739]),
 ValueInt.valueInt0
 }, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr[] {
 new VariableAttr(attr[62]),
@@ -535,8 +535,8 @@ attr[887].setObserver(attr[769],attr[889]);
 attr[889].setExpr(new ExprIf(new ExprGtDouble(new VariableAttr(attr[887]), new VariableAttr(attr[913])), new VariableAttr(attr[913]), new VariableAttr(attr[887])));
 attr[889].Decimals=2;
 attr[889].setObserver(attr[941],attr[911],attr[909],attr[903],attr[893],attr[897],attr[769],attr[977],attr[975],attr[967],attr[965],attr[963],attr[961],attr[959],attr[891]);
-// The positions passed here are 1 to 5 and then 9 for attr[911], while the list holds seven items.
-// No shown field passes position 6 or 7, so attr[975] has no corrected counterpart on this page.
+// The positions passed here are 1 to 5 and then 7 for attr[911], while the list holds seven items.
+// No shown field passes position 6, so attr[975] has no corrected counterpart on this page.
 attr[891].setExpr(new ExprAddDouble(new VariableAttr(attr[959]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[] {
 ValueInt.valueInt1,
 new ExprList(new Expr[] {
@@ -646,10 +646,10 @@ new VariableAttr(attr[889])
 })));
 attr[909].Decimals=2;
 attr[909].setObserver(attr[981],attr[923]);
-// This field is the only one given position 9 in the seven-item list, and it corrects attr[977],
-// which is the seventh item.
+// This field is given position 7 in the seven-item list, and it corrects attr[977], which is
+// the seventh item.
 attr[911].setExpr(new ExprAddDouble(new VariableAttr(attr[977]), new ExprFun(FunUserDef.RoundingEffect_58, new Expr[] {
-ValueInt.valueInt9,
+ValueInt.valueInt7,
 new ExprList(new Expr[] {
 new VariableAttr(attr[959]),
 new VariableAttr(attr[961]),
