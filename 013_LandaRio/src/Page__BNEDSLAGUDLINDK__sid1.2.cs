@@ -76,13 +76,9 @@ public partial class Page__BNEDSLAGUDLINDK__sid1 : Page {
         // With an empty action array it assigns nothing.
         attrs[30].setRestriction(new Restriction((Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 9, 1))), (Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 710, 1))), (Expr)new ExprAnythingIn((Expr)new ExprLength((Expr)new VariableAttr(attrs[26]))))), new Expr[0]));
         attrs[31].setExpr(0);
-        // Writes attrs[85] and attrs[98] from attrs[25]. The restriction on attrs[33] writes the
-        // same two targets from attrs[29] and attrs[27].
-        attrs[31].setRestriction(new Restriction((Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 9, 1))), (Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 710, 1))), (Expr)new ExprAnythingIn((Expr)new ExprLength((Expr)new VariableAttr(attrs[25]))))), (Expr[])new Expr[2]
-          {
-            (Expr) new ActionAssign(attrs[85], (Expr) new ExprLength((Expr) new VariableAttr(attrs[25])), false),
-            (Expr) new ActionAssignColumn(attrs[98], (Expr) new VariableAttr(attrs[25]), false)
-          }));
+        // With an empty action array it assigns nothing. The restriction on attrs[33] writes
+        // attrs[85] and attrs[98] from attrs[29] and attrs[27].
+        attrs[31].setRestriction(new Restriction((Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 9, 1))), (Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 710, 1))), (Expr)new ExprAnythingIn((Expr)new ExprLength((Expr)new VariableAttr(attrs[25]))))), new Expr[0]));
         attrs[32].setExpr(0);
         // The condition ORs ExprAnythingIn over both section 60 lists and the lengths of attrs[28]
         // and attrs[26], then runs three writes. attrs[43] gets len(attrs[28]) + len(attrs[26]).
@@ -97,8 +93,7 @@ public partial class Page__BNEDSLAGUDLINDK__sid1 : Page {
           }));
         attrs[33].setExpr(0);
         // Same three-step pattern for attrs[29] and attrs[27], with attrs[122] as the second
-        // column. attrs[85] and attrs[98] are also the targets of the restriction on attrs[31],
-        // which fills them from attrs[25] alone.
+        // column. No other restriction on this page writes attrs[85] or attrs[98].
         attrs[33].setRestriction(new Restriction((Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 9, 1))), (Expr)new ExprOrBool(new ExprAnythingIn((Expr)new VariableAttr(new AttrRefWithIndex(60, 710, 1))), (Expr)new ExprOrBool(new ExprAnythingIn((Expr)new ExprLength((Expr)new VariableAttr(attrs[29]))), (Expr)new ExprAnythingIn((Expr)new ExprLength((Expr)new VariableAttr(attrs[27])))))), (Expr[])new Expr[3]
           {
             (Expr) new ActionAssign(attrs[85], (Expr) new ExprAddInt((Expr) new ExprLength((Expr) new VariableAttr(attrs[29])), (Expr) new ExprLength((Expr) new VariableAttr(attrs[27]))), false),
