@@ -131,9 +131,9 @@ public class Page__BNEGATIVAKTIESKAT__sid1: Page {
 			attr[44].Decimals = 2;
 			attr[44].setObserver(new AttrRef[] {attr[120], attr[116], attr[14], attr[124], attr[128]});
 			attr[46].setExpr(new VariableAttr(new AttrRefWithIndex(9, 147, 7, ValueInt.valueInt1)));
-			// Unlike every other currency field on this page, the spouse 2 debt-relief amount is
-			// shown with 0 decimals.
-			attr[46].Decimals = 0;
+			// Like every other currency field on this page, the spouse 2 debt-relief amount is
+			// shown with 2 decimals.
+			attr[46].Decimals = 2;
 			attr[46].setObserver(new AttrRef[] {attr[122], attr[118], attr[13], attr[126], attr[132]});
 			// Carried-forward negative share tax for spouse 1 comes from section 9. The spouse 2
 			// amount, attr[54], also comes from section 9, while the year's amounts in attr[50]
