@@ -384,7 +384,7 @@ subNode[i].buildRef();
     attr[170].Decimals = 0;
   // Adds all of (197,563) and (150,1256). Its observers attr[57], attr[117] and attr[125] are the
   // three expressions that read it.
-  attr[172].setExpr(new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.ExprMakeDefined(new LandaRio.Delf.Base.ExprSum(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(197, 563, 1)))), new LandaRio.Delf.Base.ExprSum(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(150, 1256, 1)))));
+  attr[172].setExpr(new LandaRio.Delf.Base.ExprAddDouble(new LandaRio.Delf.Base.ExprMakeDefined(new LandaRio.Delf.Base.ExprSum(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(197, 563, 1)))), new LandaRio.Delf.Base.ExprMakeDefined(new LandaRio.Delf.Base.ExprSum(new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(150, 1256, 1))))));
     attr[172].Decimals = 0;
     attr[172].setObserver(new LandaRio.Delf.Base.AttrRef[]{attr[125], attr[117], attr[57]});
   ((Attr)subNode[0]).setExpr(31);
