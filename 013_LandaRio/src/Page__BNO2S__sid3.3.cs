@@ -452,7 +452,7 @@ override void buildRef() {
         attr[1021].setObserver(attr[1133]);
         // Same expression as attr[1017].
         attr[1023].setExpr(new ExprAddString(Cache.c7.s3405, new ExprInt2String(new ExprSubInt(new ExprYear(Cache.c1.f91), ValueInt.valueInt1))));
-        attr[1025].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1603, 1))));
+        attr[1025].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1329, 1))));
         attr[1025].Decimals = 0;
         attr[1025].setObserver(attr[807]);
         attr[1027].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1351, 1))));
@@ -548,7 +548,7 @@ override void buildRef() {
         attr[1087].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1601, 1))));
         attr[1087].Decimals = 0;
         attr[1087].setObserver(attr[1191]);
-        attr[1089].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1329, 1))));
+        attr[1089].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1603, 1))));
         attr[1089].Decimals = 0;
         attr[1089].setObserver(attr[867]);
         attr[1091].setExpr(new ExprSum(new VariableAttr(new AttrRefWithIndex(68, 1605, 1))));
