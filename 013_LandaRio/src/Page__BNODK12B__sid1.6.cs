@@ -398,6 +398,7 @@ public partial class Page__BNODK12B__sid1 : Page
         );
         // Grand total: the four section totals above plus ten more amounts, shown with no
         // decimals.
+        hd_attr[1352].setObserver(hd_attr[1471]);
         hd_attr[1471].setExpr(
         	new ExprAddDouble(
         		new ExprAddDouble(
@@ -423,7 +424,7 @@ public partial class Page__BNODK12B__sid1 : Page
         						new VariableAttr(hd_attr[1328])),
         					new VariableAttr(hd_attr[1336])),
         				new VariableAttr(hd_attr[1344])),
-        			new VariableAttr(hd_attr[1212])),
+        			new VariableAttr(hd_attr[1352])),
         		new VariableAttr(hd_attr[1360])),
         	new VariableAttr(hd_attr[1371]))
         );
