@@ -119,7 +119,8 @@ public class Page__BNOTE700__sid1: Page {
     a[104].setObserver(new AttrRef[] { a[108] });
     a[106].setExpr(new ExprSum(new VariableAttr(a[70])));
     a[106].Decimals = 0;
-    a[108].setExpr(new ExprOrBool(new ExprAnythingIn(new VariableAttr(a[104])), new ExprAnythingIn(new VariableAttr(a[104]))));
+    a[106].setObserver(a[108]);
+    a[108].setExpr(new ExprOrBool(new ExprAnythingIn(new VariableAttr(a[104])), new ExprAnythingIn(new VariableAttr(a[106]))));
     // This is the first of many label fields that share one pattern. The shown value is picked
     // from one of two text attrs by the language attr. With the language attr set to 1, a[110]
     // shows a[113]; otherwise it shows a[112].
