@@ -125,7 +125,8 @@ public partial class Page__BOVERSIGTOUTPUT__sid1 : Page {
     attr[825].setExpr(new ExprLocBind(new LocBind(0, new ExprMakeDefined(new ExprUminusDouble(new VariableAttr(new AttrRefWithIndex(132, 1729, 7, ValueInt.valueInt1))))), new ExprIf(new VariableAttr(attr[262]), new ExprIf(new ExprNotEmpty(new VariableLocal(0)), new VariableLocal(0), ValueInt.valueInt0), ValueNothing.valueNothing)));
     attr[825].Decimals = 0;
     attr[825].setObserver(attr[406]);
-    attr[827].setExpr(new ExprLocBind(new LocBind(0, new ExprMakeDefined(new ExprUminusDouble(new VariableAttr(new AttrRefWithIndex(132, 2588, 7, ValueInt.valueInt1))))), new ExprIf(new VariableAttr(attr[262]), new ExprIf(new ExprNotEmpty(new VariableLocal(0)), new VariableLocal(0), ValueInt.valueInt0), ValueNothing.valueNothing)));
+    attr[265].setObserver(attr[827]);
+    attr[827].setExpr(new ExprLocBind(new LocBind(0, new ExprMakeDefined(new ExprUminusDouble(new VariableAttr(new AttrRefWithIndex(132, 2588, 7, ValueInt.valueInt1))))), new ExprIf(new VariableAttr(attr[265]), new ExprIf(new ExprNotEmpty(new VariableLocal(0)), new VariableLocal(0), ValueInt.valueInt0), ValueNothing.valueNothing)));
     attr[827].Decimals = 0;
     attr[827].setObserver(attr[400]);
     attr[829].setExpr(Cache.c2.s542);
