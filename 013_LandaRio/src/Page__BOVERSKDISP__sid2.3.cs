@@ -113,7 +113,7 @@ public partial class Page__BOVERSKDISP__sid2 : Page {
 						new ExprIf(new ExprAndBool(new ExprNotEmpty(new VariableAttr(attr[226])), new ExprGtDouble(new VariableAttr(attr[226]), new VariableAttr(attr[225]))), new ActionList(new Expr[] {
 							new ActionAssign(attr[533], new ExprMaxDouble(new VariableAttr(attr[461]), new ExprSubDouble(new VariableAttr(attr[230]), ValueInt.valueInt1)), false),
 							new ActionAssign(attr[645], ValueInt.valueInt0, false),
-							new ActionAssign(attr[605], ValueInt.valueInt0, false),
+							new ActionAssign(attr[649], ValueInt.valueInt0, false),
 							new ActionAssign(attr[230], new VariableAttr(attr[461]), false),
 							new ActionAssign(attr[231], new VariableAttr(attr[493]), false)}), new ActionList(new Expr[] {
 							new ExprIf(new ExprGeDouble(new VariableAttr(attr[228]), new ExprAddDouble(new VariableAttr(attr[225]), Cache.c11.f5158)), new ActionList(new Expr[] {
