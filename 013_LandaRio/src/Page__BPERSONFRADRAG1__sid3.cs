@@ -199,13 +199,15 @@ public class Page__BPERSONFRADRAG1__sid3 : Page
     attr[299].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[281]), new VariableAttr(attr[295])), new VariableAttr(attr[285])), new VariableAttr(attr[289])), new ExprAddDouble(new VariableAttr(attr[663]), new VariableAttr(attr[667]))))));
     attr[299].Decimals = 2;
     attr[299].setObserver(new AttrRef[]{attr[321], attr[377], attr[303], attr[671]});
-    attr[301].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[283]), new VariableAttr(attr[297])), new VariableAttr(attr[287])), new VariableAttr(attr[293])), new ExprAddDouble(new VariableAttr(attr[665]), new VariableAttr(attr[667]))))));
+    attr[669].setObserver(attr[301]);
+    attr[301].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[283]), new VariableAttr(attr[297])), new VariableAttr(attr[287])), new VariableAttr(attr[293])), new ExprAddDouble(new VariableAttr(attr[665]), new VariableAttr(attr[669]))))));
     attr[301].Decimals = 2;
     attr[301].setObserver(new AttrRef[]{attr[673], attr[271], attr[305], attr[323]});
     attr[303].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[281]), new VariableAttr(attr[295])), new VariableAttr(attr[285])), new VariableAttr(attr[289])), new VariableAttr(attr[299])), new ExprAddDouble(new VariableAttr(attr[716]), new VariableAttr(attr[722]))))));
     attr[303].Decimals = 2;
     attr[303].setObserver(new AttrRef[]{attr[321], attr[377], attr[726]});
-    attr[305].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[283]), new VariableAttr(attr[297])), new VariableAttr(attr[287])), new VariableAttr(attr[293])), new VariableAttr(attr[301])), new ExprAddDouble(new VariableAttr(attr[718]), new VariableAttr(attr[722]))))));
+    attr[724].setObserver(attr[305]);
+    attr[305].setExpr(new ExprUminusDouble(new ExprMaxDouble(ValueInt.valueInt0, new ExprMinDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[283]), new VariableAttr(attr[297])), new VariableAttr(attr[287])), new VariableAttr(attr[293])), new VariableAttr(attr[301])), new ExprAddDouble(new VariableAttr(attr[718]), new VariableAttr(attr[724]))))));
     attr[305].Decimals = 2;
     attr[305].setObserver(new AttrRef[]{attr[728], attr[271], attr[323]});
     // Splits the final offset attr[377] in proportion to attr[63] : attr[67], rounded to 2
