@@ -212,7 +212,7 @@ new Expr []{
             new ExprOrBool(
               new ExprAnythingIn(new VariableAttr(attr[23])),
               new ExprNotEmpty(
-                new ExprSelect(new VariableAttr(attr[27]), new VariableAttr(attr[89]))
+                new ExprSelect(new ExprAddInt(new VariableAttr(attr[27]), ValueInt.valueInt1), new VariableAttr(attr[89]))
               )
             )
           )
