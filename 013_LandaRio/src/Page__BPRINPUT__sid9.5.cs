@@ -191,12 +191,11 @@ public partial class Page__BPRINPUT__sid9 : Page {
 						cur[4689].setExpr(new ExprMap(new ExprThird(new VariableLocal(0)), new VariableAttr(cur[4686])));
 						Attr cur27 = cur[4689];
 						 cur27.setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprOrBool(new ExprAnythingIn(new VariableAttr(cur[4689])), new ExprAnythingIn(new VariableAttr(cur[4590])))), new ActionAssign(cur[4699], new ExprLength(new VariableAttr(cur[4686])), false), new ActionAssignColumn(cur[4710], new VariableAttr(cur[4689]), false)));
-						// cur[4690] depends on this column through its restriction, which tests
-						// cur[4689].
+						// cur[4690] is notified whenever this column changes.
 						cur[4689].setObserver(cur[4690]);
 						cur[4690].setExpr(new ExprMap(new ExprFourth(new VariableLocal(0)), new VariableAttr(cur[4686])));
 						Attr cur28 = cur[4690];
-						 cur28.setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprOrBool(new ExprAnythingIn(new VariableAttr(cur[4689])), new ExprAnythingIn(new VariableAttr(cur[4590])))), new ActionAssign(cur[4699], new ExprLength(new VariableAttr(cur[4686])), false), new ActionAssignColumn(cur[4708], new VariableAttr(cur[4690]), false)));
+						 cur28.setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprOrBool(new ExprAnythingIn(new VariableAttr(cur[4690])), new ExprAnythingIn(new VariableAttr(cur[4590])))), new ActionAssign(cur[4699], new ExprLength(new VariableAttr(cur[4686])), false), new ActionAssignColumn(cur[4708], new VariableAttr(cur[4690]), false)));
 						cur[4691].setExpr(new ExprMap(new ExprFifth(new VariableLocal(0)), new VariableAttr(cur[4686])));
 						Attr cur29 = cur[4691];
 						 cur29.setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprOrBool(new ExprAnythingIn(new VariableAttr(cur[4691])), new ExprAnythingIn(new VariableAttr(cur[4590])))), new ActionAssign(cur[4699], new ExprLength(new VariableAttr(cur[4686])), false), new ActionAssignColumn(cur[4712], new VariableAttr(cur[4691]), false)));
