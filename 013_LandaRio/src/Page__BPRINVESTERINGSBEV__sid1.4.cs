@@ -185,8 +185,8 @@ public partial class Page__BPRINVESTERINGSBEV__sid1 : LandaRio.Delf.Base.Page {
         args[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[224]);
         args[2] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[233]);
         actionSlots[actionIndex] = new LandaRio.Delf.Base.ActionAssignColumn((LandaRio.Delf.Base.AttrRef)targetAttr, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprForall((LandaRio.Delf.Base.Expr)filter411, (LandaRio.Delf.Base.Expr)value411, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprZip(args), false), false);
-        // attrs[477] per row: attrs[233] × attrs[314], for rows where attrs[314] > 0.
-        actions98[5] = new LandaRio.Delf.Base.ActionAssignColumn((LandaRio.Delf.Base.AttrRef)attrs[477], (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprForall((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprGtDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2), (LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMulDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(3), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[314]), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[233]), false), false);
+        // attrs[477] per row: attrs[233] × attrs[311], for rows where attrs[311] > 0.
+        actions98[5] = new LandaRio.Delf.Base.ActionAssignColumn((LandaRio.Delf.Base.AttrRef)attrs[477], (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprForall((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprGtDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2), (LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMulDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(3), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[311]), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[233]), false), false);
         // attrs[413] takes the attrs[227] item unscaled, with two substitutions. An item equal
         // (ExprEqqDouble) to Cache.c11.i5363 becomes Cache.c11.i5284, and one equal to
         // Cache.c11.i5364 becomes Cache.c9.i4378. Any other item passes through unchanged.
@@ -199,14 +199,14 @@ public partial class Page__BPRINVESTERINGSBEV__sid1 : LandaRio.Delf.Base.Page {
         actionSlots = actions98;
         actionIndex = 8;
         targetAttr = attrs[415];
-        // Filter on the attrs[311] item of the zipped row, as for attrs[411].
+        // Filter on the first zipped item, which here is attrs[314].
         LandaRio.Delf.Base.ExprGtDouble filter415 = new LandaRio.Delf.Base.ExprGtDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprFirst((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0);
-        // attrs[415] per row: max(0, attrs[229] − attrs[236]) × attrs[311]. Example: 80, 30 and
+        // attrs[415] per row: max(0, attrs[229] − attrs[236]) × attrs[314]. Example: 80, 30 and
         // 0.5 give 50 × 0.5 = 25.
         LandaRio.Delf.Base.ExprMulDouble value415 = new LandaRio.Delf.Base.ExprMulDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMaxDouble((LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSubDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSecond((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprThird((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)))), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprFirst((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)));
-        // Zip of attrs[311], attrs[229] and attrs[236], in that order.
+        // Zip of attrs[314], attrs[229] and attrs[236], in that order.
         args = new LandaRio.Delf.Base.Expr[3];
-        args[0] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[311]);
+        args[0] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[314]);
         args[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[229]);
         args[2] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[236]);
         actionSlots[actionIndex] = new LandaRio.Delf.Base.ActionAssignColumn((LandaRio.Delf.Base.AttrRef)targetAttr, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprForall((LandaRio.Delf.Base.Expr)filter415, (LandaRio.Delf.Base.Expr)value415, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprZip(args), false), false);
@@ -294,7 +294,7 @@ public partial class Page__BPRINVESTERINGSBEV__sid1 : LandaRio.Delf.Base.Page {
         // attrs[236]). Example: 80, 30 and 0.5 give D = 50 and 50 − 25 = 25.
         LandaRio.Delf.Base.ExprSubDouble value504 = new LandaRio.Delf.Base.ExprSubDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMaxDouble((LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSubDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSecond((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprThird((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)))), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprRound1((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMulDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprMaxDouble((LandaRio.Delf.Base.Expr)LandaRio.Delf.Base.ValueInt.valueInt0, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSubDouble((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprSecond((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprThird((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)))), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprFirst((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(2)))));
         // Zip of attrs[314], attrs[229] and attrs[236]. The first column here is attrs[314],
-        // unlike the zips for slots 4, 8 and 44.
+        // as for slot 8 and unlike the zips for slots 4 and 44.
         args = new LandaRio.Delf.Base.Expr[3];
         args[0] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[314]);
         args[1] = new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)attrs[229]);
