@@ -104,9 +104,8 @@ public class Page__BRES__sid11 : Page
     );
     attr[708].Decimals = 0;
     attr[708].setObserver(attr[714]);
-    // Unlike its siblings, this rule tests attr[39] directly as a condition instead of comparing
-    // it with 1, so it may fire for values other than 1.
-    attr[710].setExpr(new ExprIf(new VariableAttr(attr[39]),
+    // Like its siblings, this rule compares attr[39] with 1, so it fires only for that value.
+    attr[710].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(attr[39]), ValueInt.New(1)),
       new ExprMakeDefined(new ExprSum(new VariableAttr(new AttrRefWithIndex(154, 520, 1)))),
       ValueNothing.valueNothing)
     );
