@@ -254,10 +254,6 @@ public class Page__BIMPORTDEMO__sid1 : Page {
                                     ValueNothing.valueNothing,  
                                     false  
                                 ),  
-                                new ActionAssign(attr[64],  
-                                    ValueNothing.valueNothing,  
-                                    false  
-                                ),  
                                 new ActionAssign(attr[72],  
                                     ValueNothing.valueNothing,  
                                     false  
