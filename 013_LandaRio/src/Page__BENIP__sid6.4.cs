@@ -1763,7 +1763,7 @@ public partial class Page__BENIP__sid6 : Page {
                                             new ExprAddString(
                                                 new ExprAddString(
                                                     new ExprAddString(
-                                                        Cache.c15.s7246,
+                                                        Cache.c15.s7252,
                                                         Cache.c15.s7249
                                                     ),
                                                     Cache.c15.s7225
