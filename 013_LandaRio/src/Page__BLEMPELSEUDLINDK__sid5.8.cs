@@ -62,10 +62,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : Page
         attr[0x6d1].setExpr(new ExprIf(new ExprNeqDouble(new VariableAttr(attr[0x410]), ValueInt.valueInt0), new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[0x676]), new VariableAttr(attr[0x410])), new VariableAttr(attr[0x688])), ValueNothing.valueNothing));
         attr[0x6d1].Decimals = 2;
         attr[0x6d1].setObserver(new AttrRef[] { attr[0x670], attr[0x66e], attr[0x52e], attr[0x529], attr[0x51d], attr[0x51f], attr[0x4fd] });
-        // This is the counterpart of 0x6cf. It uses attr[0x98] as the factor but keeps the same
-        // zero test on attr[0xae`]` and the same base attr[0x88]. Any change to the zero test must
-        // be made on both lines together.
-        attr[0x6d3].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[0xae]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[0x6cd]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[0x98]), new ExprDivDouble(new VariableAttr(attr[0x6cd]), new VariableAttr(attr[0x88])))));
+        // This is the counterpart of 0x6cf. It uses attr[0x98] as the factor and in the zero test,
+        // with the same base attr[0x88].
+        attr[0x6d3].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[0x98]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[0x6cd]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[0x98]), new ExprDivDouble(new VariableAttr(attr[0x6cd]), new VariableAttr(attr[0x88])))));
         attr[0x6d3].Decimals = 2;
         attr[0x6d3].setObserver(new AttrRef[] { attr[0x6e5], attr[0x6dd], attr[0x6ed] });
         // The amount attr[0x4eb] is split by the first party's share, attr[0x4e9] / (attr[0x4e9] +
@@ -154,7 +153,7 @@ public partial class Page__BLEMPELSEUDLINDK__sid5 : Page
         attr[0x702].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[0xae]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[0x6fe]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[0xae]), new ExprDivDouble(new VariableAttr(attr[0x6fe]), new VariableAttr(attr[0x88])))));
         attr[0x702].Decimals = 2;
         attr[0x702].setObserver(new AttrRef[] { attr[0x716], attr[0x71c], attr[0x70e] });
-        attr[0x704].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[0xae]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[0x700]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[0x98]), new ExprDivDouble(new VariableAttr(attr[0x700]), new VariableAttr(attr[0x88])))));
+        attr[0x704].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[0x98]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[0x700]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[0x98]), new ExprDivDouble(new VariableAttr(attr[0x700]), new VariableAttr(attr[0x88])))));
         attr[0x704].Decimals = 2;
         attr[0x704].setObserver(new AttrRef[] { attr[0x718], attr[0x70e], attr[0x71e] });
         // The numerator here is attr[0x4e7], which is the complement of 0x6d5. Because the two
