@@ -250,9 +250,9 @@ attrs[3764].Decimals = 2;
 // This picks a value by the indexed code at 60, 710. A code of 1 reads a fixed row, row 1. A code
 // of 2 reads the row given by 9. Any other code, or an empty one, gives nothing.
 attrs[3766].setExpr((Expr) new ExprIf((Expr) new ExprEqqInt((Expr) new VariableAttr((AttrRef) new AttrRefWithIndex(60, 710, 7, (Expr) new VariableAttr((AttrRef) attrs[9]))), (Expr) ValueInt.valueInt1), (Expr) new VariableAttr((AttrRef) new AttrRefWithIndex(1, 357, 7, (Expr) ValueInt.valueInt1)), (Expr) new ExprIf((Expr) new ExprEqqInt((Expr) new VariableAttr((AttrRef) new AttrRefWithIndex(60, 710, 7, (Expr) new VariableAttr((AttrRef) attrs[9]))), (Expr) ValueInt.valueInt2), (Expr) new VariableAttr((AttrRef) new AttrRefWithIndex(1, 359, 7, (Expr) new VariableAttr((AttrRef) attrs[9]))), (Expr) ValueNothing.valueNothing)));
-// The result is 0 when either 174 or 2507 equals 0. Otherwise it is 152 × 2507 / 136. For example,
+// The result is 0 when either 152 or 2507 equals 0. Otherwise it is 152 × 2507 / 136. For example,
 // 152 = 100, 2507 = 30 and 136 = 120 give 25. The guard does not cover 136, the divisor.
-attrs[3768].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[174]), (Expr) ValueInt.valueInt0), (Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[2507]), (Expr) ValueInt.valueInt0)), (Expr) ValueInt.valueInt0, (Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[2507]), (Expr) new VariableAttr((AttrRef) attrs[136])))));
+attrs[3768].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) ValueInt.valueInt0), (Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[2507]), (Expr) ValueInt.valueInt0)), (Expr) ValueInt.valueInt0, (Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[2507]), (Expr) new VariableAttr((AttrRef) attrs[136])))));
 attrs[3768].Decimals = 2;
 attrs[3768].setObserver(new AttrRef[] {attrs[3788], attrs[3780], attrs[3796]});
 // Only when 2445 equals 1950 is this the product 2226 × 2511, held between 0 and 2497. For
@@ -352,8 +352,8 @@ attrs[3814].setObserver(new AttrRef[] {attrs[3834], attrs[3842], attrs[3828]});
 attrs[3816].setExpr((Expr) new ExprIf((Expr) new ExprNeqDouble((Expr) new VariableAttr((AttrRef) attrs[2289]), (Expr) ValueInt.valueInt0), (Expr) new ExprMulDouble((Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[3616]), (Expr) new VariableAttr((AttrRef) attrs[2289])), (Expr) new VariableAttr((AttrRef) attrs[3660])), ValueNothing.valueNothing));
 attrs[3816].Decimals = 2;
 attrs[3816].setObserver(new AttrRef[] {attrs[3560], attrs[3554], attrs[2554], attrs[2550], attrs[2540], attrs[2542], attrs[2513]});
-// The result is 0 when 174 or 3812 is 0. Otherwise it is 152 × 3812 / 136.
-attrs[3818].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[174]), (Expr) ValueInt.valueInt0), (Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[3812]), (Expr) ValueInt.valueInt0)), (Expr) ValueInt.valueInt0, (Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[3812]), (Expr) new VariableAttr((AttrRef) attrs[136])))));
+// The result is 0 when 152 or 3812 is 0. Otherwise it is 152 × 3812 / 136.
+attrs[3818].setExpr((Expr) new ExprIf((Expr) new ExprOrBool((Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) ValueInt.valueInt0), (Expr) new ExprEqqDouble((Expr) new VariableAttr((AttrRef) attrs[3812]), (Expr) ValueInt.valueInt0)), (Expr) ValueInt.valueInt0, (Expr) new ExprMulDouble((Expr) new VariableAttr((AttrRef) attrs[152]), (Expr) new ExprDivDouble((Expr) new VariableAttr((AttrRef) attrs[3812]), (Expr) new VariableAttr((AttrRef) attrs[136])))));
 attrs[3818].Decimals = 2;
 attrs[3818].setObserver(new AttrRef[] {attrs[3836], attrs[3828], attrs[3844]});
 // Only when 2445 equals 1950 is this the lesser of two products, held at 0 or above. The first is
