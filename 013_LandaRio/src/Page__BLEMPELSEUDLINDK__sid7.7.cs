@@ -1027,9 +1027,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid7 : Page {
         // Picks reference 357 (row 1) or reference 359 (row b[9]) by table value 710. It is empty
         // for any other value.
         b[5154].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(b[9]))), ValueInt.valueInt1), new VariableAttr(new AttrRefWithIndex(1, 357, 7, ValueInt.valueInt1)), new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(b[9]))), ValueInt.valueInt2), new VariableAttr(new AttrRefWithIndex(1, 359, 7, new VariableAttr(b[9]))), ValueNothing.valueNothing)));
-        // Tests b[174] and b[4728] for zero but multiplies b[152] and divides by b[136]. It gives
+        // Tests b[152] and b[4728] for zero, multiplies b[152] and divides by b[136]. It gives
         // 0, not empty, when a test hits.
-        b[5156].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(b[174]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(b[4728]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(b[152]), new ExprDivDouble(new VariableAttr(b[4728]), new VariableAttr(b[136])))));
+        b[5156].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(b[152]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(b[4728]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(b[152]), new ExprDivDouble(new VariableAttr(b[4728]), new VariableAttr(b[136])))));
         b[5156].Decimals = 2;
         Attr mg = b[5156];
         m = new AttrRef[3];
