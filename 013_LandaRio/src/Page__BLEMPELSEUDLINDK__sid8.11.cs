@@ -210,9 +210,9 @@ public partial class Page__BLEMPELSEUDLINDK__sid8 : Page {
         // When that value is 2, it reads (1, 359) at the index in attr 9. Any other value leaves
         // the field empty.
         attr[7085].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt1), new VariableAttr(new AttrRefWithIndex(1, 357, 7, ValueInt.valueInt1)), new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(60, 710, 7, new VariableAttr(attr[9]))), ValueInt.valueInt2), new VariableAttr(new AttrRefWithIndex(1, 359, 7, new VariableAttr(attr[9]))), ValueNothing.valueNothing)));
-        // Returns 0 whenever 174 or 5892 is exactly 0; otherwise it is 152 * 5892 / 136. Example:
+        // Returns 0 whenever 152 or 5892 is exactly 0; otherwise it is 152 * 5892 / 136. Example:
         // 152 = 12000, 5892 = 180, 136 = 360 gives 6000.00. It is kept to 2 decimals.
-        attr[7087].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[174]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[5892]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[152]), new ExprDivDouble(new VariableAttr(attr[5892]), new VariableAttr(attr[136])))));
+        attr[7087].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[152]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[5892]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[152]), new ExprDivDouble(new VariableAttr(attr[5892]), new VariableAttr(attr[136])))));
         attr[7087].Decimals = 2;
         // The observers include 7100, which adds this value to 5949 as the split base, and 7108,
         // whose text shows this formula's inputs.
@@ -315,8 +315,8 @@ public partial class Page__BLEMPELSEUDLINDK__sid8 : Page {
         attr[7134].setObserver(attr[7155], attr[7163], attr[7149]);
         attr[7136].setExpr(1);
         attr[7137].setExpr(new ExprOrBool(ValueInt.New(0), new ExprNotEmpty(new VariableAttr(attr[6388]))));
-        // Returns 0 whenever 174 or 7132 is exactly 0; otherwise it is 152 * 7132 / 136.
-        attr[7139].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[174]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[7132]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[152]), new ExprDivDouble(new VariableAttr(attr[7132]), new VariableAttr(attr[136])))));
+        // Returns 0 whenever 152 or 7132 is exactly 0; otherwise it is 152 * 7132 / 136.
+        attr[7139].setExpr(new ExprIf(new ExprOrBool(new ExprEqqDouble(new VariableAttr(attr[152]), ValueInt.valueInt0), new ExprEqqDouble(new VariableAttr(attr[7132]), ValueInt.valueInt0)), ValueInt.valueInt0, new ExprMulDouble(new VariableAttr(attr[152]), new ExprDivDouble(new VariableAttr(attr[7132]), new VariableAttr(attr[136])))));
         attr[7139].Decimals = 2;
         attr[7139].setObserver(attr[7157], attr[7149], attr[7165]);
         // Computed only when the strings 5826 and 5409 are equal, otherwise empty. It takes the
