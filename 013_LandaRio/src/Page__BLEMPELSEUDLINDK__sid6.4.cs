@@ -50,7 +50,7 @@ public partial class Page__BLEMPELSEUDLINDK__sid6 : Page {
         // Caps attribute 4230 at the value of 126 and shows it as a whole number.
         formroot_attr_cs[1955].setExpr(new ExprMinDouble(new VariableAttr(formroot_attr_cs[4230]), new VariableAttr(formroot_attr_cs[126])));
         ((Attr)formroot_attr_cs[1955]).Decimals = 0;
-        formroot_attr_cs[1955].setObserver(new AttrRef[] { formroot_attr_cs[3099] });
+        formroot_attr_cs[1955].setObserver(new AttrRef[] { formroot_attr_cs[2237], formroot_attr_cs[3099] });
         // When the selector 2716 matches 1950, the value is read from table 60, row index 1992,
         // indexed by attribute 9, and floored at 0. Otherwise the result is 0. The whole result
         // then goes through PosValue_251.
@@ -400,7 +400,7 @@ public partial class Page__BLEMPELSEUDLINDK__sid6 : Page {
         formroot_attr_cs[2232].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(formroot_attr_cs[3053]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[198]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[3526]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[124]), ValueInt.valueInt0}, Cache.c2.ta501))));
         formroot_attr_cs[2234].setExpr(1);
         formroot_attr_cs[2235].setExpr(0);
-        formroot_attr_cs[2237].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(formroot_attr_cs[3099]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[192]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[3526]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[126]), ValueInt.valueInt0}, Cache.c2.ta501))));
+        formroot_attr_cs[2237].setExpr(new ExprIf(new ExprNot(new ExprNotEmpty(new VariableAttr(formroot_attr_cs[3099]))), ValueNothing.valueNothing, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[192]), ValueInt.valueInt0}, Cache.c2.ta501), Cache.c4.s1677), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[1955]), ValueInt.valueInt0}, Cache.c2.ta501)), Cache.c4.s1676), new ExprExtFun("NumToString", Type.typeString, new Expr [] { new VariableAttr(formroot_attr_cs[126]), ValueInt.valueInt0}, Cache.c2.ta501))));
         // Works like 2230: min(2681, 126).
         formroot_attr_cs[2239].setExpr(new ExprLocBind(new LocBind [] { new LocBind(0, new VariableAttr(formroot_attr_cs[2681])), new LocBind(0, new VariableAttr(formroot_attr_cs[126]))}, new ExprIf(new ExprGtDouble(new VariableLocal(0), new VariableLocal(1)), new VariableLocal(1), new VariableLocal(0))));
         ((Attr)formroot_attr_cs[2239]).Decimals = 0;
