@@ -111,6 +111,36 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BavfsTotalSubtracts72AndAdds75()
+        {
+            Assert.EndsWith("[82] = -9\n", Run("BAVFS", "set 34:1 0", "set 61 0", "set 66 0", "set 69 0",
+                "set 72 10", "set 75 1", "set 78 0", "show 83"));
+        }
+
+        [Fact]
+        public void BavmfBalanceAdds88AndSubtracts91()
+        {
+            Assert.EndsWith("[105] = 140\n", Run("BAVMF", "set 34:1 0", "set 54 100", "set 57 50", "set 65 0",
+                "set 88 0", "set 91 10", "set 94 0", "set 97 0", "set 100 0", "set 103 0", "show 106"));
+        }
+
+        [Fact]
+        public void BnlsTotalStaysDefinedWhenTheSecondListIsEmpty()
+        {
+            Assert.EndsWith("[171] = 0\n[116] = 0\n", Run("BNLS", "show 172", "show 117"));
+        }
+
+        [Fact]
+        public void BpersonfradragSpouse2OffsetsAreLimitedBySpouse2sOwnTaxes()
+        {
+            string o = Run("BPERSONFRADRAG1", "set 32 1000", "set 54 300", "set 56 500", "set 58 400", "set 60 800",
+                "set 38 1000", "set 48 0", "set 42 0", "set 52 0", "show 301", "show 305", "set 34 100", "show 301", "show 305");
+            Assert.EndsWith("[300] F24 StatPFSundhedEgenUdligningsskat_2 = -500\n[304] F26 StatPFSundhedEgenAktieBeldelioHigh_2 = -500\n"
+                + "[34] F14 PersonFradragStatVaerdiBund_2 = 100 (entered)\n"
+                + "[300] F24 StatPFSundhedEgenUdligningsskat_2 = -400\n[304] F26 StatPFSundhedEgenAktieBeldelioHigh_2 = -600\n", o);
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
