@@ -274,7 +274,7 @@ public class Page__BS24__sid13 : Page {
         a[1230].setObserver(
             a[1222], a[372], a[1208], a[498], a[500], a[441],
             a[454], a[480], a[415], a[378], a[779], a[472],
-            a[492], a[439], a[370], a[368], a[366], a[374]
+            a[492], a[439], a[370], a[368], a[366], a[374], a[1238]
         );
         // Deficit reduction base, only for a deficit (a[178] < 0). x = -a[178] - a[180]. If a[178]
         // - a[180] <= -L (L = Cache.c4.i1523), x is capped at L. If instead a[178] >= -L, x is
