@@ -70,7 +70,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid1 : Page {
 		ExprAddDouble plainValue746 = new ExprAddDouble((Expr)new VariableAttr((AttrRef)new AttrRefWithIndex(55, 46, 7, (Expr)ValueInt.valueInt1)), (Expr)ValueInt.valueInt0);
 		ExprEqqString isUnitB746 = new ExprEqqString((Expr)new VariableAttr((AttrRef)attrs[748]), (Expr)Cache.c2.s902);
 		Expr dayFun746 = FunUserDef.OmregnDageUdenAM_29;
-		args = new Expr[] {new VariableAttr((AttrRef)new AttrRefWithIndex(55, 46, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)new AttrRefWithIndex(1, 369, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)new AttrRefWithIndex(1, 588, 7, (Expr)ValueInt.valueInt1))};
+		args = new Expr[] {new VariableAttr((AttrRef)new AttrRefWithIndex(55, 46, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)new AttrRefWithIndex(1, 369, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)new AttrRefWithIndex(1, 592, 7, (Expr)ValueInt.valueInt1))};
 		ExprAddDouble daysValue746 = new ExprAddDouble((Expr)new ExprFun(dayFun746, args), (Expr)ValueInt.valueInt0);
 		Expr monthFun746 = FunUserDef.OmregnMaanedUdenAM_32;
 		args = new Expr[] {new VariableAttr((AttrRef)new AttrRefWithIndex(55, 46, 7, (Expr)ValueInt.valueInt1)), new VariableAttr((AttrRef)new AttrRefWithIndex(1, 594, 7, (Expr)ValueInt.valueInt1))};
