@@ -276,12 +276,13 @@ public class Page__BSKATTEPLIGTIGINDK__sid11 : Page
 		att[6614].setObserver(att[6700]);
 		att[6616].setExpr(new ExprIf((Expr)new ExprLtDouble(new VariableAttr(att[6580]), (Expr)(new VariableAttr(att[6688]))), (Expr)ValueInt.valueInt0, (Expr)(new VariableAttr(att[6580]))));
 		att[6616].Decimals  = 0;
-		// att[6618] and att[6620] use the same formula but feed different tax lines (att[6628] and
-		// att[6650]). Change both together.
+		att[6616].setObserver(att[6620]);
+		// att[6618] and att[6620] use the same formula, on the column 1 and column 2 provisions, and
+		// feed different tax lines (att[6628] and att[6650]). Change both together.
 		att[6618].setExpr(new ExprMinDouble((Expr)new VariableAttr(att[6692]), (Expr)(new ExprAddDouble(new VariableAttr(att[6644]), new VariableAttr(att[6600])))));
 		att[6618].Decimals  = 0;
 		att[6618].setObserver(att[6628]);
-		att[6620].setExpr(new ExprMinDouble((Expr)new VariableAttr(att[6692]), (Expr)(new ExprAddDouble(new VariableAttr(att[6644]), new VariableAttr(att[6600])))));
+		att[6620].setExpr(new ExprMinDouble((Expr)new VariableAttr(att[6692]), (Expr)(new ExprAddDouble(new VariableAttr(att[6646]), new VariableAttr(att[6616])))));
 		att[6620].Decimals  = 0;
 		att[6620].setObserver(att[6650]);
 		att[6622].setExpr(new VariableAttr(att[4732]));
@@ -314,15 +315,17 @@ public class Page__BSKATTEPLIGTIGINDK__sid11 : Page
 		att[6638].Decimals  = 0;
 		att[6640].setExpr(new VariableAttr(att[3861]));
 		att[6640].Decimals  = 0;
+		att[6640].setObserver(new AttrRef[]{att[6644]});
 		att[6642].setExpr(new VariableAttr(att[3910]));
 		att[6642].Decimals  = 0;
 		att[6642].setObserver(new AttrRef[]{att[6646]});
-		// Applies the same minimum-amount rule as att[6600], with att[6626] as the input.
-		att[6644].setExpr(new ExprIf((Expr)new ExprLtDouble(new VariableAttr(att[6626]), (Expr)(new VariableAttr(att[6688]))), (Expr)ValueInt.valueInt0, (Expr)(new VariableAttr(att[6626]))));
+		// Applies the same minimum-amount rule as att[6600], with att[6640] as the input.
+		att[6644].setExpr(new ExprIf((Expr)new ExprLtDouble(new VariableAttr(att[6640]), (Expr)(new VariableAttr(att[6688]))), (Expr)ValueInt.valueInt0, (Expr)(new VariableAttr(att[6640]))));
 		att[6644].Decimals  = 0;
 		att[6644].setObserver(new AttrRef[]{att[6620], att[6618]});
 		att[6646].setExpr(new ExprIf((Expr)new ExprLtDouble(new VariableAttr(att[6642]), (Expr)(new VariableAttr(att[6688]))), (Expr)ValueInt.valueInt0, (Expr)(new VariableAttr(att[6642]))));
 		att[6646].Decimals  = 0;
+		att[6646].setObserver(att[6620]);
 		att[6648].setExpr(new ExprMulDouble((Expr)new VariableAttr(att[6596]), new VariableAttr(att[6722])));
 		att[6648].Decimals  = 0;
 		att[6648].setObserver(att[6682]);
