@@ -647,7 +647,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid2 : Page {
         ExprAddDouble secondValue2136 = new ExprAddDouble((Expr)new ExprFun(daysFun2136, args), (Expr)ValueInt.valueInt0);
         Expr monthsFun2136 = FunUserDef.OmregnMaanedUdenAM_32;
         args = new Expr[2];
-        args[0] = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 3843, 7, (Expr)ValueInt.valueInt1));
+        args[0] = new VariableAttr((AttrRef)new AttrRefWithIndex(2, 3948, 7, (Expr)ValueInt.valueInt1));
         args[1] = new VariableAttr((AttrRef)new AttrRefWithIndex(1, 590, 7, (Expr)ValueInt.valueInt1));
         attr2136.setExpr((Expr)new ExprIf((Expr)lookupTest2136, (Expr)lookupValue2136, (Expr)new ExprIf((Expr)firstTest2136, (Expr)firstValue2136, (Expr)new ExprIf((Expr)secondTest2136, (Expr)secondValue2136, (Expr)new ExprAddDouble((Expr)new ExprFun(monthsFun2136, args), (Expr)ValueInt.valueInt0)))));
         attrs[2136].Decimals = 0;
