@@ -245,7 +245,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid3: Page {
     subNode[189] = new Field__StandardString(formRoot, this, Cache.c11.f5342, 3268);
     subNode[190] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f166, 3270);
     subNode[191] = new Field__StandardBitBtn(formRoot, this, Cache.c1.f167, 3272);
-    subNode[192] = new Field__StandardCurrency(formRoot, this, new string[]{"F14", "Rb440_2", ""}, 3274);
+    subNode[192] = new Field__Beloeb1(formRoot, this, new string[]{"F14", "Rb440_2", ""}, 3274);
     subNode[193] = new Field__EngStandardString(formRoot, this, Cache.c1.f168, 3276);
     subNode[194] = new Field__StandardPanel(formRoot, this, Cache.c1.f169, 3280);
     subNode[195] = new Field__StandardPanel(formRoot, this, Cache.c1.f170, 3282);
