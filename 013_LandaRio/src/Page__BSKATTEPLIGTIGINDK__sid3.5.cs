@@ -408,7 +408,7 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid3 : Page {
                   new VariableAttr(
                     new AttrRefWithIndex(1,369,7,ValueInt.valueInt1)),
                   new VariableAttr(
-                    new AttrRefWithIndex(1,588,7,ValueInt.valueInt1))}),
+                    new AttrRefWithIndex(1,592,7,ValueInt.valueInt1))}),
                 ValueInt.valueInt0), // 0
               new ExprAddDouble(
                 new ExprFun(FunUserDef.OmregnMaanedUdenAM_32,new Expr[] {
