@@ -133,7 +133,7 @@ public class Page__BSKATTEPLIGTIGINDK__sid4 : Page
         attr[3782].setExpr(
             new ExprAddDouble(
                 new VariableAttr(
-                    new AttrRefWithIndex(9, 125, 7,
+                    new AttrRefWithIndex(9, 73, 7,
                         ValueInt.valueInt1)),
                 ValueInt.valueInt0));
         attr[3782].Decimals = 0;
