@@ -71,8 +71,8 @@ public partial class Page__BSKATTEPLIGTIGINDK__sid9 : Page {
         Expr[] focusSlots = actions;
         int focusIndex = 1;
         // The cursor moves only when the target field number Cache.c10.i4955 is above 0. The range
-        // test in this condition reads attr[4641].
-        ExprAndBool focusCondition = new ExprAndBool((Expr)new ExprOrBool((Expr)new ExprGtDouble((Expr)new VariableAttr((AttrRef)attr[4641]), (Expr)new VariableAttr((AttrRef)attr[4633])), (Expr)new ExprAndBool((Expr)new ExprLtDouble((Expr)new VariableAttr((AttrRef)attr[4641]), (Expr)new VariableAttr((AttrRef)attr[4621])), (Expr)new ExprLtDouble((Expr)ValueInt.valueInt0, (Expr)new VariableAttr((AttrRef)attr[4641])))), (Expr)new ExprGtInt((Expr)Cache.c10.i4955, (Expr)ValueInt.valueInt0));
+        // test in this condition reads attr[4732].
+        ExprAndBool focusCondition = new ExprAndBool((Expr)new ExprOrBool((Expr)new ExprGtDouble((Expr)new VariableAttr((AttrRef)attr[4732]), (Expr)new VariableAttr((AttrRef)attr[4633])), (Expr)new ExprAndBool((Expr)new ExprLtDouble((Expr)new VariableAttr((AttrRef)attr[4732]), (Expr)new VariableAttr((AttrRef)attr[4621])), (Expr)new ExprLtDouble((Expr)ValueInt.valueInt0, (Expr)new VariableAttr((AttrRef)attr[4732])))), (Expr)new ExprGtInt((Expr)Cache.c10.i4955, (Expr)ValueInt.valueInt0));
         actionItems = new Expr[1];
         Expr[] focusActions = actionItems;
         int focusActionIndex = 0;
