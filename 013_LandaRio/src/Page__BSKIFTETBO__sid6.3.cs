@@ -484,11 +484,11 @@ public partial class Page__BSKIFTETBO__sid6 : Page {
       attr[2196]
     );
     // This field is nonzero only when attr[1575] equals the cached string. The first term, -min(0,
-    // 2178), is never negative, and the second term, min(0, 2194), is never positive. So the
-    // smaller of the two is min(0, 2194), except when both are 0. The result is attr[70] times
-    // that, passed through ExprRound with argument 1. For example, 2194 = -200 and 70 = 0.3 give
-    // -60. A positive 2194 gives 0.
-    attr[2200].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[1575]),Cache.c15.s7464),new ExprRound(new ExprMulDouble(new VariableAttr(attr[70]),new ExprMinDouble(new ExprUminusDouble(new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(attr[2178]))),new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(attr[2194])))),ValueInt.valueInt1),ValueInt.valueInt0));
+    // 2178), is never negative, and the second term, -min(0, 2194), is never negative either. So
+    // the smaller of the two is the deficit in 2194, capped by the deficit in 2178. The result is
+    // attr[70] times that, passed through ExprRound with argument 1. For example, 2194 = -200,
+    // 2178 = -500 and 70 = 0.3 give 60. A positive 2194 gives 0.
+    attr[2200].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(attr[1575]),Cache.c15.s7464),new ExprRound(new ExprMulDouble(new VariableAttr(attr[70]),new ExprMinDouble(new ExprUminusDouble(new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(attr[2178]))),new ExprUminusDouble(new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(attr[2194]))))),ValueInt.valueInt1),ValueInt.valueInt0));
     attr[2200].Decimals=0;
     {
       Attr thisAttr=attr[2200];
