@@ -2,7 +2,7 @@ using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 using System;
 
-public class Page__BSPEC340__sid1: Page {
+public partial class Page__BSPEC340__sid1: Page {
     /// <summary>
     /// Leaves subNode and the attribute range unset, so this instance has no attributes or fields
     /// registered.
