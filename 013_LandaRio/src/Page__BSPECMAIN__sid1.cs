@@ -682,7 +682,7 @@ public class Page__BSPECMAIN__sid1 : Page {
 				ValueNothing.valueNothing
 			)
 		);
-		// With exactly 7 rows this slot shows Registration6Percent. With 8 or more it shows
+		// With exactly 7 rows this slot shows Registration6Percent. With 9 or more it shows
 		// Registration5Percent.
 		attr[111]/* FlagReqTax12Percent */.setExpr(
 			new ExprIf(
@@ -694,7 +694,7 @@ public class Page__BSPECMAIN__sid1 : Page {
 				new ExprIf(
 					new ExprGeInt(
 						new VariableAttr(attr[28]/* SignCount */),
-						ValueInt.valueInt8
+						ValueInt.valueInt9
 					),
 					new VariableAttr(attr[279]/* Registration5Percent */),
 					ValueNothing.valueNothing
@@ -847,7 +847,7 @@ public class Page__BSPECMAIN__sid1 : Page {
 				new ExprIf(
 					new ExprGeInt(
 						new VariableAttr(attr[28]/* SignCount */),
-						ValueInt.valueInt8
+						ValueInt.valueInt9
 					),
 					new VariableAttr(attr[298]/* FlagReq5Percent */),
 					ValueNothing.valueNothing
