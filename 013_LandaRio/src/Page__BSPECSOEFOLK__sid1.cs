@@ -150,6 +150,7 @@ new ExprGeInt(
             new VariableAttr(attr[55]),
             false)),
     ValueInt.valueInt1));
+attr[35].setObserver(attr[36]);
 // Picks a single warning in a fixed order. The start-before-year check comes first, then start
 // after stop, then stop after year, and only the first true case is shown. When none holds, the
 // result is nothing and no message appears.
@@ -190,7 +191,7 @@ new ExprIf(
                             new VariableAttr(attr[17])),
                         new ExprNotEmpty(
                             new VariableAttr(attr[55]))),
-                    new VariableAttr(attr[34]))),
+                    new VariableAttr(attr[35]))),
             Cache.c17.s8015,
             ValueNothing.valueNothing))));
 // Takes the smaller of the allowed amount and the day total, never below 0. Attr[17] equal to 1
@@ -242,7 +243,7 @@ new ExprIf(
 ));
 attr[81].setExpr(1);
 attr[83].setExpr(1);
-// Shows the capping text when attr[17] is 1 and the day total is above an allowed amount.
+// Shows the capping text when the day total is above the allowed amount selected by attr[17].
 // Otherwise it is the empty string value.
 attr[85].setExpr(
 new ExprIf(
@@ -258,9 +259,10 @@ new ExprIf(
     Cache.c17.s8016,
     new ExprIf(
         new ExprAndBool(
+            new ExprNot(
             new ExprEqqInt(
                 new VariableAttr(attr[17]),
-                ValueInt.New(1)),
+                ValueInt.New(1))),
             new ExprLtDouble(
                 new VariableAttr(
                     new AttrRefWithIndex(1, 592, 7, ValueInt.valueInt1)),
