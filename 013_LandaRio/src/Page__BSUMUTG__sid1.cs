@@ -217,8 +217,8 @@ public class Page__BT1__sid1 : Page {
         A[82].Decimals = 0;
         A[82].setObserver(new Attr[]{A[41],A[59]});
         // Keeps 59 minus 64 plus 94 only when it is not negative. 190 takes the absolute value of
-        // 59 plus 94 when that sum is negative. With 59 = 400, 64 = 100 and 94 = -500, 84 is empty
-        // (-200) and 90 is 100 (from -100).
+        // that same sum when it is negative. With 59 = 400, 64 = 100 and 94 = -500, 84 is empty
+        // (-200) and 90 is 200.
         A[84].setExpr(new ExprIf(new ExprGeDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(A[59]),new VariableAttr(A[64])),new VariableAttr(A[94])),ValueInt.valueInt0),new ExprAddDouble(new ExprSubDouble(new VariableAttr(A[59]),new VariableAttr(A[64])),new VariableAttr(A[94])),ValueNothing.valueNothing));
         A[84].Decimals = 0;
         A[84].setObserver(new AttrRef[]{A[45],new AttrRefWithSelection(5, 364, 2, 1),new AttrRefWithSelection(5, 340, 2, 1)});
@@ -227,7 +227,7 @@ public class Page__BT1__sid1 : Page {
         A[88].setExpr(new ExprIf(new ExprAnythingIn(new VariableAttr(A[80])),new VariableAttr(A[80]),ValueNothing.valueNothing));
         A[88].Decimals = 0;
         A[88].setObserver(new Attr[]{A[39],A[59]});
-        A[90].setExpr(new ExprIf(new ExprLtDouble(new ExprAddDouble(new VariableAttr(A[59]),new VariableAttr(A[94])),ValueInt.valueInt0),new ExprFun(FunUserDef.Abs_450, new Expr[]{new ExprAddDouble(new VariableAttr(A[59]),new VariableAttr(A[94]))}),ValueNothing.valueNothing));
+        A[90].setExpr(new ExprIf(new ExprLtDouble(new ExprAddDouble(new ExprSubDouble(new VariableAttr(A[59]),new VariableAttr(A[64])),new VariableAttr(A[94])),ValueInt.valueInt0),new ExprFun(FunUserDef.Abs_450, new Expr[]{new ExprAddDouble(new ExprSubDouble(new VariableAttr(A[59]),new VariableAttr(A[64])),new VariableAttr(A[94]))}),ValueNothing.valueNothing));
         A[90].Decimals = 0;
         A[90].setObserver(A[46]);
         A[92].setExpr(ValueNothing.valueNothing);
