@@ -385,9 +385,9 @@ public override void buildRef()
 	attr[313].setObserver(new AttrRef[]{new AttrRefWithSelection(31, 36, 2, 7), new AttrRefWithSelection(31, 58, 2, 7), new AttrRefWithSelection(28, 379, 2, 7), new AttrRefWithSelection(61, 200, 2, 7), new AttrRefWithSelection(59, 96, 2, 7), new AttrRefWithSelection(37, 2908, 2, 7)});
 	attr[315].setExpr(ValueNothing.valueNothing);
 	// Same guarded ratio for attr[242] over attr[54], scaled by attr[50]. The result is stored
-	// with 0 decimals, unlike its sibling attr[319].
+	// with 2 decimals, like its sibling attr[319].
 	attr[317].setExpr(new ExprIf(new ExprGtDouble(new VariableAttr(attr[54]), ValueInt.valueInt0), new ExprAddDouble(new ExprMulDouble(new ExprDivDouble(new VariableAttr(attr[242]), new VariableAttr(attr[54])), new VariableAttr(attr[50])), ValueInt.valueInt0), ValueInt.valueInt0));
-	attr[317].Decimals = 0;
+	attr[317].Decimals = 2;
 	attr[317].setObserver(attr[276]);
 	// Guarded ratio for attr[130] over attr[56], scaled by attr[52]. It is 0 when attr[56] is not
 	// positive.
