@@ -333,7 +333,9 @@ public class  Page__BTILLAEGTILBEFORDR__sid2 : Page
       // then 1000 is subtracted and the result is divided by 1000. For an excess of 25,500 the
       // quotient is (25,500 - 1,000) / 1,000 = 24.5 before ExprTrunc1. At or below the threshold
       // the quotient is -1 before ExprTrunc1.
-      attr[98].setExpr(new ExprTrunc1(
+      attr[98].setExpr(new ExprMaxDouble(
+        ValueInt.valueInt0, 
+        new ExprTrunc1(
         new ExprDivDouble(
           new ExprSubDouble(
             new ExprMaxDouble(
@@ -344,7 +346,7 @@ public class  Page__BTILLAEGTILBEFORDR__sid2 : Page
                 new VariableAttr(
                 attr[60]))), 
             ValueInt.valueInt1000), 
-          ValueInt.valueInt1000)));
+          ValueInt.valueInt1000))));
       attr[98].Decimals = 2;
       // Both the reduced rate and the reduced maximum of this chain depend on the step count.
       // Dropping either observer would leave that value outdated.
@@ -352,7 +354,9 @@ public class  Page__BTILLAEGTILBEFORDR__sid2 : Page
       attr[100].setExpr(ValueNothing.valueNothing);
       // Second chain's step count, using the same formula over attr[96] and the threshold in
       // attr[80].
-      attr[102].setExpr(new ExprTrunc1(
+      attr[102].setExpr(new ExprMaxDouble(
+        ValueInt.valueInt0, 
+        new ExprTrunc1(
         new ExprDivDouble(
           new ExprSubDouble(
             new ExprMaxDouble(
@@ -363,7 +367,7 @@ public class  Page__BTILLAEGTILBEFORDR__sid2 : Page
                 new VariableAttr(
                 attr[80]))), 
             ValueInt.valueInt1000), 
-          ValueInt.valueInt1000)));
+          ValueInt.valueInt1000))));
       attr[102].Decimals = 2;
       attr[102].setObserver(attr[86], attr[62]);
       attr[104].setExpr(new VariableAttr(
