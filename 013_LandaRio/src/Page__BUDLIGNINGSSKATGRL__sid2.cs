@@ -339,9 +339,9 @@ public class Page__BUDLIGNINGSSKATGRL__sid2 : Page {
 		a[267].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 380, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new VariableAttr(new AttrRefWithIndex(18, 257, 7, ValueInt.valueInt1)), new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 386, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new ExprSubDouble(new VariableAttr(new AttrRefWithIndex(18, 257, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 261, 7, ValueInt.valueInt1))), new VariableAttr(new AttrRefWithIndex(18, 257, 7, ValueInt.valueInt1)))));
 		a[267].Decimals = 0; 
 		a[267].setObserver(new AttrRefWithSelection(19, 50, 2, 7));
-		// Person 2 counterpart of a[267]. It tests flag 383 first and then the same flag 386 that
-		// a[267] uses for person 1.
-		a[269].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 383, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)), new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 386, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new ExprSubDouble(new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 263, 7, ValueInt.valueInt1))), new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)))));
+		// Person 2 counterpart of a[267]. It tests flag 383 first and then flag 389, which gates
+		// a[263] for person 2.
+		a[269].setExpr(new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 383, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)), new ExprIf(new ExprEqqInt(new VariableAttr(new AttrRefWithIndex(1, 389, 7, ValueInt.valueInt1)), (Expr)ValueInt.New(1)), new ExprSubDouble(new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 263, 7, ValueInt.valueInt1))), new VariableAttr(new AttrRefWithIndex(18, 259, 7, ValueInt.valueInt1)))));
 		a[269].Decimals = 0; 
 		a[269].setObserver(new AttrRefWithSelection(19, 48, 2, 7));
 		a[271].setExpr(new VariableAttr(a[94]));
