@@ -261,7 +261,7 @@ public class Page__BUG__sid2 : Page
 			new ExprAddDouble(Cache.c15.f7253, Cache.c15.f7248),
 			new ExprIf(CodeIsAnyOf(Cache.c15.s7242, Cache.c15.s7243, Cache.c15.s7244, Cache.c15.s7245),
 				new ExprAddDouble(Cache.c3.f1154, Cache.c3.f1154),
-				AttrValue(14))));
+				new ExprAddDouble(AttrValue(14), Cache.c3.f1154))));
 		attrs[211].Decimals = 4;
 		attrs[211].setRestriction(UpperLimitRestriction(211));
 
