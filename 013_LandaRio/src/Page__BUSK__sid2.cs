@@ -110,7 +110,7 @@ public override void buildRef() {
  // Follows the toggle in attr[286]. Attributes 274, 277 and 280 copy this value, so they switch
  // with it.
  attr[268].setExpr(new LandaRio.Delf.Base.VariableAttr(attr[286]));
- // When evaluation is on and the toggle is set, 294, 306 and 309 are forced to 0, clearing the
+ // When evaluation is on and the toggle is set, 288, 291, 306 and 309 are forced to 0, clearing the
  // entries this mode locks.
  attr[268].setRestriction(new LandaRio.Delf.Base.Restriction
   (new LandaRio.Delf.Base.ExprAndBool(
@@ -118,7 +118,8 @@ public override void buildRef() {
                         new LandaRio.Delf.Base.Expr[] { LandaRio.Delf.Base.ValueInt.New(1) },
                         Cache.c1.ta127), new LandaRio.Delf.Base.VariableAttr(attr[286])),
    new LandaRio.Delf.Base.Expr[] {
-     new LandaRio.Delf.Base.ActionAssign(attr[294], LandaRio.Delf.Base.ValueInt.New(0)),
+     new LandaRio.Delf.Base.ActionAssign(attr[288], LandaRio.Delf.Base.ValueInt.New(0)),
+     new LandaRio.Delf.Base.ActionAssign(attr[291], LandaRio.Delf.Base.ValueInt.New(0)),
      new LandaRio.Delf.Base.ActionAssign(attr[306], LandaRio.Delf.Base.ValueInt.New(0)),
      new LandaRio.Delf.Base.ActionAssign(attr[309], LandaRio.Delf.Base.ValueInt.New(0))}
    ));
