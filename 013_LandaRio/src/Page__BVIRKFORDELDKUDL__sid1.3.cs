@@ -2118,7 +2118,7 @@ public partial class Page__BVIRKFORDELDKUDL__sid1 : Page {
             attr[113]))));
     attr[314].Decimals = 0;
     attr[314].setObserver(new AttrRef[1] { attr[316] });
-    // Only a negative attr[314] gives a ratio other than 0. If attr[641] - attr[643] + attr[314]
+    // Only a negative attr[314] gives a ratio other than 0. If attr[641] - attr[643] - attr[314]
     // is still below 0, the ratio is attr[314] / (attr[641] - attr[643]). Example: -300 / -500 =
     // 0.6. Otherwise it is 1.
     attr[316].setExpr(new ExprIf(
@@ -2133,7 +2133,7 @@ public partial class Page__BVIRKFORDELDKUDL__sid1 : Page {
           ValueInt.valueInt0),
         new ExprIf(
           new ExprLtDouble(
-            new ExprAddDouble(
+            new ExprSubDouble(
               new ExprSubDouble(
                 new VariableAttr(
                   attr[641]
