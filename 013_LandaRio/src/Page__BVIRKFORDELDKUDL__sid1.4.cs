@@ -706,10 +706,10 @@ public partial class Page__BVIRKFORDELDKUDL__sid1 : Page
       // it.
       attrs[586].setObserver ((AttrRef) (attrs[430]));
       attrs[588].setExpr (Cache.c17.s8369);
-      // This share is only defined when 353 holds. It is 0 unless 633 is negative. When 633 + (414
-      // - 436) < 0, it is 633/(414 - 436), and otherwise 1. For example 633 = -50 and 414 - 436 =
-      // -200 give 0.25. Because 414 - 436 must then be below -633, the division never has a zero
-      // denominator.
+      // This share is only defined when 353 holds. It is 0 unless 633 is negative. When (414 - 436)
+      // - 633 < 0, it is 633/(414 - 436), and otherwise 1. For example 633 = -50 and 414 - 436 =
+      // -200 give 0.25. Because 414 - 436 must then be below 633, which is negative, the division
+      // never has a zero denominator.
       attrs[590].setExpr (new ExprSum (new VariableAttr (attrs[80])));
       attrs[590].Decimals = 0;
       attrs[590].setObserver ((AttrRef) (attrs[432]));
@@ -864,7 +864,7 @@ public partial class Page__BVIRKFORDELDKUDL__sid1 : Page
       observers = new AttrRef [1];
       observers [0] = attrs[635];
       attr.setObserver (observers);
-      attrs[635].setExpr (new ExprIf (new VariableAttr (attrs[353]), new ExprIf (new ExprLtDouble (new VariableAttr (attrs[633]), ValueInt.valueInt0), new ExprIf (new ExprLtDouble (new ExprAddDouble (new ExprSubDouble (new VariableAttr (attrs[414]), new VariableAttr (attrs[436])), new VariableAttr (attrs[633])), ValueInt.valueInt0), new ExprDivDouble (new VariableAttr (attrs[633]), new ExprSubDouble (new VariableAttr (attrs[414]), new VariableAttr (attrs[436]))), ValueInt.valueInt1), ValueInt.valueInt0), ValueNothing.valueNothing));
+      attrs[635].setExpr (new ExprIf (new VariableAttr (attrs[353]), new ExprIf (new ExprLtDouble (new VariableAttr (attrs[633]), ValueInt.valueInt0), new ExprIf (new ExprLtDouble (new ExprSubDouble (new ExprSubDouble (new VariableAttr (attrs[414]), new VariableAttr (attrs[436])), new VariableAttr (attrs[633])), ValueInt.valueInt0), new ExprDivDouble (new VariableAttr (attrs[633]), new ExprSubDouble (new VariableAttr (attrs[414]), new VariableAttr (attrs[436]))), ValueInt.valueInt1), ValueInt.valueInt0), ValueNothing.valueNothing));
       attrs[635].Decimals = 6;
       // 375 multiplies by this share, so it must be recalculated whenever the share changes.
       attrs[635].setObserver ((AttrRef) (attrs[375]));
