@@ -30,7 +30,7 @@ public partial class Page__BVIRKREGNOPL__sid1 : Page {
 		attr[21].setExpr(1);
 		attr[22].setExpr(2);
 		attr[23].setExpr(ValueNothing.valueNothing);
-		attr[23].setObserver(attr[29], attr[28]);
+		attr[23].setObserver(attr[28], attr[29]);
 		attr[24].setExpr(ValueNothing.valueNothing);
 		attr[25].setExpr(ValueNothing.valueNothing);
 		attr[25].setObserver(attr[344]);
