@@ -845,9 +845,9 @@ public partial class Page__BVIRKSTAMOPL__sid1 : Page {
 						    new ExprGtDouble(
 							new ExprAddDouble(
 							    new VariableAttr(
-								attr[265]),
+								attr[321]),
 							    new VariableAttr(
-								attr[328])),
+								attr[389])),
 							ValueInt.valueInt1)),
 						new ExprAddString(
 						    Cache.c18.s8955,
