@@ -339,7 +339,7 @@ public partial class Page__BVPAKTIER__sid1:Page
       // Once attrs[801] has a value, attrs[1012] is cleared with a locked write.
       attrs[112].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn",Type.typeBool,new Expr[]{ 
          ValueInt.New(1)}
-      ,Cache.c1.ta306),new ExprAnythingIn(new ExprNotEmpty(new VariableAttr(attrs[801])))),new Expr[]{ 
+      ,Cache.c1.ta306),new ExprAnythingIn(new VariableAttr(attrs[801]))),new Expr[]{ 
          new ActionAssign(attrs[1012],ValueInt.New(0),true)}
       ));
       attrs[113].setExpr(ValueNothing.valueNothing);
