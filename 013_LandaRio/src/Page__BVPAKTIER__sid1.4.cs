@@ -816,7 +816,7 @@ public partial class Page__BVPAKTIER__sid1 : Page
 		// The trading currency is looked up from the share code, not the upper-cased code used for
 		// the name at line 118. Local 1 holds the constant from Cache.c16.s7798. The result
 		// depends on whether the looked-up value is empty.
-		attr.setExpr((Expr) new ExprLocBind(locBinds, (Expr) new ExprIf((Expr) new ExprNot((Expr) new ExprNotEmpty((Expr) new VariableLocal(0))), (Expr) new VariableLocal(0), (Expr) new VariableLocal(1))));
+		attr.setExpr((Expr) new ExprLocBind(locBinds, (Expr) new ExprIf((Expr) new ExprNotEmpty((Expr) new VariableLocal(0)), (Expr) new VariableLocal(0), (Expr) new VariableLocal(1))));
 		attr = attrs[884];
 		// The currency is locked while attrs[1014] is false. attrs[886] exposes attrs[1014] == 1
 		// at line 754.
