@@ -711,16 +711,14 @@ public partial class Page__BVPAVANCESPEC__sid1 : Page
             });
         attr879.setRestriction(restriction109);
         // Gives the day before the date in atts[138]. Example: 2024-03-15 becomes 2024-03-14. On
-        // the 1st, the month is decremented and the day comes from the cached constant. When
+        // the 1st, it is the last day of the previous month (31 December for 1 January). When
         // atts[138] is empty, the fallback is January 1 of the cached year.
         atts[124].setExpr(
             new ExprIf(new ExprAnythingIn(new VariableAttr(atts[138])),
                 new ExprIf(new ExprEqqInt(
                         new ExprSubInt(new ExprDay(new VariableAttr(atts[138])),
                             ValueInt.valueInt1), ValueInt.valueInt0),
-                    new ExprTriNewDate(new ExprYear(new VariableAttr(atts[138])),
-                        new ExprSubInt(new ExprMonth(new VariableAttr(atts[138])),
-                            ValueInt.valueInt1), Cache.c2.i867),
+                    new ExprSubDate(new VariableAttr(atts[138]), ValueInt.valueInt1),
                     new ExprTriNewDate(
                         new ExprYear(new VariableAttr(atts[138])),
                         new ExprMonth(new VariableAttr(atts[138])),
