@@ -2,7 +2,7 @@ using System;
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-public class Page__BVPFORSIDE__sid1 : Page
+public partial class Page__BVPFORSIDE__sid1 : Page
 {
 	public Page__BVPFORSIDE__sid1() {
 		Console.WriteLine("Loading Page__BVPFORSIDE__sid1");
