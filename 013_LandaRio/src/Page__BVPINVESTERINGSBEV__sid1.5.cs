@@ -1118,10 +1118,10 @@ public partial class Page__BVPINVESTERINGSBEV__sid1 : LandaRio.Delf.Base.Page {
         // and local 1 is the cached s7798.
         xi[xj] = new LandaRio.Delf.Base.LocBind(xk, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprExtFun(xl, (LandaRio.Delf.Base.Type)xm, i, Cache.c4.ta1621));
         v[1] = new LandaRio.Delf.Base.LocBind(0, (LandaRio.Delf.Base.Expr)Cache.c16.s7798);
-        // The ExprIf picks local 0 when local 0 is empty and local 1 otherwise. So the looked-up
-        // currency is never the result; for example, a lookup returning a value still yields
+        // The ExprIf picks local 1 when local 0 is empty and local 0 otherwise. So the looked-up
+        // currency is the result when present; for example, an empty lookup yields
         // s7798.
-        xh.setExpr((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprLocBind(v, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprIf((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNot((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNotEmpty((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0))), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(1))));
+        xh.setExpr((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprLocBind(v, (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprIf((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNot((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.ExprNotEmpty((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0))), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(1), (LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableLocal(0))));
         LandaRio.Delf.Base.Attr xn = b[830];
         LandaRio.Delf.Base.ExprNot xo = new LandaRio.Delf.Base.ExprNot((LandaRio.Delf.Base.Expr)new LandaRio.Delf.Base.VariableAttr((LandaRio.Delf.Base.AttrRef)b[962]));
         i = new LandaRio.Delf.Base.Expr[2];
