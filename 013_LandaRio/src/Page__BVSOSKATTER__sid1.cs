@@ -235,7 +235,7 @@ public class Page__BVSOSKATTER__sid1 : Page {
 		attr[81].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(new AttrRefWithIndex(14, 4349, 7, ValueInt.valueInt1)),Cache.c2.s587),new ExprMulDouble(new VariableAttr(new AttrRefWithIndex(14, 6251, 7, ValueInt.valueInt1)),new VariableAttr(attr[85])),ValueInt.valueInt0));
 		attr[81].Decimals = 2;
 		attr[81].setObserver(attr[135]);
-		attr[83].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(new AttrRefWithIndex(14, 4349, 7, ValueInt.valueInt1)),Cache.c2.s587),new ExprMulDouble(new VariableAttr(new AttrRefWithIndex(14, 6253, 7, ValueInt.valueInt1)),new VariableAttr(attr[85])),ValueInt.valueInt0));
+		attr[83].setExpr(new ExprIf(new ExprEqqString(new VariableAttr(new AttrRefWithIndex(14, 4728, 7, ValueInt.valueInt1)),Cache.c2.s587),new ExprMulDouble(new VariableAttr(new AttrRefWithIndex(14, 6253, 7, ValueInt.valueInt1)),new VariableAttr(attr[85])),ValueInt.valueInt0));
 		attr[83].Decimals = 2;
 		attr[83].setObserver(attr[139]);
 		attr[85].setExpr(new ExprExtFun("GetSats",Type.typeDouble,new Expr[]{new VariableAttr(new AttrRefWithIndex(1, 33, 7, ValueInt.valueInt1)),Cache.c2.s907,new VariableAttr(new AttrRefWithIndex(1, 506, 7, ValueInt.valueInt1)),new VariableAttr(new AttrRefWithIndex(1, 504, 7, ValueInt.valueInt1))},Cache.c1.ta273));
