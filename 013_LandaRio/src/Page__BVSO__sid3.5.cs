@@ -267,9 +267,9 @@ b[3396].Decimals=0;
 b[3396].setObserver(b[3398]);
 b[3398].setExpr(new ExprSubDouble(new ExprAddDouble(new VariableAttr(b[3606]),new VariableAttr(b[3378])),new VariableAttr(b[3396])));
 b[3398].Decimals=0;
-// This mirrors b[3366] with b[530], b[3380] and b[528]. It has the same condition: b[496] set and
+// This mirrors b[3366] with b[530], b[3380] and b[528]. Its condition is b[436] set and
 // b[360] not set.
-b[3400].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(b[496]),new ExprNot(new VariableAttr(b[360]))),new ExprUminusDouble(new ExprMinDouble(ValueInt.valueInt0,new ExprSubDouble(new ExprAddDouble(new VariableAttr(b[530]),new VariableAttr(b[3380])),new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(b[528]))))),ValueInt.valueInt0));
+b[3400].setExpr(new ExprIf(new ExprAndBool(new VariableAttr(b[436]),new ExprNot(new VariableAttr(b[360]))),new ExprUminusDouble(new ExprMinDouble(ValueInt.valueInt0,new ExprSubDouble(new ExprAddDouble(new VariableAttr(b[530]),new VariableAttr(b[3380])),new ExprMinDouble(ValueInt.valueInt0,new VariableAttr(b[528]))))),ValueInt.valueInt0));
 b[3400].Decimals=0;
 b[3400].setObserver(new AttrRef[]{new AttrRefWithSelection(133,182,2,7),new AttrRefWithSelection(135,874,2,7),b[3460]});
 b[3402].setExpr(new VariableAttr(b[3508]));
