@@ -107,11 +107,11 @@ public partial class Page__BVSO__sid4 : Page
         attr[3788].setExpr(new ExprUminusInt(new ExprRound1(new ExprMulDouble(new VariableAttr(attr[4148]), Cache.c5.f2186))));
         attr[3788].Decimals = 0;
         attr[3788].setObserver(attr[3790]);
-        // Sum of the rounded terms. It has no observer here, so nothing on this page recalculates
-        // from it.
+        // Sum of the rounded terms. It is observed by 3792.
         attr[3790].setExpr(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[3774]), new VariableAttr(attr[3776])), new VariableAttr(attr[3778])), new VariableAttr(attr[3782])), new VariableAttr(attr[3784])), new VariableAttr(attr[3786])), new VariableAttr(attr[3788])), new VariableAttr(attr[3832])), new VariableAttr(attr[3838])), new VariableAttr(attr[3842])));
         attr[3790].Decimals = 0;
-        attr[3792].setExpr(new ExprAddDouble(new VariableAttr(attr[3770]), new VariableAttr(attr[3958])));
+        attr[3790].setObserver(attr[3792]);
+        attr[3792].setExpr(new ExprAddDouble(new VariableAttr(attr[3770]), new VariableAttr(attr[3790])));
         attr[3792].Decimals = 0;
         // Converts an amount to units by dividing by 0.00001. For example, 2 becomes 200000. Each
         // unit field feeds a product field, a pair total and one of the grand totals.
