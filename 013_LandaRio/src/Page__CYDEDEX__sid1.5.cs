@@ -1218,7 +1218,7 @@ private void anothermethod1() {
     locBindArray1[num85] = new LocBind(num86, new ExprExtFun(value34, typeString, expr, Cache.c4.ta1621));
     locBindArray[1] = new LocBind(0, Cache.c16.s7798);
     // Both bindings are declared with slot 0, while the result expression reads slots 0 and 1.
-    attr52.setExpr(new ExprLocBind(locBindArray, new ExprIf(new ExprNot(new ExprNotEmpty(new VariableLocal(0))), new VariableLocal(0), new VariableLocal(1))));
+    attr52.setExpr(new ExprLocBind(locBindArray, new ExprIf(new ExprNotEmpty(new VariableLocal(0)), new VariableLocal(0), new VariableLocal(1))));
     Attr attr53 = attr[711];
     // The currency field's first restriction applies while attr[844] is false.
     ExprNot exprNot36 = new ExprNot(new VariableAttr(attr[844]));
