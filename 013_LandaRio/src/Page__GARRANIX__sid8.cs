@@ -132,12 +132,11 @@ public class Page__GARRANIX__sid8 : Page {
     , new ExprAddDouble(Cache.c1.f51, new VariableAttr(a[239]))
     , Cache.c1.f51
     ));
-    // The observers list the rows that read 739 (829, 839, 753, 751), so each is recomputed when
+    // The observers list the rows that read 739 (829, 839, 751), so each is recomputed when
     // the percentage changes. Any new row that reads 739 must be added here.
     a[739].setObserver(
       a[829]
     , a[839]
-    , a[753]
     , a[751]
     );
 
@@ -146,11 +145,12 @@ public class Page__GARRANIX__sid8 : Page {
     , new ExprAddDouble(Cache.c1.f51, new VariableAttr(a[283]))
     , Cache.c1.f51
     ));
-    // The observers list the rows that read 740 (833, 769). Every row that reads a value needs to
+    // The observers list the rows that read 740 (833, 769, 753). Every row that reads a value needs to
     // be in that value's observer list, or it will show a stale figure.
     a[740].setObserver(
       a[833]
     , a[769]
+    , a[753]
     );
 
     // Sum and difference of the inputs from 217 to 291, multiplied by the percentage in 739. Rows
@@ -171,7 +171,7 @@ public class Page__GARRANIX__sid8 : Page {
     , ValueInt.New(1)
     , ValueNothing.valueNothing
     , ValueNothing.valueNothing
-    , new ExprMulDouble(new VariableAttr(a[261]), new VariableAttr(a[739]))
+    , new ExprMulDouble(new VariableAttr(a[261]), new VariableAttr(a[740]))
     , new VariableAttr(a[235])
     , new VariableAttr(a[271])
     , new VariableAttr(a[245])
