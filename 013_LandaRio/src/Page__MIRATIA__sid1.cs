@@ -112,7 +112,7 @@ public class Page__MIRATIA__sid1 : Page {
       a[33].setExpr(new ExprList(new Expr[0]));
       // ShowInPrintDlg is true as soon as any one of the listed amount attributes holds anything.
       // The list covers the page's own currency fields and one attribute from each salary group
-      // (39, 48, 57, 66, 75 and 97), so the page shows in the print dialog whenever the user has
+      // (39, 48, 57, 66, 75, 84 and 97), so the page shows in the print dialog whenever the user has
       // entered a value anywhere on it. A new amount field added to the page must also be added to
       // this chain, or filling in only that field will leave the page hidden from printing.
       a[34].setExpr(
@@ -178,7 +178,7 @@ public class Page__MIRATIA__sid1 : Page {
                                                                     new ExprAnythingIn(new VariableAttr(a[66])),
                                                                     new ExprOrBool(
                                                                       new ExprAnythingIn(new VariableAttr(a[75])),
-                                                                      new ExprAnythingIn(new VariableAttr(a[97]))
+                                                                      new ExprOrBool(new ExprAnythingIn(new VariableAttr(a[84])), new ExprAnythingIn(new VariableAttr(a[97])))
 ))))))))))))))))))))))))))))))));
       // Attribute 35 mirrors attribute 34, so 34 names 35 as its observer. Without this
       // registration, 35 would keep a stale visibility flag after 34 is recalculated.
