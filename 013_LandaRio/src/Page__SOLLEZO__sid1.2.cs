@@ -26,8 +26,7 @@ for (int i = 0; i < subNode.Length; i++) subNode[i].buildRef();
 // attribute is true the entered amount is copied to its target and the source is then cleared; the
 // copy must come first, or the target would receive the already cleared value. When the flag is
 // false the shared no-op action list runs. Most pairs follow the pattern flag n, source n-1,
-// target n+8; a few targets differ from that pattern, for example flag 667 writes into 654 just as
-// flag 646 does, and flag 167 writes into 155.
+// target n+8; a few targets differ from that pattern, for example flag 167 writes into 155.
 eventHandler = new EventHandler[] { new EventHandler("evConvertYear", (Type[])null, 0, new Expr[] {
   new ExprIf(new VariableAttr(attrs[30]), new ActionList(new Expr[] {
     new ActionAssign(attrs[38], new VariableAttr(attrs[29]), false),
@@ -75,7 +74,7 @@ eventHandler = new EventHandler[] { new EventHandler("evConvertYear", (Type[])nu
     }), new ActionList(Cache.c1.ea18)
   ),
   new ExprIf(new VariableAttr(attrs[667]), new ActionList(new Expr[] {
-    new ActionAssign(attrs[654], new VariableAttr(attrs[666]), false),
+    new ActionAssign(attrs[675], new VariableAttr(attrs[666]), false),
     new ActionAssign(attrs[666], ValueNothing.valueNothing, false)
     }), new ActionList(Cache.c1.ea18)
   ),
