@@ -13,13 +13,13 @@ namespace Root.Models.BLL
             set {
                 if (ConfigurationManager.AppSettings[key] == null)
                 {
-                    var config = WebConfigurationManager.OpenWebConfiguration(null);
+                    var config = WebConfigurationManager.OpenWebConfiguration("~");
                     config.AppSettings.Settings.Add(key, value);
                     config.Save();
                 }
                 else
                 {
-                    var config = WebConfigurationManager.OpenWebConfiguration(null);
+                    var config = WebConfigurationManager.OpenWebConfiguration("~");
                     config.AppSettings.Settings[key].Value = value;
                     config.Save();
                 }
