@@ -40,10 +40,10 @@ public partial class Page__BGRAENSEGAENGER__sid1 : LandaRio.Delf.Base.Page {
     attrs[823].setObserver(new LandaRio.Delf.Base.AttrRef[] {new LandaRio.Delf.Base.AttrRefWithSelection(14, 3229, 2, 7)});
     attrs[825].setExpr((LandaRio.Delf.Base.Expr) (LandaRio.Delf.Base.ValueString.valueString0));
     attrs[827].setExpr((LandaRio.Delf.Base.Expr) (Cache.c3.s1086));
-    // Picks the amount by the value of attrs[9]. With 1 it takes the local attrs[815]; with 2 it
+    // Picks the amount by the value of attrs[9]. With 1 it takes the local attrs[820]; with 2 it
     // takes slot (55,820); with any other value, including empty, it yields nothing. Lines 92, 95,
     // 123, 126, 157, 160, 213 and 244 follow this same three-way rule.
-    attrs[829].setExpr((LandaRio.Delf.Base.Expr) (new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[9]), LandaRio.Delf.Base.ValueInt.valueInt1), new LandaRio.Delf.Base.VariableAttr(attrs[815]), new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[9]), LandaRio.Delf.Base.ValueInt.valueInt2), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(55, 820, 7, LandaRio.Delf.Base.ValueInt.valueInt1)), LandaRio.Delf.Base.ValueNothing.valueNothing))));
+    attrs[829].setExpr((LandaRio.Delf.Base.Expr) (new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[9]), LandaRio.Delf.Base.ValueInt.valueInt1), new LandaRio.Delf.Base.VariableAttr(attrs[820]), new LandaRio.Delf.Base.ExprIf(new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.VariableAttr(attrs[9]), LandaRio.Delf.Base.ValueInt.valueInt2), new LandaRio.Delf.Base.VariableAttr(new LandaRio.Delf.Base.AttrRefWithIndex(55, 820, 7, LandaRio.Delf.Base.ValueInt.valueInt1)), LandaRio.Delf.Base.ValueNothing.valueNothing))));
     attrs[829].Decimals = 0;
     // 829 registers 1250 as its observer, so 1250 is refreshed whenever this chosen amount
     // changes.
