@@ -129,11 +129,11 @@ public class Group__B1145__sid2__post5__26 : Group {
 			
 			a[351].setExpr(ValueNothing.valueNothing);
 			// The restriction fires only when the first source plus the second differs from attr
-			// 355; its action then sets 355 to the first source plus the third, so the check and
-			// the action read different attributes.
+			// 355; its action then sets 355 to the first source plus the second, so the check and
+			// the action read the same attributes.
 			a[351].setRestriction(new Restriction(new ExprNeqDouble(new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(1, 535, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 544, 7, ValueInt.valueInt1))), new VariableAttr(a[355])), 
 				new Expr[] { new ActionAssign(a[355],
-					new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(1, 535, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 550, 7, ValueInt.valueInt1))), false) }));
+					new ExprAddDouble(new VariableAttr(new AttrRefWithIndex(1, 535, 7, ValueInt.valueInt1)), new VariableAttr(new AttrRefWithIndex(18, 544, 7, ValueInt.valueInt1))), false) }));
 			// Attr 353 mirrors the total in 355 and keeps no value of its own.
 			a[353].setExpr(new VariableAttr(a[355]));
 			a[353].Decimals = 0;
