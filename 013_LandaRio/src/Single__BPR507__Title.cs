@@ -24,10 +24,10 @@ public partial class Single__BPR507__Title : Page
 
 		{
 
-		// The title page claims slots 40 to 73, which are set again as the values of its first two
+		// The title page claims slots 40 to 84, which are set again as the values of its first two
 		// attributes in buildRef.
 		firstAttrNo = 40;
-		lastAttrNo =  73;
+		lastAttrNo =  84;
 		}
 
 	public Single__BPR507__Title(LandaRio.Delf.Base.Form formRoot,
@@ -118,6 +118,6 @@ public partial class Single__BPR507__Title : Page
 			subNode[i].buildRef();
 			}
 		((Attr)subNode[0]).setExpr(40);
-		((Attr)subNode[1]).setExpr(73);
+		((Attr)subNode[1]).setExpr(84);
 		}
 	}
