@@ -405,7 +405,7 @@ public class Form__B3: Form {
 		attr[36].setExpr(ValueNothing.valueNothing);
 		attr[36].setRestriction(new Restriction(new ExprAndBool(new VariableAttr(new AttrRefWithIndex(6, 37, 7, ValueInt.valueInt1)), new ExprNot(new VariableAttr(attr[35]))), 
 		new Expr[] { new ActionAssign(attr[29], ValueInt.New(0), true),
-			new ActionAssign(attr[108], new VariableAttr(attr[278]), false), new ActionAssign(attr[108], ValueInt.New(0), true), new ActionAssign(attr[102], ValueInt.New(0), true), new ActionAssign(attr[241], ValueInt.New(0), true),
+			new ActionAssign(attr[108], ValueInt.New(0), true), new ActionAssign(attr[108], new VariableAttr(attr[278]), false), new ActionAssign(attr[102], ValueInt.New(0), true), new ActionAssign(attr[241], ValueInt.New(0), true),
 			new ActionAssign(attr[110], ValueInt.New(0), true), new ActionAssign(attr[300], ValueInt.New(0), true), new ActionAssign(attr[219], ValueInt.New(0), true), new ActionAssign(attr[229], ValueInt.New(0), true), new ActionAssign(attr[308], ValueInt.New(0), true), new ActionAssign(attr[280], ValueInt.New(0), true),
 			new ActionAssign(attr[290], ValueInt.New(0), true), new ActionAssign(attr[251], ValueInt.New(0), true), new ActionAssign(attr[201], ValueInt.New(0), true),new ActionAssign(attr[263], ValueInt.New(0), true),new ActionAssign(attr[320], ValueInt.New(0), true),
 			new ActionAssign(attr[191], ValueInt.New(0), true),new ActionAssign(attr[209], ValueInt.New(0), true),new ActionAssign(attr[259], ValueInt.New(0), true),
