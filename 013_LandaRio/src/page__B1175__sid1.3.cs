@@ -664,7 +664,7 @@ public partial class Page__B1175__sid1 : Page
                             new VariableAttr(
                                 new AttrRefWithIndex(136, 8, 1))))), 
                 new VariableAttr(
-                    new AttrRefWithIndex(136, 264, 7, ValueInt.valueInt1)), 
+                    new AttrRefWithIndex(136, 262, 7, ValueInt.valueInt1)), 
                 new ExprIf(
                     new ExprAndBool(
                         new ExprEqqString(
