@@ -249,7 +249,8 @@ public partial class Page__BSPECIFIKATIONR__sid1 : Page
         // attrs[58] is then set to its own tail. Because attrs[58] notifies this field, the
         // shorter list fires the restriction again until the list is empty.
         attrs[61].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306),
-            new ExprAndBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attrs[58])), new VariableAttr(attrs[41])), new VariableAttr(attrs[43]))), new Expr[] {
+            new ExprAndBool(new ExprAndBool(new ExprOrBool(new ExprAnythingIn(new VariableAttr(attrs[58])), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attrs[58])), ValueInt.New(1))),
+            new VariableAttr(attrs[41])), new VariableAttr(attrs[43]))), new Expr[] {
             new ExprFun(FunUserDef.DebugMsg_11, new Expr[] { Cache.c4.s1739, Cache.c16.s7844, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(
                 new ExprAny2String(new VariableAttr(attrs[58])), Cache.c16.s7845), new ExprInt2String(new VariableAttr(attrs[9]))), Cache.c16.s7846),
                 new ExprAny2String(new VariableAttr(attrs[56]))), Cache.c16.s7847), new ExprAny2String(new VariableAttr(attrs[55]))) }),
