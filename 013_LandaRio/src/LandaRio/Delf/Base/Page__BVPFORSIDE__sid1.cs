@@ -1333,8 +1333,8 @@ public partial class Page__BVPFORSIDE__sid1 :Page {
           ,(false))})));
     (attr[211]).setObserver(new AttrRef[]{(AttrRef)(attr[201]),(AttrRef)(attr[198]),(AttrRef)(attr[195]),(AttrRef)(attr[180]),(AttrRef)(attr[168]),(AttrRef)new AttrRefWithSelection(148,166,2,7),(AttrRef)(attr[166]),(AttrRef)new AttrRefWithSelection(148,164,2,7),(AttrRef)(attr[164]),(AttrRef)new AttrRefWithSelection(148,162,2,7),(AttrRef)(attr[162]),(AttrRef)(attr[176]),(AttrRef)(attr[156]),(AttrRef)(attr[289])});
     // Attr 213 is the day before the start date. For example, a start date of 15 March gives 14
-    // March. When the day is the 1st, the month is stepped back by one and the day comes from a
-    // cached constant. When there is no start date, it is 1 January of a cached year.
+    // March. When the day is the 1st, it is the last day of the previous month. When there is no
+    // start date, it is 1 January of a cached year.
     attr[213].setExpr(
       new ExprIf(
         new ExprAnythingIn(
@@ -1348,16 +1348,10 @@ public partial class Page__BVPFORSIDE__sid1 :Page {
                   (AttrRef)(attr[209])))
               ,LandaRio.Delf.Base.ValueInt.valueInt1)
             ,LandaRio.Delf.Base.ValueInt.valueInt0)
-          ,new ExprTriNewDate(
-            new ExprYear(
-              new VariableAttr(
-                (AttrRef)(attr[209])))
-            ,new ExprSubInt(
-              new ExprMonth(
-                new VariableAttr(
-                  (AttrRef)(attr[209])))
-              ,LandaRio.Delf.Base.ValueInt.valueInt1)
-            ,(Cache.c2.i867))
+          ,new ExprSubDate(
+            new VariableAttr(
+              (AttrRef)(attr[209]))
+            ,LandaRio.Delf.Base.ValueInt.valueInt1)
           ,new ExprTriNewDate(
             new ExprYear(
               new VariableAttr(
