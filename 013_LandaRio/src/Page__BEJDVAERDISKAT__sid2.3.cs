@@ -211,11 +211,11 @@ public partial class Page__BEJDVAERDISKAT__sid2:Page {
   attr [411].setExpr (new ExprMaxDouble (new ExprAddDouble (new ExprSubDouble (new VariableAttr (attr [553]), new VariableAttr (attr [467])), new VariableAttr (attr [413])), ValueInt.valueInt0));
   attr [411].Decimals = 0;
   // Local 0 holds 443 * 189 so the product is computed once. When 281 equals s2503 or s2504 the
-  // cap is 205; otherwise it is 215. The result is -min(min(local, cap), 461 - 463 - 465). For
-  // example, 443 = 1000 and 189 = 0.5 give a local of 500; with a cap of 300 and 461 - 463 - 465 =
+  // cap is 205; otherwise it is 215. The result is -min(min(local, cap), 461 + 463 + 465). For
+  // example, 443 = 1000 and 189 = 0.5 give a local of 500; with a cap of 300 and 461 + 463 + 465 =
   // 400, the result is -300. The value is always zero or negative unless the limits themselves are
   // negative.
-  attr [413].setExpr (new ExprLocBind (new LocBind (0, new ExprMulDouble (new VariableAttr (attr [443]), new VariableAttr (attr [189]))), new ExprIf (new ExprOrBool (new ExprEqqString (new VariableAttr (attr [281]), Cache.c6.s2503), new ExprEqqString (new VariableAttr (attr [281]), Cache.c6.s2504)), new ExprUminusDouble (new ExprMinDouble (new ExprMinDouble (new VariableLocal (0), new VariableAttr (attr [205])), new ExprSubDouble (new ExprSubDouble (new VariableAttr (attr [461]), new VariableAttr (attr [463])), new VariableAttr (attr [465])))), new ExprUminusDouble (new ExprMinDouble (new ExprMinDouble (new VariableLocal (0), new VariableAttr (attr [215])), new ExprSubDouble (new ExprSubDouble (new VariableAttr (attr [461]), new VariableAttr (attr [463])), new VariableAttr (attr [465])))))));
+  attr [413].setExpr (new ExprLocBind (new LocBind (0, new ExprMulDouble (new VariableAttr (attr [443]), new VariableAttr (attr [189]))), new ExprIf (new ExprOrBool (new ExprEqqString (new VariableAttr (attr [281]), Cache.c6.s2503), new ExprEqqString (new VariableAttr (attr [281]), Cache.c6.s2504)), new ExprUminusDouble (new ExprMinDouble (new ExprMinDouble (new VariableLocal (0), new VariableAttr (attr [205])), new ExprAddDouble (new ExprAddDouble (new VariableAttr (attr [461]), new VariableAttr (attr [463])), new VariableAttr (attr [465])))), new ExprUminusDouble (new ExprMinDouble (new ExprMinDouble (new VariableLocal (0), new VariableAttr (attr [215])), new ExprAddDouble (new ExprAddDouble (new VariableAttr (attr [461]), new VariableAttr (attr [463])), new VariableAttr (attr [465])))))));
   attr [413].Decimals = 2;
   // 411 depends on 413, so it must refresh whenever 413 changes.
   attr [413].setObserver (attr [411]);
