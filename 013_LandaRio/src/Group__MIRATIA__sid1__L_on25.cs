@@ -82,10 +82,9 @@ public class Group__MIRATIA__sid1__L_on25 : Group
 
         // Whole numbers only, so values are shown without a fractional part.
         attr[84].Decimals = 0;
-        // Only two selections trigger a refresh here; unlike its neighbours, a change in attr[34]
-        // does not.
+        // A change here refreshes ShowInPrintDlg (attr[34]) and the two listed selections.
         attr[84].setObserver
-            (new AttrRef[] { new AttrRefWithSelection(/*modifier_id_no:*/154, /*determinal_symbol_no:*/1937, /*occNo:*/2, /*selEntry:*/7), new AttrRefWithSelection(/*modifier_id_no:*/154, /*determinal_symbol_no:*/849, /*occNo:*/2, /*selEntry:*/7) }
+            (new AttrRef[] { attr[34], new AttrRefWithSelection(/*modifier_id_no:*/154, /*determinal_symbol_no:*/1937, /*occNo:*/2, /*selEntry:*/7), new AttrRefWithSelection(/*modifier_id_no:*/154, /*determinal_symbol_no:*/849, /*occNo:*/2, /*selEntry:*/7) }
             );
 
 
