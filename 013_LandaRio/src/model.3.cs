@@ -152,7 +152,7 @@ public class Group__BSPEC100__sid1__GroupEndl4 : Group
         attr[416].setExpr(ValueNothing.valueNothing);
         attr[416].setRestriction(new Restriction(
                 new ExprAnythingIn(new VariableAttr(attr[430])),
-                new ActionAssignColumn(attr[553],
+                new ActionAssignColumn(attr[431],
                         new ExprForall(ValueInt.New(1),
                                 new ExprIf(new ExprEqqString(new ExprFirst(new VariableLocal(0)), Cache.c12.s5719), ValueNothing.valueNothing, new ExprSecond(new VariableLocal(0))),
                                 new ExprZip(new VariableAttr(attr[430]), new VariableAttr(attr[431])), false), false)));
