@@ -701,7 +701,7 @@ public partial class Page__BSPECIFIKATION__sid1 : LandaRio.Delf.Base.Page
                 new LandaRio.Delf.Base.ExprOrBool(
                     new LandaRio.Delf.Base.ExprAndBool(
                         new LandaRio.Delf.Base.ExprAndBool(
-                            new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr(attr[69])),
+                            new LandaRio.Delf.Base.ExprOrBool(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr(attr[69])), new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprIsLocked(new LandaRio.Delf.Base.VariableAttr(attr[69])), LandaRio.Delf.Base.ValueInt.New(1))),
                             new LandaRio.Delf.Base.VariableAttr(attr[50])),
                         new LandaRio.Delf.Base.VariableAttr(attr[52])),
                     new LandaRio.Delf.Base.VariableAttr(attr[67]))),
@@ -976,7 +976,7 @@ public partial class Page__BSPECIFIKATION__sid1 : LandaRio.Delf.Base.Page
                             new LandaRio.Delf.Base.Expr[] { LandaRio.Delf.Base.ValueInt.New(1) }, Cache.c1.ta306),
                         new LandaRio.Delf.Base.VariableAttr(attr[82])),
                     new LandaRio.Delf.Base.VariableAttr(attr[51])),
-                new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr(attr[79]))),
+                new LandaRio.Delf.Base.ExprOrBool(new LandaRio.Delf.Base.ExprAnythingIn(new LandaRio.Delf.Base.VariableAttr(attr[79])), new LandaRio.Delf.Base.ExprEqqInt(new LandaRio.Delf.Base.ExprIsLocked(new LandaRio.Delf.Base.VariableAttr(attr[79])), LandaRio.Delf.Base.ValueInt.New(1)))),
             new LandaRio.Delf.Base.Expr[] {
                 new LandaRio.Delf.Base.ExprFun(FunUserDef.DebugMsg_11, new LandaRio.Delf.Base.Expr[] {
                     Cache.c4.s1739, Cache.c16.s7857,
