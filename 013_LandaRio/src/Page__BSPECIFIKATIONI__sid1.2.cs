@@ -180,7 +180,7 @@ public partial class Page__BSPECIFIKATIONI__sid1 : Page
         attr[66].setExpr(0); 
         // Inserts one pending row per firing. It can fire with evaluation on, or be forced through
         // attr[65]; both routes still need attr[62], attr[44] and attr[46].
-        attr[66].setRestriction(new Restriction(new ExprOrBool(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprAndBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[62])), new VariableAttr(attr[44])), new VariableAttr(attr[46]))), new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[62])), new VariableAttr(attr[44])), new VariableAttr(attr[65])), new VariableAttr(attr[46]))), new Expr[] {
+        attr[66].setRestriction(new Restriction(new ExprOrBool(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprAndBool(new ExprAndBool(new ExprOrBool(new ExprAnythingIn(new VariableAttr(attr[62])), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[62])), ValueInt.New(1))), new VariableAttr(attr[44])), new VariableAttr(attr[46]))), new ExprAndBool(new ExprAndBool(new ExprAndBool(new ExprOrBool(new ExprAnythingIn(new VariableAttr(attr[62])), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[62])), ValueInt.New(1))), new VariableAttr(attr[44])), new VariableAttr(attr[65])), new VariableAttr(attr[46]))), new Expr[] {
             new ExprIf(new ExprGeInt(new ExprLength(new VariableAttr(attr[62])), ValueInt.valueInt1),
                 new ActionList(new Expr[] {
                     new ExprIf(new ExprEqqInt(new VariableAttr(attr[63]), ValueInt.valueInt1), new ActionList(new Expr[] { new ActionAssign(attr[86], ValueInt.valueInt1, false) }), new ActionList(new Expr[] { new ActionAssign(attr[86], new ExprAddInt(new VariableAttr(attr[64]), ValueInt.valueInt1), false) })),
@@ -226,7 +226,7 @@ public partial class Page__BSPECIFIKATIONI__sid1 : Page
         attr[76].setExpr(0); 
         // Insert loop for the flagged kind. It follows attr[66] but also sets attr[165] to 1 at
         // the new position and clears attr[110].
-        attr[76].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprAndBool(new ExprAndBool(new ExprAnythingIn(new VariableAttr(attr[73])), new VariableAttr(attr[44])), new VariableAttr(attr[46]))), new Expr[] {
+        attr[76].setRestriction(new Restriction(new ExprAndBool(new ExprExtFun("IsEvalOn", Type.typeBool, new Expr[] { ValueInt.New(1) }, Cache.c1.ta306), new ExprAndBool(new ExprAndBool(new ExprOrBool(new ExprAnythingIn(new VariableAttr(attr[73])), new ExprEqqInt(new ExprIsLocked(new VariableAttr(attr[73])), ValueInt.New(1))), new VariableAttr(attr[44])), new VariableAttr(attr[46]))), new Expr[] {
             new ExprFun(FunUserDef.DebugMsg_11, new Expr[] { Cache.c4.s1739, Cache.c16.s7933, new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprAddString(new ExprAny2String(new VariableAttr(attr[73])), Cache.c16.s7845), new ExprInt2String(new VariableAttr(attr[9]))), Cache.c16.s7846), new ExprAny2String(new VariableAttr(attr[71]))), Cache.c16.s7934), new ExprAny2String(new VariableAttr(attr[70]))) }),
             new ExprIf(new ExprGeInt(new ExprLength(new VariableAttr(attr[73])), ValueInt.valueInt1),
                 new ActionList(new Expr[] {
