@@ -53,6 +53,6 @@ public class Group__BT1__sid1__Egenavgifter : Group {
 		// Any computed contribution sends "Set" with i559 to node 63, so the handler below can
 		// clear the rate when b[64] is locked.
 		b[64].setRestriction(new Restriction((Expr)new ExprAnythingIn((Expr)new VariableAttr((AttrRef)b[64])), new Expr[]{new ActionSend(c[63], "Set", new Expr[]{Cache.c2.i559})}));
-		b[64].setObserver(new AttrRef[]{(AttrRef)new AttrRefWithSelection(205, 103, 2, 1), (AttrRef)b[43], (AttrRef)new AttrRefWithSelection(0, 815, 2, 7), (AttrRef)new AttrRefWithSelection(0, 587, 2, 7), (AttrRef)new AttrRefWithSelection(5, 390, 2, 1), (AttrRef)b[84]});
+		b[64].setObserver(new AttrRef[]{(AttrRef)new AttrRefWithSelection(205, 103, 2, 1), (AttrRef)b[43], (AttrRef)new AttrRefWithSelection(0, 815, 2, 7), (AttrRef)new AttrRefWithSelection(0, 587, 2, 7), (AttrRef)new AttrRefWithSelection(5, 390, 2, 1), (AttrRef)b[84], (AttrRef)b[90]});
 	}
 }
