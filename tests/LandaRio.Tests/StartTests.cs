@@ -141,6 +141,45 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BtillaegReductionStepsStayZeroAtTheThreshold()
+        {
+            Assert.EndsWith("[97] F5 Red_1 = 0\n", Run("BTILLAEGTILBEFORDR", "set 59 100000", "set 91 100000", "show 97"));
+        }
+
+        [Fact]
+        public void Bt1AmountToPayFollowsTheRateField()
+        {
+            string o = Run("BT1", "set 59 1000", "set 64 300", "set 94 -800", "show 90", "set 64 500", "show 90");
+            Assert.Contains("[89] F37 = 100\n", o);
+            Assert.EndsWith("[89] F37 = 300\n", o);
+        }
+
+        [Fact]
+        public void BuskAmountToggleClearsTheLockedEntries()
+        {
+            Assert.EndsWith("[287] = 0 (entered)\n[293] = 0\n", Run("BUSK", "set 287 800", "set 290 200", "set 285 1", "show 287", "show 293"));
+        }
+
+        [Fact]
+        public void BvirkfordeldkudlInterestShareIsAtMostOne()
+        {
+            Assert.EndsWith("[634] F64 UdlAndelRente = 1\n",
+                Run("BVIRKFORDELDKUDL", "set 352 1", "set 71:1 0", "set 73:1 50", "set 413 0", "set 435 30", "show 634"));
+        }
+
+        [Fact]
+        public void BvpavancespecDayBeforeTheFirstOfJanuary()
+        {
+            Assert.EndsWith("[123] F121 StartDatoMinus1 = 2024-12-31\n", Run("BVPAVANCESPEC", "set 137 2025-01-01", "show 123"));
+        }
+
+        [Fact]
+        public void SollezoYearConversionFillsItsOwnColumn()
+        {
+            Assert.EndsWith("[674] = 1000 (entered)\n", Run("SOLLEZO", "set 665 1000", "send 18 evConvertYear", "show 674"));
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
