@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 """Writes LeftOut.props: one <Compile Remove> for every .cs/.CS file of src/ that InBuild.txt
-does not list, with its reason from LeftOutReasons.txt ("not yet in the build" when it gives none),
-grouped by the reason's group (the text before its colon). Files added by the port (not in the
-first commit) are never left out.
+does not list, with its reason from LeftOutReasons.txt, which gives one for each of them,
+grouped by the reason's group (the text before its colon). The first commit's files are those the
+two lists name (their paths now, after moves and renames); files added by the port are never left out.
 Run from anywhere: python3 013_LandaRio/make_leftout.py"""
 import os, subprocess
 from xml.sax.saxutils import escape
@@ -12,21 +12,28 @@ first = subprocess.run(['git', 'rev-list', '--max-parents=0', 'HEAD'], cwd=here,
                        capture_output=True, text=True, check=True).stdout.split()[0]
 out = subprocess.run(['git', 'ls-tree', '-r', '-z', '--name-only', first, '--', 'src'], cwd=here,
                      capture_output=True, text=True, check=True).stdout
-files = sorted(f for f in out.split('\0') if f.lower().endswith('.cs'))
+given = sum(1 for f in out.split('\0') if f.lower().endswith('.cs'))
+out = subprocess.run(['git', 'ls-files', '-z', '--', 'src'], cwd=here,
+                     capture_output=True, text=True, check=True).stdout
+present = set(f for f in out.split('\0') if f.lower().endswith('.cs'))
 inbuild = set()
 for line in open(os.path.join(here, 'InBuild.txt'), encoding='utf-8'):
     line = line.strip()
     if line and not line.startswith('#'):
         inbuild.add(line)
-missing = inbuild - set(files)
-if missing:
-    raise SystemExit('InBuild.txt names files that are not in src: %s' % sorted(missing))
 
 reasons = {}
 for line in open(os.path.join(here, 'LeftOutReasons.txt'), encoding='utf-8'):
     if line.strip() and not line.startswith('#'):
         path, why = line.rstrip('\n').split('\t', 1)
         reasons[path] = why
+files = sorted(inbuild | set(reasons))
+missing = set(files) - present
+if missing:
+    raise SystemExit('InBuild.txt or LeftOutReasons.txt names files that are not in src: %s' % sorted(missing))
+if inbuild & set(reasons) or len(files) != given:
+    raise SystemExit('the lists name %d files, %d of them in both; the first commit has %d'
+                     % (len(files), len(inbuild & set(reasons)), given))
 
 def msbuild_escape(p):
     for c, e in (('%', '%25'), (';', '%3B'), ('$', '%24'), ('@', '%40'), ("'", '%27'), ('*', '%2A'), ('?', '%3F')):
@@ -39,7 +46,7 @@ with open(os.path.join(here, 'LeftOut.props'), 'w', encoding='utf-8', newline='\
     groups = {}
     for f in files:
         if f not in inbuild:
-            why = reasons.get(f, 'not yet in the build')
+            why = reasons[f]
             groups.setdefault(why.split(':')[0], []).append((f, why))
     for g in sorted(groups):
         w.write('    <!-- %s: %d files -->\n' % (g, len(groups[g])))
