@@ -16,7 +16,7 @@ namespace Dk.Zentevia.Tax.Common.Xml {
 
         public T DeserializeFromXml<T>(string text) {
             var serializer = new XmlSerializer(typeof(T));
-            // Text starting with a U+FEFF character would encode to a UTF-8 BRADENO. That BRADENO is
+            // Text starting with a U+FEFF character would encode to a UTF-8 BOM. That BOM is
             // removed before the serializer reads the bytes.
             using (var stream = new MemoryStream(RemoveUtf8ByteOrdermarkIfFound(Encoding.UTF8.GetBytes(text.ToCharArray())))) {
                 return (T) serializer.Deserialize(stream);
@@ -26,7 +26,7 @@ namespace Dk.Zentevia.Tax.Common.Xml {
 
         private static byte[] RemoveUtf8ByteOrdermarkIfFound(byte[] characters) {
             var preamble = Encoding.UTF8.GetPreamble();
-            // Input no longer than the preamble is returned as is, so a bare three-byte BRADENO is not
+            // Input no longer than the preamble is returned as is, so a bare three-byte BOM is not
             // stripped.
             if(characters.Length <= preamble.Length) {
                 return characters;

@@ -12,7 +12,7 @@ namespace Dk.Zentevia.Tax.Common.Xml {
     #endregion
 
     /// <summary>
-    /// Serializes an object to an XML string. Any BRADENO the writer emits is removed, so the string
+    /// Serializes an object to an XML string. Any BOM the writer emits is removed, so the string
     /// does not start with U+FEFF.
     /// </summary>
     public class SimpleXmlSerializer : ISimpleXmlSerializer {
@@ -29,7 +29,7 @@ namespace Dk.Zentevia.Tax.Common.Xml {
                 
         public String SerializeAsXml(Object xmlSerializable) {
             // A null encoding makes XmlTextWriter write UTF-8 without an encoding attribute in the
-            // declaration. Encoding.UTF8 adds both encoding="utf-8" and a BRADENO.
+            // declaration. Encoding.UTF8 adds both encoding="utf-8" and a BOM.
             using (
                 var memoryStream = _withoutEncodingPrefix
                                        ? new XmlTextWriter(new MemoryStream(), null)
