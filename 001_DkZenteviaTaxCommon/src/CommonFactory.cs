@@ -41,7 +41,7 @@ namespace Dk.Zentevia.Tax.Common
             securityBindingElement.EndpointSupportingTokenParameters.Signed.Add(new
                 X509SecurityTokenParameters(
                     SubjectKeyIdentifier));
-            customBinding.Elements.Add((BindingElement) new TextMessageEncodingBindingElement
+            customBinding.Elements.Add(new TextMessageEncodingBindingElement
             {
                 MessageVersion = CreateVersion(EnvelopeVersion.Soap11, AddressingVersion.None),
                 WriteEncoding = new UTF8Encoding()
