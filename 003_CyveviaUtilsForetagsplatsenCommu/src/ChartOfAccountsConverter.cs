@@ -97,15 +97,15 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Source
                         .ToArray();
             }
 
-            private static IEnumerable<string> ExpandOnComma(string numberWang)
+            private static IEnumerable<string> ExpandOnComma(string accountNumbers)
             {
-                return numberWang.Split(',');
+                return accountNumbers.Split(',');
             }
 
-            private static IEnumerable<string> ExpandOnMinusSign(string numberWang)
+            private static IEnumerable<string> ExpandOnMinusSign(string accountNumbers)
             {
                 //"1631,1635,2831,4005-4006,4010-4013,4021-4026,5313,5331"
-                var numberArray = numberWang.Split('-');
+                var numberArray = accountNumbers.Split('-');
                 // Only the first two parts of a split are used, so "1-3-5" expands as 1 to 3.
                 return numberArray.Length >= 2
                     ? ExpandSequence(numberArray[0].Trim(), numberArray[1].Trim())
@@ -126,9 +126,9 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Source
                     : Enumerable.Range(start, end + 1 - start).Select(x => x.ToString());
             }
 
-            private static IEnumerable<string> ExpandOnPlusSign(string numberWang)
+            private static IEnumerable<string> ExpandOnPlusSign(string accountNumbers)
             {
-                return numberWang.Split('+');
+                return accountNumbers.Split('+');
             }
 
             /// <summary>
