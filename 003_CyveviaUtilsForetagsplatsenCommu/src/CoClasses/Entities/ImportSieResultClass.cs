@@ -50,8 +50,7 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Source.CoClasses.Entities
         {
             get
             {
-                var list = SieImportResult.errors.Select(x => new ImportInfoClass(x)).ToArray();
-                return list;
+                return SieImportResult.errors.Select(x => new ImportInfoClass(x)).ToArray();
             }
             // Only ImportInfoClass instances are accepted. Any other IImportInfo implementation,
             // or a null element, makes the cast null and throws on x.ImportInfo. A null array also
@@ -72,8 +71,7 @@ namespace Cyvevia.Utils.Foretagsplatsen.Communication.Source.CoClasses.Entities
         {
             get
             {
-                var list = SieImportResult.warnings.Select(x => new ImportInfoClass(x)).ToArray();
-                return list;
+                return SieImportResult.warnings.Select(x => new ImportInfoClass(x)).ToArray();
             }
             // Same rules as the Errors setter: elements must be ImportInfoClass.
             set
