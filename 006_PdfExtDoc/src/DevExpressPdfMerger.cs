@@ -62,7 +62,7 @@ namespace PdfExtDoc
 
                         if (annotation.Title == "EXTDOC")
                         {
-                           string pdfMarkUpText = ((DevExpress.Pdf.PdfAnnotation)annotation).Contents;
+                           string pdfMarkUpText = annotation.Contents;
                            InsertExtDoc(outputProcessor, pdfMarkUpText);
                            foundExtDoc = true;
                         }
