@@ -6,8 +6,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 /// <summary>
-/// Klassen viser et branchetal for et valgt postnummer interval og er benyttet i opgaven:
-/// "Hente antal distinkte virksomheder i landet i et valgt postnummer interval"
+/// Klassen viser et branchetal for et valgt postnummer interval.
 /// </summary>
 /// 
 namespace BranchetalConnect
