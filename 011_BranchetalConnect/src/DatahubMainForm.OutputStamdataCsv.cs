@@ -306,7 +306,7 @@ namespace BranchetalConnect
                     // written as 4.5 and a stored 0.02 as -2. Min, typical and max of
                     // Udbytteprocent all get this same flip, so they stay comparable to each
                     // other. Changing one of the three alone would turn the range upside down.
-                    decimal value = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
@@ -316,7 +316,7 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.DividendYield);
-                    decimal value12 = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value12 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = resultstring17 + value12.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
@@ -327,7 +327,7 @@ namespace BranchetalConnect
                 {
                     var source5 = resultstring17;
                     var d = (DatahubSummaryDto.DividendYieldMax);
-                    decimal value13 = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value13 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = source5 + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
@@ -344,7 +344,7 @@ namespace BranchetalConnect
                     // Reel udbytteprocent uses the same scale-and-negate rule as Udbytteprocent. A
                     // stored -0.031 is written as 3.1. Keep all three values of this row on the
                     // same rule.
-                    decimal value = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
@@ -354,7 +354,7 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.RealDividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.RealDividendYield);
-                    decimal value14 = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value14 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = resultstring17 + value14.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
@@ -365,7 +365,7 @@ namespace BranchetalConnect
                 {
                     var source5 = resultstring17;
                     var d = (DatahubSummaryDto.RealDividendYieldMax);
-                    decimal value15 = Math.Round((decimal)((decimal?)d * scalingvalue) * -1, 2);
+                    decimal value15 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
                     resultstring17 = source5 + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
