@@ -65,7 +65,7 @@ namespace BranchetalConnect
             this.PostnummerIntervalgroupBox = new System.Windows.Forms.GroupBox();
             this.label2 = new System.Windows.Forms.Label();
             this.gronLandButton = new System.Windows.Forms.Button();
-            this.sydOgQuamevikButton = new System.Windows.Forms.Button();
+            this.sydOgSoenderjyllandButton = new System.Windows.Forms.Button();
             this.midtVestButton = new System.Windows.Forms.Button();
             this.oestJyllButton = new System.Windows.Forms.Button();
             this.nordJyllButton = new System.Windows.Forms.Button();
@@ -574,7 +574,7 @@ namespace BranchetalConnect
             this.PostnummerIntervalgroupBox.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.PostnummerIntervalgroupBox.Controls.Add(this.label2);
             this.PostnummerIntervalgroupBox.Controls.Add(this.gronLandButton);
-            this.PostnummerIntervalgroupBox.Controls.Add(this.sydOgQuamevikButton);
+            this.PostnummerIntervalgroupBox.Controls.Add(this.sydOgSoenderjyllandButton);
             this.PostnummerIntervalgroupBox.Controls.Add(this.midtVestButton);
             this.PostnummerIntervalgroupBox.Controls.Add(this.oestJyllButton);
             this.PostnummerIntervalgroupBox.Controls.Add(this.nordJyllButton);
@@ -620,14 +620,14 @@ namespace BranchetalConnect
             this.gronLandButton.Click += new EventHandler(this.gronLandButton_Click);
 
             //Syd og søhylland -knap
-            this.sydOgQuamevikButton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.sydOgQuamevikButton.Location = new Point(379, 168);
-            this.sydOgQuamevikButton.Name = "sydOgQuamevikButton";
-            this.sydOgQuamevikButton.Size = new Size(118, 22);
-            this.sydOgQuamevikButton.TabIndex = 88;
-            this.sydOgQuamevikButton.Text = "Syd- og Sønderjylland";
-            this.sydOgQuamevikButton.UseVisualStyleBackColor = true;
-            this.sydOgQuamevikButton.Click += new EventHandler(this.sydOgQuamevikButton_Click);
+            this.sydOgSoenderjyllandButton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.sydOgSoenderjyllandButton.Location = new Point(379, 168);
+            this.sydOgSoenderjyllandButton.Name = "sydOgSoenderjyllandButton";
+            this.sydOgSoenderjyllandButton.Size = new Size(118, 22);
+            this.sydOgSoenderjyllandButton.TabIndex = 88;
+            this.sydOgSoenderjyllandButton.Text = "Syd- og Sønderjylland";
+            this.sydOgSoenderjyllandButton.UseVisualStyleBackColor = true;
+            this.sydOgSoenderjyllandButton.Click += new EventHandler(this.sydOgSoenderjyllandButton_Click);
 
             //Midt og vestjylland -knap
             this.midtVestButton.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

@@ -73,7 +73,7 @@ namespace BranchetalConnect
         private Button kbhVButton;
         private Button kbhKButton;
         private Button gronLandButton;
-        private Button sydOgQuamevikButton;
+        private Button sydOgSoenderjyllandButton;
         private Label label2;
         private Button virksomhedButton;
         private ComboBox virksomhedComboBox;
@@ -403,7 +403,7 @@ namespace BranchetalConnect
         {
             ForvalgtPostnummerInterval("5000", "5999", sender, e);
         }
-        private void sydOgQuamevikButton_Click(object sender, EventArgs e)
+        private void sydOgSoenderjyllandButton_Click(object sender, EventArgs e)
         {
             ForvalgtPostnummerInterval("6000", "6999", sender, e);
         }
