@@ -139,7 +139,7 @@ namespace BranchetalConnect
                 var lastYear = 2050;
                 if (_localDate.Year > 0)
                 {
-                    lastYear = Convert.ToInt32(_localDate.Year);
+                    lastYear = _localDate.Year;
                 }
                 while (startYear <= lastYear)
                 {
