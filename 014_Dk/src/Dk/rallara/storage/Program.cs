@@ -162,8 +162,7 @@ namespace dk.rallara.storage
             {
                 var repository = new Repository(zipArgs);
                 var rawXelements = repository.GetRawXelements(key);
-                var result = rawXelements.Select(x => x.ToString(SaveOptions.None)).ToList();
-                return result;
+                return rawXelements.Select(x => x.ToString(SaveOptions.None)).ToList();
             }
             catch (Exception ex)
             {

@@ -107,8 +107,7 @@ namespace dk.rallara.storage
                 {
                     var buffer = new byte[Capacity];
                     StreamUtils.Copy(inputStream, memoryStream, buffer);
-                    var retval = AsString(memoryStream);
-                    return retval;
+                    return AsString(memoryStream);
                 }
             }
         }
@@ -154,8 +153,7 @@ namespace dk.rallara.storage
                 // The guid comes from the index, so every extracted record can be traced back to
                 // its archive.
                 xml.Add(new XAttribute("FileGUID", guid));
-                var result = xml.ToString();
-                return result;
+                return xml.ToString();
             }
         }
 

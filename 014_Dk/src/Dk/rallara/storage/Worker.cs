@@ -52,8 +52,7 @@ namespace dk.rallara.storage {
 
         private Task<KeyValuePair<TKey, TResult>> BuildTask( KeyValuePair<TKey, T> item ) {
 
-            var t = Task<KeyValuePair<TKey, TResult>>.Factory.StartNew( () => _map(item) );
-            return t;
+            return Task<KeyValuePair<TKey, TResult>>.Factory.StartNew( () => _map(item) );
 
         }
     }

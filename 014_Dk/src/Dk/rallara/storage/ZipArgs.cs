@@ -59,7 +59,7 @@ namespace dk.rallara.storage {
         public ZipArgs WithNewPath( string path ) {
             // Shares the same file system; the copied OutPutFileName is regenerated on validation
             // while responsibility is on.
-            var args = new ZipArgs(_fileSystem) {
+            return new ZipArgs(_fileSystem) {
                 ZipPath = path,
                 Password = Password,
                 WriteableFolder = WriteableFolder,
@@ -67,7 +67,6 @@ namespace dk.rallara.storage {
                 OutPutFileName = OutPutFileName,
                 IsResponsibleForUniqueOutputFileName = IsResponsibleForUniqueOutputFileName
             };
-            return args;
         }
 
         public bool AreEqual( ZipArgs other ) {

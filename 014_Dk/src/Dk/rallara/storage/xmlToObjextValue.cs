@@ -13,13 +13,12 @@ namespace dk.rallara.storage {
 
         internal ObjectValue Convert( XElement element ) {
 
-            var ovalue = new ObjectValue {
+            return new ObjectValue {
                 Id = ValueOrDefault( element, "id" ),
                 Series = ValueOrDefault( element, "series" ),
                 Type = ValueOrDefault( element, "type" ),
                 Value = ValueOrDefault( element, "value" ),
             };
-            return ovalue;
         }
     }
 }
