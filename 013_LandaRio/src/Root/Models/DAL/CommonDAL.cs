@@ -35,8 +35,7 @@ namespace Root.Models.DAL
                 if (r.Rows.Count == 1)
                 {
                     DataRow row = r.Rows[0];
-                    string L = row["Location"].ToString();
-                    return L;
+                    return row["Location"].ToString();
                 }
             return "未找到此IP对应的地址";
         }
