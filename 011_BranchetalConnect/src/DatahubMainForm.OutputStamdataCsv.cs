@@ -90,7 +90,7 @@ namespace BranchetalConnect
 
                 // One buffer is reused for every row. It is reset before each row so that the
                 // values of one ratio never carry into the next.
-                var resultstring17 = "";
+                var rowValues = "";
 
                 if ((DatahubSummaryDto.EbitdaMarginMin) != null)
                 {
@@ -106,29 +106,29 @@ namespace BranchetalConnect
                     // separators. The file therefore reads the same on a machine set to Danish or
                     // Swedish, where the default would write a comma. Every value must use the
                     // same culture, or a comma would split one number into two fields.
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
                     // A missing minimum is written as 0.0, so every row always has exactly three
                     // numbers. A reader of the file cannot tell a missing value from a true zero.
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.EbitdaMargin) != null)
                 {
                     var d = (DatahubSummaryDto.EbitdaMargin);
                     decimal value2 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value2.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value2.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.EbitdaMarginMax) != null)
                 {
                     // The previous text is copied first, so the max value is appended after min
                     // and typical with a separating space.
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.EbitdaMarginMax);
                     decimal value3 = Math.Round((decimal)d * 100, 2);
                     // The row is built as min, a space, typical, a space, max and a trailing
@@ -136,129 +136,129 @@ namespace BranchetalConnect
                     // min 0.05, typical 0.1 and max 0.2 give "5.00 10.0 20.0 \"%\" \"...\"" once
                     // rounded, depending on the stored scale. The null branches add the same
                     // spaces, so the field count never changes.
-                    resultstring17 = source5 + " " + value3.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value3.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
                     // This branch must add the same leading and trailing spaces as the branch
                     // above it. If it did not, the unit would stick to the typical value.
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Each key row has the form "#SCBNYCK <key> <min> <typical> <max> \"<unit>\"
                 // \"<label>\"". The key (G1.1 and so on) and the label are fixed text. The numbers
                 // come only from the summary object.
-                s = s + "#SCBNYCK G1.1 " + resultstring17 + "\"%\" \"Indtjeningsgrad (EBITDA-margin)\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.1 " + rowValues + "\"%\" \"Indtjeningsgrad (EBITDA-margin)\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.OperatingMarginOperatingAktMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAktMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.OperatingMarginOperatingAkt) != null)
                 {
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAkt);
                     decimal value4 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value4.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value4.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.OperatingMarginOperatingAktMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAktMax);
                     decimal value5 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value5.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value5.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Overskudsgrad follows the same three-value rule as the EBITDA row: scaled to
                 // percent, with 0.0 for any missing value.
-                s = s + "#SCBNYCK G1.2 " + resultstring17 + "\"%\" \"Overskudsgrad\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.2 " + rowValues + "\"%\" \"Overskudsgrad\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLossMin) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLossMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLoss) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLoss);
                     decimal value6 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value6.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value6.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLossMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLossMax);
                     decimal value7 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value7.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value7.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // ROE uses the same percent scaling as the rows above.
-                s = s + "#SCBNYCK G1.3 " + resultstring17 + "\"%\" \"Egenkapitalens forrentning (ROE)\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.3 " + rowValues + "\"%\" \"Egenkapitalens forrentning (ROE)\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssetsMin) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssetsMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssets) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssets);
                     decimal value8 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value8.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value8.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssetsMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssetsMax);
                     decimal value9 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value9.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value9.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Afkastningsgrad is written in percent, scaled from a stored fraction.
-                s = s + "#SCBNYCK G1.4 " + resultstring17 + "\"%\" \"Afkastningsgrad\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.4 " + rowValues + "\"%\" \"Afkastningsgrad\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatioMin) != null)
                 {
@@ -266,37 +266,37 @@ namespace BranchetalConnect
                     // Asset turnover is a plain ratio and is not multiplied by 100. The unit field
                     // is empty, so the row carries "\"\"". A stored 1.234 is written as 1.23.
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatio) != null)
                 {
                     decimal? d = (DatahubSummaryDto.AssetTurnoverAarsRatio);
                     decimal value10 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value10.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value10.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatioMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.AssetTurnoverAarsRatioMax);
                     decimal value11 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value11.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value11.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // The empty quotes keep the unit field present even though this ratio has no unit.
-                s = s + "#SCBNYCK G1.5 " + resultstring17 + "\"\" \"Aktivernes omsætningshastighed\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.5 " + rowValues + "\"\" \"Aktivernes omsætningshastighed\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.DividendYieldMin) != null)
                 {
@@ -307,36 +307,36 @@ namespace BranchetalConnect
                     // Udbytteprocent all get this same flip, so they stay comparable to each
                     // other. Changing one of the three alone would turn the range upside down.
                     decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.DividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.DividendYield);
                     decimal value12 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = resultstring17 + value12.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value12.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.DividendYieldMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.DividendYieldMax);
                     decimal value13 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = source5 + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G1.6 " + resultstring17 + "\"%\" \"Udbytteprocent\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.6 " + rowValues + "\"%\" \"Udbytteprocent\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.RealDividendYieldMin) != null)
                 {
@@ -345,124 +345,124 @@ namespace BranchetalConnect
                     // stored -0.031 is written as 3.1. Keep all three values of this row on the
                     // same rule.
                     decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.RealDividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.RealDividendYield);
                     decimal value14 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = resultstring17 + value14.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value14.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.RealDividendYieldMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.RealDividendYieldMax);
                     decimal value15 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    resultstring17 = source5 + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Reel udbytteprocent uses the same sign flip as the row above.
-                s = s + "#SCBNYCK G1.7 " + resultstring17 + "\"%\" \"Reel udbytteprocent\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.7 " + rowValues + "\"%\" \"Reel udbytteprocent\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.GrossProfitMarginMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.GrossProfitMarginMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.GrossProfitMargin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.GrossProfitMargin);
                     decimal value16 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value16.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value16.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.GrossProfitMarginMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.GrossProfitMarginMax);
                     decimal value17 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value17.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value17.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Bruttoavance is scaled to percent.
-                s = s + "#SCBNYCK G1.8 " + resultstring17 + "\"%\" \"Bruttoavance\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.8 " + rowValues + "\"%\" \"Bruttoavance\"" + Environment.NewLine;
 
-                resultstring17 = "0.0 ";
+                rowValues = "0.0 ";
 
-                resultstring17 = resultstring17 + "0.0";
+                rowValues = rowValues + "0.0";
 
-                resultstring17 = resultstring17 + " 0.0 ";
-                s = s + "#SCBNYCK G1.9 " + resultstring17 + "\"%\" \"Dækningsgrad I\"" + Environment.NewLine;
+                rowValues = rowValues + " 0.0 ";
+                s = s + "#SCBNYCK G1.9 " + rowValues + "\"%\" \"Dækningsgrad I\"" + Environment.NewLine;
 
                 // Dækningsgrad II is written with fixed 0.0 values, just like Dækningsgrad I.
-                resultstring17 = "0.0 ";
+                rowValues = "0.0 ";
 
-                resultstring17 = resultstring17 + "0.0";
+                rowValues = rowValues + "0.0";
 
-                resultstring17 = resultstring17 + " 0.0 ";
-                s = s + "#SCBNYCK G1.10 " + resultstring17 + "\"%\" \"Dækningsgrad II\"" + Environment.NewLine;
+                rowValues = rowValues + " 0.0 ";
+                s = s + "#SCBNYCK G1.10 " + rowValues + "\"%\" \"Dækningsgrad II\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.ReturnOnInvestment2Min) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnInvestment2Min);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.ReturnOnInvestment2) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnInvestment2);
                     decimal value18 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value18.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value18.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.ReturnOnInvestment2Max) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnInvestment2Max);
                     decimal value19 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value19.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value19.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Afkastningsgrad II is taken from ReturnOnInvestment2 and scaled to percent.
-                s = s + "#SCBNYCK G1.11 " + resultstring17 + "\"%\" \"Afkastningsgrad II\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G1.11 " + rowValues + "\"%\" \"Afkastningsgrad II\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.CurrentAssetsOfAssetsMin) != null)
                 {
@@ -470,143 +470,143 @@ namespace BranchetalConnect
                     // The label describes inventory as a share of total assets, while the source
                     // field is CurrentAssetsOfAssets. The value is written as found in that field.
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.CurrentAssetsOfAssets) != null)
                 {
                     var d = (DatahubSummaryDto.CurrentAssetsOfAssets);
                     decimal value20 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value20.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value20.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.CurrentAssetsOfAssetsMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.CurrentAssetsOfAssetsMax);
                     decimal value21 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value21.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value21.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G2.1 " + resultstring17 + "\"%\" \"Varelager i % af aktiver i alt\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G2.1 " + rowValues + "\"%\" \"Varelager i % af aktiver i alt\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.LongtermAssetFinancingMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LongtermAssetFinancingMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.LongtermAssetFinancing) != null)
                 {
                     var d = (DatahubSummaryDto.LongtermAssetFinancing);
                     decimal value22 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value22.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value22.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.LongtermAssetFinancingMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.LongtermAssetFinancingMax);
                     decimal value23 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value23.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value23.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Langfristet lagerfinansiering is scaled to percent.
-                s = s + "#SCBNYCK G2.2 " + resultstring17 + "\"%\" \"Langfristet lagerfinansiering\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G2.2 " + rowValues + "\"%\" \"Langfristet lagerfinansiering\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.ShorttermLiabilitiesMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.ShorttermLiabilitiesMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.ShorttermLiabilities) != null)
                 {
                     var d = (DatahubSummaryDto.ShorttermLiabilities);
                     decimal value24 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value24.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value24.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.ShorttermLiabilitiesMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ShorttermLiabilitiesMax);
                     decimal value25 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value25.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value25.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Short-term liabilities are written as a percent of total liabilities.
-                s = s + "#SCBNYCK G2.3 " + resultstring17 + "\"%\" \"Kortfristede forpligtelser i % af forpligtelser i alt\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G2.3 " + rowValues + "\"%\" \"Kortfristede forpligtelser i % af forpligtelser i alt\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.FinancingRate1Min) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancingRate1Min);
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.FinancingRate1) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancingRate1);
                     decimal value26 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value26.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value26.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.FinancingRate1Max) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancingRate1Max);
                     decimal value27 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value27.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value27.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G2.4 " + resultstring17 + "\"%\" \"Finansieringsgrad I\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G2.4 " + rowValues + "\"%\" \"Finansieringsgrad I\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.FinancingRate2Min) != null)
                 {
@@ -614,142 +614,142 @@ namespace BranchetalConnect
                     // Finansieringsgrad II is scaled by 100, unlike Finansieringsgrad I, so the
                     // two rows expect differently stored values.
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.FinancingRate2) != null)
                 {
                     var d = (DatahubSummaryDto.FinancingRate2);
                     decimal value28 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value28.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value28.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.FinancingRate2Max) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancingRate2Max);
                     decimal value29 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value29.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value29.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G2.5 " + resultstring17 + "\"%\" \"Finansieringsgrad II\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G2.5 " + rowValues + "\"%\" \"Finansieringsgrad II\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.LiquidityRatio1AarsMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio1AarsMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio1Aars) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio1Aars);
                     decimal value30 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value30.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value30.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio1AarsMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio1AarsMax);
                     decimal value31 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value31.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value31.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // The liquidity rows from G3.1 to G3.3 are all scaled by 100.
-                s = s + "#SCBNYCK G3.1 " + resultstring17 + "\"%\" \"Likviditetsgrad I\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.1 " + rowValues + "\"%\" \"Likviditetsgrad I\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.LiquidityRatio2AarsMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio2AarsMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio2Aars) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio2Aars);
                     decimal value32 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value32.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value32.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio2AarsMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio2AarsMax);
                     decimal value33 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value33.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value33.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G3.2 " + resultstring17 + "\"%\" \"Likviditetsgrad II\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.2 " + rowValues + "\"%\" \"Likviditetsgrad II\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.LiquidityRatio3Min) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio3Min);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio3) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio3);
                     decimal value34 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value34.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value34.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.LiquidityRatio3Max) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio3Max);
                     decimal value35 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value35.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value35.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G3.3 " + resultstring17 + "\"%\" \"Likviditetsgrad III\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.3 " + rowValues + "\"%\" \"Likviditetsgrad III\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.DaysCreditDebtorsAarsMin) != null)
                 {
@@ -757,81 +757,81 @@ namespace BranchetalConnect
                     // The value is multiplied by 100 even though the unit is days ("dg"). A stored
                     // 0.45 is written as 45.00.
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.DaysCreditDebtorsAars) != null)
                 {
                     var d = (DatahubSummaryDto.DaysCreditDebtorsAars);
                     decimal value36 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value36.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value36.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.DaysCreditDebtorsAarsMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.DaysCreditDebtorsAarsMax);
                     decimal value37 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value37.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value37.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G3.4 " + resultstring17 + "\"dg\" \"Debitorernes omsætningshastighed\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.4 " + rowValues + "\"dg\" \"Debitorernes omsætningshastighed\"" + Environment.NewLine;
 
                 // Varelagerets omsætningshastighed has no source value, so it is fixed at 0.0 for
                 // all three numbers.
-                resultstring17 = "0.0 ";
+                rowValues = "0.0 ";
 
-                resultstring17 = resultstring17 + "0.0";
+                rowValues = rowValues + "0.0";
 
-                resultstring17 = resultstring17 + " 0.0 ";
-                s = s + "#SCBNYCK G3.5 " + resultstring17 + "\"dg\" \"Varelagerets omsætningshastighed\"" + Environment.NewLine;
+                rowValues = rowValues + " 0.0 ";
+                s = s + "#SCBNYCK G3.5 " + rowValues + "\"dg\" \"Varelagerets omsætningshastighed\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.CashRevenueMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.CashRevenueMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.CashRevenue) != null)
                 {
                     var d = (DatahubSummaryDto.CashRevenue);
                     decimal value38 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value38.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value38.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.CashRevenueMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.CashRevenueMax);
                     decimal value39 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value39.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value39.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Cash as a share of revenue is scaled to percent.
-                s = s + "#SCBNYCK G3.6 " + resultstring17 + "\"%\" \"Likvider i % af nettoomsætningen\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.6 " + rowValues + "\"%\" \"Likvider i % af nettoomsætningen\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.NetWorkindCapitalMin) != null)
                 {
@@ -839,36 +839,36 @@ namespace BranchetalConnect
                     // Net working capital is an amount in kroner and is only rounded. A stored
                     // 1234567.891 is written as 1234567.89, with no thousands separator.
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.NetWorkindCapital) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetWorkindCapital);
                     decimal value40 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value40.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value40.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.NetWorkindCapitalMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.NetWorkindCapitalMax);
                     decimal value41 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value41.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value41.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G3.7 " + resultstring17 + "\"kr\" \"Nettoarbejdskapital\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G3.7 " + rowValues + "\"kr\" \"Nettoarbejdskapital\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.InterestCoverageRatioMin) != null)
                 {
@@ -876,216 +876,216 @@ namespace BranchetalConnect
                     // Interest coverage is multiplied by 100 like the other percentage rows. A
                     // stored 3.5 is written as 350.0.
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.InterestCoverageRatio) != null)
                 {
                     var d = (DatahubSummaryDto.InterestCoverageRatio);
                     decimal value42 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value42.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value42.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.InterestCoverageRatioMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.InterestCoverageRatioMax);
                     decimal value43 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value43.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value43.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G4.1 " + resultstring17 + "\"%\" \"Rentedækningsgrad\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.1 " + rowValues + "\"%\" \"Rentedækningsgrad\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.SolidityRatioMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.SolidityRatioMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.SolidityRatio) != null)
                 {
                     var d = (DatahubSummaryDto.SolidityRatio);
                     decimal value44 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value44.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value44.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.SolidityRatioMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.SolidityRatioMax);
                     decimal value45 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value45.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value45.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Soliditetsgrad is scaled to percent.
-                s = s + "#SCBNYCK G4.2 " + resultstring17 + "\"%\" \"Soliditetsgrad\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.2 " + rowValues + "\"%\" \"Soliditetsgrad\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.FinancialGearingMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancialGearingMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.FinancialGearing) != null)
                 {
                     var d = (DatahubSummaryDto.FinancialGearing);
                     decimal value46 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value46.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value46.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.FinancialGearingMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancialGearingMax);
                     decimal value47 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value47.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value47.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Financial gearing is scaled to percent.
-                s = s + "#SCBNYCK G4.3 " + resultstring17 + "\"%\" \"Finansiel gearing\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.3 " + rowValues + "\"%\" \"Finansiel gearing\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.InnerValueMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.InnerValueMin);
                     // Indre værdi is scaled by 100 and labelled "%".
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.InnerValue) != null)
                 {
                     var d = (DatahubSummaryDto.InnerValue);
                     decimal value48 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value48.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value48.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.InnerValueMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.InnerValueMax);
                     decimal value49 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value49.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value49.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G4.4 " + resultstring17 + "\"%\" \"Indre værdi\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.4 " + rowValues + "\"%\" \"Indre værdi\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.CompagnyGearingMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.CompagnyGearingMin);
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.CompagnyGearing) != null)
                 {
                     var d = (DatahubSummaryDto.CompagnyGearing);
                     decimal value50 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value50.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value50.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.CompagnyGearingMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.CompagnyGearingMax);
                     decimal value51 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value51.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value51.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // Company gearing is scaled to percent.
-                s = s + "#SCBNYCK G4.5 " + resultstring17 + "\"%\" \"Selskabets gearing\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.5 " + rowValues + "\"%\" \"Selskabets gearing\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.DebtFactorMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.DebtFactorMin);
                     // Gældsfaktor is a plain factor with an empty unit, so it is only rounded.
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.DebtFactor) != null)
                 {
                     decimal? d = (DatahubSummaryDto.DebtFactor);
                     decimal value52 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value52.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value52.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.DebtFactorMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.DebtFactorMax);
                     decimal value53 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value53.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value53.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G4.6 " + resultstring17 + "\"\" \"Gældsfaktor\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.6 " + rowValues + "\"\" \"Gældsfaktor\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.NetInterestBearingDebtMin) != null)
                 {
@@ -1093,37 +1093,37 @@ namespace BranchetalConnect
                     // Net interest-bearing debt is an amount in kroner and is only rounded. A
                     // negative value keeps its minus sign.
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.NetInterestBearingDebt) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetInterestBearingDebt);
                     decimal value54 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value54.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value54.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.NetInterestBearingDebtMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.NetInterestBearingDebtMax);
                     decimal value55 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value55.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value55.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // The last two kroner rows and the head-count row are only rounded, not scaled.
-                s = s + "#SCBNYCK G4.7 " + resultstring17 + "\"kr\" \"Nettorentebærende gæld\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G4.7 " + rowValues + "\"kr\" \"Nettorentebærende gæld\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.NumberOfEmployeesMin) != null)
                 {
@@ -1131,37 +1131,37 @@ namespace BranchetalConnect
                     // Rounding a whole number changes nothing, so 14 is written as 14.
                     long? d = (DatahubSummaryDto.NumberOfEmployeesMin);
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.NumberOfEmployees) != null)
                 {
                     long? d = (DatahubSummaryDto.NumberOfEmployees);
                     decimal value56 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value56.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value56.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.NumberOfEmployeesMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     long? d = (DatahubSummaryDto.NumberOfEmployeesMax);
                     decimal value57 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value57.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value57.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // The unit field is empty because this row is a head count.
-                s = s + "#SCBNYCK G5.1 " + resultstring17 + "\"\" \"Gns. antal fuldtidsmedarbejdere\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G5.1 " + rowValues + "\"\" \"Gns. antal fuldtidsmedarbejdere\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenueMin) != null)
                 {
@@ -1169,71 +1169,71 @@ namespace BranchetalConnect
                     // Staff costs as a share of revenue are stored as a fraction and scaled to
                     // percent. A stored 0.3125 is written as 31.25.
                     decimal value = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenue) != null)
                 {
                     var d = (DatahubSummaryDto.EmployeeBenefitsExOfRevenue);
                     decimal value58 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = resultstring17 + value58.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value58.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax);
                     decimal value59 = Math.Round((decimal)d * 100, 2);
-                    resultstring17 = source5 + " " + value59.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value59.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
-                s = s + "#SCBNYCK G5.2 " + resultstring17 + "\"%\" \"Personaleomkostninger i % af nettomomsætningen\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G5.2 " + rowValues + "\"%\" \"Personaleomkostninger i % af nettomomsætningen\"" + Environment.NewLine;
 
-                resultstring17 = "";
+                rowValues = "";
 
                 if ((DatahubSummaryDto.RevenuePerEmployeeMin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployeeMin);
                     // Revenue per employee is an amount in kroner and is only rounded, not scaled.
                     decimal value = Math.Round((decimal)d, 2);
-                    resultstring17 = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = "0.0 ";
+                    rowValues = "0.0 ";
                 }
                 if ((DatahubSummaryDto.RevenuePerEmployee) != null)
                 {
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployee);
                     decimal value60 = Math.Round((decimal)d, 2);
-                    resultstring17 = resultstring17 + value60.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    rowValues = rowValues + value60.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + "0.0";
+                    rowValues = rowValues + "0.0";
                 }
                 if ((DatahubSummaryDto.RevenuePerEmployeeMax) != null)
                 {
-                    var source5 = resultstring17;
+                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployeeMax);
                     decimal value61 = Math.Round((decimal)d, 2);
-                    resultstring17 = source5 + " " + value61.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = source5 + " " + value61.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
-                    resultstring17 = resultstring17 + " 0.0 ";
+                    rowValues = rowValues + " 0.0 ";
                 }
                 // This row is the final key row, and every key row ends with a newline.
-                s = s + "#SCBNYCK G5.3 " + resultstring17 + "\"kr\" \"Omsætning pr. fuldtidsmedarbejder\"" + Environment.NewLine;
+                s = s + "#SCBNYCK G5.3 " + rowValues + "\"kr\" \"Omsætning pr. fuldtidsmedarbejder\"" + Environment.NewLine;
 
                 // At this point the whole text is built in memory, and nothing has been written
                 // yet.
