@@ -126,9 +126,7 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.EbitdaMarginMax) != null)
                 {
-                    // The previous text is copied first, so the max value is appended after min
-                    // and typical with a separating space.
-                    var source5 = rowValues;
+                    // The max value is appended after min and typical with a separating space.
                     var d = (DatahubSummaryDto.EbitdaMarginMax);
                     decimal value3 = Math.Round((decimal)d * 100, 2);
                     // The row is built as min, a space, typical, a space, max and a trailing
@@ -136,7 +134,7 @@ namespace BranchetalConnect
                     // min 0.05, typical 0.1 and max 0.2 give "5.00 10.0 20.0 \"%\" \"...\"" once
                     // rounded, depending on the stored scale. The null branches add the same
                     // spaces, so the field count never changes.
-                    rowValues = source5 + " " + value3.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value3.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -173,10 +171,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.OperatingMarginOperatingAktMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAktMax);
                     decimal value5 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value5.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value5.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -210,10 +207,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLossMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLossMax);
                     decimal value7 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value7.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value7.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -246,10 +242,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssetsMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssetsMax);
                     decimal value9 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value9.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value9.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -284,10 +279,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatioMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.AssetTurnoverAarsRatioMax);
                     decimal value11 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value11.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value11.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -325,10 +319,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.DividendYieldMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.DividendYieldMax);
                     decimal value13 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = source5 + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -363,10 +356,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.RealDividendYieldMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.RealDividendYieldMax);
                     decimal value15 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = source5 + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -399,10 +391,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.GrossProfitMarginMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.GrossProfitMarginMax);
                     decimal value17 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value17.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value17.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -450,10 +441,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.ReturnOnInvestment2Max) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ReturnOnInvestment2Max);
                     decimal value19 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value19.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value19.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -488,10 +478,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.CurrentAssetsOfAssetsMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.CurrentAssetsOfAssetsMax);
                     decimal value21 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value21.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value21.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -523,10 +512,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.LongtermAssetFinancingMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.LongtermAssetFinancingMax);
                     decimal value23 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value23.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value23.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -559,10 +547,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.ShorttermLiabilitiesMax) != null)
                 {
-                    var source5 = rowValues;
                     var d = (DatahubSummaryDto.ShorttermLiabilitiesMax);
                     decimal value25 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value25.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value25.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -595,10 +582,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.FinancingRate1Max) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancingRate1Max);
                     decimal value27 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value27.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value27.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -632,10 +618,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.FinancingRate2Max) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancingRate2Max);
                     decimal value29 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value29.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value29.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -667,10 +652,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.LiquidityRatio1AarsMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio1AarsMax);
                     decimal value31 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value31.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value31.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -703,10 +687,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.LiquidityRatio2AarsMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio2AarsMax);
                     decimal value33 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value33.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value33.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -738,10 +721,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.LiquidityRatio3Max) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.LiquidityRatio3Max);
                     decimal value35 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value35.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value35.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -775,10 +757,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.DaysCreditDebtorsAarsMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.DaysCreditDebtorsAarsMax);
                     decimal value37 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value37.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value37.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -819,10 +800,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.CashRevenueMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.CashRevenueMax);
                     decimal value39 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value39.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value39.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -857,10 +837,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.NetWorkindCapitalMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.NetWorkindCapitalMax);
                     decimal value41 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value41.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value41.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -894,10 +873,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.InterestCoverageRatioMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.InterestCoverageRatioMax);
                     decimal value43 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value43.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value43.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -929,10 +907,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.SolidityRatioMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.SolidityRatioMax);
                     decimal value45 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value45.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value45.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -965,10 +942,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.FinancialGearingMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.FinancialGearingMax);
                     decimal value47 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value47.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value47.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1002,10 +978,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.InnerValueMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.InnerValueMax);
                     decimal value49 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value49.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value49.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1037,10 +1012,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.CompagnyGearingMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.CompagnyGearingMax);
                     decimal value51 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value51.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value51.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1074,10 +1048,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.DebtFactorMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.DebtFactorMax);
                     decimal value53 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value53.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value53.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1111,10 +1084,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.NetInterestBearingDebtMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.NetInterestBearingDebtMax);
                     decimal value55 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value55.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value55.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1149,10 +1121,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.NumberOfEmployeesMax) != null)
                 {
-                    var source5 = rowValues;
                     long? d = (DatahubSummaryDto.NumberOfEmployeesMax);
                     decimal value57 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value57.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value57.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1187,10 +1158,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax);
                     decimal value59 = Math.Round((decimal)d * 100, 2);
-                    rowValues = source5 + " " + value59.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value59.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1223,10 +1193,9 @@ namespace BranchetalConnect
                 }
                 if ((DatahubSummaryDto.RevenuePerEmployeeMax) != null)
                 {
-                    var source5 = rowValues;
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployeeMax);
                     decimal value61 = Math.Round((decimal)d, 2);
-                    rowValues = source5 + " " + value61.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value61.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
