@@ -117,8 +117,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.EbitdaMargin) != null)
                 {
                     var d = (DatahubSummaryDto.EbitdaMargin);
-                    decimal value2 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value2.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -128,13 +128,13 @@ namespace BranchetalConnect
                 {
                     // The max value is appended after min and typical with a separating space.
                     var d = (DatahubSummaryDto.EbitdaMarginMax);
-                    decimal value3 = Math.Round((decimal)d * 100, 2);
+                    decimal value = Math.Round((decimal)d * 100, 2);
                     // The row is built as min, a space, typical, a space, max and a trailing
                     // space. The unit in quotes follows, then the label in quotes. For example,
                     // min 0.05, typical 0.1 and max 0.2 give "5.00 10.0 20.0 \"%\" \"...\"" once
                     // rounded, depending on the stored scale. The null branches add the same
                     // spaces, so the field count never changes.
-                    rowValues = rowValues + " " + value3.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -162,8 +162,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.OperatingMarginOperatingAkt) != null)
                 {
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAkt);
-                    decimal value4 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value4.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -172,8 +172,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.OperatingMarginOperatingAktMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.OperatingMarginOperatingAktMax);
-                    decimal value5 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value5.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -198,8 +198,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLoss) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLoss);
-                    decimal value6 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value6.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -208,8 +208,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnEquityProfitLossMax) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnEquityProfitLossMax);
-                    decimal value7 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value7.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -233,8 +233,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssets) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssets);
-                    decimal value8 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value8.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -243,8 +243,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnOperatingActAssetsMax) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnOperatingActAssetsMax);
-                    decimal value9 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value9.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -270,8 +270,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatio) != null)
                 {
                     decimal? d = (DatahubSummaryDto.AssetTurnoverAarsRatio);
-                    decimal value10 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value10.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -280,8 +280,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.AssetTurnoverAarsRatioMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.AssetTurnoverAarsRatioMax);
-                    decimal value11 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value11.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -310,8 +310,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.DividendYield);
-                    decimal value12 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = rowValues + value12.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -320,8 +320,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DividendYieldMax) != null)
                 {
                     var d = (DatahubSummaryDto.DividendYieldMax);
-                    decimal value13 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = rowValues + " " + value13.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -347,8 +347,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.RealDividendYield) != null)
                 {
                     var d = (DatahubSummaryDto.RealDividendYield);
-                    decimal value14 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = rowValues + value14.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -357,8 +357,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.RealDividendYieldMax) != null)
                 {
                     var d = (DatahubSummaryDto.RealDividendYieldMax);
-                    decimal value15 = Math.Round((decimal)(d * scalingvalue) * -1, 2);
-                    rowValues = rowValues + " " + value15.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)(d * scalingvalue) * -1, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -382,8 +382,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.GrossProfitMargin) != null)
                 {
                     decimal? d = (DatahubSummaryDto.GrossProfitMargin);
-                    decimal value16 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value16.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -392,8 +392,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.GrossProfitMarginMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.GrossProfitMarginMax);
-                    decimal value17 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value17.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -432,8 +432,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnInvestment2) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnInvestment2);
-                    decimal value18 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value18.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -442,8 +442,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ReturnOnInvestment2Max) != null)
                 {
                     var d = (DatahubSummaryDto.ReturnOnInvestment2Max);
-                    decimal value19 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value19.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -469,8 +469,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CurrentAssetsOfAssets) != null)
                 {
                     var d = (DatahubSummaryDto.CurrentAssetsOfAssets);
-                    decimal value20 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value20.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -479,8 +479,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CurrentAssetsOfAssetsMax) != null)
                 {
                     var d = (DatahubSummaryDto.CurrentAssetsOfAssetsMax);
-                    decimal value21 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value21.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -503,8 +503,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LongtermAssetFinancing) != null)
                 {
                     var d = (DatahubSummaryDto.LongtermAssetFinancing);
-                    decimal value22 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value22.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -513,8 +513,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LongtermAssetFinancingMax) != null)
                 {
                     var d = (DatahubSummaryDto.LongtermAssetFinancingMax);
-                    decimal value23 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value23.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -538,8 +538,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ShorttermLiabilities) != null)
                 {
                     var d = (DatahubSummaryDto.ShorttermLiabilities);
-                    decimal value24 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value24.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -548,8 +548,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.ShorttermLiabilitiesMax) != null)
                 {
                     var d = (DatahubSummaryDto.ShorttermLiabilitiesMax);
-                    decimal value25 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value25.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -573,8 +573,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancingRate1) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancingRate1);
-                    decimal value26 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value26.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -583,8 +583,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancingRate1Max) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancingRate1Max);
-                    decimal value27 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value27.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -609,8 +609,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancingRate2) != null)
                 {
                     var d = (DatahubSummaryDto.FinancingRate2);
-                    decimal value28 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value28.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -619,8 +619,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancingRate2Max) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancingRate2Max);
-                    decimal value29 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value29.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -643,8 +643,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio1Aars) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio1Aars);
-                    decimal value30 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value30.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -653,8 +653,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio1AarsMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio1AarsMax);
-                    decimal value31 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value31.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -678,8 +678,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio2Aars) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio2Aars);
-                    decimal value32 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value32.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -688,8 +688,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio2AarsMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio2AarsMax);
-                    decimal value33 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value33.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -712,8 +712,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio3) != null)
                 {
                     var d = (DatahubSummaryDto.LiquidityRatio3);
-                    decimal value34 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value34.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -722,8 +722,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.LiquidityRatio3Max) != null)
                 {
                     decimal? d = (DatahubSummaryDto.LiquidityRatio3Max);
-                    decimal value35 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value35.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -748,8 +748,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DaysCreditDebtorsAars) != null)
                 {
                     var d = (DatahubSummaryDto.DaysCreditDebtorsAars);
-                    decimal value36 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value36.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -758,8 +758,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DaysCreditDebtorsAarsMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.DaysCreditDebtorsAarsMax);
-                    decimal value37 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value37.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -791,8 +791,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CashRevenue) != null)
                 {
                     var d = (DatahubSummaryDto.CashRevenue);
-                    decimal value38 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value38.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -801,8 +801,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CashRevenueMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.CashRevenueMax);
-                    decimal value39 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value39.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -828,8 +828,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NetWorkindCapital) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetWorkindCapital);
-                    decimal value40 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value40.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -838,8 +838,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NetWorkindCapitalMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetWorkindCapitalMax);
-                    decimal value41 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value41.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -864,8 +864,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.InterestCoverageRatio) != null)
                 {
                     var d = (DatahubSummaryDto.InterestCoverageRatio);
-                    decimal value42 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value42.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -874,8 +874,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.InterestCoverageRatioMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.InterestCoverageRatioMax);
-                    decimal value43 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value43.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -898,8 +898,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.SolidityRatio) != null)
                 {
                     var d = (DatahubSummaryDto.SolidityRatio);
-                    decimal value44 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value44.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -908,8 +908,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.SolidityRatioMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.SolidityRatioMax);
-                    decimal value45 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value45.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -933,8 +933,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancialGearing) != null)
                 {
                     var d = (DatahubSummaryDto.FinancialGearing);
-                    decimal value46 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value46.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -943,8 +943,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.FinancialGearingMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.FinancialGearingMax);
-                    decimal value47 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value47.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -969,8 +969,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.InnerValue) != null)
                 {
                     var d = (DatahubSummaryDto.InnerValue);
-                    decimal value48 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value48.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -979,8 +979,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.InnerValueMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.InnerValueMax);
-                    decimal value49 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value49.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1003,8 +1003,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CompagnyGearing) != null)
                 {
                     var d = (DatahubSummaryDto.CompagnyGearing);
-                    decimal value50 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value50.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1013,8 +1013,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.CompagnyGearingMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.CompagnyGearingMax);
-                    decimal value51 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value51.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1039,8 +1039,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DebtFactor) != null)
                 {
                     decimal? d = (DatahubSummaryDto.DebtFactor);
-                    decimal value52 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value52.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1049,8 +1049,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.DebtFactorMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.DebtFactorMax);
-                    decimal value53 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value53.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1075,8 +1075,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NetInterestBearingDebt) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetInterestBearingDebt);
-                    decimal value54 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value54.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1085,8 +1085,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NetInterestBearingDebtMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.NetInterestBearingDebtMax);
-                    decimal value55 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value55.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1112,8 +1112,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NumberOfEmployees) != null)
                 {
                     long? d = (DatahubSummaryDto.NumberOfEmployees);
-                    decimal value56 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value56.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1122,8 +1122,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.NumberOfEmployeesMax) != null)
                 {
                     long? d = (DatahubSummaryDto.NumberOfEmployeesMax);
-                    decimal value57 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value57.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1149,8 +1149,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenue) != null)
                 {
                     var d = (DatahubSummaryDto.EmployeeBenefitsExOfRevenue);
-                    decimal value58 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + value58.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1159,8 +1159,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.EmployeeBenefitsExOfRevenueMax);
-                    decimal value59 = Math.Round((decimal)d * 100, 2);
-                    rowValues = rowValues + " " + value59.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d * 100, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
@@ -1184,8 +1184,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.RevenuePerEmployee) != null)
                 {
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployee);
-                    decimal value60 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + value60.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + value.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
                 }
                 else
                 {
@@ -1194,8 +1194,8 @@ namespace BranchetalConnect
                 if ((DatahubSummaryDto.RevenuePerEmployeeMax) != null)
                 {
                     decimal? d = (DatahubSummaryDto.RevenuePerEmployeeMax);
-                    decimal value61 = Math.Round((decimal)d, 2);
-                    rowValues = rowValues + " " + value61.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
+                    decimal value = Math.Round((decimal)d, 2);
+                    rowValues = rowValues + " " + value.ToString(CultureInfo.CreateSpecificCulture("en-GB")) + " ";
                 }
                 else
                 {
