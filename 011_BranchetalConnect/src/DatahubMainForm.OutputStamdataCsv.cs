@@ -52,7 +52,7 @@ namespace BranchetalConnect
                 // The year appears both in this line and in the file name.
                 s = s + "#SAR " + Company.Year + Environment.NewLine;
 
-                string sCustomerCompanyLicenceNumber;
+                string sMissingEmployeeCount;
                 // A filled CVR box selects the company-specific selection line. An empty box
                 // selects the region line. Text made only of spaces still counts as filled.
                 if (cvrTextBox.Text != "")
@@ -60,7 +60,7 @@ namespace BranchetalConnect
                     string value;
                     // This text, which has a leading space, is written in place of the employee
                     // count when that count is missing.
-                    sCustomerCompanyLicenceNumber = " Mangler";
+                    sMissingEmployeeCount = " Mangler";
                     long? nemployee = (DatahubSummaryDto.NumberOfEmployees);
                     // For a null long? ToString() returns an empty string, so this test is a null
                     // check. With a value of 12 the field becomes " 12". When the value is null,
@@ -72,7 +72,7 @@ namespace BranchetalConnect
                     }
                     else
                     {
-                        value = sCustomerCompanyLicenceNumber;
+                        value = sMissingEmployeeCount;
                     }
                     // The value already starts with a space, so no space is added after "1 1". The
                     // CVR text is written exactly as typed.
