@@ -86,7 +86,7 @@ namespace BranchetalConnect
                 long? liquidityRatio1Denominator = null;
                 long? liquidityRatio1Numerator = null;
                 long workingCapitalAverageCount = 0;
-                long? workingCapitlorvaNiaminator = null;
+                long? workingCapitalDenominator = null;
                 long? workingCapitalNumerator = null;
                 decimal gearingAverageCount = 0;
                 long? gearingDenominator = null;
@@ -629,11 +629,11 @@ namespace BranchetalConnect
                         }
                         if (report.CurrentAssets != null)
                         {
-                            workingCapitlorvaNiaminator = workingCapitlorvaNiaminator + report.CurrentAssets;
+                            workingCapitalDenominator = workingCapitalDenominator + report.CurrentAssets;
                             workingCapitalNumerator = workingCapitalNumerator + report.UltimoShorttermLiabilitiesOtherThanProvisions;
                             if (workingCapitalAverageCount == 0)
                             {
-                                workingCapitlorvaNiaminator = report.CurrentAssets;
+                                workingCapitalDenominator = report.CurrentAssets;
                                 workingCapitalNumerator = report.UltimoShorttermLiabilitiesOtherThanProvisions;
                             }
                             workingCapitalAverageCount++;
@@ -1615,9 +1615,9 @@ namespace BranchetalConnect
                 // 200.
                 if (workingCapitalAverageCount != 0)
                 {
-                    ret.WorkingCapital = (workingCapitlorvaNiaminator - workingCapitalNumerator) / workingCapitalAverageCount;
+                    ret.WorkingCapital = (workingCapitalDenominator - workingCapitalNumerator) / workingCapitalAverageCount;
                 }
-                if (workingCapitlorvaNiaminator != null && workingCapitalNumerator != null && workingCapitalAverageCount != 0)
+                if (workingCapitalDenominator != null && workingCapitalNumerator != null && workingCapitalAverageCount != 0)
                 {
                     ret.WorkingCapitalAverageCount++;
                 }
