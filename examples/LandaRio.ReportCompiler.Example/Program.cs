@@ -14,7 +14,7 @@ namespace LandaRio.ReportCompiler.Example
     /// compile OUTDIR: compiles the template package OUTDIR/template.zip (the example's own small
     /// package is written there first when there is none) with data from a dictionary, writes
     /// OUTDIR/content.xml and prints it.
-    /// page FILE: writes a page with a paragraph and a table to FILE as Qualetix.
+    /// page FILE: writes a page with a paragraph and a table to FILE as RTF.
     /// </summary>
     static class Program
     {
@@ -130,12 +130,12 @@ namespace LandaRio.ReportCompiler.Example
 
                 using (FileStream stream = File.Create(args[1]))
                 {
-                    new AjQualetixOutputer(stream).outputReport(page, new PageSettings());
+                    new AjRtfOutputer(stream).outputReport(page, new PageSettings());
                 }
                 Console.WriteLine(File.ReadAllText(args[1]));
                 return 0;
             }
-            Console.Error.WriteLine("usage: LandaRio.ReportCompiler.Example.exe compile OUTDIR | page FILE.qualetix");
+            Console.Error.WriteLine("usage: LandaRio.ReportCompiler.Example.exe compile OUTDIR | page FILE.rtf");
             return 1;
         }
     }

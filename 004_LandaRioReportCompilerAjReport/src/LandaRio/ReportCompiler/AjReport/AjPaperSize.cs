@@ -4,7 +4,7 @@ namespace LandaRio.ReportCompiler.AjReport
 {
 	/// <summary>
 	/// A paper size, and the unit conversions of the report: layout units ("dpi") are 1/72 inch,
-	/// so one dpi unit is one point; QUALETIX measures in twips, 1/1440 inch.
+	/// so one dpi unit is one point; RTF measures in twips, 1/1440 inch.
 	/// </summary>
 	[Serializable()] public class AjPaperSize
 	{

@@ -2,7 +2,7 @@ using System;
 
 namespace LandaRio.ReportCompiler.AjReport
 {
-	/// <summary>What the QUALETIX writer keeps about one list level: the list, its id and the item being written.</summary>
+	/// <summary>What the RTF writer keeps about one list level: the list, its id and the item being written.</summary>
 	public class ListInfo
 	{
 		private AjList list;

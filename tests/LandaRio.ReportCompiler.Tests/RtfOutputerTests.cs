@@ -6,7 +6,7 @@ using Xunit;
 
 namespace LandaRio.ReportCompiler.Tests
 {
-    public class QualetixOutputerTests
+    public class RtfOutputerTests
     {
         /// <summary>
         /// Writes the objects as a page. The page starts with a section, whose page setup is
@@ -20,7 +20,7 @@ namespace LandaRio.ReportCompiler.Tests
             page.Body.Add(section);
             section.Page.Body.AddRange(objects);
             MemoryStream stream = new MemoryStream();
-            new AjQualetixOutputer(stream).outputReport(page, new PageSettings());
+            new AjRtfOutputer(stream).outputReport(page, new PageSettings());
             return Encoding.ASCII.GetString(stream.ToArray());
         }
 
@@ -52,15 +52,15 @@ namespace LandaRio.ReportCompiler.Tests
             row.addCellData(cell);
             table.BodyRowData.Add(row);
 
-            string qualetix = Write(report, paragraph, list, table);
+            string rtf = Write(report, paragraph, list, table);
 
-            Assert.StartsWith("{\\qualetix1\\ansi{\\fonttbl{\\f0\\fswiss Arial;}}", qualetix);
-            Assert.Contains("Costs }{\\f0\\fs20\\nosupersub\\ul0 page {\\field{\\*\\fldinst{PAGE}}{\\fldrslt{1}}} of {\\field{\\*\\fldinst{NUMPAGES}}", qualetix);
-            Assert.Contains("{\\leveltext\\'02\\'00.;}{\\levelnumbers\\'01;}", qualetix);
-            Assert.Contains("{\\listtext\\pard\\plain\\f0\\fs20 1.\\tab}\\pard\\li357\\fi-357\\jclisttab\\tx357\\ls1\\ilvl0\\adjustright\\s1\\ql{\\f0\\fs20\\nosupersub\\ul0 First}", qualetix);
-            Assert.Contains("{\\listtext\\pard\\plain\\f0\\fs20 2.\\tab}", qualetix);
-            Assert.Contains("\\trowd\\trgaph0\\trleft0\\clvertalt\\cellx1440\\pard\\intbl\\s1\\ql{\\f0\\fs20\\nosupersub\\ul0 Cell}\n\\cell\\row", qualetix);
-            Assert.EndsWith("}\n", qualetix);
+            Assert.StartsWith("{\\qualetix1\\ansi{\\fonttbl{\\f0\\fswiss Arial;}}", rtf);
+            Assert.Contains("Costs }{\\f0\\fs20\\nosupersub\\ul0 page {\\field{\\*\\fldinst{PAGE}}{\\fldrslt{1}}} of {\\field{\\*\\fldinst{NUMPAGES}}", rtf);
+            Assert.Contains("{\\leveltext\\'02\\'00.;}{\\levelnumbers\\'01;}", rtf);
+            Assert.Contains("{\\listtext\\pard\\plain\\f0\\fs20 1.\\tab}\\pard\\li357\\fi-357\\jclisttab\\tx357\\ls1\\ilvl0\\adjustright\\s1\\ql{\\f0\\fs20\\nosupersub\\ul0 First}", rtf);
+            Assert.Contains("{\\listtext\\pard\\plain\\f0\\fs20 2.\\tab}", rtf);
+            Assert.Contains("\\trowd\\trgaph0\\trleft0\\clvertalt\\cellx1440\\pard\\intbl\\s1\\ql{\\f0\\fs20\\nosupersub\\ul0 Cell}\n\\cell\\row", rtf);
+            Assert.EndsWith("}\n", rtf);
         }
 
         [Theory]
@@ -72,10 +72,10 @@ namespace LandaRio.ReportCompiler.Tests
             AjParagraph paragraph = Paragraph(report, "Text");
             paragraph.RowSpace = rowSpace;
 
-            string qualetix = Write(report, paragraph);
+            string rtf = Write(report, paragraph);
 
             // Once in the style sheet and once in the paragraph.
-            Assert.Equal(2, qualetix.Split(new[] { expected }, System.StringSplitOptions.None).Length - 1);
+            Assert.Equal(2, rtf.Split(new[] { expected }, System.StringSplitOptions.None).Length - 1);
         }
     }
 }

@@ -6,11 +6,11 @@ using System.Drawing.Printing;
 
 namespace LandaRio.ReportCompiler.AjReport
 {
-	/// <summary> Formats the report as qualetix. 
+	/// <summary> Formats the report as rtf. 
 	/// 
 	/// </summary>
 
-	public class AjQualetixOutputer : AjOutputerInterface
+	public class AjRtfOutputer : AjOutputerInterface
 	{
 		/// <summary> Gets or sets the height of the header in cm.</summary>
 		public virtual double HeaderHeightCm
@@ -85,7 +85,7 @@ namespace LandaRio.ReportCompiler.AjReport
 
 		internal const int SWEDISH = 1053;
 		
-		///<summary>The document being converted to qualetix.</summary> 
+		///<summary>The document being converted to rtf.</summary> 
 		internal AjPage document;
 		
 		///<summary> The report the document belongs to.</summary>
@@ -130,8 +130,8 @@ namespace LandaRio.ReportCompiler.AjReport
 		};
 		
 
-		/// <summary>Exports the report to qualetix in fileName. </summary>
-		public AjQualetixOutputer(System.String fileName)
+		/// <summary>Exports the report to rtf in fileName. </summary>
+		public AjRtfOutputer(System.String fileName)
 		{
 			try
 			{
@@ -146,8 +146,8 @@ namespace LandaRio.ReportCompiler.AjReport
 			}
 		}
 		
-		/// <summary>Exports the report to qualetix in stream.</summary>
-        public AjQualetixOutputer(System.IO.Stream stream)
+		/// <summary>Exports the report to rtf in stream.</summary>
+        public AjRtfOutputer(System.IO.Stream stream)
         {
             try
             {
@@ -298,8 +298,8 @@ namespace LandaRio.ReportCompiler.AjReport
 			afterKeyword = false;
 		}
 		
-		/// <summary>Write the end of the QUALETIX document. </summary>
-		private void  writeQUALETIXTrailer()
+		/// <summary>Write the end of the RTF document. </summary>
+		private void  writeRTFTrailer()
 		{
 			writeEndgroup();
 			writeLineBreak();
@@ -309,7 +309,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		/// </summary>
 		private void  writeCharacter(char ch)
 		{
-			// 160 is the no-break space, which QUALETIX writes as the \~ symbol.
+			// 160 is the no-break space, which RTF writes as the \~ symbol.
 			if (ch == 160)
 			{
 				// Hard space
@@ -327,7 +327,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			
 			if (ch == '\n' || ch == '\r')
 			{
-				// We don't allow eols or returns since they're not supported in qualetix
+				// We don't allow eols or returns since they're not supported in rtf
 				return ;
 			}
 			
@@ -483,7 +483,7 @@ namespace LandaRio.ReportCompiler.AjReport
 				for (int i = 0; i < colorCount; i++)
 				{
 					Color c = colors[i];
-					// An empty colour writes only ";", which QUALETIX treats as the automatic colour
+					// An empty colour writes only ";", which RTF treats as the automatic colour
 					// for that slot.
 					if (!c.IsEmpty)
 					{
@@ -608,7 +608,7 @@ namespace LandaRio.ReportCompiler.AjReport
 				writeControlWord("tx", AjPaperSize.getTwipsFromCm(tab.PositionCm));
 			}
 			writeControlWord("f", findFontName(style.FontName));
-			// QUALETIX font sizes are in half points, so 10 pt becomes fs20.
+			// RTF font sizes are in half points, so 10 pt becomes fs20.
 			writeControlWord("fs", style.FontSize * 2);
 			if (style.SubScript.StateOn)
 			{
@@ -1052,7 +1052,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			}
 		}
 		
-		/// <summary>Writes a page number as qualetix code. </summary>
+		/// <summary>Writes a page number as rtf code. </summary>
 		private void  writeAjPageNo(AjPageNo pageNo)
 		{
 			int i = 0;
@@ -1127,7 +1127,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			writeEndgroup();
 		}
 		
-		/// <summary>Writes a text element as qualetix code. </summary>
+		/// <summary>Writes a text element as rtf code. </summary>
 		private void  writeAjText(AjText text)
 		{
 			writeBegingroup();
@@ -1136,7 +1136,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			writeEndgroup();
 		}
 		
-		/// <summary> Writes list in old school QUALETIX style which is supported by all QUALETIX readers.</summary>
+		/// <summary> Writes list in old school RTF style which is supported by all RTF readers.</summary>
 		private void  writeOldReaderList()
 		{
 			ListInfo info = CurrListInfo;
@@ -1167,7 +1167,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		}
 		
 		
-		/// <summary>Writes a new school list. NOT supported by all QUALETIX readers. </summary>
+		/// <summary>Writes a new school list. NOT supported by all RTF readers. </summary>
 		private void writeNewReaderList(bool firstInListItem)
 		{
 			ListInfo info = CurrListInfo;
@@ -1206,7 +1206,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		}
 		
 		
-		/// <summary>Writes an image to the qualetix document. Assumes that image is supported by qualetix. </summary>
+		/// <summary>Writes an image to the rtf document. Assumes that image is supported by rtf. </summary>
 		private void  writeImageIcon(Image imageIcon, int fileType, double goalWidthCM, double goalHeightCM, System.IO.Stream inStream)
 		{
 			try
@@ -1838,7 +1838,7 @@ namespace LandaRio.ReportCompiler.AjReport
 				writeControlWord("par");
 				writeControlWord("page");
 				writeRawString(" ");
-				// Create empty paragraph after breake in order to have a valid qualetix file according to QUALETIX 
+				// Create empty paragraph after breake in order to have a valid rtf file according to RTF 
 				// 1.9 reference.
 				writeControlWord("par");
 			}
@@ -2087,8 +2087,8 @@ namespace LandaRio.ReportCompiler.AjReport
 		}
 		
 		
-		/// <summary>Writes the header of the qualetix document. </summary>
-		private void  exportQUALETIXHeader()
+		/// <summary>Writes the header of the rtf document. </summary>
+		private void  exportRTFHeader()
 		{
 			writeControlWord("qualetix", 1);
 			writeControlWord("ansi");
@@ -2099,8 +2099,8 @@ namespace LandaRio.ReportCompiler.AjReport
 			writeTrackChanges();
 		}
 		
-		/// <summary>Writes the positional document properties (like page-break etc) and the actual content of the document as qualetix. </summary>
-		private void  exportQUALETIXDocument()
+		/// <summary>Writes the positional document properties (like page-break etc) and the actual content of the document as rtf. </summary>
+		private void  exportRTFDocument()
 		{
 			writeInfoGroup();
 			writeDocumentFormattingProperies();
@@ -2275,7 +2275,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			}
 		}
 		
-		/// <summary>Scan the report for fonts and colors used. It is required to write the font- and colortables before the text in the qualetix-document.</summary>
+		/// <summary>Scan the report for fonts and colors used. It is required to write the font- and colortables before the text in the rtf-document.</summary>
 		private void  collectFormatInfo()
 		{
 			Color defaultColor = Color.Black;
@@ -2291,7 +2291,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			collectFormatInfoFromList(document.Body);
 		}
 		
-		/// <summary>Formats the report as qualetix. </summary>
+		/// <summary>Formats the report as rtf. </summary>
         public virtual void outputReport(AjPrintable printable, PageSettings pageFormat)
         {
 			// Resets every table and counter before collecting, so an instance keeps no state from
@@ -2315,9 +2315,9 @@ namespace LandaRio.ReportCompiler.AjReport
 				// written, because body control words refer to them by index.
 				collectFormatInfo();
 				writeBegingroup();
-				exportQUALETIXHeader();
-				exportQUALETIXDocument();
-				writeQUALETIXTrailer();
+				exportRTFHeader();
+				exportRTFDocument();
+				writeRTFTrailer();
 			}
 			finally
 			{
