@@ -2090,7 +2090,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		/// <summary>Writes the header of the rtf document. </summary>
 		private void  exportRTFHeader()
 		{
-			writeControlWord("qualetix", 1);
+			writeControlWord("rtf", 1);
 			writeControlWord("ansi");
 			writeFontTable();
 			writeColorTable();

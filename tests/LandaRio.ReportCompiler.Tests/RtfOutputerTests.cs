@@ -54,7 +54,7 @@ namespace LandaRio.ReportCompiler.Tests
 
             string rtf = Write(report, paragraph, list, table);
 
-            Assert.StartsWith("{\\qualetix1\\ansi{\\fonttbl{\\f0\\fswiss Arial;}}", rtf);
+            Assert.StartsWith("{\\rtf1\\ansi{\\fonttbl{\\f0\\fswiss Arial;}}", rtf);
             Assert.Contains("Costs }{\\f0\\fs20\\nosupersub\\ul0 page {\\field{\\*\\fldinst{PAGE}}{\\fldrslt{1}}} of {\\field{\\*\\fldinst{NUMPAGES}}", rtf);
             Assert.Contains("{\\leveltext\\'02\\'00.;}{\\levelnumbers\\'01;}", rtf);
             Assert.Contains("{\\listtext\\pard\\plain\\f0\\fs20 1.\\tab}\\pard\\li357\\fi-357\\jclisttab\\tx357\\ls1\\ilvl0\\adjustright\\s1\\ql{\\f0\\fs20\\nosupersub\\ul0 First}", rtf);
