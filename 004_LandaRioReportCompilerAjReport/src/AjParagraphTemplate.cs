@@ -437,7 +437,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			// Lines, widths and distances are inherited per side, so one side can be overridden
 			// while the others still follow the parent.
-			return (int) (lines[line] != NOT_SET?lines[line]:((AjParagraphTemplate) parentTemplate).getLines(line));
+			return (lines[line] != NOT_SET?lines[line]:((AjParagraphTemplate) parentTemplate).getLines(line));
 		}
 		public virtual double getLineWidthPt(int line)
 		{
@@ -445,7 +445,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		}
 		public virtual int getSpaceFromTextPt(int line)
 		{
-			return (int) (spaceFromTextPt[line] != NOT_SET?spaceFromTextPt[line]:((AjParagraphTemplate) parentTemplate).getSpaceFromTextPt(line));
+			return (spaceFromTextPt[line] != NOT_SET?spaceFromTextPt[line]:((AjParagraphTemplate) parentTemplate).getSpaceFromTextPt(line));
 		}
 	}
 }

@@ -440,7 +440,7 @@ namespace LandaRio.ReportCompiler.AjReport
 			while (fontNames.MoveNext())
 			{
 				System.String name = (System.String) fontNames.Current;
-				int number = (int) ((System.Int32) fontTable[name]);
+				int number = (System.Int32) fontTable[name];
 				fonts[number][0] = name;
 				fonts[number][1] = (System.String) genericFontFamilyTable[number];
 			}
@@ -475,7 +475,7 @@ namespace LandaRio.ReportCompiler.AjReport
 				while (colorKeys.MoveNext())
 				{
 					Color c = ((Color) colorKeys.Current);
-					int number = (int) ((System.Int32) colorTable[c]);
+					int number = (System.Int32) colorTable[c];
 					colors[number] = c;
 				}
 				writeBegingroup();
@@ -1272,7 +1272,7 @@ namespace LandaRio.ReportCompiler.AjReport
 					{
 						// A byte in C# is unsigned, so the negative branch never applies and
 						// curValue is always the byte from 0 to 255.
-						int curValue = (int) ((buffer[i] < 0)?(((int) 0x100)) + (buffer[i]):buffer[i]);
+						int curValue = ((buffer[i] < 0)?0x100 + (buffer[i]):buffer[i]);
 						writeRawString(System.Convert.ToString(hexdigits[curValue / 16]) + System.Convert.ToString(hexdigits[curValue % 16]));
 					}
 					count = inStream.Read(buffer, 0, buffer.Length);

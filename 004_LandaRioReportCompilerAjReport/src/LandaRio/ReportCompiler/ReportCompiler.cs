@@ -318,7 +318,7 @@ namespace LandaRio.ReportCompiler
 
             if (fieldAddressesDictionary.TryGetValue(refName, out foundElement) == true)
             {
-                return (XmlElement)foundElement;
+                return foundElement;
             }
 
             throw new Exception("exception_can_not_find_fieldref");
@@ -445,7 +445,7 @@ namespace LandaRio.ReportCompiler
 
             if (fieldFormatDictionary.TryGetValue(refName, out foundElement) == true)
             {
-                return (XmlElement)foundElement;
+                return foundElement;
             }
 
             return null;
