@@ -49,17 +49,14 @@ namespace LandaRio.ReportCompiler.AjReport
 			// clear to hash
 			if(xbrlAttr.Length > 0 )
 			{
-				string tmpAttrs = xbrlAttr;
-
 				// Example: "xbrltag-Sales,unit-JPY" gives xbrltag=Sales and unit=JPY.
-				string[] tmps	 = tmpAttrs.Split(',');
+				string[] tmps	 = xbrlAttr.Split(',');
 
 				foreach(string tmp in tmps)
 				{
-					string tmp1 = tmp;
 					// Entries without exactly one dash are skipped, so "a-b-c" or "a" adds
 					// nothing; a later duplicate key overwrites the earlier value.
-					string[] tmp2 =tmp1.Split('-');
+					string[] tmp2 =tmp.Split('-');
 					if(tmp2.Length == 2)
 					{
 						string attr = tmp2[0];
