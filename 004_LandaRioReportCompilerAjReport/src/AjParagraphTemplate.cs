@@ -363,7 +363,7 @@ namespace LandaRio.ReportCompiler.AjReport
 
 				keepWithNext = 0;
 
-				justify = 0;
+				justify = LEFT_JUSTIFY;
 				//
 				// Default values that are not
 				// controlled by the parent template.

@@ -538,19 +538,19 @@ namespace LandaRio.ReportCompiler.AjReport
 			{
 				writeControlWord("sa", AjPaperSize.getTwipsFromPt(style.SpaceUnderPt));
 			}
-			if (style.Justify == 0)
+			if (style.Justify == AjParagraphTemplate.LEFT_JUSTIFY)
 			{
 				writeControlWord("ql");
 			}
-			else if (style.Justify == 1)
+			else if (style.Justify == AjParagraphTemplate.CENTER_JUSTIFY)
 			{
 				writeControlWord("qc");
 			}
-			else if (style.Justify == 2)
+			else if (style.Justify == AjParagraphTemplate.RIGHT_JUSTIFY)
 			{
 				writeControlWord("qr");
 			}
-			else if (style.Justify == 3)
+			else if (style.Justify == AjParagraphTemplate.MARGINS_JUSTIFY)
 			{
 				writeControlWord("qj");
 			}
@@ -590,13 +590,13 @@ namespace LandaRio.ReportCompiler.AjReport
 			while (tabIter.MoveNext())
 			{
 				AjTabDefinition tab = (AjTabDefinition) tabIter.Current;
-				if (tab.TabType != 0)
+				if (tab.TabType != AjParagraphTemplate.LEFT_JUSTIFY)
 				{
-					if (tab.TabType == 1)
+					if (tab.TabType == AjParagraphTemplate.CENTER_JUSTIFY)
 					{
 						writeControlWord("tqc");
 					}
-					else if (tab.TabType == 2)
+					else if (tab.TabType == AjParagraphTemplate.RIGHT_JUSTIFY)
 					{
 						writeControlWord("tqr");
 					}
@@ -1498,19 +1498,19 @@ namespace LandaRio.ReportCompiler.AjReport
 			{
 				writeControlWord("sa", AjPaperSize.getTwipsFromPt(p.SpaceUnderPt));
 			}
-			if (p.Justify == 0)
+			if (p.Justify == AjParagraphTemplate.LEFT_JUSTIFY)
 			{
 				writeControlWord("ql");
 			}
-			else if (p.Justify == 1)
+			else if (p.Justify == AjParagraphTemplate.CENTER_JUSTIFY)
 			{
 				writeControlWord("qc");
 			}
-			else if (p.Justify == 2)
+			else if (p.Justify == AjParagraphTemplate.RIGHT_JUSTIFY)
 			{
 				writeControlWord("qr");
 			}
-			else if (p.Justify == 3)
+			else if (p.Justify == AjParagraphTemplate.MARGINS_JUSTIFY)
 			{
 				writeControlWord("qj");
 			}
@@ -1553,13 +1553,13 @@ namespace LandaRio.ReportCompiler.AjReport
 			while (tabIter.MoveNext())
 			{
 				AjTabDefinition tab = (AjTabDefinition) tabIter.Current;
-				if (tab.TabType != 0)
+				if (tab.TabType != AjParagraphTemplate.LEFT_JUSTIFY)
 				{
-					if (tab.TabType == 1)
+					if (tab.TabType == AjParagraphTemplate.CENTER_JUSTIFY)
 					{
 						writeControlWord("tqc");
 					}
-					else if (tab.TabType == 2)
+					else if (tab.TabType == AjParagraphTemplate.RIGHT_JUSTIFY)
 					{
 						writeControlWord("tqr");
 					}
