@@ -1291,7 +1291,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			writeBegingroup();
 			writeControlWord("*");
-			if (bookmark.Kind == 0)
+			if (bookmark.Kind == AjBookmark.START)
 			{
 				writeControlWord("bkmkstart");
 			}
@@ -1620,7 +1620,7 @@ namespace LandaRio.ReportCompiler.AjReport
 						// A bookmark start clears the flag. An end bookmark with no content
 						// written since its start gets a single space, so the bookmark is not
 						// empty.
-						if (((AjBookmark) textObject).Kind == 0)
+						if (((AjBookmark) textObject).Kind == AjBookmark.START)
 						{
 							bookmarkFound = false;
 						}
