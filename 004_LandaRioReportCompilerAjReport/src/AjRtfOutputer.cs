@@ -1760,32 +1760,32 @@ namespace LandaRio.ReportCompiler.AjReport
 						writeControlWord("clvertalc");
 					}
 
-					if (currentCellFormat.getLineOn(0))
+					if (currentCellFormat.getLineOn(AjParagraphTemplate.LEFT_LINE))
 					{
 						writeControlWord("clbrdrl");
 						writeControlWord("brdrs");
-						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(0));
+						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(AjParagraphTemplate.LEFT_LINE));
 						writeControlWord("brdrw", borderWidth);
 					}
-					if (currentCellFormat.getLineOn(1))
+					if (currentCellFormat.getLineOn(AjParagraphTemplate.TOP_LINE))
 					{
 						writeControlWord("clbrdrt");
 						writeControlWord("brdrs");
-						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(1));
+						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(AjParagraphTemplate.TOP_LINE));
 						writeControlWord("brdrw", borderWidth);
 					}
-					if (currentCellFormat.getLineOn(2))
+					if (currentCellFormat.getLineOn(AjParagraphTemplate.RIGHT_LINE))
 					{
 						writeControlWord("clbrdrr");
 						writeControlWord("brdrs");
-						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(2));
+						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(AjParagraphTemplate.RIGHT_LINE));
 						writeControlWord("brdrw", borderWidth);
 					}
-					if (currentCellFormat.getLineOn(3))
+					if (currentCellFormat.getLineOn(AjParagraphTemplate.BOTTOM_LINE))
 					{
 						writeControlWord("clbrdrb");
 						writeControlWord("brdrs");
-						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(3));
+						borderWidth = AjPaperSize.getTwipsFromPt(currentCellFormat.getLineWidthPt(AjParagraphTemplate.BOTTOM_LINE));
 						writeControlWord("brdrw", borderWidth);
 					}
 					
