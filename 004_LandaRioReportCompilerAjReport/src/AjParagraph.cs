@@ -151,12 +151,12 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			get
 			{
-				return pt.ControlOfSingleLines == 1;
+				return pt.ControlOfSingleLines == AjParagraphTemplate.SET_ON;
 			}
 			
 			set
 			{
-				pt.ControlOfSingleLines = value?1:0;
+				pt.ControlOfSingleLines = value?AjParagraphTemplate.SET_ON:AjParagraphTemplate.SET_OFF;
 			}
 			
 		}
@@ -164,12 +164,12 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			get
 			{
-				return pt.KeepTogether == 1;
+				return pt.KeepTogether == AjParagraphTemplate.SET_ON;
 			}
 			
 			set
 			{
-				pt.KeepTogether = value?1:0;
+				pt.KeepTogether = value?AjParagraphTemplate.SET_ON:AjParagraphTemplate.SET_OFF;
 			}
 			
 		}
@@ -266,11 +266,11 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			get
 			{
-				return pt.HardPageBreakBeforeObject == 1;
+				return pt.HardPageBreakBeforeObject == AjParagraphTemplate.SET_ON;
 			}
 			set
 			{
-				pt.HardPageBreakBeforeObject = value?1:0;
+				pt.HardPageBreakBeforeObject = value?AjParagraphTemplate.SET_ON:AjParagraphTemplate.SET_OFF;
 			}
 		}
 		public virtual System.Collections.IEnumerator TabIterator
@@ -308,11 +308,11 @@ namespace LandaRio.ReportCompiler.AjReport
 		//
 		public virtual void setKeepWithNext(bool keepWithNext)
 		{
-			pt.KeepWithNext = keepWithNext?1:0;
+			pt.KeepWithNext = keepWithNext?AjParagraphTemplate.SET_ON:AjParagraphTemplate.SET_OFF;
 		}
 		public virtual bool getKeepWithNext()
 		{
-			return pt.KeepWithNext == 1;
+			return pt.KeepWithNext == AjParagraphTemplate.SET_ON;
 		}
 		//
 		// methods for building the content
@@ -456,7 +456,7 @@ namespace LandaRio.ReportCompiler.AjReport
                 }
             }
             // Add space above, space below and borders;
-            heightDpi += AjPaperSize.getDpiFromPt(pt.SpaceAbovePt + pt.SpaceUnderPt + (pt.getLines(AjParagraphTemplate.TOP_LINE) == 1 ? pt.getLineWidthPt(AjParagraphTemplate.TOP_LINE) + pt.getSpaceFromTextPt(AjParagraphTemplate.TOP_LINE) : 0) + (pt.getLines(AjParagraphTemplate.BOTTOM_LINE) == 1 ? pt.getLineWidthPt(AjParagraphTemplate.BOTTOM_LINE) + pt.getSpaceFromTextPt(AjParagraphTemplate.BOTTOM_LINE) : 0));
+            heightDpi += AjPaperSize.getDpiFromPt(pt.SpaceAbovePt + pt.SpaceUnderPt + (pt.getLines(AjParagraphTemplate.TOP_LINE) == AjParagraphTemplate.SET_ON ? pt.getLineWidthPt(AjParagraphTemplate.TOP_LINE) + pt.getSpaceFromTextPt(AjParagraphTemplate.TOP_LINE) : 0) + (pt.getLines(AjParagraphTemplate.BOTTOM_LINE) == AjParagraphTemplate.SET_ON ? pt.getLineWidthPt(AjParagraphTemplate.BOTTOM_LINE) + pt.getSpaceFromTextPt(AjParagraphTemplate.BOTTOM_LINE) : 0));
             // Cached for printToReport, which returns this value, and for splitVert, which
             // compares against it; both depend on this method having run with the same width
             // first.
@@ -497,7 +497,7 @@ namespace LandaRio.ReportCompiler.AjReport
 		{
 			// Splitting is allowed only when keep-together is off and, if single-line control is
 			// on, the split would not leave a lone line.
-			return (pt.KeepTogether == 0) && (pt.ControlOfSingleLines == 0 || ! isSingleLine(heightDpi));
+			return (pt.KeepTogether == AjParagraphTemplate.SET_OFF) && (pt.ControlOfSingleLines == AjParagraphTemplate.SET_OFF || ! isSingleLine(heightDpi));
 		}
 
         /// <summary>Prints the table, assuming that there's getHeightDpi() space.</summary>
@@ -648,7 +648,7 @@ namespace LandaRio.ReportCompiler.AjReport
                 
                 // Check for single line.
                 int nOfComplete;
-                if (pt.ControlOfSingleLines == 1)
+                if (pt.ControlOfSingleLines == AjParagraphTemplate.SET_ON)
                 {
                     // Counts lines that would move to the next page, stopping once two are found
                     // since only a count of exactly one matters.

@@ -357,11 +357,11 @@ namespace LandaRio.ReportCompiler.AjReport
 			if (parentTemplate == null)
 			{
 				tabList = new System.Collections.ArrayList();
-				controlOfSingleLines = 0;
+				controlOfSingleLines = SET_OFF;
 				
-				keepTogether = 0;
+				keepTogether = SET_OFF;
 
-				keepWithNext = 0;
+				keepWithNext = SET_OFF;
 
 				justify = LEFT_JUSTIFY;
 				//
@@ -379,7 +379,7 @@ namespace LandaRio.ReportCompiler.AjReport
 				spaceUnderPt = 0;
 				rowSpace = 1;
 
-				hardPageBreakBeforeObject = 0;
+				hardPageBreakBeforeObject = SET_OFF;
 				lines = new int[]{0, 0, 0, 0};
 				lineWidthPt = new double[]{1, 1, 1, 1};
 				// Default text distance per side in LEFT, TOP, RIGHT, BOTTOM order: 1 pt left and

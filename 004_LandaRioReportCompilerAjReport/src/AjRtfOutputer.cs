@@ -518,15 +518,15 @@ namespace LandaRio.ReportCompiler.AjReport
 		/// <summary>Writes keywords to the outStream for all fields set in style. </summary>
 		private void  writeStyleSheetAttributes(AjParagraphTemplate style)
 		{
-			if (style.KeepTogether == 1)
+			if (style.KeepTogether == AjParagraphTemplate.SET_ON)
 			{
 				writeControlWord("keep");
 			}
-			if (style.KeepWithNext == 1)
+			if (style.KeepWithNext == AjParagraphTemplate.SET_ON)
 			{
 				writeControlWord("keepn");
 			}
-			if (style.HardPageBreakBeforeObject == 1)
+			if (style.HardPageBreakBeforeObject == AjParagraphTemplate.SET_ON)
 			{
 				writeControlWord("pagebb");
 			}
