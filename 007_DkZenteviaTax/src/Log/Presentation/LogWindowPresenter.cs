@@ -336,9 +336,7 @@ namespace Dk.Zentevia.Tax.Log.Presentation
                               .ToList()
                     : allLines.Where(line => tokens.Any(line.Contains));
 
-            LogLines response = new LogLines(allLines, filterLines);
-
-            return response;
+            return new LogLines(allLines, filterLines);
         }
 
         public enum ChangeIn

@@ -97,11 +97,8 @@ namespace Dk.Zentevia.Tax.Log.Ui
             var       entries     = _logWindowPresenter.AllLogEntries;
             // Materialised once so the entries are not enumerated twice.
             string[]? entriesText = entries as string[] ?? entries.ToArray();
-            var       logLines    = string.Join(Environment.NewLine, entriesText);
-            LoglinesTextEditor.Document.Text = logLines;
-            var       filteredEntries = _logWindowPresenter.FilteredEntries;
-            var       errorLines      = string.Join(Environment.NewLine, filteredEntries);
-            ErrorsTextEditor.Document.Text = errorLines;
+            LoglinesTextEditor.Document.Text = string.Join(Environment.NewLine, entriesText);
+            ErrorsTextEditor.Document.Text = string.Join(Environment.NewLine, _logWindowPresenter.FilteredEntries);
         }
 
         private void Refresh_OnClick(object sender, RoutedEventArgs e)
