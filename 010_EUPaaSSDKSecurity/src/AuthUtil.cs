@@ -70,13 +70,11 @@ namespace EUPaaS.SDK.Security
             // code is rejected.
             var response = await tokenClient.RequestAuthorizationCodeAsync(n.Code, n.RedirectUri);
 
-            var result = new ProcessAuthorizationCodeResult()
+            return new ProcessAuthorizationCodeResult()
             {
                 Claims = claims,
                 AccessTokenResponse = response
             };
-
-            return result;
         }
 
         public static void EmitAuthenticationTicket(AuthorizationCodeReceivedNotification n, ProcessAuthorizationCodeResult result)

@@ -17,9 +17,7 @@ namespace EUPaaS.SDK.Security
 
             if (type == null) throw new ApplicationException("Cannot find '" + service + "'");
 
-            var instance = Activator.CreateInstance(type, args);
-
-            return instance;
+            return Activator.CreateInstance(type, args);
         }
 
         #region Exposed service implementations
