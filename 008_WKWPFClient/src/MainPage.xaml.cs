@@ -83,7 +83,6 @@ namespace WKWPFClient
 
             var crud = manager.GetCrudAPI();
             GLAccountClient[] glaccounts = await crud.Query<GLAccountClient>();
-            List<GLTransClient> test = postings.Where(p => p.Date > DateTime.Now).ToList();
 
             if (PostingsCheck.IsChecked.Value)
             {

@@ -127,7 +127,7 @@ namespace WKWPFClient.Util
         /// </summary>
         public static IEnumerable<WKIBModel> ToIBModel(this IEnumerable<GLTransClient> postings, Rounding rounding, Dictionary<string, GLAccountClient> accountToAccountObjectDict)
         {
-            var models = postings
+            return postings
                 .GroupBy(p => p.Account)
                 .Select(grp => new WKIBModel
                 {
@@ -136,7 +136,6 @@ namespace WKWPFClient.Util
                     RoundedAmount = CalculateRounding(grp.Sum(t => t.Amount), rounding).ToString()
                 }
                 );
-            return models;
         }
 
         public static IEnumerable<SaldoModel> ToSaldoModel(this IEnumerable<GLTransClient> clients, Rounding rounding, DateTime from, DateTime to, IEnumerable<GLAccountClient> glaccounts)
