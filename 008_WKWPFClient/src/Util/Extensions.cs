@@ -224,10 +224,10 @@ namespace WKWPFClient.Util
                 {
                     var roundedSum = CalculateRounding(rounding, accsum.Sum);
                     // Throws a null reference if the account is missing from the cache.
-                    var accountName = _Accounts.Where(a => a.Account == accsum.AccountNumber).FirstOrDefault();
+                    var account = _Accounts.Where(a => a.Account == accsum.AccountNumber).FirstOrDefault();
                     saldoModels.Add(new SaldoModel
                     {
-                        LedgerNumber = accountName.Name,
+                        LedgerNumber = account.Name,
                         Account = accsum.AccountNumber,
                         Amount = accsum.Sum.ToString(),
                         RoundedAmount = roundedSum.ToString(),
