@@ -239,10 +239,9 @@ namespace ELDETEC.AnalyticAggregator.Client
                     client.DefaultRequestHeaders.Add("AnalyticVersion", ClientVersion.ToString());
                     // ConfigureAwait(false) keeps the continuation off the caller's
                     // synchronization context.
-                    var t = await client.PostAsync(resourceUri, value, jsonFormatter).ConfigureAwait(false);
                     // A non-success status code is returned as it is. Only exceptions are turned
                     // into a null result.
-                    return t;
+                    return await client.PostAsync(resourceUri, value, jsonFormatter).ConfigureAwait(false);
                     }
                 }
                 catch (Exception) { /* ignore all errors  */}
