@@ -286,15 +286,15 @@ namespace ELDETEC.AnalyticAggregator.Client
                 {
                     // ExpiresIn is in seconds. When it is zero or less, no timer is set and the
                     // token stays cached until something sets AuthorizationHeader.
-                    var expiredStopwatch = response.ExpiresIn;
-                    if (expiredStopwatch > 0)
+                    var expiresIn = response.ExpiresIn;
+                    if (expiresIn > 0)
                     {
                         // Stopping before setting the interval restarts the countdown from the
                         // moment the new token arrives.
                         _expirationTimer.Stop();
                         // Multiplying by 1000L keeps the product out of int overflow. For example,
                         // 3600 s gives an interval of 3,600,000 ms.
-                        _expirationTimer.Interval = expiredStopwatch * 1000L;
+                        _expirationTimer.Interval = expiresIn * 1000L;
                         _expirationTimer.Start();
                     }
                     return new AuthenticationHeaderValue("Bearer", response.AccessToken);
