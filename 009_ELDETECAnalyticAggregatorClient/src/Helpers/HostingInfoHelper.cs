@@ -207,16 +207,16 @@ namespace ELDETEC.AnalyticAggregator.Client.Helpers
             IntPtr buffer = IntPtr.Zero;
             try
             {
-                int sessionId = WTS_CURRENT_SESSION;
+                int protocolType = WTS_CURRENT_SESSION;
                 uint bytesReturned;
                 // For WTSClientProtocolType the buffer holds the protocol: 0 console, 1 ICA, 2
-                // RDP. If the query fails, sessionId stays -1 and reaches the default case.
+                // RDP. If the query fails, protocolType stays -1 and reaches the default case.
                 bool success = WTSQuerySessionInformation(IntPtr.Zero, WTS_CURRENT_SESSION, WTS_INFO_CLASS.WTSClientProtocolType, out buffer, out bytesReturned);
                 if (success)
                 {
-                    sessionId = Marshal.ReadInt32(buffer);
+                    protocolType = Marshal.ReadInt32(buffer);
                 }
-                switch (sessionId)
+                switch (protocolType)
                 {
                     case 0:
                         return "Not Found";
