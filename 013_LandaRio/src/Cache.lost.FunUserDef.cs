@@ -7,8 +7,8 @@ using Type = LandaRio.Delf.Base.Type;
 // for types, null for a type. Do not fill them with invented texts or numbers. (c6.s2853, s2881 and
 // s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program; c3.i1406
 // and c4.i1588 stand in Cache-class3.cs and Cache-class4.cs, declared there without a value; those the
-// forms of issue 15 read too stand in Cache.lost15.cs, and those that issue 22's files read as names in
-// Cache.lost22c.cs, and c10.f4848, which issue 27's pages read as names, in Cache.lost24.cs, as ValueLost.)
+// forms read too stand in Cache.lost.CompleteForms.cs, and those that other files read as names in
+// Cache.lost.SmallMends.cs, and c10.f4848, which other pages read as names, in Cache.lost.FullestCopies.cs, as ValueLost.)
 partial class Cache {
 public partial class c1 {
 public static readonly Value i82 = ValueNothing.valueNothing;

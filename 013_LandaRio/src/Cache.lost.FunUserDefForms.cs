@@ -1,9 +1,9 @@
 using LandaRio.Delf.Base;
 
-// LOST DATA, for the forms that use user functions (FunUserDef), brought into the build when issues 15
-// and 16 were merged. These forms read these members of the constant pools, but no file of the source
+// LOST DATA, for the forms that use user functions (FunUserDef). These forms read these members of the
+// constant pools, but no file of the source
 // holds them: their values (field names and captions, messages, rates, types) are lost. They are declared
-// here only so that the forms compile and run, as ValueLost (see Cache.lost15.cs): Nothing for a value,
+// here only so that the forms compile and run, as ValueLost (see Cache.lost.CompleteForms.cs): Nothing for a value,
 // empty for names, types or actions. Do not fill them with invented texts or numbers.
 partial class Cache {
 public partial class c1 {

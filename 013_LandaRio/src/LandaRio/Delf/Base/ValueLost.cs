@@ -1,7 +1,7 @@
 namespace LandaRio.Delf.Base
 {
     /// <summary>
-    /// A member of a constant pool whose value is lost (Cache.lost15.cs): Nothing where the forms read
+    /// A member of a constant pool whose value is lost (Cache.lost.CompleteForms.cs): Nothing where the forms read
     /// it as a value, and empty (or no type) where they read it as names, types or actions. The forms
     /// read one pool member in several of these ways, so one lost member stands for all of them.
     /// </summary>

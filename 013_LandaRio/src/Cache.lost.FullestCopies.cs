@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// LOST DATA, for the parts that issue 24 brings into the build (the buildRef and anothermethodN parts of
+// LOST DATA, for the parts brought into the build from other copies of their class (the buildRef and anothermethodN parts of
 // classes built from their fullest copy). These parts read these members of the constant pools, but no
 // file of the source holds them: their values (field names and captions, messages, rates, types) are
 // lost. They are declared here only so that the parts compile and run, typed as their uses need and

@@ -1,7 +1,8 @@
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// LOST DATA, for the forms that issue 15 brings into the build. These forms, and the pool files,
+// LOST DATA, for the forms whose classes all exist, that use no user functions (FunUserDef) and compile with small
+// mends. These forms, and the pool files,
 // read these members of the constant pools, but no file of the source holds them: their values
 // (field names and captions, messages, rates, types) are lost. They are declared here only so that
 // the forms compile and run, typed as their uses need and holding no value: Nothing for a value,

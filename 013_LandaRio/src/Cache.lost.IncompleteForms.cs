@@ -1,7 +1,7 @@
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// LOST DATA, for the files that issue 22 brings into the build (pages, groups, tables and forms whose form is incomplete
+// LOST DATA, for the files that compile as they are or with small mends (pages, groups, tables and forms whose form is incomplete
 // or not in the source). These files read these members of the constant pools, but no file of the source holds them:
 // their values (field names and captions, messages, rates, types) are lost. They are declared here only so that
 // the files compile, typed as their uses need and holding no value: Nothing for a value,

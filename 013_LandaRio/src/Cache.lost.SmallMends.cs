@@ -1,7 +1,8 @@
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// LOST DATA, for the files that issue 22 (slice S3) brings into the build (pages, groups, tables and forms whose form is incomplete
+// LOST DATA, for the files whose first error was in a method body and that compile with the small mends ((string[])null,
+// single names in an array, int constants, the Type alias) (pages, groups, tables and forms whose form is incomplete
 // or not in the source). These files read these members of the constant pools, but no file of the source holds them:
 // their values (field names and captions, messages, rates, types) are lost. They are declared here only so that
 // the files compile, typed as their uses need and holding no value: Nothing for a value,

@@ -1,7 +1,8 @@
 using LandaRio.Delf.Base;
 using Type = LandaRio.Delf.Base.Type;
 
-// LOST DATA, for the files that issue 22 brings into the build (pages, groups, tables and forms whose form is incomplete
+// LOST DATA, for the files once left out on a type not found, which compile once qualified names are made plain and
+// using and alias lines mended (pages, groups, tables and forms whose form is incomplete
 // or not in the source). These files read these members of the constant pools, but no file of the source holds them:
 // their values (field names and captions, messages, rates, types) are lost. They are declared here only so that
 // the files compile, typed as their uses need and holding no value: Nothing for a value,
