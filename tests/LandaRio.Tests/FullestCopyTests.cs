@@ -2,7 +2,7 @@ using Xunit;
 
 namespace LandaRio.Tests
 {
-    /// <summary>A page built from its fullest copy: the buildRef that wires its sums (issue 24).</summary>
+    /// <summary>A page built from its fullest copy: the buildRef that wires its sums.</summary>
     public class FullestCopyTests
     {
         [Fact]

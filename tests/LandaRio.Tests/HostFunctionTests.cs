@@ -70,7 +70,7 @@ namespace LandaRio.Tests
         }
 
         [Fact]
-        public void FunctionsAddedForIssue24AnswerTheirForms()
+        public void ImportFormBk13BkifpAndBpfMeetNoUnimplementedFunction()
         {
             string o = "";
             InExchangeFolder(dir =>

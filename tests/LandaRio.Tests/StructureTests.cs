@@ -3,7 +3,7 @@ using Xunit;
 
 namespace LandaRio.Tests
 {
-    /// <summary>The rules of the form structure (templates, nodes, attributes) that the forms of issue 15 rest on.</summary>
+    /// <summary>The rules of the form structure (templates, nodes, attributes) that the forms rest on.</summary>
     public class StructureTests
     {
         static Form EmptyForm(int nodes)

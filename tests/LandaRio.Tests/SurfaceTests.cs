@@ -3,7 +3,7 @@ using Xunit;
 
 namespace LandaRio.Tests
 {
-    /// <summary>The rules of the engine surface that the forms of issue 15 rest on.</summary>
+    /// <summary>The rules of the engine surface that the forms rest on.</summary>
     public class SurfaceTests
     {
         static Value I(int i) { return ValueInt.New(i); }

@@ -3,8 +3,8 @@ using Xunit;
 
 namespace LandaRio.Tests
 {
-    /// <summary>The engine rules that the forms of issue 15, slice F rest on.</summary>
-    public class SliceFTests
+    /// <summary>The leap-year test (ExprIsLeap) that the forms rest on.</summary>
+    public class LeapYearTests
     {
         [Fact]
         public void LeapYearOfAYearNoDateHasIsNothing()

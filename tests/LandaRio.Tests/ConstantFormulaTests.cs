@@ -3,8 +3,8 @@ using Xunit;
 
 namespace LandaRio.Tests
 {
-    /// <summary>The constant formulas of issue 15's slice G: yes/no constants and formulas set through a page's subNode.</summary>
-    public class SliceGTests
+    /// <summary>The constant formulas: yes/no constants and formulas set through a page's subNode.</summary>
+    public class ConstantFormulaTests
     {
         [Fact]
         public void ConstantFormulasSetAsBoolOrThroughSubNodeAreComputedOnBuild()
