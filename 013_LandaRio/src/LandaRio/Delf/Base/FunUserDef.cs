@@ -1,5 +1,4 @@
 using LandaRio.Delf.Base;
-using LandaRio.Delf.Base;
 public partial class FunUserDef {
     /// <summary>
     /// Builds the rule for the high sick-pension premium rate from the category code held in local
