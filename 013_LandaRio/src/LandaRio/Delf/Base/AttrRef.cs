@@ -85,8 +85,7 @@ namespace LandaRio.Delf.Base
         public Form form(Env env)
         {
             Value i = env == null ? ValueInt.valueInt1 : Expr.evalOf(instance, env);
-            Form f = Form.openForms.Where(x => x.formNo == formNo && formNo != 0).Skip(i.isNothing() ? 0 : i.toInt() - 1).FirstOrDefault();
-            return f;
+            return Form.openForms.Where(x => x.formNo == formNo && formNo != 0).Skip(i.isNothing() ? 0 : i.toInt() - 1).FirstOrDefault();
         }
 
         public override Attr resolve(Env env)
