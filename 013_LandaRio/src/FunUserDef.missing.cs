@@ -1,6 +1,6 @@
 using LandaRio.Delf.Base;
 
-// Bodies (X_N_class) that FunUserDef.3.cs binds but no file of the source holds. A body of the same
+// Bodies (X_N_class) that FunUserDef.Fields.cs binds but no file of the source holds. A body of the same
 // function name that stands in the source is the same tree (the files say so: "Same tree as
 // Ceiling_481_class"); a name that states its rule plainly gets that rule written with the engine's
 // expressions; for the others the rule is not in the first commit and the body yields Nothing.
