@@ -5,7 +5,7 @@ using Type = LandaRio.Delf.Base.Type;
 // constant pools, but no file of the source holds them: their values are lost. They are declared here
 // only so that the functions compile and run, holding no value: Nothing for a value, an empty array
 // for types, null for a type. Do not fill them with invented texts or numbers. (c6.s2853, s2881 and
-// s2950 stand in Cache.4.2.cs, a pool of another shape whose texts belong to another program; c3.i1406
+// s2950 stand in Cache.Pools_c1_to_c7.OtherVersion.cs, a pool of another shape whose texts belong to another program; c3.i1406
 // and c4.i1588 stand in Cache-class3.cs and Cache-class4.cs, declared there without a value; those the
 // forms read too stand in Cache.lost.CompleteForms.cs, and those that other files read as names in
 // Cache.lost.SmallMends.cs, and c10.f4848, which other pages read as names, in Cache.lost.FullestCopies.cs, as ValueLost.)
