@@ -24,7 +24,7 @@ public static readonly Value i267 = ValueNothing.valueNothing;
 public static readonly Value i345 = ValueNothing.valueNothing;
 public static readonly Value i346 = ValueNothing.valueNothing;
 public static readonly Value i367 = ValueNothing.valueNothing;
-// Not lost: the comment of Amorteringsdatum_44 (Root.FunUserDef.cs) says that i368 divided by the
+// Not lost: the comment of Amorteringsdatum_44 (FunUserDef.Functions_42_to_49.cs) says that i368 divided by the
 // payments a year is the step in months, so i368 is the months of a year.
 public static readonly Value i368 = ValueInt.New(12);
 public static readonly Value i378 = ValueNothing.valueNothing;
