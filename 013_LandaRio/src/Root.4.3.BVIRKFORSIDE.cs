@@ -1,4 +1,4 @@
-// Lines 5-10 of src/Root.4.3.cs, unchanged: the part of Form__BVIRKFORSIDE, whose constructor part is left out.
+// Lines 5-10 of src/Forms__BVIRKHENSATULT_BVIRKIMPAARSAFLUT_BVIRKKAOSKAT.cs, unchanged: the part of Form__BVIRKFORSIDE, whose constructor part is left out.
 using LandaRio.Delf.Base;
 
 // BVIRKFORSIDE
