@@ -330,7 +330,7 @@ public class Group__BENIP__sid6__Person1 : Group
                       /* stmt 0 */ new ExprIf(
                         /* condition */ new ExprGeDouble(new VariableAttr(attr[1062]),new ExprAddDouble(new ExprAddDouble(new ExprSubDouble(new ExprAddDouble(new VariableAttr(attr[78]),new VariableAttr(attr[88])),new VariableAttr(attr[85])),new VariableAttr(attr[89])),new VariableAttr(attr[95]))),
                         /* true */ new ActionList(new Expr [] {
-                          /* stmt 0 */ new ActionAssign((AttrRef)attr[3171], (Expr)new ExprSubDouble(new VariableAttr(attr[1062]),new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[78]),new VariableAttr(attr[88])),new VariableAttr(attr[89])),new VariableAttr(attr[95]))), false),
+                          /* stmt 0 */ new ActionAssign((AttrRef)attr[3171], (Expr)new ExprAddDouble(new ExprSubDouble(new VariableAttr(attr[1062]),new ExprAddDouble(new ExprAddDouble(new ExprAddDouble(new VariableAttr(attr[78]),new VariableAttr(attr[88])),new VariableAttr(attr[89])),new VariableAttr(attr[95]))),new VariableAttr(attr[88])), false),
                           /* stmt 1 */ new ActionAssign((AttrRef)attr[3173], (Expr)new VariableAttr(attr[89]), false),
                           /* stmt 2 */ new ActionAssign((AttrRef)attr[1069], (Expr)new VariableAttr(attr[89]), false),
                           /* stmt 3 */ new ActionAssign((AttrRef)attr[3175], (Expr)new VariableAttr(attr[95]), false)
