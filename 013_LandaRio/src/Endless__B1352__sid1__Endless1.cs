@@ -218,12 +218,12 @@ public class Endless__B1352__sid1__Endless1 : Endless
         attr[91].EndlessParent = (Endless)formRoot.node[51];
         attr[91].Decimals = 0;
         attr[91].setObserver(
-            attr[162]);
+            attr[160]);
         attr[93].setExpr(ValueNothing.valueNothing);
         attr[93].EndlessParent = (Endless)formRoot.node[51];
         attr[93].Decimals = 0;
         attr[93].setObserver(
-            attr[160]);
+            attr[162]);
         attr[95].setExpr(ValueNothing.valueNothing);
         attr[95].EndlessParent = (Endless)formRoot.node[51];
     }

@@ -178,9 +178,9 @@ public class Page__B1352__sid1 : Page {
 		a[156].Decimals = 0;
 		a[158].setExpr(new ExprSum(new VariableAttr(a[89])));
 		a[158].Decimals = 0;
-		a[160].setExpr(new ExprSum(new VariableAttr(a[93])));
+		a[160].setExpr(new ExprSum(new VariableAttr(a[91])));
 		a[160].Decimals = 0;
-		a[162].setExpr(new ExprSum(new VariableAttr(a[91])));
+		a[162].setExpr(new ExprSum(new VariableAttr(a[93])));
 		a[162].Decimals = 0;
 		a[164].setExpr(ValueNothing.valueNothing);
 		// a[97], then a fixed string, then a[9] written as text.

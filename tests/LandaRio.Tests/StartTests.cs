@@ -180,6 +180,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void B1352LastTwoColumnTotalsFollowTheColumnOrder()
+        {
+            // Like the eight columns before them, column 90 totals into 159 and column 92 into 161.
+            Assert.EndsWith("[159] = 50\n[161] = 7\n",
+                Run("B1352", "set 90:1 100", "set 92:1 7", "set 90:1 50", "show 159", "show 161"));
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
