@@ -129,13 +129,13 @@ public class Endless__BNOTE730__sid1__Group1__Endless2 : Endless
 		});
 		attr[81].setExpr(new ExprNot(new ExprNotEmpty(new VariableAttr(attr[89]))));
 		attr[81].EndlessParent = (Endless)formRoot.node[66];
-		// Attr 83 counts itself: empty gives 1, otherwise it adds 1 to its previous value, so each
-		// re-evaluation advances it by one.
+		// Attr 83 counts the rows: with no previous row it gives 1, otherwise it adds 1 to the
+		// previous row's value, so rows read 1, 2, 3.
 		attr[83].setExpr(
 			new ExprIf(
-				new ExprAnythingIn(new VariableAttr(attr[83])),
+				new ExprAnythingIn(new VariableAttr(attr[83], true)),
 				new ExprAddInt(
-					new VariableAttr(attr[83]),
+					new VariableAttr(attr[83], true),
 					ValueInt.valueInt1
 				),
 				ValueInt.valueInt1

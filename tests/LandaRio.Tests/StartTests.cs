@@ -188,6 +188,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void Bnote730RowsAreNumberedOneTwoThree()
+        {
+            string o = Run("BNOTE730", "add 66", "add 66", "show 82:1", "show 82:2", "show 82:3");
+            Assert.EndsWith("[82:1] F25 EndlessRowCount = 1\n[82:2] F25 EndlessRowCount = 2\n[82:3] F25 EndlessRowCount = 3\n", o);
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
