@@ -163,13 +163,13 @@ public class Endless__BFNODK13__sid1__Saldo30__Endless31 : Endless
 		// Self-referencing counter: with no value it yields 1, otherwise the previous value plus
 		// 1, so rows 1, 2, 3 read 1, 2, 3.
 		attr[713].setExpr(
-			// if (anything in attr[713]) -> attr[713] + 1 else 1
+			// if (anything in the previous row's attr[713]) -> it + 1 else 1
 			new ExprIf(
 				new ExprAnythingIn(
-					new VariableAttr(attr[713])
+					new VariableAttr(attr[713], true)
 				),
 				new ExprAddInt(
-					new VariableAttr(attr[713]),
+					new VariableAttr(attr[713], true),
 					ValueInt.valueInt1
 				),
 				ValueInt.valueInt1

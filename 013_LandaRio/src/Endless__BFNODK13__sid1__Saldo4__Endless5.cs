@@ -163,13 +163,13 @@ public class Endless__BFNODK13__sid1__Saldo4__Endless5 : Endless
 		// Numbers rows by counting up: empty gives 1, else previous plus 1, so three rows read 1,
 		// 2, 3.
 		attr[740].setExpr(
-			// if (anything in attr[740]) -> attr[740] + 1 else 1
+			// if (anything in the previous row's attr[740]) -> it + 1 else 1
 			new ExprIf(
 				new ExprAnythingIn(
-					new VariableAttr(attr[740])
+					new VariableAttr(attr[740], true)
 				),
 				new ExprAddInt(
-					new VariableAttr(attr[740]),
+					new VariableAttr(attr[740], true),
 					ValueInt.valueInt1
 				),
 				ValueInt.valueInt1
