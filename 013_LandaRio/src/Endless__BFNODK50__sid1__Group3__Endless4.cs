@@ -133,7 +133,7 @@ public override void buildRef()
 	attr[169].EndlessParent = (Endless)formRoot.node[141];
 	// The row number is one more than the previous value, or 1 when there is none, so rows count
 	// 1, 2, 3 down the group.
-	attr[171].setExpr( new ExprIf( new ExprAnythingIn( new VariableAttr(attr[171])), new ExprAddInt( new VariableAttr(attr[171]), ValueInt.valueInt1), ValueInt.valueInt1));
+	attr[171].setExpr( new ExprIf( new ExprAnythingIn( new VariableAttr(attr[171], true)), new ExprAddInt( new VariableAttr(attr[171], true), ValueInt.valueInt1), ValueInt.valueInt1));
 	attr[171].EndlessParent = (Endless)formRoot.node[141];
 	// The row number observes itself at level 3, so renumbering carries on from row to row.
 	attr[171].setObserver(new EndlessInfo( attr[171], 3)); }

@@ -195,6 +195,13 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void Bfnodk50RowsAreNumberedOneTwoThree()
+        {
+            string o = Run("BFNODK50", "add 141", "add 141", "show 170:1", "show 170:2", "show 170:3");
+            Assert.EndsWith("[170:1] F71 EndlessRowCount = 1\n[170:2] F71 EndlessRowCount = 2\n[170:3] F71 EndlessRowCount = 3\n", o);
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));
