@@ -61,18 +61,18 @@ public class Endless__BFNODK08C__sid1__Saldo10__Endless20: Endless {
 	// Expressions (and restrictions)
 
 	attr[294]. setExpr(1);
-			attr[294]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[294]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[295]. setExpr(1);
-			attr[295]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[295]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[296]. setExpr(int.MaxValue);
-			attr[296]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[296]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[297]. setExpr(ValueNothing.valueNothing);
-			attr[297]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[297]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[299]. setExpr(new  ExprIf (new VariableAttr(
 	 new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1), false)
 	,new VariableAttr(attr[302], false)
 	,new VariableAttr(attr[301], false)));
-			attr[299]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[299]. EndlessParent = formRoot.node[/*293*/ 293];
 	/* restriction */{
 	  attr[299].setRestriction(new Restriction(
 	    new  ExprAndBool (
@@ -100,23 +100,23 @@ public class Endless__BFNODK08C__sid1__Saldo10__Endless20: Endless {
 	  , new ActionAssign(attr[299], ValueInt.New(0), true)
 	})); /* irrelevant */}
 	attr[300]. setExpr(1);
-			attr[300]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[300]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[301]. setExpr(ValueNothing.valueNothing);
-			attr[301]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[301]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[301]. setObserver(
 	 new EndlessInfo(attr[299], 2) // check for stopEval == 2
 	 , attr[ 83]  /* d0xx1030/@d1 */
 	 , new AttrRefWithSelection(15, 83, 2, 7) // old BRSelektor
 	);
 			attr[302]. setExpr(ValueNothing.valueNothing);
-			attr[302]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[302]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[302]. setObserver(
 	 new EndlessInfo(attr[299], 2) // check for stopEval == 2
 	 , attr[ 83]  /* d0xx1030/@d1 */
 	 , new AttrRefWithSelection(15, 83, 2, 7) // old BRSelektor
 	);
 			attr[304]. setExpr(ValueNothing.valueNothing);
-				attr[304]. EndlessParent = formRoot.node[/*293*/ 10];
+				attr[304]. EndlessParent = formRoot.node[/*293*/ 293];
 			attr[304]. Decimals = 0;
 	attr[304]. setObserver(
 	 attr[ 896]  /* d5xx1760/@Vx176 */
@@ -124,9 +124,9 @@ public class Endless__BFNODK08C__sid1__Saldo10__Endless20: Endless {
 	 , new AttrRefWithSelection(15, 83, 2, 7) // old BRSelektor
 	);
 			attr[305]. setExpr(1);
-			attr[305]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[305]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[307]. setExpr(ValueNothing.valueNothing);
-				attr[307]. EndlessParent = formRoot.node[/*293*/ 10];
+				attr[307]. EndlessParent = formRoot.node[/*293*/ 293];
 			attr[307]. Decimals = 0;
 	attr[307]. setObserver(
 	 attr[ 898]  /* d5xx1782/@Vx178 */
@@ -134,7 +134,7 @@ public class Endless__BFNODK08C__sid1__Saldo10__Endless20: Endless {
 	 , new AttrRefWithSelection(15, 83, 2, 7) // old BRSelektor
 	);
 			attr[308]. setExpr(1);
-			attr[308]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[308]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[310]. setExpr(new  ExprIf (new  ExprAnythingIn (
 	 new VariableAttr(attr[310], true))
 	,new  ExprAddInt (
@@ -142,7 +142,7 @@ public class Endless__BFNODK08C__sid1__Saldo10__Endless20: Endless {
 	, ValueInt.valueInt1
 	 )
 	, ValueInt.valueInt1));
-			attr[310]. EndlessParent = formRoot.node[/*293*/ 10];
+			attr[310]. EndlessParent = formRoot.node[/*293*/ 293];
 	attr[310]. setObserver(
 	 new EndlessInfo(attr[310], 3) // check for stopEval == 3
 	);

@@ -61,18 +61,18 @@ public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 	// Expressions (and restrictions)
 
 	attr[321]. setExpr(1);
-			attr[321]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[321]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[322]. setExpr(1);
-			attr[322]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[322]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[323]. setExpr(int.MaxValue);
-			attr[323]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[323]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[324]. setExpr(ValueNothing.valueNothing);
-			attr[324]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[324]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[326]. setExpr(new  ExprIf (new VariableAttr(
 	 new AttrRefWithIndex(2, 41, 7, ValueInt.valueInt1), false)
 	,new VariableAttr(attr[329], false)
 	,new VariableAttr(attr[328], false)));
-			attr[326]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[326]. EndlessParent = formRoot.node[/*320*/ 320];
 	/* restriction */{
 	  attr[326].setRestriction(new Restriction(
 	    new  ExprAndBool (
@@ -100,23 +100,23 @@ public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 	  , new ActionAssign(attr[326], ValueInt.New(0), true)
 	})); /* irrelevant */}
 	attr[327]. setExpr(1);
-			attr[327]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[327]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[328]. setExpr(ValueNothing.valueNothing);
-			attr[328]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[328]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[328]. setObserver(
 	 new EndlessInfo(attr[326], 2) // check for stopEval == 2
 	 , attr[ 102]  /* d3xx1260/@d1 */
 	 , new AttrRefWithSelection(15, 102, 2, 7) // old BRSelektor
 	);
 			attr[329]. setExpr(ValueNothing.valueNothing);
-			attr[329]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[329]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[329]. setObserver(
 	 new EndlessInfo(attr[326], 2) // check for stopEval == 2
 	 , attr[ 102]  /* d3xx1260/@d1 */
 	 , new AttrRefWithSelection(15, 102, 2, 7) // old BRSelektor
 	);
 			attr[331]. setExpr(ValueNothing.valueNothing);
-				attr[331]. EndlessParent = formRoot.node[/*320*/ 19];
+				attr[331]. EndlessParent = formRoot.node[/*320*/ 320];
 			attr[331]. Decimals = 0;
 	attr[331]. setObserver(
 	 attr[ 997]  /* d5xx1765/@Vx176 */
@@ -124,9 +124,9 @@ public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 	 , new AttrRefWithSelection(15, 102, 2, 7) // old BRSelektor
 	);
 			attr[332]. setExpr(1);
-			attr[332]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[332]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[334]. setExpr(ValueNothing.valueNothing);
-				attr[334]. EndlessParent = formRoot.node[/*320*/ 19];
+				attr[334]. EndlessParent = formRoot.node[/*320*/ 320];
 			attr[334]. Decimals = 0;
 	attr[334]. setObserver(
 	 attr[ 1020]  /* d5xx1787/@Vx178 */
@@ -134,7 +134,7 @@ public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 	 , new AttrRefWithSelection(15, 102, 2, 7) // old BRSelektor
 	);
 			attr[335]. setExpr(1);
-			attr[335]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[335]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[337]. setExpr(new  ExprIf (new  ExprAnythingIn (
 	 new VariableAttr(attr[337], true))
 	,new  ExprAddInt (
@@ -142,7 +142,7 @@ public class Endless__BFNODK08C__sid1__Saldo2__Endless4: Endless {
 	, ValueInt.valueInt1
 	 )
 	, ValueInt.valueInt1));
-			attr[337]. EndlessParent = formRoot.node[/*320*/ 19];
+			attr[337]. EndlessParent = formRoot.node[/*320*/ 320];
 	attr[337]. setObserver(
 	 new EndlessInfo(attr[337], 3) // check for stopEval == 3
 	);
