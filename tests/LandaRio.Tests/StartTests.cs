@@ -202,6 +202,14 @@ namespace LandaRio.Tests
         }
 
         [Fact]
+        public void BfradragpersonligIsEmptyUntilARowHoldsText()
+        {
+            // FormIsEmpty joins the three filtered lists and counts their items.
+            Assert.EndsWith("[23] FormIsEmpty = 1\n[45:1] F1 tekst = abc (entered)\n[23] FormIsEmpty = 0\n",
+                Run("BFRADRAGPERSONLIG", "show 23", "set 46:1 abc", "show 23"));
+        }
+
+        [Fact]
         public void UnknownFormAndBadValueAreTold()
         {
             Assert.Equal(1, Program.run(new[] { "NOSUCH" }, new StringReader(""), new StringWriter()));

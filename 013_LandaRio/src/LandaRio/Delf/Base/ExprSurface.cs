@@ -21,14 +21,14 @@ namespace LandaRio.Delf.Base
 
     public class ExprString2String : ExprAny2String { public ExprString2String(Expr a) : base(a) {} }
 
-    /// <summary>The texts of a list joined; items without value add nothing.</summary>
+    /// <summary>The lists of a list joined into one list; items without value add nothing.</summary>
     public class ExprConcat : Expr
     {
         readonly Expr list;
 
         public ExprConcat(Expr list) { this.list = list; }
 
-        public override Value eval(Env env) { return ValueString.New(string.Concat(itemsOf(evalOf(list, env)).Select(v => v.show()))); }
+        public override Value eval(Env env) { return new ValueList(itemsOf(evalOf(list, env)).SelectMany(itemsOf)); }
     }
 
     /// <summary>Part of a text: from a position (from 1) so many characters, cut at the text's end.</summary>
