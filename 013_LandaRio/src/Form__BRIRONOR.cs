@@ -157,8 +157,7 @@ public class Form__BRIRONOR : Form {
          new VariableAttr (y[122]));
       y[19].setObserver (
         y[104], y[101]);
-      // The flag is true when the referenced attribute holds any value. y[21] and y[22] read the
-      // same reference, so they always agree.
+      // Each flag is true when the referenced attribute of its own form holds any value.
       y[20].setExpr (
          new ExprNot (
          new ExprEmpty (
@@ -177,7 +176,7 @@ public class Form__BRIRONOR : Form {
          new ExprNot (
          new ExprEmpty (
          new VariableAttr (
-         new AttrRefWithIndex(70, 16, 1)))));
+         new AttrRefWithIndex(103, 16, 1)))));
       y[22].setObserver (
          y[23]);
       // The combined flag is the OR of the three flags above; each of them lists y[23] as an
