@@ -324,7 +324,7 @@ override public void buildRef() {
                         false
                     ),
                     new LandaRio.Delf.Base.ActionAssignColumn(attr[7592], new LandaRio.Delf.Base.VariableLocal(0), false),
-                    new LandaRio.Delf.Base.ActionAssignColumn(attr[7518], new LandaRio.Delf.Base.VariableLocal(1), false),
+                    new LandaRio.Delf.Base.ActionAssignColumn(attr[7595], new LandaRio.Delf.Base.VariableLocal(1), false),
                     new LandaRio.Delf.Base.ActionAssignColumn(attr[7598], new LandaRio.Delf.Base.VariableLocal(2), false),
                     new LandaRio.Delf.Base.ActionAssignColumn(attr[7602], new LandaRio.Delf.Base.VariableLocal(3), false),
                     new LandaRio.Delf.Base.ActionAssignColumn(attr[7605], new LandaRio.Delf.Base.VariableLocal(4), false),
