@@ -140,7 +140,7 @@ Group
 								{
 									new ExprForall(
 										ValueInt.New(1),
-										ValueInt.New(0),
+										new ExprFirst(new VariableLocal(1)),
 										new ExprZip(
 											new Expr[]
 											{
