@@ -47,11 +47,10 @@ public class Group__B1030__sid4__GrpPost217 : Group {
     attr[1389].setExpr(ValueNothing.valueNothing);
     Attr ad1389 = attr[1389];
     {
-      // Each local n is the concatenation of two Forall results: the first reads register column
-      // 108/2xx at index 7 with bounds 1 and 0, the second reads the existing table columns
-      // (attr[1400], plus 1406, 1409 or 1412 for locals 2 to 4) bounded by the first and second
-      // parts of that same local. The table columns therefore feed into the expression that
-      // replaces them.
+      // Each local n is the concatenation of two Forall results: the first takes each row of
+      // register column 108/2xx at index 7 (0 for local 0), the second reads the existing table
+      // columns (attr[1400], plus 1406, 1409 or 1412 for locals 2 to 4) for the rows whose 1400
+      // is set. The table columns therefore feed into the expression that replaces them.
       Expr[] b = null;
       LocBind[] a = new LocBind[]{
         new LocBind(
@@ -84,7 +83,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                 new ExprList(
                     new ExprForall(
                         ValueInt.New(1),
-                        ValueInt.New(0),
+                        new ExprFirst(new VariableLocal(1)),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(new AttrRefWithIndex(
@@ -95,8 +94,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                     new ExprForall(
                         new ExprFirst(
                             new VariableLocal(1)),
-                        new ExprFirst(
-                            new VariableLocal(1)),
+                        ValueInt.New(0),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(attr[1400])
@@ -108,7 +106,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                 new ExprList(
                     new ExprForall(
                         ValueInt.New(1),
-                        ValueInt.New(0),
+                        new ExprFirst(new VariableLocal(2)),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(new AttrRefWithIndex(
@@ -133,7 +131,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                 new ExprList(
                     new ExprForall(
                         ValueInt.New(1),
-                        ValueInt.New(0),
+                        new ExprFirst(new VariableLocal(3)),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(new AttrRefWithIndex(
@@ -158,7 +156,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                 new ExprList(
                     new ExprForall(
                         ValueInt.New(1),
-                        ValueInt.New(0),
+                        new ExprFirst(new VariableLocal(4)),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(new AttrRefWithIndex(
@@ -183,7 +181,7 @@ public class Group__B1030__sid4__GrpPost217 : Group {
                 new ExprList(
                     new ExprForall(
                         ValueInt.New(1),
-                        ValueInt.New(0),
+                        new ExprFirst(new VariableLocal(5)),
                         new ExprZip(
                             new Expr[]{
                                 new VariableAttr(new AttrRefWithIndex(
