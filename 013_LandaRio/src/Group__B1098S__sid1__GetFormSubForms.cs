@@ -132,7 +132,7 @@ public class Group__B1098S__sid1__GetFormSubForms: Group
 				new ExprConcat(new ExprList(new Expr[]{
 					new ExprForall(
 						new ExprNot(new ExprNotEmpty(new ExprFirst(new VariableLocal(1)))),
-						ValueInt.valueInt0,
+						ValueNothing.valueNothing,
 						new ExprZip(new Expr[]{
 							new VariableAttr(new AttrRefWithIndex(13, 8639, 7, ValueInt.valueInt1)),
 							new VariableAttr(new AttrRefWithIndex(13, 8668, 7, ValueInt.valueInt1))
