@@ -60,7 +60,7 @@ public class Group__B1030P3311__sid1__Group1 : Group {
         handlers = handlerArray;
         eventHandler = handlers;
         // First choice is true when 37 or 35 is non-zero and 37 + 35 is at most 31; for example
-        // 37 = 0, 35 = -4, 31 = -2 gives true.
+        // 37 = 0, 35 = 4, 31 = 10 gives true.
         attrs[27].setExpr(((Expr)new ExprAndBool(((Expr)new ExprOrBool(((Expr)new ExprNeqDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[37])))), ((Expr)ValueInt.valueInt0))), ((Expr)new ExprNeqDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[35])))), ((Expr)ValueInt.valueInt0))))), ((Expr)new ExprLeDouble(((Expr)new ExprAddDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[37])))), ((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[35])))))), ((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[31])))))))));
         Attr firstAttr = attrs[27];
         VariableAttr firstVar = new VariableAttr(((AttrRef)((AttrRef)attrs[27])));
@@ -76,8 +76,8 @@ public class Group__B1030P3311__sid1__Group1 : Group {
         // second choice.
         firstAttr.setRestriction(new Restriction(((Expr)firstVar), actions));
         attrs[27].setObserver(((AttrRef)((AttrRef)attrs[42])));
-        // Second choice is true when 31 is non-zero and below 37 + 35; with 31 = -10, 37 = -6, 35 =
-        // -3 it is true, while the first choice is false.
+        // Second choice is true when 31 is non-zero and below 37 + 35; with 31 = 10, 37 = 6, 35 =
+        // 5 it is true, while the first choice is false.
         attrs[29].setExpr(((Expr)new ExprAndBool(((Expr)new ExprNeqDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[31])))), ((Expr)ValueInt.valueInt0))), ((Expr)new ExprLtDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[31])))), ((Expr)new ExprAddDouble(((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[37])))), ((Expr)new VariableAttr(((AttrRef)((AttrRef)attrs[35])))))))))));
         Attr secondAttr = attrs[29];
         VariableAttr secondVar = new VariableAttr(((AttrRef)((AttrRef)attrs[29])));
