@@ -157,7 +157,7 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	  
 	  attr[702].setExpr(
 	    new ExprList(new Expr[] {}));
-	  // Same rule as on 700, but 700 is set only after 701 has been reloaded.
+	  // Same rule as on 700, but 701 is reloaded only while 700 is set; 700 is then always set to 1.
 	  attr[702].setRestriction(new Restriction(
 	  ValueInt.New(1),
 	    new Expr[] {new ExprIf( 
@@ -166,8 +166,7 @@ public class Group__BFNODK12__sid1__Group54 : Group {
    		"GetAccountsOnRowManager", 
         		Cache.c1.t6, 
         			new Expr[] {new VariableAttr(attr[702]), 
-        			   ValueInt.New(0)},Cache.c1.ta170), false), 
-		new ActionAssign(attr[700], ValueInt.New(1), false)} )
+        			   ValueInt.New(0)},Cache.c1.ta170), false)} )
 		, new ActionList(Cache.c1.ea18)), new ExprIf( 
 	       
 	    new ExprAndBool(
@@ -177,7 +176,7 @@ public class Group__BFNODK12__sid1__Group54 : Group {
 	        
 	    new ActionList(new Expr[] {new ActionAssign(attr[701], new ExprList(new Expr[] {ValueNothing.valueNothing}), false)} )
 	    
-	    , new ActionList(Cache.c1.ea18))}));
+	    , new ActionList(Cache.c1.ea18)), new ActionAssign(attr[700], ValueInt.New(1), false)}));
 	  attr[702].setObserver(
 		 attr[703]);
 	  
