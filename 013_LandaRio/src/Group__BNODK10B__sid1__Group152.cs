@@ -201,8 +201,8 @@ public class Group__BNODK10B__sid1__Group152 : EDB.Group
     // 730 is set as observed by 729, so toggling manual entry re-evaluates the amount.
     attrTab[730].setObserver(attrTab[729] as EDB.AttrRef);
 
-    // 731 starts as DOWN and is the "recalculate balance" flag that 733 reads.
-    attrTab[731].setExpr(EDB.Direction.DOWN);
+    // 731 starts at 0 and is the "recalculate balance" flag that 733 reads.
+    attrTab[731].setExpr(0);
     attrTab[731].setObserver(attrTab[733] as EDB.AttrRef);
 
     // Any change to the account list sets 731 to 1, so the balance is fetched again on the next
