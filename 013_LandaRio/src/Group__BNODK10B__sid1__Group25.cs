@@ -43,7 +43,7 @@ public class Group__BNODK10B__sid1__Group25 : Group {
 		// drives it.
 		eventHandler = new EventHandler[] { new EventHandler("Button"
 			, (Type[])null
-			, nodeNo
+			, 0
 			, new Expr[] {
 new ExprLocBind(new LocBind(3, new ExprExtFun("GetSaldobalansList", Cache.c5.t2280, new Expr[] {
 		new VariableAttr(attr[1056]),
